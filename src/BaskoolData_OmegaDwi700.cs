@@ -1,0 +1,47 @@
+using System;
+
+namespace Classic
+{
+    /// <summary>
+    /// Parser for OmegaDwi700 output. Weight is unchanged on failure.
+    /// </summary>
+    public class BaskoolData_OmegaDwi700
+    {
+        public decimal Weight = 0;
+        public decimal GetWeight(string Str)
+        {
+            RenderData(Str);
+            return Weight;
+        }
+        public void RenderData(string Str)
+        {
+            try
+            {
+                Str = Str.ToUpper();
+
+                int n = Str.IndexOf(Convert.ToChar(2));
+                int n2 = -1;
+                if ((n >= 0))
+                {
+                    n2 = Str.IndexOf(Convert.ToChar(2), n + 1);
+
+                    // Two 0x02 markers exactly 18 apart are required. Eight characters follow the
+                    // first, and spaces are read as zeros.
+                    if ((n2 >= 0) && (n2 == n + 18))
+                    {
+                        Str = Str.Substring(n + 1, 8);
+                        Str = Str.Replace(' ', '0');
+                        try
+                        {
+                            Weight = Convert.ToDecimal(Str);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+            }
+            catch { }
+        }
+    }
+}

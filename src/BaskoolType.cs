@@ -1,0 +1,35 @@
+namespace Classic
+{
+    public enum BaskoolType
+    {
+        Valizadeh = 0,
+        PA3000 = 1,
+        Tesla8000 = 2,
+        Tesla8000N = 3,
+        Gama07 = 4,
+        Gama07P = 5,
+        Gama07Plus = 6,
+        Gama07Plus2 = 7,
+        Tec1500A = 8,
+        Tec1500A2 = 9,
+        Tec1500A3 = 10,
+        acom = 11,
+        acom1 = 12,
+        Tesla8000N1 = 13,
+        PU800 = 14,
+        pu800plus = 15,
+        PU605 = 16,
+        pandpx9800 = 17,
+        Pand9800 = 18,
+        OmegaDwi700 = 19,
+        OmegaDwi3002 = 20,
+        OmegaDwi3002_1 = 21,
+        Deghat = 22,
+        DAP150= 23,
+        HB8210=24,
+        DG1800=25,
+        cardinal =26,
+        micron=27,
+        callerpos=28,
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Stimulsoft.Report;
+using Stimulsoft.Report.Export;
+
+namespace Classic._Utils
+{
+	public static class PrintHelper
+	{
+		public static void PrintToPdf(
+			StiReport report,
+			IQueryable q,
+			string outputPath)
+		{
+			// Only NullReferenceException is caught and reported; other export or IO errors
+			// propagate to the caller.
+			try
+			{
+				// The data source is registered as "q", the name the report template must use.
+				report.RegData("q", q);
+
+				// اجرای گزارش
+				report.Render();
+				// A bare file name yields an empty directory, which Directory.Exists reports as
+				// missing and CreateDirectory rejects.
+				string dirPath = Path.GetDirectoryName(outputPath);
+
+				if (!Directory.Exists(dirPath))
+					Directory.CreateDirectory(dirPath);
+
+				// خروجی PDF
+				var pdfSettings = new StiPdfExportSettings
+				{
+					ImageQuality = 1.0f,
+					Compressed = true,
+					EmbeddedFonts = true
+				};
+
+				report.ExportDocument(
+					StiExportFormat.Pdf,
+					outputPath,
+					pdfSettings
+				);
+			}
+			catch (System.NullReferenceException ex){
+				MessageBox.Show("خطا در ایجاد PDF: " + ex.Message);
+            }
+
+
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using Newtonsoft.Json;
+using Classic.classPublic;
+using Classic.CustomModels.kartable_anbar;
+using Classic.DTOs.FactorDto.Dtos;
+using Classic.DTOs.FactorDto;
+using System.Data.Entity.Validation;
+using Classic.Models;
+using Classic.DTOs;
+using Classic.CustomModels;
+using System.Data;
+using System.Data.Entity;
+using System.Windows.Forms;
+using Telerik.WinControls;
+using Classic.DTOs.kartable_anbar;
+using Classic.form;
+using Classic.Provider;
+using TaxCollectData.Library.Dto.Content;
+using Stimulsoft.Base;
+using Telerik.WinControls.UI;
+using Classic.Accounting;
+using Classic.CustomControls;
+using DataTable = System.Data.DataTable;
+using DevComponents.DotNetBar.SuperGrid;
+
+namespace Classic.form
+{
+    public partial class Kartable_Anbar : Form
+    {
+        /// <summary>
+        /// Static, so this value is shared by every open Kartable_Anbar and keeps its last
+        /// assignment after the form closes; reset it before each use rather than relying on zero.
+        /// </summary>
+        public static decimal noe_factor = 0;
+        /// <summary>
+        /// Also static and shared across instances, starting at 1000; any increments carry over
+        /// between form openings within the same process.
+        /// </summary>
+        public static long randomSerialDecimal = 1000;
+    }
+}

@@ -1,0 +1,379 @@
+namespace Classic.form
+{
+    partial class frm_delete_By_noe_factor
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_delete_By_noe_factor));
+            this.lbl_des = new DevComponents.DotNetBar.LabelX();
+            this.prog = new DevComponents.DotNetBar.Controls.ProgressBarX();
+            this.chk_ = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.comboBoxEx1 = new DevComponents.DotNetBar.Controls.ComboBoxEx();
+            this.Btn_Exit_ = new DevComponents.DotNetBar.ButtonX();
+            this.lst_entekhabi = new System.Windows.Forms.ListBox();
+            this.labelX5 = new DevComponents.DotNetBar.LabelX();
+            this.txt_entekhabi = new TextBoxtest.TxtProNet();
+            this.labelX4 = new DevComponents.DotNetBar.LabelX();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.labelX3 = new DevComponents.DotNetBar.LabelX();
+            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.txt_ta_date = new TextBoxtest.TxtProNet();
+            this.txt_az_date = new TextBoxtest.TxtProNet();
+            this.txt_ta_sh_sanad = new TextBoxtest.TxtProNet();
+            this.txt_az_sh_sanad = new TextBoxtest.TxtProNet();
+            this.ribbonClientPanel1 = new DevComponents.DotNetBar.Ribbon.RibbonClientPanel();
+            this._btn_delete = new DevComponents.DotNetBar.ButtonX();
+            this.ribbonClientPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbl_des
+            // 
+            this.lbl_des.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_des.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lbl_des.Location = new System.Drawing.Point(8, 260);
+            this.lbl_des.Name = "lbl_des";
+            this.lbl_des.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lbl_des.Size = new System.Drawing.Size(370, 23);
+            this.lbl_des.TabIndex = 39;
+            // 
+            // prog
+            // 
+            this.prog.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.prog.Location = new System.Drawing.Point(8, 289);
+            this.prog.Name = "prog";
+            this.prog.Size = new System.Drawing.Size(370, 23);
+            this.prog.TabIndex = 33;
+            this.prog.Text = "progressBarX1";
+            // 
+            // chk_
+            // 
+            this.chk_.BackColor = System.Drawing.Color.Transparent;
+            this.chk_.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.chk_.Location = new System.Drawing.Point(14, 91);
+            this.chk_.Name = "chk_";
+            this.chk_.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.chk_.Size = new System.Drawing.Size(227, 23);
+            this.chk_.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.chk_.TabIndex = 6;
+            this.chk_.Text = "اسناد فاکتور های انتخابی نیز حذف شوند";
+            // 
+            // comboBoxEx1
+            // 
+            this.comboBoxEx1.DisplayMember = "Text";
+            this.comboBoxEx1.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.comboBoxEx1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxEx1.ForeColor = System.Drawing.Color.Black;
+            this.comboBoxEx1.FormattingEnabled = true;
+            this.comboBoxEx1.ItemHeight = 22;
+            this.comboBoxEx1.Location = new System.Drawing.Point(278, 91);
+            this.comboBoxEx1.Name = "comboBoxEx1";
+            this.comboBoxEx1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.comboBoxEx1.Size = new System.Drawing.Size(94, 28);
+            this.comboBoxEx1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.comboBoxEx1.TabIndex = 4;
+            this.comboBoxEx1.WatermarkText = "نوع فاکتور";
+            this.comboBoxEx1.SelectedIndexChanged += new System.EventHandler(this.comboBoxEx1_SelectedIndexChanged);
+            // 
+            // Btn_Exit_
+            // 
+            this.Btn_Exit_.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Exit_.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Exit_.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this.Btn_Exit_.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Btn_Exit_.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Exit_.Image")));
+            this.Btn_Exit_.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this.Btn_Exit_.Location = new System.Drawing.Point(8, 318);
+            this.Btn_Exit_.Name = "Btn_Exit_";
+            this.Btn_Exit_.Shape = new DevComponents.DotNetBar.EllipticalShapeDescriptor();
+            this.Btn_Exit_.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F8);
+            this.Btn_Exit_.Size = new System.Drawing.Size(29, 27);
+            this.Btn_Exit_.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.Btn_Exit_.TabIndex = 8;
+            this.Btn_Exit_.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
+            this.Btn_Exit_.Click += new System.EventHandler(this.Btn_Exit__Click);
+            // 
+            // lst_entekhabi
+            // 
+            this.lst_entekhabi.FormattingEnabled = true;
+            this.lst_entekhabi.ItemHeight = 20;
+            this.lst_entekhabi.Location = new System.Drawing.Point(88, 125);
+            this.lst_entekhabi.Name = "lst_entekhabi";
+            this.lst_entekhabi.Size = new System.Drawing.Size(120, 124);
+            this.lst_entekhabi.TabIndex = 28;
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackColor = System.Drawing.Color.Transparent;
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX5.Location = new System.Drawing.Point(217, 125);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX5.Size = new System.Drawing.Size(155, 23);
+            this.labelX5.TabIndex = 27;
+            this.labelX5.Text = "حذف فاکتور به صورت انتخابی :";
+            // 
+            // txt_entekhabi
+            // 
+            this.txt_entekhabi.AutoSprator = false;
+            this.txt_entekhabi.EnterToTab = true;
+            this.txt_entekhabi.EscToClose = true;
+            this.txt_entekhabi.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_entekhabi.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_entekhabi.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_entekhabi.FocusTextSelect = true;
+            this.txt_entekhabi.Location = new System.Drawing.Point(298, 154);
+            this.txt_entekhabi.MessageEmptyShowDialog = false;
+            this.txt_entekhabi.MessegeEmpty = "";
+            this.txt_entekhabi.MessegeEmptyInFormRight = true;
+            this.txt_entekhabi.MessegeEmptyShowInForm = false;
+            this.txt_entekhabi.Name = "txt_entekhabi";
+            this.txt_entekhabi.Size = new System.Drawing.Size(74, 27);
+            this.txt_entekhabi.TabIndex = 5;
+            this.txt_entekhabi.TypeAllChar = false;
+            this.txt_entekhabi.TypeDateShamsi = false;
+            this.txt_entekhabi.TypeEnglishOnly = false;
+            this.txt_entekhabi.TypeFarsiOnly = false;
+            this.txt_entekhabi.TypeNumricOnly = true;
+            this.txt_entekhabi.TypeOtherChar = "";
+            // 
+            // labelX4
+            // 
+            this.labelX4.BackColor = System.Drawing.Color.Transparent;
+            this.labelX4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX4.Location = new System.Drawing.Point(88, 45);
+            this.labelX4.Name = "labelX4";
+            this.labelX4.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX4.Size = new System.Drawing.Size(83, 23);
+            this.labelX4.TabIndex = 25;
+            this.labelX4.Text = "تا تاریخ فاکتور :";
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackColor = System.Drawing.Color.Transparent;
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Location = new System.Drawing.Point(88, 12);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX2.Size = new System.Drawing.Size(83, 23);
+            this.labelX2.TabIndex = 25;
+            this.labelX2.Text = "تا شماره فاکتور :";
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackColor = System.Drawing.Color.Transparent;
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Location = new System.Drawing.Point(289, 45);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX3.Size = new System.Drawing.Size(83, 23);
+            this.labelX3.TabIndex = 25;
+            this.labelX3.Text = "از تاریخ فاکتور :";
+            // 
+            // labelX1
+            // 
+            this.labelX1.BackColor = System.Drawing.Color.Transparent;
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX1.Location = new System.Drawing.Point(289, 12);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX1.Size = new System.Drawing.Size(83, 23);
+            this.labelX1.TabIndex = 25;
+            this.labelX1.Text = "از شماره فاکتور :";
+            // 
+            // txt_ta_date
+            // 
+            this.txt_ta_date.AutoSprator = false;
+            this.txt_ta_date.EnterToTab = true;
+            this.txt_ta_date.EscToClose = true;
+            this.txt_ta_date.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_ta_date.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_ta_date.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_ta_date.FocusTextSelect = true;
+            this.txt_ta_date.Location = new System.Drawing.Point(8, 43);
+            this.txt_ta_date.MessageEmptyShowDialog = false;
+            this.txt_ta_date.MessegeEmpty = "";
+            this.txt_ta_date.MessegeEmptyInFormRight = true;
+            this.txt_ta_date.MessegeEmptyShowInForm = false;
+            this.txt_ta_date.Name = "txt_ta_date";
+            this.txt_ta_date.Size = new System.Drawing.Size(80, 27);
+            this.txt_ta_date.TabIndex = 3;
+            this.txt_ta_date.Text = "13__/__/__";
+            this.txt_ta_date.TypeAllChar = false;
+            this.txt_ta_date.TypeDateShamsi = true;
+            this.txt_ta_date.TypeEnglishOnly = false;
+            this.txt_ta_date.TypeFarsiOnly = false;
+            this.txt_ta_date.TypeNumricOnly = false;
+            this.txt_ta_date.TypeOtherChar = "";
+            // 
+            // txt_az_date
+            // 
+            this.txt_az_date.AutoSprator = false;
+            this.txt_az_date.EnterToTab = true;
+            this.txt_az_date.EscToClose = true;
+            this.txt_az_date.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_az_date.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_az_date.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_az_date.FocusTextSelect = true;
+            this.txt_az_date.Location = new System.Drawing.Point(209, 43);
+            this.txt_az_date.MessageEmptyShowDialog = false;
+            this.txt_az_date.MessegeEmpty = "";
+            this.txt_az_date.MessegeEmptyInFormRight = true;
+            this.txt_az_date.MessegeEmptyShowInForm = false;
+            this.txt_az_date.Name = "txt_az_date";
+            this.txt_az_date.Size = new System.Drawing.Size(80, 27);
+            this.txt_az_date.TabIndex = 2;
+            this.txt_az_date.Text = "13__/__/__";
+            this.txt_az_date.TypeAllChar = false;
+            this.txt_az_date.TypeDateShamsi = true;
+            this.txt_az_date.TypeEnglishOnly = false;
+            this.txt_az_date.TypeFarsiOnly = false;
+            this.txt_az_date.TypeNumricOnly = false;
+            this.txt_az_date.TypeOtherChar = "";
+            // 
+            // txt_ta_sh_sanad
+            // 
+            this.txt_ta_sh_sanad.AutoSprator = false;
+            this.txt_ta_sh_sanad.EnterToTab = true;
+            this.txt_ta_sh_sanad.EscToClose = true;
+            this.txt_ta_sh_sanad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_ta_sh_sanad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_ta_sh_sanad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_ta_sh_sanad.FocusTextSelect = true;
+            this.txt_ta_sh_sanad.Location = new System.Drawing.Point(14, 10);
+            this.txt_ta_sh_sanad.MessageEmptyShowDialog = false;
+            this.txt_ta_sh_sanad.MessegeEmpty = "";
+            this.txt_ta_sh_sanad.MessegeEmptyInFormRight = true;
+            this.txt_ta_sh_sanad.MessegeEmptyShowInForm = false;
+            this.txt_ta_sh_sanad.Name = "txt_ta_sh_sanad";
+            this.txt_ta_sh_sanad.Size = new System.Drawing.Size(74, 27);
+            this.txt_ta_sh_sanad.TabIndex = 1;
+            this.txt_ta_sh_sanad.TypeAllChar = false;
+            this.txt_ta_sh_sanad.TypeDateShamsi = false;
+            this.txt_ta_sh_sanad.TypeEnglishOnly = false;
+            this.txt_ta_sh_sanad.TypeFarsiOnly = false;
+            this.txt_ta_sh_sanad.TypeNumricOnly = true;
+            this.txt_ta_sh_sanad.TypeOtherChar = "";
+            // 
+            // txt_az_sh_sanad
+            // 
+            this.txt_az_sh_sanad.AutoSprator = false;
+            this.txt_az_sh_sanad.EnterToTab = true;
+            this.txt_az_sh_sanad.EscToClose = true;
+            this.txt_az_sh_sanad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_az_sh_sanad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_az_sh_sanad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_az_sh_sanad.FocusTextSelect = true;
+            this.txt_az_sh_sanad.Location = new System.Drawing.Point(215, 10);
+            this.txt_az_sh_sanad.MessageEmptyShowDialog = false;
+            this.txt_az_sh_sanad.MessegeEmpty = "";
+            this.txt_az_sh_sanad.MessegeEmptyInFormRight = true;
+            this.txt_az_sh_sanad.MessegeEmptyShowInForm = false;
+            this.txt_az_sh_sanad.Name = "txt_az_sh_sanad";
+            this.txt_az_sh_sanad.Size = new System.Drawing.Size(74, 27);
+            this.txt_az_sh_sanad.TabIndex = 0;
+            this.txt_az_sh_sanad.TypeAllChar = false;
+            this.txt_az_sh_sanad.TypeDateShamsi = false;
+            this.txt_az_sh_sanad.TypeEnglishOnly = false;
+            this.txt_az_sh_sanad.TypeFarsiOnly = false;
+            this.txt_az_sh_sanad.TypeNumricOnly = true;
+            this.txt_az_sh_sanad.TypeOtherChar = "";
+            // 
+            // ribbonClientPanel1
+            // 
+            this.ribbonClientPanel1.CanvasColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+            this.ribbonClientPanel1.Controls.Add(this._btn_delete);
+            this.ribbonClientPanel1.Controls.Add(this.lbl_des);
+            this.ribbonClientPanel1.Controls.Add(this.prog);
+            this.ribbonClientPanel1.Controls.Add(this.chk_);
+            this.ribbonClientPanel1.Controls.Add(this.comboBoxEx1);
+            this.ribbonClientPanel1.Controls.Add(this.Btn_Exit_);
+            this.ribbonClientPanel1.Controls.Add(this.lst_entekhabi);
+            this.ribbonClientPanel1.Controls.Add(this.labelX5);
+            this.ribbonClientPanel1.Controls.Add(this.txt_entekhabi);
+            this.ribbonClientPanel1.Controls.Add(this.labelX4);
+            this.ribbonClientPanel1.Controls.Add(this.labelX2);
+            this.ribbonClientPanel1.Controls.Add(this.labelX3);
+            this.ribbonClientPanel1.Controls.Add(this.labelX1);
+            this.ribbonClientPanel1.Controls.Add(this.txt_ta_date);
+            this.ribbonClientPanel1.Controls.Add(this.txt_az_date);
+            this.ribbonClientPanel1.Controls.Add(this.txt_ta_sh_sanad);
+            this.ribbonClientPanel1.Controls.Add(this.txt_az_sh_sanad);
+            this.ribbonClientPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ribbonClientPanel1.Location = new System.Drawing.Point(0, 0);
+            this.ribbonClientPanel1.Name = "ribbonClientPanel1";
+            this.ribbonClientPanel1.Size = new System.Drawing.Size(388, 349);
+            this.ribbonClientPanel1.Style.Class = "RibbonClientPanel";
+            this.ribbonClientPanel1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.ribbonClientPanel1.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.ribbonClientPanel1.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.ribbonClientPanel1.TabIndex = 1;
+            // 
+            // _btn_delete
+            // 
+            this._btn_delete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this._btn_delete.BackColor = System.Drawing.Color.Transparent;
+            this._btn_delete.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
+            this._btn_delete.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._btn_delete.Image = ((System.Drawing.Image)(resources.GetObject("_btn_delete.Image")));
+            this._btn_delete.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this._btn_delete.ImageTextSpacing = 10;
+            this._btn_delete.Location = new System.Drawing.Point(8, 154);
+            this._btn_delete.Name = "_btn_delete";
+            this._btn_delete.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_delete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.Del);
+            this._btn_delete.Size = new System.Drawing.Size(75, 27);
+            this._btn_delete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this._btn_delete.TabIndex = 40;
+            this._btn_delete.Text = "حذف";
+            this._btn_delete.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
+            this._btn_delete.Click += new System.EventHandler(this._btn_delete_Click);
+            // 
+            // frm_delete_By_noe_factor
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(388, 349);
+            this.Controls.Add(this.ribbonClientPanel1);
+            this.Font = new System.Drawing.Font("B Yekan", 9.75F);
+            this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frm_delete_By_noe_factor";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Load += new System.EventHandler(this.frm_delete_By_noe_factor_Load);
+            this.ribbonClientPanel1.ResumeLayout(false);
+            this.ribbonClientPanel1.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        private DevComponents.DotNetBar.LabelX lbl_des;
+        private DevComponents.DotNetBar.Controls.ProgressBarX prog;
+        private DevComponents.DotNetBar.Controls.CheckBoxX chk_;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx comboBoxEx1;
+        private DevComponents.DotNetBar.ButtonX Btn_Exit_;
+        private System.Windows.Forms.ListBox lst_entekhabi;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private TextBoxtest.TxtProNet txt_entekhabi;
+        private DevComponents.DotNetBar.LabelX labelX4;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private TextBoxtest.TxtProNet txt_ta_date;
+        private TextBoxtest.TxtProNet txt_az_date;
+        private TextBoxtest.TxtProNet txt_ta_sh_sanad;
+        private TextBoxtest.TxtProNet txt_az_sh_sanad;
+        private DevComponents.DotNetBar.Ribbon.RibbonClientPanel ribbonClientPanel1;
+        private DevComponents.DotNetBar.ButtonX _btn_delete;
+    }
+}

@@ -1,0 +1,590 @@
+namespace Classic.form
+{
+    partial class frm_sabt_automatic_daramad
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_sabt_automatic_daramad));
+            this.gp_name = new DevComponents.DotNetBar.Controls.GroupPanel();
+            this.btn_search_taraf_daramad = new DevComponents.DotNetBar.ButtonX();
+            this.btn_search_daramad = new DevComponents.DotNetBar.ButtonX();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.labelX7 = new DevComponents.DotNetBar.LabelX();
+            this.lbl_name_taraf_daramad = new DevComponents.DotNetBar.LabelX();
+            this.lbl_name_daramad = new DevComponents.DotNetBar.LabelX();
+            this.labelX8 = new DevComponents.DotNetBar.LabelX();
+            this.labelX3 = new DevComponents.DotNetBar.LabelX();
+            this.labelX1 = new DevComponents.DotNetBar.LabelX();
+            this.txt_sharh = new TextBoxtest.TxtProNet();
+            this.bs_daramad = new System.Windows.Forms.BindingSource(this.components);
+            this.txt_cod_taraf_daramad = new TextBoxtest.TxtProNet();
+            this.txt_date_sanad = new TextBoxtest.TxtProNet();
+            this.txt_cod_daramad = new TextBoxtest.TxtProNet();
+            this.txt_sh_sanad = new TextBoxtest.TxtProNet();
+            this.labelX6 = new DevComponents.DotNetBar.LabelX();
+            this.labelX5 = new DevComponents.DotNetBar.LabelX();
+            this.txt_number = new TextBoxtest.TxtProNet();
+            this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
+            this._btn_edit = new DevComponents.DotNetBar.ButtonX();
+            this.Btn_Exit_ = new DevComponents.DotNetBar.ButtonX();
+            this._btn_delete = new DevComponents.DotNetBar.ButtonX();
+            this._btn_save = new DevComponents.DotNetBar.ButtonX();
+            this.gp_name.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_daramad)).BeginInit();
+            this.groupPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gp_name
+            // 
+            this.gp_name.BackColor = System.Drawing.Color.White;
+            this.gp_name.CanvasColor = System.Drawing.SystemColors.Control;
+            this.gp_name.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.gp_name.Controls.Add(this.btn_search_taraf_daramad);
+            this.gp_name.Controls.Add(this.btn_search_daramad);
+            this.gp_name.Controls.Add(this.labelX2);
+            this.gp_name.Controls.Add(this.labelX7);
+            this.gp_name.Controls.Add(this.lbl_name_taraf_daramad);
+            this.gp_name.Controls.Add(this.lbl_name_daramad);
+            this.gp_name.Controls.Add(this.labelX8);
+            this.gp_name.Controls.Add(this.labelX3);
+            this.gp_name.Controls.Add(this.labelX1);
+            this.gp_name.Controls.Add(this.txt_sharh);
+            this.gp_name.Controls.Add(this.txt_cod_taraf_daramad);
+            this.gp_name.Controls.Add(this.txt_date_sanad);
+            this.gp_name.Controls.Add(this.txt_cod_daramad);
+            this.gp_name.Controls.Add(this.txt_sh_sanad);
+            this.gp_name.Controls.Add(this.labelX6);
+            this.gp_name.Controls.Add(this.labelX5);
+            this.gp_name.Controls.Add(this.txt_number);
+            this.gp_name.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.gp_name.DisabledBackColor = System.Drawing.Color.Empty;
+            this.gp_name.Dock = System.Windows.Forms.DockStyle.Top;
+            this.gp_name.Location = new System.Drawing.Point(0, 0);
+            this.gp_name.Name = "gp_name";
+            this.gp_name.Size = new System.Drawing.Size(867, 225);
+            // 
+            // 
+            // 
+            this.gp_name.Style.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // 
+            // 
+            this.gp_name.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // 
+            // 
+            this.gp_name.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.gp_name.TabIndex = 0;
+            this.gp_name.Text = "                                                                                                                      درآمد";
+            this.gp_name.TitleImagePosition = DevComponents.DotNetBar.eTitleImagePosition.Right;
+            // 
+            // btn_search_taraf_daramad
+            // 
+            this.btn_search_taraf_daramad.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_search_taraf_daramad.BackColor = System.Drawing.Color.Transparent;
+            this.btn_search_taraf_daramad.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this.btn_search_taraf_daramad.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.btn_search_taraf_daramad.Image = ((System.Drawing.Image)(resources.GetObject("btn_search_taraf_daramad.Image")));
+            this.btn_search_taraf_daramad.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this.btn_search_taraf_daramad.Location = new System.Drawing.Point(713, 83);
+            this.btn_search_taraf_daramad.Name = "btn_search_taraf_daramad";
+            this.btn_search_taraf_daramad.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this.btn_search_taraf_daramad.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlF);
+            this.btn_search_taraf_daramad.Size = new System.Drawing.Size(28, 27);
+            this.btn_search_taraf_daramad.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btn_search_taraf_daramad.TabIndex = 4;
+            this.btn_search_taraf_daramad.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this.btn_search_taraf_daramad.Click += new System.EventHandler(this.btn_search_taraf_daramad_Click);
+            this.btn_search_taraf_daramad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btn_search_taraf_daramad_KeyDown);
+            // 
+            // btn_search_daramad
+            // 
+            this.btn_search_daramad.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.btn_search_daramad.BackColor = System.Drawing.Color.Transparent;
+            this.btn_search_daramad.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this.btn_search_daramad.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.btn_search_daramad.Image = ((System.Drawing.Image)(resources.GetObject("btn_search_daramad.Image")));
+            this.btn_search_daramad.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this.btn_search_daramad.Location = new System.Drawing.Point(713, 50);
+            this.btn_search_daramad.Name = "btn_search_daramad";
+            this.btn_search_daramad.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this.btn_search_daramad.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlF);
+            this.btn_search_daramad.Size = new System.Drawing.Size(28, 27);
+            this.btn_search_daramad.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.btn_search_daramad.TabIndex = 2;
+            this.btn_search_daramad.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this.btn_search_daramad.Click += new System.EventHandler(this.btn_search_daramad_Click);
+            this.btn_search_daramad.KeyDown += new System.Windows.Forms.KeyEventHandler(this.btn_search_daramad_KeyDown);
+            // 
+            // labelX2
+            // 
+            // 
+            // 
+            // 
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Location = new System.Drawing.Point(109, 3);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX2.Size = new System.Drawing.Size(35, 23);
+            this.labelX2.TabIndex = 25;
+            this.labelX2.Text = "تاریخ :";
+            // 
+            // labelX7
+            // 
+            // 
+            // 
+            // 
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.Location = new System.Drawing.Point(810, 157);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX7.Size = new System.Drawing.Size(40, 23);
+            this.labelX7.TabIndex = 25;
+            this.labelX7.Text = "بابت :";
+            // 
+            // lbl_name_taraf_daramad
+            // 
+            // 
+            // 
+            // 
+            this.lbl_name_taraf_daramad.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lbl_name_taraf_daramad.Location = new System.Drawing.Point(393, 87);
+            this.lbl_name_taraf_daramad.Name = "lbl_name_taraf_daramad";
+            this.lbl_name_taraf_daramad.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lbl_name_taraf_daramad.Size = new System.Drawing.Size(175, 23);
+            this.lbl_name_taraf_daramad.TabIndex = 25;
+            // 
+            // lbl_name_daramad
+            // 
+            // 
+            // 
+            // 
+            this.lbl_name_daramad.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lbl_name_daramad.Location = new System.Drawing.Point(393, 54);
+            this.lbl_name_daramad.Name = "lbl_name_daramad";
+            this.lbl_name_daramad.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.lbl_name_daramad.Size = new System.Drawing.Size(175, 23);
+            this.lbl_name_daramad.TabIndex = 25;
+            // 
+            // labelX8
+            // 
+            // 
+            // 
+            // 
+            this.labelX8.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX8.Location = new System.Drawing.Point(742, 87);
+            this.labelX8.Name = "labelX8";
+            this.labelX8.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX8.Size = new System.Drawing.Size(116, 23);
+            this.labelX8.TabIndex = 25;
+            this.labelX8.Text = "طرف حساب درآمد :";
+            // 
+            // labelX3
+            // 
+            // 
+            // 
+            // 
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Location = new System.Drawing.Point(742, 50);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX3.Size = new System.Drawing.Size(116, 23);
+            this.labelX3.TabIndex = 25;
+            this.labelX3.Text = "درآمد ایجاد شده بابت :";
+            // 
+            // labelX1
+            // 
+            // 
+            // 
+            // 
+            this.labelX1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX1.Location = new System.Drawing.Point(786, 3);
+            this.labelX1.Name = "labelX1";
+            this.labelX1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX1.Size = new System.Drawing.Size(66, 23);
+            this.labelX1.TabIndex = 25;
+            this.labelX1.Text = " شماره سند :";
+            // 
+            // txt_sharh
+            // 
+            this.txt_sharh.AutoSprator = false;
+            this.txt_sharh.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "des", true));
+            this.txt_sharh.EnterToTab = true;
+            this.txt_sharh.EscToClose = true;
+            this.txt_sharh.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_sharh.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_sharh.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_sharh.FocusTextSelect = true;
+            this.txt_sharh.Location = new System.Drawing.Point(333, 128);
+            this.txt_sharh.MessageEmptyShowDialog = false;
+            this.txt_sharh.MessegeEmpty = "";
+            this.txt_sharh.MessegeEmptyInFormRight = true;
+            this.txt_sharh.MessegeEmptyShowInForm = false;
+            this.txt_sharh.Multiline = true;
+            this.txt_sharh.Name = "txt_sharh";
+            this.txt_sharh.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.txt_sharh.Size = new System.Drawing.Size(471, 66);
+            this.txt_sharh.TabIndex = 7;
+            this.txt_sharh.TypeAllChar = true;
+            this.txt_sharh.TypeDateShamsi = false;
+            this.txt_sharh.TypeEnglishOnly = false;
+            this.txt_sharh.TypeFarsiOnly = false;
+            this.txt_sharh.TypeNumricOnly = false;
+            this.txt_sharh.TypeOtherChar = "";
+            this.txt_sharh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtProNet5_KeyDown);
+            // 
+            // bs_daramad
+            // 
+            this.bs_daramad.DataSource = typeof(Classic.Models.tbl_hesab);
+            // 
+            // txt_cod_taraf_daramad
+            // 
+            this.txt_cod_taraf_daramad.AutoSprator = false;
+            this.txt_cod_taraf_daramad.EnterToTab = true;
+            this.txt_cod_taraf_daramad.EscToClose = true;
+            this.txt_cod_taraf_daramad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_cod_taraf_daramad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_cod_taraf_daramad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_cod_taraf_daramad.FocusTextSelect = true;
+            this.txt_cod_taraf_daramad.Location = new System.Drawing.Point(569, 83);
+            this.txt_cod_taraf_daramad.MessageEmptyShowDialog = false;
+            this.txt_cod_taraf_daramad.MessegeEmpty = "";
+            this.txt_cod_taraf_daramad.MessegeEmptyInFormRight = true;
+            this.txt_cod_taraf_daramad.MessegeEmptyShowInForm = false;
+            this.txt_cod_taraf_daramad.Name = "txt_cod_taraf_daramad";
+            this.txt_cod_taraf_daramad.ReadOnly = true;
+            this.txt_cod_taraf_daramad.Size = new System.Drawing.Size(143, 27);
+            this.txt_cod_taraf_daramad.TabIndex = 5;
+            this.txt_cod_taraf_daramad.TypeAllChar = false;
+            this.txt_cod_taraf_daramad.TypeDateShamsi = false;
+            this.txt_cod_taraf_daramad.TypeEnglishOnly = false;
+            this.txt_cod_taraf_daramad.TypeFarsiOnly = false;
+            this.txt_cod_taraf_daramad.TypeNumricOnly = true;
+            this.txt_cod_taraf_daramad.TypeOtherChar = "";
+            this.txt_cod_taraf_daramad.TextChanged += new System.EventHandler(this.txt_cod_taraf_daramad_TextChanged);
+            // 
+            // txt_date_sanad
+            // 
+            this.txt_date_sanad.AutoSprator = false;
+            this.txt_date_sanad.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "date_sanad", true));
+            this.txt_date_sanad.EnterToTab = true;
+            this.txt_date_sanad.EscToClose = true;
+            this.txt_date_sanad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_date_sanad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_date_sanad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_date_sanad.FocusTextSelect = true;
+            this.txt_date_sanad.Location = new System.Drawing.Point(3, 3);
+            this.txt_date_sanad.MessageEmptyShowDialog = false;
+            this.txt_date_sanad.MessegeEmpty = "";
+            this.txt_date_sanad.MessegeEmptyInFormRight = true;
+            this.txt_date_sanad.MessegeEmptyShowInForm = false;
+            this.txt_date_sanad.Name = "txt_date_sanad";
+            this.txt_date_sanad.Size = new System.Drawing.Size(100, 27);
+            this.txt_date_sanad.TabIndex = 1;
+            this.txt_date_sanad.Text = "13__/__/__";
+            this.txt_date_sanad.TypeAllChar = false;
+            this.txt_date_sanad.TypeDateShamsi = true;
+            this.txt_date_sanad.TypeEnglishOnly = false;
+            this.txt_date_sanad.TypeFarsiOnly = false;
+            this.txt_date_sanad.TypeNumricOnly = false;
+            this.txt_date_sanad.TypeOtherChar = "";
+            // 
+            // txt_cod_daramad
+            // 
+            this.txt_cod_daramad.AutoSprator = false;
+            this.txt_cod_daramad.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "id_tbl_tafsili_FK", true));
+            this.txt_cod_daramad.EnterToTab = true;
+            this.txt_cod_daramad.EscToClose = true;
+            this.txt_cod_daramad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_cod_daramad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_cod_daramad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_cod_daramad.FocusTextSelect = true;
+            this.txt_cod_daramad.Location = new System.Drawing.Point(569, 50);
+            this.txt_cod_daramad.MessageEmptyShowDialog = false;
+            this.txt_cod_daramad.MessegeEmpty = "";
+            this.txt_cod_daramad.MessegeEmptyInFormRight = true;
+            this.txt_cod_daramad.MessegeEmptyShowInForm = false;
+            this.txt_cod_daramad.Name = "txt_cod_daramad";
+            this.txt_cod_daramad.ReadOnly = true;
+            this.txt_cod_daramad.Size = new System.Drawing.Size(143, 27);
+            this.txt_cod_daramad.TabIndex = 3;
+            this.txt_cod_daramad.TypeAllChar = false;
+            this.txt_cod_daramad.TypeDateShamsi = false;
+            this.txt_cod_daramad.TypeEnglishOnly = false;
+            this.txt_cod_daramad.TypeFarsiOnly = false;
+            this.txt_cod_daramad.TypeNumricOnly = true;
+            this.txt_cod_daramad.TypeOtherChar = "";
+            this.txt_cod_daramad.TextChanged += new System.EventHandler(this.txt_cod_daramad_TextChanged);
+            this.txt_cod_daramad.Leave += new System.EventHandler(this.txt_cod_daramad_Leave);
+            // 
+            // txt_sh_sanad
+            // 
+            this.txt_sh_sanad.AutoSprator = false;
+            this.txt_sh_sanad.EnterToTab = true;
+            this.txt_sh_sanad.EscToClose = true;
+            this.txt_sh_sanad.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_sh_sanad.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_sh_sanad.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_sh_sanad.FocusTextSelect = true;
+            this.txt_sh_sanad.Location = new System.Drawing.Point(680, 3);
+            this.txt_sh_sanad.MessageEmptyShowDialog = false;
+            this.txt_sh_sanad.MessegeEmpty = "";
+            this.txt_sh_sanad.MessegeEmptyInFormRight = true;
+            this.txt_sh_sanad.MessegeEmptyShowInForm = false;
+            this.txt_sh_sanad.Name = "txt_sh_sanad";
+            this.txt_sh_sanad.Size = new System.Drawing.Size(100, 27);
+            this.txt_sh_sanad.TabIndex = 0;
+            this.txt_sh_sanad.TypeAllChar = false;
+            this.txt_sh_sanad.TypeDateShamsi = false;
+            this.txt_sh_sanad.TypeEnglishOnly = false;
+            this.txt_sh_sanad.TypeFarsiOnly = false;
+            this.txt_sh_sanad.TypeNumricOnly = true;
+            this.txt_sh_sanad.TypeOtherChar = "";
+            this.txt_sh_sanad.Leave += new System.EventHandler(this.txt_sh_sanad_Leave);
+            // 
+            // labelX6
+            // 
+            this.labelX6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX6.Location = new System.Drawing.Point(75, 87);
+            this.labelX6.Name = "labelX6";
+            this.labelX6.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX6.Size = new System.Drawing.Size(70, 23);
+            this.labelX6.TabIndex = 25;
+            this.labelX6.Text = "میباشد . ";
+            // 
+            // labelX5
+            // 
+            // 
+            // 
+            // 
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX5.Location = new System.Drawing.Point(292, 87);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.labelX5.Size = new System.Drawing.Size(91, 23);
+            this.labelX5.TabIndex = 25;
+            this.labelX5.Text = "به ارزش ریالی : ";
+            // 
+            // txt_number
+            // 
+            this.txt_number.AutoSprator = false;
+            this.txt_number.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "mab_bes", true));
+            this.txt_number.EnterToTab = true;
+            this.txt_number.EscToClose = true;
+            this.txt_number.FocusBackColor = System.Drawing.Color.Yellow;
+            this.txt_number.FocusFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.txt_number.FocusForeColor = System.Drawing.Color.Blue;
+            this.txt_number.FocusTextSelect = true;
+            this.txt_number.Location = new System.Drawing.Point(147, 83);
+            this.txt_number.MessageEmptyShowDialog = false;
+            this.txt_number.MessegeEmpty = "";
+            this.txt_number.MessegeEmptyInFormRight = true;
+            this.txt_number.MessegeEmptyShowInForm = false;
+            this.txt_number.Name = "txt_number";
+            this.txt_number.Size = new System.Drawing.Size(143, 27);
+            this.txt_number.TabIndex = 6;
+            this.txt_number.TypeAllChar = false;
+            this.txt_number.TypeDateShamsi = false;
+            this.txt_number.TypeEnglishOnly = false;
+            this.txt_number.TypeFarsiOnly = false;
+            this.txt_number.TypeNumricOnly = true;
+            this.txt_number.TypeOtherChar = "";
+            this.txt_number.TextChanged += new System.EventHandler(this.txt_number_TextChanged);
+            this.txt_number.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_number_KeyDown);
+            // 
+            // groupPanel1
+            // 
+            this.groupPanel1.BackColor = System.Drawing.Color.White;
+            this.groupPanel1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.groupPanel1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupPanel1.Controls.Add(this._btn_edit);
+            this.groupPanel1.Controls.Add(this.Btn_Exit_);
+            this.groupPanel1.Controls.Add(this._btn_delete);
+            this.groupPanel1.Controls.Add(this._btn_save);
+            this.groupPanel1.DisabledBackColor = System.Drawing.Color.Empty;
+            this.groupPanel1.Location = new System.Drawing.Point(0, 227);
+            this.groupPanel1.Name = "groupPanel1";
+            this.groupPanel1.Size = new System.Drawing.Size(867, 35);
+            // 
+            // 
+            // 
+            this.groupPanel1.Style.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.groupPanel1.Style.BackColorGradientAngle = 90;
+            this.groupPanel1.Style.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.groupPanel1.Style.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderBottomWidth = 1;
+            this.groupPanel1.Style.BorderColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            this.groupPanel1.Style.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderLeftWidth = 1;
+            this.groupPanel1.Style.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderRightWidth = 1;
+            this.groupPanel1.Style.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
+            this.groupPanel1.Style.BorderTopWidth = 1;
+            this.groupPanel1.Style.CornerDiameter = 4;
+            this.groupPanel1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.groupPanel1.Style.TextAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Center;
+            this.groupPanel1.Style.TextColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            this.groupPanel1.Style.TextLineAlignment = DevComponents.DotNetBar.eStyleTextAlignment.Near;
+            // 
+            // 
+            // 
+            this.groupPanel1.StyleMouseDown.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            // 
+            // 
+            // 
+            this.groupPanel1.StyleMouseOver.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.groupPanel1.TabIndex = 1;
+            // 
+            // _btn_edit
+            // 
+            this._btn_edit.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this._btn_edit.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this._btn_edit.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._btn_edit.Image = ((System.Drawing.Image)(resources.GetObject("_btn_edit.Image")));
+            this._btn_edit.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this._btn_edit.ImageTextSpacing = 5;
+            this._btn_edit.Location = new System.Drawing.Point(606, 1);
+            this._btn_edit.Name = "_btn_edit";
+            this._btn_edit.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_edit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F4);
+            this._btn_edit.Size = new System.Drawing.Size(75, 27);
+            this._btn_edit.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this._btn_edit.TabIndex = 26;
+            this._btn_edit.Text = "ویرایش";
+            this._btn_edit.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this._btn_edit.Click += new System.EventHandler(this._btn_edit_Click);
+            // 
+            // Btn_Exit_
+            // 
+            this.Btn_Exit_.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this.Btn_Exit_.BackColor = System.Drawing.Color.Transparent;
+            this.Btn_Exit_.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this.Btn_Exit_.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.Btn_Exit_.Image = ((System.Drawing.Image)(resources.GetObject("Btn_Exit_.Image")));
+            this.Btn_Exit_.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this.Btn_Exit_.Location = new System.Drawing.Point(3, 1);
+            this.Btn_Exit_.Name = "Btn_Exit_";
+            this.Btn_Exit_.Shape = new DevComponents.DotNetBar.EllipticalShapeDescriptor();
+            this.Btn_Exit_.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F8);
+            this.Btn_Exit_.Size = new System.Drawing.Size(30, 27);
+            this.Btn_Exit_.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this.Btn_Exit_.TabIndex = 2;
+            this.Btn_Exit_.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this.Btn_Exit_.Click += new System.EventHandler(this.Btn_Exit__Click);
+            // 
+            // _btn_delete
+            // 
+            this._btn_delete.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this._btn_delete.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this._btn_delete.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._btn_delete.Image = ((System.Drawing.Image)(resources.GetObject("_btn_delete.Image")));
+            this._btn_delete.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this._btn_delete.ImageTextSpacing = 14;
+            this._btn_delete.Location = new System.Drawing.Point(393, 1);
+            this._btn_delete.Name = "_btn_delete";
+            this._btn_delete.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_delete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.Del);
+            this._btn_delete.Size = new System.Drawing.Size(75, 27);
+            this._btn_delete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this._btn_delete.TabIndex = 1;
+            this._btn_delete.Text = "حذف";
+            this._btn_delete.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this._btn_delete.Click += new System.EventHandler(this._btn_delete_Click);
+            this._btn_delete.KeyDown += new System.Windows.Forms.KeyEventHandler(this._btn_delete_KeyDown);
+            // 
+            // _btn_save
+            // 
+            this._btn_save.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
+            this._btn_save.ColorTable = DevComponents.DotNetBar.eButtonColor.BlueOrb;
+            this._btn_save.Font = new System.Drawing.Font("B Yekan", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this._btn_save.Image = ((System.Drawing.Image)(resources.GetObject("_btn_save.Image")));
+            this._btn_save.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
+            this._btn_save.Location = new System.Drawing.Point(777, 1);
+            this._btn_save.Name = "_btn_save";
+            this._btn_save.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_save.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F2);
+            this._btn_save.Size = new System.Drawing.Size(75, 27);
+            this._btn_save.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
+            this._btn_save.TabIndex = 0;
+            this._btn_save.Text = "ذخیره";
+            this._btn_save.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
+            this._btn_save.Click += new System.EventHandler(this._btn_save_Click);
+            this._btn_save.KeyDown += new System.Windows.Forms.KeyEventHandler(this._btn_save_KeyDown);
+            // 
+            // frm_sabt_automatic_daramad
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(867, 264);
+            this.ControlBox = false;
+            this.Controls.Add(this.groupPanel1);
+            this.Controls.Add(this.gp_name);
+            this.Font = new System.Drawing.Font("B Yekan", 9.75F);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.Name = "frm_sabt_automatic_daramad";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frm_sabt_automatic_daramad_FormClosed);
+            this.Load += new System.EventHandler(this.frm_sabt_automatic_daramad_Load);
+            this.gp_name.ResumeLayout(false);
+            this.gp_name.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bs_daramad)).EndInit();
+            this.groupPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.Controls.GroupPanel gp_name;
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.ButtonX _btn_save;
+        private DevComponents.DotNetBar.ButtonX _btn_delete;
+        private DevComponents.DotNetBar.ButtonX Btn_Exit_;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX labelX1;
+        private TextBoxtest.TxtProNet txt_date_sanad;
+        private TextBoxtest.TxtProNet txt_sh_sanad;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private TextBoxtest.TxtProNet txt_cod_daramad;
+        private DevComponents.DotNetBar.ButtonX btn_search_daramad;
+        private DevComponents.DotNetBar.ButtonX btn_search_taraf_daramad;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.LabelX lbl_name_taraf_daramad;
+        private DevComponents.DotNetBar.LabelX lbl_name_daramad;
+        private DevComponents.DotNetBar.LabelX labelX8;
+        private TextBoxtest.TxtProNet txt_sharh;
+        private TextBoxtest.TxtProNet txt_cod_taraf_daramad;
+        private DevComponents.DotNetBar.LabelX labelX6;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private TextBoxtest.TxtProNet txt_number;
+        private System.Windows.Forms.BindingSource bs_daramad;
+        private DevComponents.DotNetBar.ButtonX _btn_edit;
+    }
+}

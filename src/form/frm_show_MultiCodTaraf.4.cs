@@ -1,0 +1,972 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+
+
+namespace Classic.form
+{
+    public partial class frm_show_MultiCodTaraf : Form
+    {
+        /// <summary>
+        /// Handles the save button. It writes one pair of opposite ledger lines (one debit, one
+        /// credit) for each party slot that is configured, has a code entered and has a positive
+        /// amount. It then closes the dialog. Slots are processed in a fixed order: THree, Four,
+        /// Five, Six, One, Two, 7, 8, 9. Each new line's id comes from max_id_tbl_hesab after the
+        /// previous line has been added.
+        /// </summary>
+        private void _btn_save_Click(object sender, EventArgs e)
+        {
+            // The flag is set before any parsing or lookup. It stays true even when the method
+            // returns early because no settings row exists, or when a parse throws.
+            taed_btn_save_ni_frm_show_multi = true;
+
+            // Every code and amount starts at zero. An empty text box leaves its slot at zero, and
+            // the checks further down then skip that slot.
+            decimal cod_1 = 0, cod_2 = 0,
+            cod_3 = 0, cod_4 = 0,
+            cod_7 = 0, cod_8 = 0,
+            cod_9 = 0, mab_1 = 0,
+            mab_2 = 0, mab_3 = 0,
+            mab_4 = 0, mab_7 = 0,
+            mab_8 = 0, mab_9 = 0,
+            mab_cod_tarafOne = 0,
+            mab_cod_tarafTwo = 0;
+
+
+            // Only null or empty text becomes 0. Any other text, including text made only of
+            // spaces, goes to decimal.Parse, which throws FormatException on non-numeric input.
+            // Codes are parsed as decimals because the same values are later stored as tafsili ids
+            // and compared through vojood_darad.
+            cod_1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
+            cod_2 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
+            cod_3 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
+            cod_4 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
+            cod_7 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
+            cod_8 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
+            cod_9 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+
+            // An amount must be greater than zero for its slot to write lines. Zero and negative
+            // amounts are parsed here but never posted.
+            mab_1 = !string.IsNullOrEmpty(txt_mab_1.Text) ? decimal.Parse(txt_mab_1.Text) : 0;
+            mab_2 = !string.IsNullOrEmpty(txt_mab_2.Text) ? decimal.Parse(txt_mab_2.Text) : 0;
+            mab_3 = !string.IsNullOrEmpty(txt_mab_3.Text) ? decimal.Parse(txt_mab_3.Text) : 0;
+            mab_4 = !string.IsNullOrEmpty(txt_mab_4.Text) ? decimal.Parse(txt_mab_4.Text) : 0;
+            mab_7 = !string.IsNullOrEmpty(txt_mab_7.Text) ? decimal.Parse(txt_mab_7.Text) : 0;
+            mab_8 = !string.IsNullOrEmpty(txt_mab_8.Text) ? decimal.Parse(txt_mab_8.Text) : 0;
+            mab_9 = !string.IsNullOrEmpty(txt_mab_9.Text) ? decimal.Parse(txt_mab_9.Text) : 0;
+            // These two amounts belong to the One and Two slots. Those slots read their party
+            // codes later, directly from txt_cod_tarafOne and txt_cod_tarafTwo.
+            mab_cod_tarafOne = !string.IsNullOrEmpty(txt_mab_cod_tarafOne.Text) ? decimal.Parse(txt_mab_cod_tarafOne.Text) : 0;
+            mab_cod_tarafTwo = !string.IsNullOrEmpty(txt_mab_cod_tarafTwo.Text) ? decimal.Parse(txt_mab_cod_tarafTwo.Text) : 0;
+
+            // The context is used only to read the settings row. Ledger lines are written through
+            // data_factor_show_multi_cod_taraf.AddHesab, not through db.
+            using (Models.DatabaseContext db = new Models.DatabaseContext())
+            {
+                // The settings row is matched on both the current financial year and the current
+                // invoice type. With no match, nothing is posted.
+                Models.tbl_multicod_taraf_in_factors q = db.tbl_multicod_taraf_in_factors.FirstOrDefault(n =>
+                    n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
+                    n.noe_faktor_FK == frm_factor.noe_faktor);
+
+                // If no settings row exists for this year and invoice type, the user is asked to
+                // set up the table with support. The method returns without closing the dialog, so
+                // the entered values are kept.
+                if (q == null)
+                {
+                    Class_pelvevio.msg_mirilor_info("لطفا جدول مربوطه را با کمک پشتیبان تنظیم کنید"); return;
+                }
+                // For each slot whose used flag is set, the configured CodN is replaced in memory
+                // by the invoice's own party code. This must run before the slot blocks. The
+                // blocks test q.CodN with vojood_darad and post the first line to q.CodN, so a
+                // flagged slot posts against cod_taraf_factor rather than the stored code.
+                if (q.used_Codtaraf_factorTHree)
+                {
+                    q.Cod1 = cod_taraf_factor;
+                }
+
+                if (q.used_Codtaraf_factorFour)
+                {
+                    q.Cod2 = cod_taraf_factor;
+                }
+
+                if (q.used_Codtaraf_factorFive)
+                {
+                    q.Cod3 = cod_taraf_factor;
+                }
+
+                if (q.used_Codtaraf_factorSix)
+                {
+                    q.Cod4 = cod_taraf_factor;
+                }
+                if (q.used_Codtaraf_factor7)
+                {
+                    q.Cod7 = cod_taraf_factor;
+                }
+
+                if (q.used_Codtaraf_factor8)
+                {
+                    q.Cod8 = cod_taraf_factor;
+                }
+                if (q.used_Codtaraf_factor9)
+                {
+                    q.Cod9 = cod_taraf_factor;
+                }
+                // This default description names the invoice and its number. Slot THree uses it as
+                // it stands, because this is the only place h gets this value before that slot.
+                // Every later slot except One and Two rebuilds it at the start of its own block.
+                string h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+
+
+                // اسناد براي کد تفصيلي سه 
+                if (Class_pelvevio.vojood_darad(q.Cod1))
+                {
+
+                    // In slot THree, the custom description replaces h before cod_1 and the amount
+                    // are checked. So h can change even when this slot writes nothing. The Four
+                    // block resets h, so the change goes no further.
+                    if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
+                    {
+                        h = txt_des_1.Text;
+                    }
+
+                    // Both the configured code (q.Cod1) and the entered party code must pass
+                    // vojood_darad. Otherwise no lines are written for this slot.
+                    if (Class_pelvevio.vojood_darad(cod_1))
+                    {
+                        if (mab_1 > 0)
+                        {
+                            // First line of the pair, posted to the configured account with the
+                            // party in cod_taraf. BedCod1 picks the side: true puts mab_1 in
+                            // debit, false puts it in credit. Example: mab_1 = 500 and BedCod1
+                            // true gives mab_bed 500 and mab_bes 0.
+                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod1 ? mab_1 : 0,
+                                mab_bes = q.BedCod1 ? 0 : mab_1,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod1,
+                                cod_taraf = cod_1,
+                                cod_tarafinmulticod = "THree"
+                            };
+                            // When the slot uses the invoice party, the line's description becomes
+                            // the two tafsili names. The custom description still wins if one was
+                            // typed. z1 is parsed from the same box as cod_1, so it holds the same
+                            // value.
+                            if (q.used_Codtaraf_factorTHree)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    // h is saved in z2 and restored below. The name-based
+                                    // description then applies only to this line, and the second
+                                    // line starts from the slot's ordinary description.
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
+                                    {
+                                        h = txt_des_1.Text;
+                                    }
+
+                                    r.cod_tarafinmulticod = "THree";
+                                    r.des = h;
+                                    h = z2;
+                                }
+                            }
+                            // This line must be added before the next id is taken from
+                            // max_id_tbl_hesab, and before z reads r's sides.
+                            data_factor_show_multi_cod_taraf.AddHesab(r);
+
+
+
+                            // Second line of the pair, posted to the entered party code. It takes
+                            // the side r left empty. Because mab_1 is greater than zero, exactly
+                            // one side is filled. Example: r has mab_bed 500, so z gets mab_bed 0
+                            // and mab_bes 500, and the pair balances.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = r.mab_bed > 0 ? 0 : mab_1,
+                                mab_bes = r.mab_bes > 0 ? 0 : mab_1,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_1,
+                                cod_tarafinmulticod = "THree"
+                            };
+
+                            // The description is rebuilt the same way as for the first line, so
+                            // both lines of the pair carry the same text.
+                            if (q.used_Codtaraf_factorTHree)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
+                                    {
+                                        h = txt_des_1.Text;
+                                    }
+
+                                    z.cod_tarafinmulticod = "THree";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                        }
+                    }
+
+
+                }
+                // اسناد کد تفصيلي سه تمام شد
+
+                //***************************************************
+
+                // اسناد برای کد تفصیلی آخر 4
+
+                if (Class_pelvevio.vojood_darad(q.Cod2))
+                {
+                    // From slot Four on, each block resets h to the invoice default. A description
+                    // from an earlier slot therefore never carries over.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    // Unlike the other slots, Four applies txt_des_2 only after cod_2 passes.
+                    // Either way, the text reaches only this slot's lines.
+                    if (Class_pelvevio.vojood_darad(cod_2))
+                    {
+                        if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
+                        {
+                            h = txt_des_2.Text;
+                        }
+
+                        if (mab_2 > 0)
+                        {
+                            // First line for slot Four. BedCod2 picks the side for mab_2, and the
+                            // line posts to q.Cod2 with cod_2 as the party.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod2 ? mab_2 : 0,
+                                mab_bes = q.BedCod2 ? 0 : mab_2,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod2,
+                                cod_taraf = cod_2,
+                                cod_tarafinmulticod = "Four"
+                            };
+                            if (q.used_Codtaraf_factorFour)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
+                                    {
+                                        h = txt_des_2.Text;
+                                    }
+                                    z.cod_tarafinmulticod = "Four";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+
+
+                            // Second line for slot Four, on cod_2. Its sides are the reverse of
+                            // z's, so for mab_2 = 300 with BedCod2 false, z is credit 300 and this
+                            // line is debit 300.
+                            Models.tbl_hesab rrr = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = z.mab_bed > 0 ? 0 : mab_2,
+                                mab_bes = z.mab_bes > 0 ? 0 : mab_2,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_2,
+                                cod_tarafinmulticod = "Four"
+                            };
+
+                            if (q.used_Codtaraf_factorFour)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
+                                    {
+                                        h = txt_des_2.Text;
+                                    }
+                                    rrr.cod_tarafinmulticod = "Four";
+                                    rrr.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(rrr);
+
+                        }
+                    }
+                }
+                // اسناد کد تفصيلي چهار تمام شد
+
+                //***************************************************
+
+
+                // اسناد برای کد تفصیلی پینج
+
+                if (Class_pelvevio.vojood_darad(q.Cod3))
+                {
+                    // Slot Five starts from the invoice default and takes txt_des_3 if it has
+                    // text.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+
+                    if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
+                    {
+                        h = txt_des_3.Text;
+                    }
+
+                    if (Class_pelvevio.vojood_darad(cod_3))
+                    {
+                        if (mab_3 > 0)
+                        {
+                            // First line for slot Five. BedCod3 picks whether mab_3 is debit or
+                            // credit on q.Cod3.
+                            Models.tbl_hesab bedd = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod3 ? mab_3 : 0,
+                                mab_bes = q.BedCod3 ? 0 : mab_3,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod3,
+                                cod_taraf = cod_3,
+                                cod_tarafinmulticod = "Five"
+                            };
+                            if (q.used_Codtaraf_factorFive)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
+                                    {
+                                        h = txt_des_3.Text;
+                                    }
+
+                                    bedd.cod_tarafinmulticod = "Five";
+                                    bedd.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(bedd);
+
+
+                            // Second line for slot Five, on cod_3, on the side bedd left at zero.
+                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = bedd.mab_bed > 0 ? 0 : mab_3,
+                                mab_bes = bedd.mab_bes > 0 ? 0 : mab_3,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_3,
+                                cod_tarafinmulticod = "Five"
+                            };
+
+                            if (q.used_Codtaraf_factorFive)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
+                                    {
+                                        h = txt_des_3.Text;
+                                    }
+
+                                    bes.cod_tarafinmulticod = "Five";
+                                    bes.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                        }
+
+
+                    }
+                }
+                // اسناد کد تفصيلي پينج تمام شد
+
+                //***************************************************
+
+
+                // اسناد برای کد تفصیلی آخر 6
+
+                if (Class_pelvevio.vojood_darad(q.Cod4))
+                {
+                    // Slot Six starts from the invoice default and takes txt_des_4 if it has text.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
+                    {
+                        h = txt_des_4.Text;
+                    }
+
+                    if (Class_pelvevio.vojood_darad(cod_4))
+                    {
+
+
+                        if (mab_4 > 0)
+                        {
+                            // First line for slot Six. BedCod4 picks the side for mab_4 on q.Cod4.
+                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod4 ? mab_4 : 0,
+                                mab_bes = q.BedCod4 ? 0 : mab_4,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod4,
+                                cod_taraf = cod_4,
+                                cod_tarafinmulticod = "Six"
+                            };
+
+                            if (q.used_Codtaraf_factorSix)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
+                                    {
+                                        h = txt_des_4.Text;
+                                    }
+
+                                    r.cod_tarafinmulticod = "Six";
+                                    r.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(r);
+
+
+                            // Second line for slot Six, on cod_4, on the opposite side from r.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = r.mab_bed > 0 ? 0 : mab_4,
+                                mab_bes = r.mab_bes > 0 ? 0 : mab_4,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_4,
+                                cod_tarafinmulticod = "Six"
+                            };
+
+                            if (q.used_Codtaraf_factorSix)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
+                                    {
+                                        h = txt_des_4.Text;
+                                    }
+
+                                    z.cod_tarafinmulticod = "Six";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                        }
+                    }
+                }
+                // اسناد کد تفصيلي شش تمام شد
+
+                //***************************************************
+
+
+                if (q.used_Codtaraf_factorOne)
+                {
+                    // The party code for slot One is read here, separately from the cod_N values
+                    // parsed above. Empty text gives 0, and vojood_darad then decides whether the
+                    // slot continues.
+                    decimal taraf7 = !string.IsNullOrEmpty(txt_cod_tarafOne.Text) ? decimal.Parse(txt_cod_tarafOne.Text) : 0;
+                    if (Class_pelvevio.vojood_darad(taraf7))
+                    {
+
+
+                        if (mab_cod_tarafOne > 0)
+                        {
+                            // Here h is set to the two tafsili names, or to txt_des_5 if it has
+                            // text, and is not restored afterwards. Later slots that read h reset
+                            // it at the start of their own blocks.
+                            h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf7) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                            if (!string.IsNullOrWhiteSpace(txt_des_5.Text))
+                            {
+                                h = txt_des_5.Text;
+                            }
+
+                            // The first line posts to cod_taraf_factor with taraf7 as the party.
+                            // BedCodtaraf_factorOne picks the side for mab_cod_tarafOne.
+                            Models.tbl_hesab bed = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCodtaraf_factorOne ? mab_cod_tarafOne : 0,
+                                mab_bes = q.BedCodtaraf_factorOne ? 0 : mab_cod_tarafOne,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_taraf_factor,
+                                cod_taraf = taraf7,
+                                cod_tarafinmulticod = "One"
+                            };
+
+                            data_factor_show_multi_cod_taraf.AddHesab(bed);
+
+
+                            // The second line posts to taraf7 on the opposite side. Example: for
+                            // an amount of 200 posted as debit on the invoice party, this line is
+                            // credit 200.
+                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafOne,
+                                mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafOne,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = taraf7,
+                                cod_tarafinmulticod = "One"
+                            };
+
+                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                        }
+                    }
+                }
+
+                //***************************************************
+
+
+                if (q.used_Codtaraf_factorTwo)
+                {
+                    decimal taraf8 = !string.IsNullOrEmpty(txt_cod_tarafTwo.Text) ? decimal.Parse(txt_cod_tarafTwo.Text) : 0;
+                    if (Class_pelvevio.vojood_darad(taraf8))
+                    {
+
+
+                        if (mab_cod_tarafTwo > 0)
+                        {
+                            h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf8) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                            if (!string.IsNullOrWhiteSpace(txt_des_6.Text))
+                            {
+                                h = txt_des_6.Text;
+                            }
+
+                            // The first line posts to cod_taraf_factor with taraf8 as the party.
+                            // BedCodtaraf_factorTwo picks the side.
+                            Models.tbl_hesab bed = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCodtaraf_factorTwo ? mab_cod_tarafTwo : 0,
+                                mab_bes = q.BedCodtaraf_factorTwo ? 0 : mab_cod_tarafTwo,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_taraf_factor,
+                                cod_taraf = taraf8,
+                                cod_tarafinmulticod = "Two"
+                            };
+
+                            data_factor_show_multi_cod_taraf.AddHesab(bed);
+
+
+                            // The second line posts to taraf8 and takes the side the first line
+                            // left empty.
+                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafTwo,
+                                mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafTwo,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = taraf8,
+                                cod_tarafinmulticod = "Two"
+                            };
+
+                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                        }
+                    }
+                }
+
+                //***************************************************
+
+                // اسناد برای کد تفصیلی7
+
+                if (Class_pelvevio.vojood_darad(q.Cod7))
+                {
+                    // Slot 7 starts from the invoice default and takes txt_des_7 if it has text.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
+                    {
+                        h = txt_des_7.Text;
+                    }
+
+                    if (Class_pelvevio.vojood_darad(cod_7))
+                    {
+                        if (mab_7 > 0)
+                        {
+                            // First line for slot 7. BedCod7 picks the side for mab_7 on q.Cod7.
+                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod7 ? mab_7 : 0,
+                                mab_bes = q.BedCod7 ? 0 : mab_7,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod7,
+                                cod_taraf = cod_7,
+                                cod_tarafinmulticod = "7"
+                            };
+
+                            if (q.used_Codtaraf_factor7)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
+                                    {
+                                        h = txt_des_7.Text;
+                                    }
+
+                                    r.cod_tarafinmulticod = "7";
+                                    r.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(r);
+
+
+                            // Second line for slot 7, on cod_7, on the opposite side from r.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = r.mab_bed > 0 ? 0 : mab_7,
+                                mab_bes = r.mab_bes > 0 ? 0 : mab_7,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_7,
+                                cod_tarafinmulticod = "7"
+                            };
+
+                            if (q.used_Codtaraf_factor7)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
+                                    {
+                                        h = txt_des_7.Text;
+                                    }
+                                    z.cod_tarafinmulticod = "7";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                        }
+                    }
+                }
+                // اسناد کد تفصيلي هفت تمام شد
+
+                //***************************************************
+
+                // اسناد برای کد تفصیلی8
+
+                if (Class_pelvevio.vojood_darad(q.Cod8))
+                {
+                    // Slot 8 starts from the invoice default and takes txt_des_8 if it has text.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
+                    {
+                        h = txt_des_8.Text;
+                    }
+
+                    if (Class_pelvevio.vojood_darad(cod_8))
+                    {
+                        if (mab_8 > 0)
+                        {
+                            // First line for slot 8. BedCod8 picks the side for mab_8 on q.Cod8.
+                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod8 ? mab_8 : 0,
+                                mab_bes = q.BedCod8 ? 0 : mab_8,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod8,
+                                cod_taraf = cod_8,
+                                cod_tarafinmulticod = "8"
+                            };
+
+                            if (q.used_Codtaraf_factor8)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
+                                    {
+                                        h = txt_des_8.Text;
+                                    }
+
+                                    r.cod_tarafinmulticod = "8";
+                                    r.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(r);
+
+
+                            // Second line for slot 8, on cod_8, on the opposite side from r.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = r.mab_bed > 0 ? 0 : mab_8,
+                                mab_bes = r.mab_bes > 0 ? 0 : mab_8,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_8,
+                                cod_tarafinmulticod = "8"
+                            };
+
+                            if (q.used_Codtaraf_factor8)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
+                                    {
+                                        h = txt_des_8.Text;
+                                    }
+                                    z.cod_tarafinmulticod = "8";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                        }
+                    }
+                }
+                // اسناد کد تفصيلي هشت تمام شد
+
+                //***************************************************
+                // اسناد برای کد تفصیلی 9
+
+                if (Class_pelvevio.vojood_darad(q.Cod9))
+                {
+                    // Slot 9 starts from the invoice default and takes txt_des_9 if it has text.
+                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
+                    {
+                        h = txt_des_9.Text;
+                    }
+
+                    if (Class_pelvevio.vojood_darad(cod_9))
+                    {
+                        if (mab_9 > 0)
+                        {
+                            // First line for slot 9. BedCod9 picks the side for mab_9 on q.Cod9.
+                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = q.BedCod9 ? mab_9 : 0,
+                                mab_bes = q.BedCod9 ? 0 : mab_9,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = q.Cod9,
+                                cod_taraf = cod_9,
+                                cod_tarafinmulticod = "9"
+                            };
+
+                            if (q.used_Codtaraf_factor9)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
+                                    {
+                                        h = txt_des_9.Text;
+                                    }
+
+                                    r.cod_tarafinmulticod = "9";
+                                    r.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(r);
+
+
+                            // Second line for slot 9, on cod_9, on the opposite side from r.
+                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            {
+                                id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
+                                id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                                cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
+                                date_sanad = date_factor_jari,
+                                des = h,
+                                mab_bed = r.mab_bed > 0 ? 0 : mab_9,
+                                mab_bes = r.mab_bes > 0 ? 0 : mab_9,
+                                sh_sanad = sh_sanad,
+                                id_tbl_factor_multicod = id_tbl_factor_multicod,
+                                noe_sanad = 1,
+                                id_tbl_tafsili_FK = cod_9,
+                                cod_tarafinmulticod = "9"
+                            };
+
+                            // As in the other slots, the name-based description is applied to this
+                            // line only, and h is restored afterwards.
+                            if (q.used_Codtaraf_factor9)
+                            {
+                                decimal z1 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(z1))
+                                {
+                                    string z2 = h;
+                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+
+                                    if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
+                                    {
+                                        h = txt_des_9.Text;
+                                    }
+                                    z.cod_tarafinmulticod = "9";
+                                    z.des = h;
+                                    h = z2;
+                                }
+                            }
+                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                        }
+                    }
+                }
+                // اسناد کد تفصيلي نه تمام شد
+
+                //***************************************************
+
+                Close();
+            }
+        }
+    }
+}
