@@ -31,10 +31,5 @@ namespace Classic.form
         /// assignment after the form closes; reset it before each use rather than relying on zero.
         /// </summary>
         public static decimal noe_factor = 0;
-        /// <summary>
-        /// Also static and shared across instances, starting at 1000; any increments carry over
-        /// between form openings within the same process.
-        /// </summary>
-        public static long randomSerialDecimal = 1000;
     }
 }

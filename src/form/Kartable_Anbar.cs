@@ -15,7 +15,6 @@ namespace Classic.form
     {
         List<tbl_factor_item> lst_tbl_factor_item;
         List<tbl_factor> lst_tbl_factor;
-        List<tbl_tafsil_end> lst_tbl_tafsil_end;
         List<tbl_tafsil> lst_tbl_tafsil;
         List<tbl_group_asli> lst_tbl_group_asli;
         List<tbl_hesab> lst_tbl_hesab;

@@ -51,8 +51,6 @@ namespace Classic.form
 
         public static long randomSerialDecimal = 0;
 
-        public static decimal noe_factor = 0;
-
         private void save_in_tbl_result_moadian(
             string status,
             string referenceNumber,

@@ -155,7 +155,6 @@ namespace Classic.form
         /// entries in place, so any edit here is visible to whoever holds the same list object.
         /// </summary>
         public List<access_permision> lst_access_permisions = new List<access_permision>();
-        private System.ComponentModel.IContainer components = null;
         public frm_add_roles()
         {
             InitializeComponent();

@@ -198,91 +198,6 @@ namespace Classic.form
         private void جستجویسرفصلToolStripMenuItem_Click(object sender, EventArgs e) { ShowFrmSearch(); }
 
         /// <summary>
-        /// بادریافت سرفصل از کاربر پرامپتی تهیه و به یک هوش مصنوعی ارسال و سپس نتیجه آن در اختیار کاربر قرار میگیرد
-        /// </summary>
-        private async void تحلیلرفتارسرفصلبوسیلههوشمصنوعیToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // بررسی انتخاب سطر
-            if (dg_amalkard.CurrentRow == null)
-            {
-                Class_pelvevio.msg_mirilor_info("لطفاً ابتدا یک سطر را انتخاب کنید");
-                return;
-            }
-
-            // نمایش نشانگر پردازش
-            var cursor = Cursor.Current;
-            this.Cursor = Cursors.WaitCursor;
-
-            try
-            {
-                decimal SaleId = decimal.Parse(txt_cod.Text);
-
-                // گرفتن تفضیلی از سرویس
-                TafsiliServiceClient tafsiliClient = new TafsiliServiceClient();
-                v15_Tafsili tafsili = await Class_pelvevio.NormalizeGetTafsiliByCodeGlobalAsync(tafsiliClient,SaleId);
-
-                List<rpt_Amalkard_by_Moien_Dto> amlTafsilList = await Class_pelvevio.BedehkarBestankarTafsilList(SaleId, frm_main.start_date, frm_main.end_date);
-
-                List<rpt_amalkard> amlDetails = await Class_pelvevio.rpt_Amalkard_dto_Details(SaleId, frm_main.start_date, frm_main.end_date);
-
-                amlDetails = amlDetails.OrderBy(s => s.date_sanad.Value).ToList();
-                Cursor.Current = cursor;
-                Application.DoEvents();
-
-                // ایجاد ساختار داده‌ای برای ارسال اطلاعات فاکتور و آیتم‌های فاکتور به هوش مصنوعی
-                // برای امکان تحلیل دقیق‌تر مشتری با استفاده از هوش مصنوعی
-                rpt_Amalkard_dto rptAmalkardDto = new rpt_Amalkard_dto
-                {
-                    RptAmalkardHeaderDto = new rpt_Amalkard_header_dto
-                    {
-                        cod_tafsil = tafsili.Cod,
-                        name_tafsil = tafsili.Ccncp_Name,
-
-                        cod_grouh = tafsili.SarGorouhCode_Ccncp.ToString(),
-                        name_grouh = tafsili.GorouhName_Ccncp,
-
-                        cod_kol = tafsili.Mmncp_Short.ToString(),
-                        name_kol = tafsili.MainName_Mmncp,
-
-                        cod_moien = tafsili.Smncp_Short.ToString(),
-                        name_moien = tafsili.MoienName_Smncp,
-
-                        az_date = frm_main.start_date.ToString("yyyy/MM/dd"),
-                        ta_date = frm_main.end_date.ToString("yyyy/MM/dd"),
-
-                        mahiyat_hesab = tafsili.MahiyatID ==5 ? "بدهکار" : "بستانکار",
-
-                        mandeh = amlTafsilList.Sum(d => d.mandeh_hesab),
-                        gardesh_bedhkar = amlTafsilList.Sum(d => d.gardesh_bedhkar),
-                        gardesh_bestankar = amlTafsilList.Sum(d => d.gardesh_bestankar),
-                    },
-                    lst_rpt_Amalkard_by_Moien_Dto = amlTafsilList,
-                    lst_rpt_Amalkard_Details_dto = amlDetails
-                };
-
-                // ساخت پرامپت دستوری و ترکیب شده شامل حجم بالای داده ها برای ارسال به هوش مصنوعی
-                string prompt = BuildPrompt(rptAmalkardDto);
-
-                // ارسال پرامپت ساخته شده به هوش مصنوعی  و دریافت نتیجه
-                string aiResponse = await CallAI_API(prompt);
-
-                // 4. نمایش نتیجه به کاربر
-                PromptInputFormRpt txtPromptInput = new PromptInputFormRpt("تحلیل خودکار عملکرد سرفصل", aiResponse, prompt);
-                txtPromptInput.ShowDialog();
-            }
-            catch (Exception ex)
-            {
-                BehComponents.MessageBoxFarsi.Show($"خطا در تحلیل عملکرد:\n{ex.Message}",
-                    "خطا", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Error);
-                System.Diagnostics.Debug.WriteLine($"[AI-ERROR] {ex}");
-            }
-            finally
-            {
-                this.Cursor = cursor;
-            }
-        }
-
-        /// <summary>
         /// دریافت لیست سرفصل های معین
         /// </summary>
         public async Task<List<rpt_Amalkard_by_Moien_Dto>> GetAmalkardByMoienReportAsync(
@@ -464,7 +379,7 @@ namespace Classic.form
                 using (var httpClient = new HttpClient { Timeout = TimeSpan.FromMinutes(5) })
                 {
                     // ارسال درخواست به سرویس Gemini
-                    var response = await httpClient.PostAsync("http://203.0.113.10:16000/Gemini", content);
+                    var response = await httpClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"] + "Gemini", content);
 
                     if (!response.IsSuccessStatusCode)
                     {

@@ -384,7 +384,7 @@ namespace Classic.form
                 using (var httpClient = new HttpClient())
                 {
                     httpClient.Timeout = TimeSpan.FromMinutes(5);
-                    var response = await httpClient.PostAsync("http://203.0.113.10:16000/Gemini", content);
+                    var response = await httpClient.PostAsync(System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"] + "Gemini", content);
 
                     if (!response.IsSuccessStatusCode)
                     {

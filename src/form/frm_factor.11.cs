@@ -2,22 +2,8 @@ using System.Linq;
 
 namespace Classic.form
 {
-    public class frm_factor : System.Windows.Forms.Form
+    public partial class frm_factor : System.Windows.Forms.Form
     {
-        private TextBoxtest.TxtProNet txt_date_factor;
-        private DevComponents.DotNetBar.ButtonX _btn_search;
-        private DevComponents.DotNetBar.Controls.DataGridViewX dg_factor;
-        public TextBoxtest.TxtProNet txt_sh_factor;
-        private System.Windows.Forms.Label lbl_Time_val;
-        public int SelectedRow;
-        public decimal id;
-        private Classic.Models.DatabaseContext db;
-        public static decimal noe_faktor;
-        public static decimal sh_factor;
-        public static bool is_edit;
-        public static bool movaghat;
-        public static System.Collections.Generic.List<Classic.Models.tasviyeh_check> tasviyeh_Checks;
-        public static string date_factor_jari;
         /// <summary>
         /// Two checks count as the same when code, date, number, amount and name all match; other
         /// fields are ignored.

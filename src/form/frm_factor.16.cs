@@ -6,11 +6,6 @@ namespace Classic.form
     public partial class frm_factor : Form
     {
         /// <summary>
-        /// Per-instance field, unlike the static invoice state below.
-        /// </summary>
-        public decimal id;
-
-        /// <summary>
         /// These static fields are shared by every frm_factor instance and keep their values after
         /// a form closes, so each new invoice sees the previous one's values until they are
         /// overwritten.

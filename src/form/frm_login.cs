@@ -51,7 +51,7 @@ namespace Classic.form
         DatabaseContext db;
         static readonly HttpClient client = new HttpClient
         {
-            BaseAddress = new Uri("http://203.0.113.10:16000/"),
+            BaseAddress = new Uri(System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"]),
             Timeout = TimeSpan.FromSeconds(5), // 5 ثانیه تاخیر
         };
         /// <summary>

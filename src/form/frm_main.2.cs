@@ -146,31 +146,5 @@ namespace Classic.form
                 await _bus.Nack(deliveryTag, repeateOnQueue);
             }
         }
-
-        /// <summary>
-        /// This is an async void event handler. The empty catch keeps subscription failures from
-        /// escaping the Load event.
-        /// </summary>
-        private async void frm_main_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                if (frm_login._pelvevio.Any(n => n.ActiveWeb))
-                {
-                    if (Class_pelvevio.ConnectedInternet.IsActiveOnlineServerMirilor())
-                    {
-                        // The message queue subscription is awaited before the notification
-                        // subscription starts.
-                        await CurrentUserSubscribers();
-
-                        await GetNotificationByServerMirilorMarkazi();
-
-                    }
-                }
-            }
-            catch
-            {
-            }
-        }
     }
 }

@@ -59,7 +59,7 @@ namespace Classic.form
 
         public static List<tbl_hesab> tbl_hesab_data_factors = new();
         public static bool taviz_tarikh = false;
-        private static readonly HttpClient client = new HttpClient() { BaseAddress = new Uri("http://203.0.113.20:16000/"), Timeout = TimeSpan.FromSeconds(5) };
+        private static readonly HttpClient client = new HttpClient() { BaseAddress = new Uri(System.Configuration.ConfigurationManager.AppSettings["NewsServerBaseUrl"]), Timeout = TimeSpan.FromSeconds(5) };
         public static bool DgDeActived = false;
         private async void frm_main_Load(object sender, EventArgs e)
         {

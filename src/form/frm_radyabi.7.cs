@@ -9,24 +9,6 @@ namespace Classic.form
 {
     public partial class frm_radyabi : Form
     {
-
-        List<factor_ByHandleError> tbl_factordto;
-        List<tbl_factor_item> tbl_factor_itemdto;
-        List<hesab_ByHandleError> tbl_hesabdto;
-
-        List<tbl_factor_item> List_tbl_factor_item;
-        List<hesab_ByHandleError> List_tbl_hesab;
-
-        /// <summary>
-        /// Inclusive bounds of the account code range; the lookups in this form compare against
-        /// both.
-        /// </summary>
-        public decimal az_cod_anbar ;
-
-        public decimal ta_cod_anbar ;
-
-        decimal cod_hazineh_mavad_masrafi;
-
         /// <summary>
         /// Reports the number of changed rows for one invoice type. Any count of zero or less is
         /// shown as no change.

@@ -130,11 +130,6 @@ namespace Classic.form
             groupBox2.Text = " ریز" + lbl_daraei_jari.Text + " بر اساس  " + state_title + " تا تاریخ " + lbl_date_two.Text;
         }
         /// <summary>
-        /// These hold the last computed bounds. The fill methods take parameters with the same
-        /// names, which hide these fields.
-        /// </summary>
-        decimal num_min, num_max;
-        /// <summary>
         /// Lists nonzero balances from the first set of lists whose code lies within
         /// num_min..num_max inclusive, at the checked level.
         /// </summary>

@@ -95,8 +95,8 @@ namespace Classic.form
             webClient_ReceiptDetail = new WebClient();
             webClient_ReceiptHeader.Headers[HttpRequestHeader.ContentType] = "application/json ; charset=utf-8";
             webClient_ReceiptDetail.Headers[HttpRequestHeader.ContentType] = "application/json ; charset=UTF-8";
-            Url_ReceiptDetail = "http://192.168.1.80:5000/api/data/GetAllReceiptDetail";
-            Url_ReceiptHeader = "http://192.168.1.80:5000/api/data/GetAllReceiptHeader";
+            Url_ReceiptDetail = System.Configuration.ConfigurationManager.AppSettings["RadinApiUrl"] + "GetAllReceiptDetail";
+            Url_ReceiptHeader = System.Configuration.ConfigurationManager.AppSettings["RadinApiUrl"] + "GetAllReceiptHeader";
 
         }
         /// <summary>

@@ -10,110 +10,6 @@ namespace Classic.form.Amlak
 {
     public partial class frm_sabt : Form
     {
-
-        /// <summary>
-        /// Being static, this flag is shared by every instance of the form and keeps its value
-        /// after a form closes. True sends save_tahator down the update path; false sends it down
-        /// the insert path.
-        /// </summary>
-        public static bool is_edit;
-
-        private DataGridViewTextBoxColumn des;
-
-        private TextBoxtest.TxtProNet txt_date;
-
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_m_mizan_malekiat;
-
-        private DevComponents.Editors.ComboItem zamin;
-
-        private DevComponents.Editors.ComboItem karkhaneh;
-        private CheckBox chk_t_gheireh;
-        private CheckBox chk_t_karkhaneh;
-        private CheckBox chk_t_melk_tejari;
-        private CheckBox chk_t_javaherat;
-        private CheckBox chk_t_sang;
-        private CheckBox chk_t_farsh;
-        private CheckBox chk_t_mashin_sabok;
-        private CheckBox chk_t_sakhteman;
-        private CheckBox chk_t_zamin;
-        private CheckBox chk_t_mashin_alat_sangin;
-        private CheckBox chk_t_mavad_ghazaei;
-        private CheckBox chk_t_masaleh_sakhtemani;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_jahat_joghrafiyaei_melk;
-        private CheckBox chk_t_baft_melk;
-        private CheckBox chk_t_mobleman;
-        private CheckBox chk_t_fazaye_sabz;
-        private CheckBox chk_t_dozdgir;
-        private CheckBox chk_t_panjereh_2jedareh;
-        private CheckBox chk_t_aifon_tasviri;
-        private CheckBox chk_t_shuting;
-        private CheckBox chk_t_pakag;
-        private CheckBox chk_t_negaahbani;
-        private CheckBox chk_t_komod_divari;
-        private CheckBox chk_t_saghf_kanaf;
-        private CheckBox chk_t_durbin;
-        private CheckBox chk_t_darb_zed_serghat;
-        private TextBoxtest.TxtProNet txt_t_adres_melk;
-        private TextBoxtest.TxtProNet txt_t_sayer_emkanat_melk;
-        private CheckBox chk_t_seraidari;
-        private CheckBox chk_t_parking;
-        private CheckBox chk_t_asansor;
-        private CheckBox chk_t_shofazh;
-        private CheckBox chk_t_tel;
-        private CheckBox chk_t_gaz_melk;
-        private CheckBox chk_t_bargh_melk;
-        private CheckBox chk_t_ab_melk;
-        private TextBoxtest.TxtProNet txt_t_tedad_khab;
-        private TextBoxtest.TxtProNet txt_t_vahed;
-        private TextBoxtest.TxtProNet txt_t_tedad_vahedha;
-        private TextBoxtest.TxtProNet txt_t_tabagheh;
-        private TextBoxtest.TxtProNet txt_t_tedad_tabaghat;
-        private TextBoxtest.TxtProNet txt_t_metrazh_tras;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_kafpush;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_nama;
-        private TextBoxtest.TxtProNet txt_t_sen_bana;
-        private TextBoxtest.TxtProNet txt_t_zirbana;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_noe_melk;
-        private CheckBox chk_t_baft_zamin;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_ab_zamin;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_javaz_sakht;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_divarkeshi;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_mogheiyat;
-        private TextBoxtest.TxtProNet txt_t_adress_zamin;
-        private TextBoxtest.TxtProNet txt_t_sharh_zamin;
-        private CheckBox chk_t_bargh_takfaz;
-        private CheckBox chk_t_gaz_zamin;
-        private CheckBox chk_t_bargh_3faz;
-        private TextBoxtest.TxtProNet txt_t_tul_gharbi;
-        private TextBoxtest.TxtProNet txt_t_tul_sharghi;
-        private TextBoxtest.TxtProNet txt_t_tul_jonubi;
-        private TextBoxtest.TxtProNet txt_t_tul_shomali;
-        private TextBoxtest.TxtProNet txt_t_arz_gozar;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_barge_omran;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_jahat_joghrafiyaei_zamin;
-        private TextBoxtest.TxtProNet txt_t_masahate_zamin;
-        private TextBoxtest.TxtProNet txt_t_masahate_sakhteman;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_noe_zamin;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cmb_t_mizan_malekiat;
-        private TextBoxtest.TxtProNet txt_t_adress_malek;
-        private CheckBox chk_t_close;
-        private TextBoxtest.TxtProNet txt_t_mob_malek;
-        private TextBoxtest.TxtProNet txt_t_tel_malek;
-        private TextBoxtest.TxtProNet txt_t_sh_file;
-        private TextBoxtest.TxtProNet txt_t_tozihat;
-        private TextBoxtest.TxtProNet txt_t_name_malek;
-        private TextBoxtest.TxtProNet txt_t_tanzim_konandeh;
-        /// <summary>
-        /// The context lives as long as the form. The row found by the edit lookup is tracked by
-        /// it, so assigning its properties and calling SaveChanges is enough to update it.
-        /// </summary>
-        DatabaseContext db;
-        /// <summary>
-        /// Holds the parsed file number so the edit lookup can compare against it. Empty or
-        /// whitespace text is turned into 0 before the query.
-        /// </summary>
-        decimal z_sh_file;
-
         /// <summary>
         /// Saves the listing form. When is_edit is true it updates the file whose number is typed,
         /// within the current fiscal year. Otherwise it inserts a new file. The owner name is
@@ -139,11 +35,9 @@ namespace Classic.form.Amlak
                     // non-numeric input ends the method here. Text that is only whitespace passes
                     // the outer check but gets 0 from the inner one. Either way an empty-looking
                     // field looks up file 0.
-                    z_sh_file = !(string.IsNullOrEmpty(txt_t_sh_file.Text) || string.IsNullOrWhiteSpace(txt_t_sh_file.Text)) ? decimal.Parse(txt_t_sh_file.Text) : 0;
                 }
                 else
                 {
-                    z_sh_file = 0;
                 }
                 // The lookup matches both the current fiscal year and the file number, so the same
                 // number in another year is never touched. If nothing matches, the method ends

@@ -1,0 +1,20 @@
+#!/bin/bash
+# Builds the program, its stand-ins and the tests, then runs the tests under Mono (and Xvfb when
+# there is no display). Ends with the line "N passed, N failed".
+set -uo pipefail
+cd "$(dirname "$0")"
+dotnet build Classic.Tests.csproj -c Debug -v q -nologo || exit 1
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+export MONO_IOMAP=all
+cmd=(mono "$runner" bin/Debug/net48/Classic.Tests.dll -parallel none -noshadow -xml bin/results.xml "$@")
+if [ -z "${DISPLAY:-}" ]; then cmd=(xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"); fi
+"${cmd[@]}"
+rc=$?
+python3 - bin/results.xml <<'PY' || exit 1
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find('assembly')
+total, failed, errors, skipped = (int(a.get(k, 0)) for k in ('total', 'failed', 'errors', 'skipped'))
+print('%d passed, %d failed' % (total - failed - errors - skipped, failed + errors) + (', %d skipped' % skipped if skipped else ''))
+sys.exit(0 if total > 0 else 1)
+PY
+exit $rc
