@@ -1,7 +1,6 @@
 using Classic.form;
 using Classic.Models;
 using Classic.Properties;
-using Classic.Properties.mainRePorts;
 using System.Data;
 using System.Linq;
 

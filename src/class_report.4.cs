@@ -7,7 +7,6 @@ using Classic.Models;
 using Classic.form;
 using PosInterface;
 using Telerik.WinControls.UI;
-using TxtProNetV3;
 
 namespace Classic
 {
@@ -20,7 +19,7 @@ namespace Classic
                 // Success only means the portal's response stream opened; any exception, including
                 // DNS, TLS or HTTP errors, counts as no connection.
                 using (var client = new WebClient())
-                using (client.OpenRead("https://my.tax.gov.ir/"))
+                using (client.OpenRead(System.Configuration.ConfigurationManager.AppSettings["TaxPortalUrl"]))
                 {
                     return true;
                 }
@@ -135,7 +134,7 @@ namespace Classic
 
             // Loops until the report file is in the report folder; each pass reopens the link in
             // the browser, so a download that never lands can make this run more than once.
-            while (!File.Exists(Application.StartupPath + "\\report\\" + _rpt))
+            while (!File.Exists(Application.StartupPath + "\\Report\\" + _rpt))
             {
 
 
@@ -143,7 +142,7 @@ namespace Classic
                 string SourcePath = ""; string DestinationPath = "";
                 string username = System.Environment.UserName;
                 SourcePath = @"C:\Users\" + username + "\\Downloads\\";
-                DestinationPath = Application.StartupPath + "\\report\\";
+                DestinationPath = Application.StartupPath + "\\Report\\";
 
                 string[] allfiles = Directory.GetFiles(SourcePath, _rpt, System.IO.SearchOption.AllDirectories);
                 if (allfiles.Length == 0)

@@ -21,7 +21,6 @@ using NAudio.Wave;
 using System.Net.NetworkInformation;
 using Telerik.WinControls.Primitives;
 using Stimulsoft.Report;
-using CalvonorV2.Masters;
 using Telerik.WinControls;
 
 namespace Classic

@@ -12,3 +12,5 @@ for host in 127.0.0.1 localhost; do
     GRANT ALL PRIVILEGES ON classic_test.* TO 'classic'@'$host';"
 done
 mariadb -e "FLUSH PRIVILEGES;"
+# The message broker of the central-server features (Shared.Messaging.Standard stand-in).
+service rabbitmq-server status >/dev/null 2>&1 || service rabbitmq-server start >/dev/null

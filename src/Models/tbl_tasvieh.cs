@@ -1,4 +1,3 @@
-using Classic.Classes;
 using Classic.Models;
 using System;
 

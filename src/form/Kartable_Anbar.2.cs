@@ -1,6 +1,6 @@
 using Classic.DTOs.kartable_anbar;
 using Classic.Models;
-using class_report;
+using static Classic.class_report;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,4 +1,3 @@
-using Classic.Cls;
 using Classic.DTOs.kartable_anbar;
 using Classic.Models;
 using Microsoft.Extensions.DependencyInjection;
@@ -8,10 +7,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Class_Items;
 using Telerik.WinControls.UI;
 using Stimulsoft.Base;
-using Class_SMS;
 using RestSharp;
 using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Components;

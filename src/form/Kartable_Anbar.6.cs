@@ -55,7 +55,7 @@ namespace Classic.form
             // dialog closes, so this lookup mode applies only to this one search.
             Frm_Search.id_tbl_mirilor = 100;
             {
-                Frm_Search x = new Classic.Frm_Search();
+                Frm_Search x = new Classic.form.Frm_Search();
                 x.ShowDialog();
                 Frm_Search.id_tbl_mirilor = 0;
                 // The "from" lookup fills both bounds with the same code, giving a one-customer
@@ -70,7 +70,7 @@ namespace Classic.form
         {
             Frm_Search.id_tbl_mirilor = 100;
             {
-                Frm_Search x = new Classic.Frm_Search();
+                Frm_Search x = new Classic.form.Frm_Search();
                 x.ShowDialog();
                 Frm_Search.id_tbl_mirilor = 0;
                 
@@ -82,7 +82,7 @@ namespace Classic.form
         {
             Frm_Search.mahdodeh_anbar = true;
             {
-                Frm_Search x = new Classic.Frm_Search();
+                Frm_Search x = new Classic.form.Frm_Search();
                 x.ShowDialog();
 
                 Frm_Search.mahdodeh_anbar = false;
@@ -97,7 +97,7 @@ namespace Classic.form
         {
             Frm_Search.mahdodeh_anbar = true;
             {
-                Frm_Search x = new Classic.Frm_Search();
+                Frm_Search x = new Classic.form.Frm_Search();
                 x.ShowDialog();
 
                 Frm_Search.mahdodeh_anbar = false;

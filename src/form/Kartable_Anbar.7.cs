@@ -1,24 +1,18 @@
 using Newtonsoft.Json;
-using Classic.classPublic;
-using Classic.CustomModels.kartable_anbar;
 using Classic.DTOs.FactorDto.Dtos;
 using Classic.DTOs.FactorDto;
 using System.Data.Entity.Validation;
 using Classic.Models;
 using Classic.DTOs;
-using Classic.CustomModels;
 using System.Data;
 using System.Data.Entity;
 using System.Windows.Forms;
 using Telerik.WinControls;
 using Classic.DTOs.kartable_anbar;
 using Classic.form;
-using Classic.Provider;
 using TaxCollectData.Library.Dto.Content;
 using Stimulsoft.Base;
 using Telerik.WinControls.UI;
-using Classic.Accounting;
-using Classic.CustomControls;
 using DataTable = System.Data.DataTable;
 using DevComponents.DotNetBar.SuperGrid;
 

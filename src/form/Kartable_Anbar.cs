@@ -4,7 +4,6 @@ using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
 using BehComponents;
-using Classic.Class;
 using Classic.DTOs.FactorDto;
 using Classic.DTOs.kartable_anbar;
 using Classic.Models;

@@ -1,15 +1,9 @@
 using System;
 using System.Data.Entity;
 using System.Windows.Forms;
-using Classic.CustomMessageBox;
 using Classic.DTOs.Reports;
-using Classic.Interfaces.Repository;
-using Classic.Interfaces.Services.Auth;
-using Classic.Interfaces.Services.Reports;
 using Classic.Models;
-using Classic.Services.Core;
 using Classic.Services.Reports;
-using Classic.Utilities;
 using DevComponents.DotNetBar;
 
 namespace Classic.form;

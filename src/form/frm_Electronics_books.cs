@@ -1,6 +1,6 @@
 using Classic.DTOs.Reports.frm_Electronics_books;
 using Classic.Result.GetAll;
-using class_report;
+using static Classic.class_report;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,3 @@
-using Classic.Entity;
-using Classic.Enum;
 using Classic.Models;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -1,5 +1,4 @@
 using BehComponents;
-using Classic.Main;
 using Classic.Models;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Data.Common;
 using BehComponents;
 using Classic.Models;
-using class_report;
+using static Classic.class_report;
 using Classic.Properties;
 using Classic.Result.ConstData;
 

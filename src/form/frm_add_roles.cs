@@ -1,4 +1,4 @@
-using class_report;
+using static Classic.class_report;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using System;
@@ -12,7 +12,7 @@ namespace Classic.form
     {
         private GroupPanel groupPanel1;
         private GroupPanel groupPanel2;
-        private TabControl tabControl1;
+        private System.Windows.Forms.TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private ButtonX Btn_Exit_;

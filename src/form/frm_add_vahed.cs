@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 using TextBoxtest;
 using System.Linq;
-using Classic.Classes;
 using Classic.Models;
 
 namespace Classic.form

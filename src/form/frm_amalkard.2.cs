@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Data.Entity;
 using Classic.form.PrintDynamics.DesginForm;
 using Stimulsoft.Report;
-using class_report;
+using static Classic.class_report;
 using TextBoxtest;
 using Classic.Models;
 using Classic.Properties;

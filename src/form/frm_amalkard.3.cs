@@ -1,9 +1,6 @@
 using BehComponents;
 using Classic.AI.DTOs.MoghayeshLst;
 using Classic.AI.DTOs.rpt_Amalkards;
-using Classic.AI.DTOs.tafsili;
-using Classic.Controls.AppConfig;
-using Classic.Controls.ModAppConfig.ModAppStandardJsonConfig;
 using Classic.Models;
 using Microsoft.Extensions.DependencyInjection;
 using RestSharp;
@@ -19,8 +16,7 @@ using System.Text.Json;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using TafsiliServiceReference;
-using static class_report;
+using static Classic.class_report;
 
 namespace Classic.form
 {

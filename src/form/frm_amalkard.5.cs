@@ -1,11 +1,10 @@
 using Classic.AI.DTOs.rpt_Amalkards;
-using Classic.CustomClasses;
 using Classic.Extentions.DateTimes;
 using Classic.Models;
 using System;
 using System.Data.Entity;
 using System.Linq;
-using static class_report;
+using static Classic.class_report;
 
 namespace Classic.form
 {

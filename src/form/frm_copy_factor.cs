@@ -2,7 +2,7 @@ using BehComponents;
 using Classic.form;
 using Classic.Models;
 using Classic.Properties;
-using class_report;
+using static Classic.class_report;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,4 @@
 using BehComponents;
-using Classic.Helper;
 using Classic.Models;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Classic.Models;
 
-using TxtProNetErp;
 
 
 namespace Classic.form

@@ -27,11 +27,8 @@ using System.Net.Http;
 using Classic.Result;
 using System.Windows.Input;
 using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
-using Classic.Result.Model;
 using DevComponents.DotNetBar.SuperGrid;
 using Stimulsoft.Base;
-using Classic.Server;
-using DGVPrinterHelper;
 using DevComponents.Editors.FileCommon;
 
 namespace Classic.form

@@ -1,17 +1,7 @@
 using BehComponents.Controls;
-using Classic.Analyzers;
 using Classic.DTOs;
-using Classic.DTOs.BalanceSheetDto;
 using Classic.DTOs.FactorDto;
-using Classic.DTOs.TblGardeshGozareshDto;
-using Classic.DTOs.TblGardeshKalaDto;
-using Classic.DTOs.TblGardeshMaliDto;
-using Classic.Managers;
 using Classic.Models;
-using Classic.Result.Save;
-using Classic.Result.SelectMethod;
-using Classic.Result.SelectMethods;
-using Classic.Result.Spesial;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors.DateTimeAdv;

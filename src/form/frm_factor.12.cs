@@ -1,5 +1,3 @@
-using Classic.Units;
-using Classic.web_service;
 using DevComponents.DotNetBar.SuperGrid;
 using System;
 using System.Data;

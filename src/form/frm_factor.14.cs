@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BehComponents;
-using Classic.Helper;
 using Classic.Models;
 using DevComponents.DotNetBar.SuperGrid;
 using PosInterface;

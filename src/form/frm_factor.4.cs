@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Classic.Models;
 using System.Text.Json;
-using Classic.Class;
-using Classic.@dll;
 using Telerik.WinControls.Data;
 using Classic.Result;
 using System.Drawing.Drawing2D;

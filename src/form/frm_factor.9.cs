@@ -1,15 +1,10 @@
 using BehComponents;
-using Classic.Class;
-using Classic.Common.Setting;
 using Classic.Models;
-using Classic.Models.DataModel;
 using Classic.Result.Get;
-using Classic.Result.Post;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using TelerikExport;
 namespace Classic.form
 {
 	public partial class frm_factor : System.Windows.Forms.Form

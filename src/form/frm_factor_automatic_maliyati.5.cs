@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.Classes;
 using Classic.Models;
 using Stimulsoft.Report;
-using Classic.Classes;
 using System.Management.Instrumentation;
 using Classic.Properties;
 namespace Classic.form

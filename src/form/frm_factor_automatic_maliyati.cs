@@ -14,9 +14,7 @@ using System.Speech.Synthesis;
 using System.Threading;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Classic.form.search;
 using Telerik.WinControls.Export;
-using TelerikExport;
 using BehComponents;
 
 namespace Classic.form

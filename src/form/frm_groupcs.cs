@@ -5,10 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Telerik.WinControls.UI;
-using Classic.Classes;
 using Classic.Models;
 using DevComponents.DotNetBar.SuperGrid;
-using class_report;
+using static Classic.class_report;
 
 namespace Classic.form
 {
@@ -73,7 +72,7 @@ namespace Classic.form
 
             var query = from a in db.tbl_tafsil_end
                         join t in db.tbl_tafsil on a.id_tbl_tafsil_FK equals t.id_tbl_tafsil
-                        where a.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali &&
+                        where a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali &&
                               a.id_group_asli == id
                         select new
                         {
@@ -141,7 +140,7 @@ namespace Classic.form
             {
                 var query2 = from a in db.tbl_tafsil_end
                              join t in db.tbl_tafsil on a.id_tbl_tafsil_FK equals t.id_tbl_tafsil
-                             where a.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali &&
+                             where a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali &&
                                 a.id_tbl_tafsil_FK >= az_cod && a.id_tbl_tafsil_FK <= ta_cod && a.id_group_asli == id1
                              orderby a.id_tbl_tafsil_FK ascending
                              select new
@@ -187,7 +186,7 @@ namespace Classic.form
             {
                 var query1 = from a in db.tbl_tafsil_end
                              join t in db.tbl_tafsil on a.id_tbl_tafsil_FK equals t.id_tbl_tafsil
-                             where a.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali &&
+                             where a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali &&
                                 a.id_tbl_tafsil_FK >= az_cod && a.id_tbl_tafsil_FK <= ta_cod && (a.id_group_asli == 0 || a.id_group_asli == null)
                              orderby a.id_tbl_tafsil_FK ascending
                              select new
@@ -261,7 +260,7 @@ namespace Classic.form
                         _group.Remove(item);
                         // Expects at most one row per account in the fiscal year; SingleOrDefault
                         // throws on more. Each move is saved at once, before Save is pressed.
-                        var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
+                        var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
                         if (query != null)
                         {
                             query.id_group_asli = id;
@@ -370,14 +369,14 @@ namespace Classic.form
             {
                 if (BehComponents.MessageBoxFarsi.Show("با این کار تمامی سرفصل هایی که از قبل در گروهی مشخص شده از بین رفته و بدون گروه میشوند ", "هشدار", BehComponents.MessageBoxFarsiButtons.YesNo, BehComponents.MessageBoxFarsiIcon.Question) == DialogResult.Yes)
                 {
-                    var query = db.tbl_tafsil_end.Where(a => a.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali)
+                    var query = db.tbl_tafsil_end.Where(a => a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali)
                                                  .Where(a => a.id_group_asli != 0 && a.id_group_asli != null);
                     var item = query.ToList();
                     if (item.Count > 0)
                     {
                         foreach (var n in item)
                         {
-                            var query2 = db.tbl_tafsil_end.FirstOrDefault(a => a.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && a.id_tbl_tafsil_FK == n.id_tbl_tafsil_FK);
+                            var query2 = db.tbl_tafsil_end.FirstOrDefault(a => a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && a.id_tbl_tafsil_FK == n.id_tbl_tafsil_FK);
                             if (query2 != null)
                             {
                                 query2.id_group_asli = 0;
@@ -432,7 +431,7 @@ namespace Classic.form
                             _group2.Remove(item);
                             // A removed account gets group 0, so it shows again in the ungrouped
                             // listing.
-                            var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
+                            var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
                             if (query != null)
                             {
                                 query.id_group_asli = 0;
@@ -544,7 +543,7 @@ namespace Classic.form
                     {
                         foreach (var item in _group2)
                         {
-                            var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
+                            var query = db.tbl_tafsil_end.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == item.id_tbl_tafsil);
                             if (query != null)
                             {
                                 query.IsHandel = false;

@@ -1,7 +1,6 @@
 namespace Classic.form
 {
     using Classic;
-    using Classic.Class;
     using Classic.Models;
     using System;
     using System.Collections.Generic;

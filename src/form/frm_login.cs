@@ -18,7 +18,6 @@ using System.IO;
 using System.Threading.Tasks;
 using BehComponents;
 using Newtonsoft.Json;
-using Classic.Serilog;
 using Classic;
 using Classic.Migrations;
 using Classic.Result.Get;
@@ -269,7 +268,7 @@ namespace Classic.form
                 if (System.IO.File.Exists(path1))
                 {
 
-                    var list_code = System.IO.File.ReadAllLines(Application.StartupPath + @"\Func.Dll").Select(c => new Active_cod
+                    var list_code = System.IO.File.ReadAllLines(Application.StartupPath + @"\func.Dll").Select(c => new Active_cod
                     {
                         cod = int.Parse(c.Split(',')[0].ToString())
                     }).ToList();

@@ -11,7 +11,6 @@ using DevComponents.DotNetBar.Layout;
 using System.Linq;
 using DevComponents.Instrumentation;
 using Classic.Properties;
-using DotNetBarEx;
 namespace Classic.form
 {
     public partial class frm_main

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Classic.DTOs.AI.reports.CheckingServerIsOnline;
-using Classic.DTOs.report;
 using Classic.Models;
 using Microsoft.Extensions.DependencyInjection;
 using Shared.Messaging.Standard.DTOs;

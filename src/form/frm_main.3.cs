@@ -6,7 +6,6 @@ using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Classic.Eitaa;
 using Classic.Models;
 using Shared.Messaging.Abstractions.Models;
 using Shared.Messaging.Models;

@@ -1,11 +1,6 @@
-using Classic.BUS;
-using Classic.DAL;
 using Classic.Models;
-using Classic.Models.SaleRequestPackage;
-using Classic.PUB.LIB;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using EntitySchema.DTO.Tax.Context;
 using Shared.Messaging.Standard.API;
 using Shared.Messaging.Standard.NewtonsoftJson;
 using Shared.Messaging.Standard.RabbitMq;

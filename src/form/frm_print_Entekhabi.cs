@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.class_report;
+using static Classic.class_report;
 using Classic.Models;
 using Stimulsoft.Report;
 

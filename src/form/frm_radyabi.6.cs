@@ -1,6 +1,5 @@
 using Classic.DTOs;
 using Classic.DTOs.ErrorHandle;
-using Classic.DTOs.Group;
 using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;
@@ -18,7 +17,6 @@ using Stimulsoft.Base.Json;
 using Telerik.WinControls.Primitives;
 using Stimulsoft.Base.Drawing;
 using System.Management.Instrumentation;
-using Classic.DTOs.Product;
 using Classic.DTOs.Motevasetkharid;
 using Stimulsoft.Report.Components;
 

@@ -1,5 +1,4 @@
 using Classic.DTOs.ErrorHandle;
-using Classic.Methods.ErrorHandle;
 using Classic.Models;
 using System;
 using System.Collections.Generic;

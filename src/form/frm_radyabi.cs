@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using Classic.Models;
 using Classic.DTOs.ErrorHandle;
 using Classic.DTOs.Motevasetkharid;
-using Classic.Repositories;
-using Classic.Model;
-using Classic.Models.Enums;
-using static Classic.form.frm_utility1;
 
 namespace Classic.form
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TextBoxtest;
-using Classic.helper;
 
 namespace Classic.form
 {

@@ -14,7 +14,6 @@ using Telerik.WinControls.Primitives;
 using Newtonsoft.Json;
 using System.Net.NetworkInformation;
 using TaxCollectData.Library;
-using Classic.Models.Dtos;
 
 
 namespace Classic.form

@@ -1,5 +1,4 @@
 using Classic.form.PrintDynamics.DesginForm;
-using Classic.form.PrintDynamics.Helper;
 using Classic.Models;
 using DevComponents.DotNetBar.SuperGrid;
 using System;
@@ -9,7 +8,6 @@ using System.Diagnostics.Eventing.Reader;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using TxtProNetV3;
 
 namespace Classic.form
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using TextBoxtest;
-using Classic.DB;
 using System.Data.SqlClient;
 using Telerik.WinControls.UI;
 using Stimulsoft.Report;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using static Class_pelvevio;
+using static Classic.Class_pelvevio;
 
 namespace Classic.form
 {

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using BehComponents;
 using Classic.Models;
-using Classic.webservice;
 using Stimulsoft.Report;
 
 namespace Classic.form

@@ -124,19 +124,19 @@ namespace Classic.form
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
-            var frm_search = new Classic.Frm_Search();
+            var frm_search = new Classic.form.Frm_Search();
             frm_search.ShowDialog();
             // Picking one item from search fills both bounds, so the report covers that single
             // code until the upper bound is changed.
-            txt_az_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
-            txt_ta_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+            txt_az_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+            txt_ta_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
         }
 
         private void buttonX5_Click(object sender, EventArgs e)
         {
-            var frm_search = new Classic.Frm_Search();
+            var frm_search = new Classic.form.Frm_Search();
             frm_search.ShowDialog();
-            txt_ta_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+            txt_ta_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
         }
 
         private void frm_rpt_mandeh_kala_Load(object sender, EventArgs e)

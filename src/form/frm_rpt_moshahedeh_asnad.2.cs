@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TxtProNetV3;
 using System.Data.Entity;
-using static Classic.Result.ConstData;
+using Classic.Result.ConstData;
 using Classic.Models;
 using Classic.Result;
-using Classic.DTOs.tbl_shomare;
 using Telerik.WinControls.UI;
 using System.Linq.Expressions;
-using Classic.form.tafzili;
 using PosInterface.Library.Models;
 using Newtonsoft.Json.Linq;
 using AutocompleteMenu;
-using AM.ViewModel;
 
 namespace Classic.form
 {

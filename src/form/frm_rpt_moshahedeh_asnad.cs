@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Threading;
 using System.Windows.Forms;
-using Classic.Classes;
 using Classic.DTOs.rpt.moshahed_asnad;
 using Classic.Models;
 

@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using class_cmd; using class_CmdConnectionString; using class_public; using class_report; using CompanyManagment; using Microsoft.Win32; using Telerik.WinControls.Export; using Telerik.WinControls.UI;
-using static Classic.frm_main;
+using static Classic.class_report; using Microsoft.Win32; using Telerik.WinControls.Export; using Telerik.WinControls.UI;
+using static Classic.form.frm_main;
 using Telerik.WinControls;
 using System.Data.Entity;
 using Telerik.WinControls.Data;
-using TM;
 namespace Classic.form
 {
     public partial class frm_rpt_nesbat : Form

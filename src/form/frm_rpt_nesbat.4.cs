@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Telerik.WinControls.UI;
 using System.Collections.Generic;
-using bbb;
-using Classic.class_report;
+using static Classic.class_report;
 using System.Linq;
-using Classic.Class;
 using ValueType = System.ValueType;
-using bbb.model;
-using clDoc;
 using Color = System.Drawing.Color;
 
 namespace Classic.form

@@ -1,4 +1,3 @@
-using Classic.classes;
 using DevComponents.DotNetBar.Controls;
 using System;
 using System.Collections.Generic;

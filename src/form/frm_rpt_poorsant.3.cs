@@ -1,11 +1,8 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.Classes;
 using TaxCollectData.Library.Dto;
 using TaxCollectData.Library.Entities;
-using TxtPro;
-using TxtProNetV3;
 using Timer = System.Windows.Forms.Timer;
 
 namespace Classic.form

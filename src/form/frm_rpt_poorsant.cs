@@ -119,56 +119,56 @@ namespace Classic.form
     {
       // The search dialog is modal and passes its pick back through the static
       // CodSarfaslDgvFrmSearch, so that value must be read only after ShowDialog returns.
-      new Classic.Frm_Search().ShowDialog();
+      new Classic.form.Frm_Search().ShowDialog();
       // Picking a start item also sets the end item, making a one-item range until the end is
       // changed through its own button.
-      txt_az_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
-      txt_ta_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      txt_az_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      txt_ta_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
     }
 
     private void ButtonX5_Click(object sender, System.EventArgs e)
     {
-      new Classic.Frm_Search().ShowDialog();
-      txt_ta_cod_kala.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      new Classic.form.Frm_Search().ShowDialog();
+      txt_ta_cod_kala.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
     }
 
     private void ButtonX2_Click(object sender, System.EventArgs e)
     {
-      new Classic.Frm_Search().ShowDialog();
+      new Classic.form.Frm_Search().ShowDialog();
       // Same pattern as the item range: choosing a start customer also sets the end customer to
       // the same code.
-      txt_az_code_moshtari.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
-      txt_ta_code_moshtari.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      txt_az_code_moshtari.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      txt_ta_code_moshtari.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
     }
 
     private void ButtonX6_Click(object sender, System.EventArgs e)
     {
-      new Classic.Frm_Search().ShowDialog();
-      txt_ta_code_moshtari.Text = Classic.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+      new Classic.form.Frm_Search().ShowDialog();
+      txt_ta_code_moshtari.Text = Classic.form.Frm_Search.CodSarfaslDgvFrmSearch.ToString();
     }
 
     private void ButtonX3_Click(object sender, System.EventArgs e)
     {
       // The shared taviz_tarikh flag is reset before every date dialog opens, because
       // frm_taviz_tarikh may act differently depending on it and other forms can leave it set.
-      Classic.frm_main.taviz_tarikh = false;
-      new Classic.frm_taviz_tarikh().ShowDialog();
+      Classic.form.frm_main.taviz_tarikh = false;
+      new Classic.form.frm_taviz_tarikh().ShowDialog();
       // The chosen date is read from the static frm_taviz_tarikh.date once the dialog has closed.
-      txt_az_date.Text = Classic.frm_taviz_tarikh.date;
+      txt_az_date.Text = Classic.form.frm_taviz_tarikh.date;
     }
 
     private void ButtonX7_Click(object sender, System.EventArgs e)
     {
-      Classic.frm_main.taviz_tarikh = false;
-      new Classic.frm_taviz_tarikh().ShowDialog();
-      txt_ta_date.Text = Classic.frm_taviz_tarikh.date;
+      Classic.form.frm_main.taviz_tarikh = false;
+      new Classic.form.frm_taviz_tarikh().ShowDialog();
+      txt_ta_date.Text = Classic.form.frm_taviz_tarikh.date;
     }
 
     private void ButtonX4_Click(object sender, System.EventArgs e)
     {
-      new Classic.frm_search_visitor().ShowDialog();
+      new Classic.form.frm_search_visitor().ShowDialog();
       // The visitor code comes from the static _visitor of the search form, read after it closes.
-      txt_code_visitor.Text = Classic.frm_search_visitor._visitor.ToString();
+      txt_code_visitor.Text = Classic.form.frm_search_visitor._visitor.ToString();
     }
 
     private void Txt_az_cod_kala_Leave(object sender, System.EventArgs e)

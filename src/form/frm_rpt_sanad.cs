@@ -1,5 +1,5 @@
 using Classic.Models;
-using class_report;
+using static Classic.class_report;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using BehComponents;
-using Classic.class_report;
-using Classic.Controller;
+using static Classic.class_report;
 using Classic.Models;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.Entity;
 using System.Media;
-using TelerikExport;
 using DevComponents.DotNetBar.Controls;
 using Telerik.WinControls.UI;
 using DateTimeSelector;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using BehComponents;
 using Classic.Models;
-using Classic.printer;
 using TextBoxtest;
 
 namespace Classic.form;

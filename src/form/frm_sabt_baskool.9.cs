@@ -1,11 +1,8 @@
 namespace Classic.form
 {
-    using Classic.app;
-    using Classic.classes;
     using Classic.Models;
     using DevComponents.DotNetBar.SuperGrid;
     using DevComponents.SuperTooltips;
-    using iTalk;
     using Stimulsoft.Report;
     using System.Data.Entity;
     using System.Device.Location;

@@ -1,6 +1,4 @@
-using Classic.Forms;
 using Classic.Models;
-using Classic.Repositories;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using Classic.Classes;
 using BehComponents;
 
 namespace Classic.form

@@ -1,11 +1,7 @@
-using MirilorTest.Code;
 using BehComponents;
-using Classic.common;
 using Classic.Models;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DTP;
-using NATO;
 using System;
 using System.Data.Entity;
 using System.IO;

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using TextBoxtest;
-using Classic.General;
 using Classic.Models;
 using Telerik.WinControls.UI;
-using Classic.Forms.bank;
 using Classic;
 
 namespace Classic.form

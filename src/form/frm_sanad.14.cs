@@ -11,9 +11,6 @@ using Classic.Models;
 using Classic.Result;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
-using Classic.util;
-using Classic.models;
-using Classic.scripts;
 
 namespace Classic.form
 {

@@ -1,6 +1,5 @@
 using BehComponents;
 using Classic.DTOs.FactorDto.Dtos;
-using Classic.forms;
 using Classic.Models;
 using DevComponents.DotNetBar.Controls;
 using System;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static Classic.form.frm_rpt_Price;
 
 namespace Classic.form
 {

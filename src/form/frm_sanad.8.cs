@@ -1,10 +1,7 @@
 using AutocompleteMenuNS;
 using BehComponents;
-using Classic.DTOs._invoice;
-using Classic.DTOs.Sanad;
-using Classic.form.support;
-using ClassLibrary2;
 using DevComponents.DotNetBar;
+using Classic.DTOs.Sanad;
 using PosInterface.Enums;
 using PosInterface.Models.Business;
 using Shared.Messaging.Contracts;
@@ -19,7 +16,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using RadToolTip = Telerik.WinControls.UI.RadToolTip;
-using RtlAwareMessageBox = Classic.Message.RtlAwareMessageBox;
 
 namespace Classic.form
 {

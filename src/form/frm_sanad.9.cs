@@ -1,12 +1,8 @@
 using BehComponents;
-using Classic.Classes;
-using Classic.DTOs.Factor;
-using Classic.DTOs.QuickAccess;
-using Classic.DTOs.Sanad;
-using Classic.Extension;
 using Classic.Models;
 using Classic.Properties;
 using DevComponents.DotNetBar.Controls;
+using Classic.DTOs.Sanad;
 using PosInterface;
 using System;
 using System.Collections.Generic;

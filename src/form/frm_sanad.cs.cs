@@ -1,14 +1,6 @@
 using Classic;
-using Classic.Bootstrap;
-using Classic.Chart;
-using Classic.Commands;
-using Classic.DTOs.Sanad;
-using Classic.enums;
 using Classic.form;
-using Classic.Mapper.Sanads;
 using Classic.Models;
-using Classic.Report;
-using Classic.Services.Accounting;
 using Microsoft.Extensions.DependencyInjection;
 using System;
 using System.Collections.Generic;

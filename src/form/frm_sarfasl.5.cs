@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using TextBoxtest;
-using Classic.Class;
 using Classic.Models;
 
 namespace Classic.form

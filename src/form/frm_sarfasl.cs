@@ -1,7 +1,6 @@
 using BehComponents;
 using Classic.form;
 using Classic.Models;
-using Classic.report;
 using System;
 using System.Collections.Generic;
 using System.Linq;

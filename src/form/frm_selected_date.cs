@@ -4,15 +4,12 @@ using System.Windows.Forms;
 
 using TextBoxtest;
 using DevComponents.DotNetBar;
-using Classic.class1.pelvevio_Variable;
 using Classic.Properties;
-using TelerikExport;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Localization;
 using Telerik.WinControls.Export;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Export;
-using Classic.Class1;
 
 namespace Classic.form
 {

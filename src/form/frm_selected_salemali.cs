@@ -1,12 +1,8 @@
 using Classic.AI.DTOs.MoghayeshLst;
 using Classic.DTOs.AI.PishBiniForoshDtos;
-using Classic.Frameworks.Sms;
 using Classic.Models;
-using Classic.Models.SaleModels;
-using Classic.Models.Taraz;
 using Classic.Properties;
 using Classic.Result.GetAll;
-using Classic.Result.Select;
 using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using Shared.Messaging.Standard.NewtonsoftJson;
@@ -18,7 +14,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static Classic.Class_Methode_Mirilor;
-using static Classic.TypeClass.NotificationClass;
 
 namespace Classic.form
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using RestSharp;
 using Telerik.WinControls.UI;
-using TelerikExport.Codes;
 using Newtonsoft.Json;
 using System.Net.Http;
 using System.Data.SqlClient;

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.grd;
 using Classic.Models;
-using class_report;
-using static Classic.expens.frm_expen;
-using static Classic.frm_monahsebat;
+using static Classic.class_report;
 using static Classic.form.frm_factor;
-using CsharpWinForms.Classic.FormDarkoftar;
 
 namespace Classic.form
 {

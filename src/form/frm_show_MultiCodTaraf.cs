@@ -17,7 +17,7 @@ namespace Classic.form
         /// Static, so one value is shared by every instance of this form and survives after it
         /// closes; set it before opening the form and expect it to hold the last invoice passed in.
         /// </summary>
-        public static frm_factor.data_factor data_factor_show_multi_cod_taraf;
+        public static Classic.DTOs.FactorDto.frm_factor.data_factor data_factor_show_multi_cod_taraf;
         private LabelX lbl_1;
         private TextBoxtest.TxtProNet txt_mab_1;
         private TextBoxtest.TxtProNet txt_mab_2;

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using TextBoxtest;
-using Classic.Class;
 namespace Classic.form
 {
     public partial class frm_sood_factor : Form

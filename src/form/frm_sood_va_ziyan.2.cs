@@ -7,7 +7,6 @@ using Telerik.WinControls;
 using Stimulsoft.Report;
 using System.Threading;
 using System.Data.Entity;
-using nmct.appcode.future;
 using Shared.Messaging.Standard;
 using RestSharp;
 using Microsoft.Extensions.DependencyInjection;

@@ -8,9 +8,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using TextBoxtest;
 using Classic.Models;
-using CodeVendor.Controls;
 using System.Data.SqlClient;
-using Classic.MyClasses;
 using BehComponents;
 using System.Data.Entity;
 

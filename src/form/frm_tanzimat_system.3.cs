@@ -9,9 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Telerik.WinControls.UI;
-using TelerikExport;
 using TextBoxtest;
-using ValidationCounter;
 
 
 namespace Classic.form
@@ -716,7 +714,7 @@ namespace Classic.form
                     {
                         #region خواندن فایل
                         int num = Math.Abs(Convert.ToInt32(class_report.GetmotherboardId().GetHashCode()) / 8563);
-                        var jj = File.ReadAllLines(Application.StartupPath + "\\Func3.Dll").Select(c =>
+                        var jj = File.ReadAllLines(Application.StartupPath + "\\func3.Dll").Select(c =>
                         {
                             var w = c.Split(',');
                             return new Models.Active_cod { cod = int.Parse(w[0]) };

@@ -1,4 +1,4 @@
-using Classic.DTOs.Reports.taraz;
+using static Classic.DTOs.Reports.taraz;
 using Classic.Models;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;

@@ -1,8 +1,5 @@
-using Classic.Classes;
-using Classic.CustomControls;
-using Classic.DTOs.Reports.taraz;
+using static Classic.DTOs.Reports.taraz;
 using Classic.Models;
-using Classic.report;
 using DevComponents.DotNetBar;
 using System;
 using System.Collections.Generic;

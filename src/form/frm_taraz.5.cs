@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using Classic.DTOs.Reports.taraz;
+using static Classic.DTOs.Reports.taraz;
 
 namespace Classic.form
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.Entity;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.DTOs.Reports.taraz;
+using static Classic.DTOs.Reports.taraz;
 
 namespace Classic.form
 {

@@ -1,6 +1,5 @@
-using Classic.DTOs.Reports.taraz;
+using static Classic.DTOs.Reports.taraz;
 using Classic.Models;
-using Classic.Reports;
 using DevComponents.DotNetBar.Controls;
 using NAudio.Wave;
 using System;

@@ -12,7 +12,6 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using BehComponents;
-using Classic.Classes;
 using Classic.Models;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;

@@ -6,16 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using BehComponents;
 using Classic.form;
-using Classic.form.Factor;
-using Classic.form.Factor.CashDesk;
-using Classic.Classes;
 using Classic.DTOs.kartable_anbar;
 using Classic.Models;
-using class_report;
+using static Classic.class_report;
 using Stimulsoft.Base.Json.Linq;
 using Telerik.WinControls.UI;
-using class_char_yekta;
-using Classic.form.Moadian;
 using Classic.DTOs.FactorDto.Dtos;
 
 namespace Classic.form

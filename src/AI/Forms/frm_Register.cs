@@ -9,13 +9,10 @@ using System.Windows.Forms;
 using Classic.AI.Extensions;
 using Classic.AI.Extensions.Crypto.UsingAes;
 using Classic.AI.Extensions.Crypto.UsingRsa;
-using Classic.AI.Relations.Interfaces;
 using Classic.Extentions;
 using Classic.form;
 using Classic.Models;
 using Classic.Result.Get;
-using Classic.Service;
-using Classic.Sp.Models.Custom;
 using Classic.DTOs.AI;
 using Classic.DTOs.AI.AddRegiste;
 using Classic.Properties;
@@ -316,7 +313,7 @@ namespace Classic.AI.Forms
             try
             {
                 lblStatus.Text = "در حال بررسی اتصال به RabbitMQ ...";
-                var responseString = await _httpClient.GetStringAsync("http://203.0.113.10:16000/checkRabbit/");
+                var responseString = await _httpClient.GetStringAsync(System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"] + "checkRabbit/");
                 var response = _serializer.Deserialize<FormExtensions.RabbitStatusDto>(responseString);
 
                 Invoke(new Action(() =>

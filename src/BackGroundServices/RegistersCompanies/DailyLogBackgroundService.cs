@@ -25,7 +25,7 @@ namespace Classic.BackGroundServices.RegistersCompanies
         /// <summary>
         /// Endpoint paths are appended to this base, so it keeps its trailing slash.
         /// </summary>
-        private readonly string _serverBaseUrl = $"http://203.0.113.10:16000/MirilorServerApi/";
+        private readonly string _serverBaseUrl = System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"] + "MirilorServerApi/";
         private bool _isCompleted = false;
         public DailyLogBackgroundService()
         {

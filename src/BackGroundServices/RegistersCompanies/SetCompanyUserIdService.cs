@@ -19,7 +19,7 @@ namespace Classic.BackGroundServices.RegistersCompanies
     {
         private readonly HttpClient _httpClient;
         private readonly ISerializer _serializer;
-        private readonly string _serverBaseUrl = "http://203.0.113.10:16000/MirilorServerApi/";
+        private readonly string _serverBaseUrl = System.Configuration.ConfigurationManager.AppSettings["ServerBaseUrl"] + "MirilorServerApi/";
         private bool _isCompleted = false;
 
         public SetCompanyUserIdService()
@@ -181,7 +181,7 @@ namespace Classic.BackGroundServices.RegistersCompanies
             {
                 var deviceinfo = Environment.MachineName;
                 var CompanyName = Class_pelvevio.Co();
-                var func = File.ReadAllLines(Application.StartupPath + @"\Func.Dll")
+                var func = File.ReadAllLines(Application.StartupPath + @"\func.Dll")
                           .Select(c => c.Split(','))
                           .Select(n => new Classic.Models.Active_cod { cod = Int32.Parse(n[0]) })
                           .FirstOrDefault()?.cod.ToString();

@@ -1,6 +1,9 @@
 using Classic.form;
 using Classic.Models;
 using System.ComponentModel.DataAnnotations.Schema;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Classic.DTOs.FormSanad
 {

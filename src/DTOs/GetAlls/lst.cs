@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Classic.Models;
 
 namespace Classic.DTOs.GetAlls

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace Classic.DTOs.Learning;
 
 public class GetClipByUser

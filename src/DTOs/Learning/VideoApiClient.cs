@@ -2,6 +2,9 @@ using Classic.form;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
+using System;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 
 namespace Classic.DTOs.Learning;
 
@@ -13,7 +16,7 @@ public class VideoApiClient
     {
         _httpClient = new HttpClient
         {
-            BaseAddress = new Uri("http://203.0.113.10:18000/"),
+            BaseAddress = new Uri(System.Configuration.ConfigurationManager.AppSettings["VideoServerUrl"]),
             Timeout = TimeSpan.FromMinutes(12)
         };
     }

@@ -1,6 +1,7 @@
 using Classic.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
+using System;
 
 namespace Classic.DTOs.kartable_anbar;
 

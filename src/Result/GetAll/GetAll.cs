@@ -1,4 +1,5 @@
 using Classic.DTOs;
+using GetAlls = Classic.DTOs.GetAlls;
 using Classic.Models;
 using Classic.form;
 using System.Collections.Generic;

@@ -8,8 +8,6 @@ using System.Media;
 using Stimulsoft.Report;
 using System.Data.Entity;
 using Classic.Models;
-using pelvevio.Operation;
-using Classic.operation;
 using Microsoft.Extensions.DependencyInjection;
 using TextBoxtest;
 

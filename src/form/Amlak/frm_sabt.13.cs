@@ -17,8 +17,6 @@ using Classic.Models;
 using System.Data;
 using DevComponents.Editors;
 using DevComponents.DotNetBar;
-using Classic.Class_Dll;
-using static Classic.Models.Cls_Hesab_detail_tbl_sanad_detail;
 
 namespace Classic.form.Amlak
 {

@@ -1,11 +1,9 @@
-using protect;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using TxtProNetV3;
 
 namespace Classic.form.Amlak
 {

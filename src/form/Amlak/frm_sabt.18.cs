@@ -1,5 +1,4 @@
 using Classic;
-using Classic.MyCode;
 using DevComponents.DotNetBar.SuperGrid;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;

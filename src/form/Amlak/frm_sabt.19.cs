@@ -1,38 +1,10 @@
 #nullable disable
-using Archive.ServiceReference2;
-using Archive.UIController.BaseMessages.Response;
-using Classic.form.AbAsheeb;
-using Classic.form.Amlak.Provider;
-using Classic.form.Amlak.Repository;
-using Classic.form.Archive;
-using Classic.form.Archive.Controllers;
-using Classic.form.Archive.UIController;
-using Classic.form.Classes;
-using Classic.form.Dadrass.Controllers;
-using Classic.form.Dadrass.Models.Tables;
-using Classic.form.Eslah.UIController;
-using Classic.form.Eslah.UIController.BaseMessages.Request;
-using Classic.form.Online.UIController;
-using Classic.form.Online.UIController.Controllers;
-using Classic.Helpers.ApiHelpers;
-using Classic.Helpers.Extentions;
-using Classic.Helpers.Providers;
-using Classic.Helpers.Report;
 using Classic.Properties;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;
 using DevComponents.Editors.ComboTree;
 using DevComponents.WinForms;
-using Exception_.B_Exception;
-using LogPuzzle.Service.Classes.Attributes;
-using LogPuzzle.Service.Exceptions;
-using Madules.RealEstate.Controllers;
-using Madules.RealEstate.Models.Tables;
-using Madules.RealEstate.Repository;
-using Madules.Sanad.UI.WebService.Requests;
-using Madules.Sanad.UI.WebService.Responses;
-using Madules.Sanad.UI.WebService.Services.V1;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
@@ -46,7 +18,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
-using UserController.ServiceReference;
 
 
 

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Classic.class_Asli;
 using Classic.Properties;
 using DevComponents.Editors;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.Editors.DateTimeAdv;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar;
-using ExtControls;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 

@@ -1,7 +1,6 @@
 using Classic.Models;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
-using EntityModel;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

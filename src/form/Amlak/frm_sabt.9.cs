@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Classic.form.Fahresat;
-using Classic.Libraries.Models;
 using Classic.Models;
 using Newtonsoft.Json;
 

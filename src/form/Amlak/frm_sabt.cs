@@ -1,5 +1,3 @@
-using Classic.bll;
-using Classic.BLL;
 using Classic.Models;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;

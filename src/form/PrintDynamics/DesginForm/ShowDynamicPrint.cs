@@ -83,9 +83,9 @@ namespace Classic.form.PrintDynamics.DesginForm
                         // throws, the .mrt file stays on disk.
                         _context.tbl_factor_print.Remove(_result);
                         _context.SaveChanges();
-                        if (File.Exists(Application.StartupPath + @"\report\" + _result.shomarehgozaresh + ".mrt"))
+                        if (File.Exists(Application.StartupPath + @"\Report\" + _result.shomarehgozaresh + ".mrt"))
                         {
-                            File.Delete(Application.StartupPath + @"\report\" + _result.shomarehgozaresh + ".mrt");
+                            File.Delete(Application.StartupPath + @"\Report\" + _result.shomarehgozaresh + ".mrt");
                         }
 
                        // Clears the result so the caller cannot get a file that was just deleted.

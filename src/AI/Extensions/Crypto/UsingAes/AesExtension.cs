@@ -8,9 +8,9 @@ namespace Classic.AI.Extensions.Crypto.UsingAes
     public static class AesExtension
     {
         private static string KeyPath =>
-            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MirilorSecretKeys", "Key.bin");
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MirilorSecretKeys", "key.bin");
         private static string IvPath =>
-            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MirilorSecretKeys", "IV.bin");
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MirilorSecretKeys", "iv.bin");
 
         private static (byte[] Key, byte[] IV) GetAesKeyAndIv()
         {

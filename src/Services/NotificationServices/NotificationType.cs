@@ -1,0 +1,7 @@
+namespace Classic.Services.NotificationServices
+{
+    public enum NotificationType
+    {
+        Email
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.Models;
+
+namespace Classic.form
+{
+    /// <summary>
+    /// Adds a user to the fiscal year in use, or edits the one whose tbl_login id is in id
+    /// (is_edit). The password is stored with class_report.new_EncryptString, as frm_login
+    /// checks it; an empty password box on edit keeps the stored one. A user may have several
+    /// tbl_login rows (one per access of frm_add_roles): an edit changes them all.
+    /// </summary>
+    public partial class frm_add_user : Form
+    {
+        public static bool is_edit = false;
+        public static decimal id = 0;
+        string old_username = string.Empty;
+
+        public frm_add_user()
+        {
+            InitializeComponent();
+        }
+
+        private void frm_add_user_Load(object sender, EventArgs e)
+        {
+            if (is_edit)
+            {
+                using (var db = new DatabaseContext())
+                {
+                    var user = db.tbl_login.FirstOrDefault(n => n.id_tbl_login == id);
+                    if (user != null)
+                    {
+                        old_username = user.username;
+                        txt_username.Text = user.username;
+                        txt_name_karbari.Text = user.name_karbari;
+                        chk_mojavez.Checked = user.mojavez;
+                    }
+                }
+                Text = "اصلاح کاربر";
+            }
+            txt_username.Focus();
+        }
+
+        private void _btn_save_Click(object sender, EventArgs e)
+        {
+            string username = txt_username.Text.Trim();
+            if (username.Length == 0)
+            {
+                Class_pelvevio.rad_alert("لطفا کد کاربر را وارد نمائید");
+                txt_username.Focus();
+                return;
+            }
+            if (!is_edit && string.IsNullOrEmpty(txt_pass.Text))
+            {
+                Class_pelvevio.rad_alert("لطفا رمز عبور را وارد نمائید");
+                txt_pass.Focus();
+                return;
+            }
+            if (txt_pass.Text != txt_pass2.Text)
+            {
+                Class_pelvevio.rad_alert("تکرار رمز عبور با رمز عبور یکسان نیست");
+                txt_pass2.Focus();
+                return;
+            }
+            string name_karbari = string.IsNullOrWhiteSpace(txt_name_karbari.Text) ? username : txt_name_karbari.Text.Trim();
+            using (var db = new DatabaseContext())
+            {
+                decimal sale_mali = frm_login.id_tbl_sale_mali;
+                if (username != old_username && db.tbl_login.Any(n => n.id_tbl_sale_mali_FK == sale_mali && n.username == username))
+                {
+                    Class_pelvevio.rad_alert("کاربری با این کد در این سال مالی وجود دارد");
+                    txt_username.Focus();
+                    return;
+                }
+                if (is_edit)
+                {
+                    foreach (var row in db.tbl_login.Where(n => n.id_tbl_sale_mali_FK == sale_mali && n.username == old_username).ToList())
+                    {
+                        row.username = username;
+                        row.name_karbari = name_karbari;
+                        row.mojavez = chk_mojavez.Checked;
+                        if (txt_pass.Text.Length > 0)
+                        {
+                            row.pass = class_report.new_EncryptString(txt_pass.Text);
+                        }
+                    }
+                    db.SaveChanges();
+                    frm_example.message_update();
+                }
+                else
+                {
+                    db.tbl_login.Add(new tbl_login
+                    {
+                        username = username,
+                        pass = class_report.new_EncryptString(txt_pass.Text),
+                        name_karbari = name_karbari,
+                        mojavez = chk_mojavez.Checked,
+                        id_tbl_sale_mali_FK = sale_mali
+                    });
+                    db.SaveChanges();
+                    frm_example.message_save();
+                }
+            }
+            Close();
+        }
+
+        private void Btn_Exit__Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using TextBoxtest;
+
+namespace Classic.form
+{
+    partial class frm_setting_moadiyan
+    {
+        private System.ComponentModel.IContainer components = null;
+        private LabelX labelX1;
+        private TxtProNet txt_CLIENT_ID;
+        private LabelX labelX2;
+        private TxtProNet txt_CLIENT_ID_Sandbox;
+        private LabelX labelX3;
+        private TxtProNet txt_ApiUrl;
+        private LabelX labelX4;
+        private TxtProNet txt_ApiUrlSandbox;
+        private LabelX labelX5;
+        private TxtProNet txt_Privatekey;
+        private LabelX labelX6;
+        private TxtProNet txt_publick_key;
+        private LabelX labelX7;
+        private TxtProNet txt_CertificatePath;
+        private ButtonX btn_private_file;
+        private ButtonX btn_public_file;
+        private ButtonX btn_certificate;
+        private CheckBoxX chk_FakeData;
+        private CheckBoxX chk_BaEmza;
+        private ButtonX _btn_save;
+        private ButtonX Btn_Exit_;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            labelX1 = new LabelX();
+            txt_CLIENT_ID = new TxtProNet();
+            labelX2 = new LabelX();
+            txt_CLIENT_ID_Sandbox = new TxtProNet();
+            labelX3 = new LabelX();
+            txt_ApiUrl = new TxtProNet();
+            labelX4 = new LabelX();
+            txt_ApiUrlSandbox = new TxtProNet();
+            labelX5 = new LabelX();
+            txt_Privatekey = new TxtProNet();
+            labelX6 = new LabelX();
+            txt_publick_key = new TxtProNet();
+            labelX7 = new LabelX();
+            txt_CertificatePath = new TxtProNet();
+            btn_private_file = new ButtonX();
+            btn_public_file = new ButtonX();
+            btn_certificate = new ButtonX();
+            chk_FakeData = new CheckBoxX();
+            chk_BaEmza = new CheckBoxX();
+            _btn_save = new ButtonX();
+            Btn_Exit_ = new ButtonX();
+            SuspendLayout();
+            labelX1.Location = new Point(440, 10);
+            labelX1.Size = new Size(130, 23);
+            labelX1.Text = "شناسه حافظه مالیاتی :";
+            txt_CLIENT_ID.Location = new Point(100, 10);
+            txt_CLIENT_ID.Name = "txt_CLIENT_ID";
+            txt_CLIENT_ID.Size = new Size(330, 27);
+            txt_CLIENT_ID.TabIndex = 0;
+            txt_CLIENT_ID.TypeAllChar = true;
+            txt_CLIENT_ID.RightToLeft = RightToLeft.No;
+            txt_CLIENT_ID.MaxLength = 100;
+            labelX2.Location = new Point(440, 45);
+            labelX2.Size = new Size(130, 23);
+            labelX2.Text = "شناسه حافظه آزمایشی :";
+            txt_CLIENT_ID_Sandbox.Location = new Point(100, 45);
+            txt_CLIENT_ID_Sandbox.Name = "txt_CLIENT_ID_Sandbox";
+            txt_CLIENT_ID_Sandbox.Size = new Size(330, 27);
+            txt_CLIENT_ID_Sandbox.TabIndex = 1;
+            txt_CLIENT_ID_Sandbox.TypeAllChar = true;
+            txt_CLIENT_ID_Sandbox.RightToLeft = RightToLeft.No;
+            txt_CLIENT_ID_Sandbox.MaxLength = 100;
+            labelX3.Location = new Point(440, 80);
+            labelX3.Size = new Size(130, 23);
+            labelX3.Text = "آدرس سامانه :";
+            txt_ApiUrl.Location = new Point(100, 80);
+            txt_ApiUrl.Name = "txt_ApiUrl";
+            txt_ApiUrl.Size = new Size(330, 27);
+            txt_ApiUrl.TabIndex = 2;
+            txt_ApiUrl.TypeAllChar = true;
+            txt_ApiUrl.RightToLeft = RightToLeft.No;
+            txt_ApiUrl.MaxLength = 400;
+            labelX4.Location = new Point(440, 115);
+            labelX4.Size = new Size(130, 23);
+            labelX4.Text = "آدرس سامانه آزمایشی :";
+            txt_ApiUrlSandbox.Location = new Point(100, 115);
+            txt_ApiUrlSandbox.Name = "txt_ApiUrlSandbox";
+            txt_ApiUrlSandbox.Size = new Size(330, 27);
+            txt_ApiUrlSandbox.TabIndex = 3;
+            txt_ApiUrlSandbox.TypeAllChar = true;
+            txt_ApiUrlSandbox.RightToLeft = RightToLeft.No;
+            txt_ApiUrlSandbox.MaxLength = 400;
+            labelX5.Location = new Point(440, 150);
+            labelX5.Size = new Size(130, 23);
+            labelX5.Text = "کلید خصوصی :";
+            txt_Privatekey.Location = new Point(100, 150);
+            txt_Privatekey.Name = "txt_Privatekey";
+            txt_Privatekey.Size = new Size(330, 70);
+            txt_Privatekey.TabIndex = 4;
+            txt_Privatekey.TypeAllChar = true;
+            txt_Privatekey.RightToLeft = RightToLeft.No;
+            txt_Privatekey.Multiline = true;
+            txt_Privatekey.EnterToTab = false;
+            txt_Privatekey.ScrollBars = ScrollBars.Vertical;
+            labelX6.Location = new Point(440, 228);
+            labelX6.Size = new Size(130, 23);
+            labelX6.Text = "کلید عمومی :";
+            txt_publick_key.Location = new Point(100, 228);
+            txt_publick_key.Name = "txt_publick_key";
+            txt_publick_key.Size = new Size(330, 70);
+            txt_publick_key.TabIndex = 5;
+            txt_publick_key.TypeAllChar = true;
+            txt_publick_key.RightToLeft = RightToLeft.No;
+            txt_publick_key.Multiline = true;
+            txt_publick_key.EnterToTab = false;
+            txt_publick_key.ScrollBars = ScrollBars.Vertical;
+            labelX7.Location = new Point(440, 306);
+            labelX7.Size = new Size(130, 23);
+            labelX7.Text = "مسیر گواهی امضا :";
+            txt_CertificatePath.Location = new Point(100, 306);
+            txt_CertificatePath.Name = "txt_CertificatePath";
+            txt_CertificatePath.Size = new Size(330, 27);
+            txt_CertificatePath.TabIndex = 6;
+            txt_CertificatePath.TypeAllChar = true;
+            txt_CertificatePath.RightToLeft = RightToLeft.No;
+            txt_CertificatePath.MaxLength = 400;
+            btn_private_file.Location = new Point(12, 150);
+            btn_private_file.Name = "btn_private_file";
+            btn_private_file.Size = new Size(80, 27);
+            btn_private_file.Text = "از فایل";
+            btn_private_file.ColorTable = eButtonColor.OrangeWithBackground;
+            btn_private_file.Click += btn_key_file_Click;
+            btn_public_file.Location = new Point(12, 228);
+            btn_public_file.Name = "btn_public_file";
+            btn_public_file.Size = new Size(80, 27);
+            btn_public_file.Text = "از فایل";
+            btn_public_file.ColorTable = eButtonColor.OrangeWithBackground;
+            btn_public_file.Click += btn_key_file_Click;
+            btn_certificate.Location = new Point(12, 306);
+            btn_certificate.Name = "btn_certificate";
+            btn_certificate.Size = new Size(80, 27);
+            btn_certificate.Text = "انتخاب";
+            btn_certificate.ColorTable = eButtonColor.OrangeWithBackground;
+            btn_certificate.Click += btn_certificate_Click;
+            chk_FakeData.Location = new Point(300, 341);
+            chk_FakeData.Size = new Size(270, 23);
+            chk_FakeData.Text = "ارسال به سامانه آزمایشی (Sandbox)";
+            chk_BaEmza.Location = new Point(100, 341);
+            chk_BaEmza.Size = new Size(190, 23);
+            chk_BaEmza.Text = "با گواهی امضا";
+            _btn_save.ColorTable = eButtonColor.OrangeWithBackground;
+            _btn_save.Location = new Point(97, 376);
+            _btn_save.Name = "_btn_save";
+            _btn_save.Size = new Size(80, 27);
+            _btn_save.Text = "ذخیره";
+            _btn_save.Click += _btn_save_Click;
+            Btn_Exit_.ColorTable = eButtonColor.OrangeWithBackground;
+            Btn_Exit_.Location = new Point(12, 376);
+            Btn_Exit_.Name = "Btn_Exit_";
+            Btn_Exit_.Size = new Size(80, 27);
+            Btn_Exit_.Text = "خروج";
+            Btn_Exit_.Click += Btn_Exit__Click;
+            ClientSize = new Size(580, 413);
+            Controls.AddRange(new Control[] { labelX1, txt_CLIENT_ID, labelX2, txt_CLIENT_ID_Sandbox, labelX3, txt_ApiUrl, labelX4, txt_ApiUrlSandbox, labelX5, txt_Privatekey, labelX6, txt_publick_key, labelX7, txt_CertificatePath, btn_private_file, btn_public_file, btn_certificate, chk_FakeData, chk_BaEmza, _btn_save, Btn_Exit_ });
+            Font = new Font("B Yekan", 9.75F);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "frm_setting_moadiyan";
+            RightToLeft = RightToLeft.Yes;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "تنظیمات سامانه مودیان";
+            Load += frm_setting_moadiyan_Load;
+            ResumeLayout(false);
+        }
+    }
+}
