@@ -169,7 +169,13 @@ namespace Classic
             return MiladiToShamsiNew(dt);
         }
 
-        public static DateTime ConvertShamsiToMiladi(string shamsi)
+        /// <summary>The Gregorian date of a Shamsi date, as text (yyyy-MM-dd) that Convert.ToDateTime reads.</summary>
+        public static string ConvertShamsiToMiladi(string shamsi)
+        {
+            return miladi(shamsi).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+        }
+
+        static DateTime miladi(string shamsi)
         {
             if (!parse_shamsi(shamsi, out int y, out int m, out int d))
                 throw new FormatException("تاریخ نامعتبر: " + shamsi);
@@ -178,7 +184,7 @@ namespace Classic
 
         public static DateTime ConvertShamsiToMiladi_new(string shamsi, TimeSpan time)
         {
-            return ConvertShamsiToMiladi(shamsi).Add(time);
+            return miladi(shamsi).Add(time);
         }
 
         /// <summary>As ConvertShamsiToMiladi_new, but null for a date that is not valid.</summary>

@@ -4,13 +4,17 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build Classic.Tests.csproj -c Debug -v q -nologo || exit 1
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner sits beside the tests, so the program's own folder (Application.StartupPath: its
+# files, Report/ templates) is the tests' folder, and the tests run from it.
+packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
+cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit* bin/Debug/net48/
+cd bin/Debug/net48
 export MONO_IOMAP=all
-cmd=(mono "$runner" bin/Debug/net48/Classic.Tests.dll -parallel none -noshadow -xml bin/results.xml "$@")
+cmd=(mono xunit.console.exe Classic.Tests.dll -parallel none -noshadow -xml ../../results.xml "$@")
 if [ -z "${DISPLAY:-}" ]; then cmd=(xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"); fi
 "${cmd[@]}"
 rc=$?
-python3 - bin/results.xml <<'PY' || exit 1
+python3 - ../../results.xml <<'PY' || exit 1
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')
 total, failed, errors, skipped = (int(a.get(k, 0)) for k in ('total', 'failed', 'errors', 'skipped'))

@@ -7,7 +7,7 @@ namespace Classic.Models {
 	/// <summary>
 	/// Invoice header; its lines hang off tbl_factor_item and it belongs to one fiscal year.
 	/// </summary>
-	public class tbl_factor
+	public partial class tbl_factor
 	{
 		/// <summary>
 		/// Set from the clock at construction; formatting to HH:mm:ss first drops fractions of a

@@ -77,6 +77,10 @@ namespace Classic.Models {
 		[StringLength(6)]
 		public string cod_tarafinmulticod { get; set; }
 
+		/// <summary>The settlement kind that tasvieh holds, as flags; not stored.</summary>
+		[NotMapped]
+		public tbl_factor_pelvevio_kol tbl_factor_pelvevio_kol => new tbl_factor_pelvevio_kol(tasvieh);
+
 		public virtual tbl_sale_mali tbl_sale_mali { get; set; }
 		public virtual ICollection<tbl_khazaneh> tbl_khazaneh { get; set; }
 	}

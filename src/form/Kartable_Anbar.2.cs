@@ -73,13 +73,13 @@ namespace Classic.form
                 {
                     // The customer range applies only when both bounds are typed in. With one box
                     // empty, no customer filter is used, even though a default was set above.
-                    lst = lst.Where(n => n.cod_tafsili_buyer_FK >= az_cod_moshtari && n.cod_tafsili_buyer_FK <= ta_cod_moshtari);
+                    lst = lst.Where(n => n.id_tbl_tafsili_Fk >= az_cod_moshtari && n.id_tbl_tafsili_Fk <= ta_cod_moshtari);
                 }
                 //  بر حسب شرج
                 if (txt_sharh.Text != string.Empty && !string.IsNullOrWhiteSpace(txt_sharh.Text))
                 {
                     // The match uses Contains on the text exactly as typed, with no trimming.
-                    lst = lst.Where(n => n.sharh.Contains(txt_sharh.Text));
+                    lst = lst.Where(n => n.DesFactor.Contains(txt_sharh.Text));
                 }
                 // A missing bound takes a default, so one side is enough. For example, an empty
                 // start time with an end of 12:00 keeps invoices from 00:00 to 12:00. An empty end

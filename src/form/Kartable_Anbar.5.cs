@@ -184,7 +184,7 @@ namespace Classic.form
                                 var lstfactobody = (from n in lst_tbl_factor_item
                                     where n.id_tbl_factor_FK == Factor.id_tbl_factor
                                     let tafsil = lst_tbl_tafsil_end.FirstOrDefault(t => t.id_tbl_tafsil_FK == n.id_tbl_tafsili_Fk)
-                                    let tafsilMain = lst_tbl_tafsil.FirstOrDefault(t => t.cod_tafsilat == tafsil?.id_tbl_tafsil_FK)
+                                    let tafsilMain = lst_tbl_tafsil.FirstOrDefault(t => t.id_tbl_tafsil == tafsil?.id_tbl_tafsil_FK)
                                     let _z = (tafsil?.zirvahed).GetValueOrDefault()
                                     let avareztolid = tafsil == null || string.IsNullOrEmpty(tafsil.moshakhasat) || n.avarez_tolid == null
                                         ? 0
@@ -369,7 +369,7 @@ namespace Classic.form
                         var lstfactobody = (from n in lst_tbl_factor_item
                             where n.id_tbl_factor_FK == Factor.id_tbl_factor
                             let tafsil = lst_tbl_tafsil_end.FirstOrDefault(t => t.id_tbl_tafsil_FK == n.id_tbl_tafsili_Fk)
-                            let tafsilMain = lst_tbl_tafsil.FirstOrDefault(t => t.cod_tafsilat == tafsil?.id_tbl_tafsil_FK)
+                            let tafsilMain = lst_tbl_tafsil.FirstOrDefault(t => t.id_tbl_tafsil == tafsil?.id_tbl_tafsil_FK)
                             let _z = (tafsil?.zirvahed).GetValueOrDefault()
                             let avareztolid = tafsil == null || string.IsNullOrEmpty(tafsil.moshakhasat) || n.avarez_tolid == null
                                 ? 0

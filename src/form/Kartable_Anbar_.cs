@@ -38,7 +38,7 @@ namespace Classic.form
                         {
                             // This check runs against the in-memory list, not the database, so it
                             // depends on lst_tbl_tafsil_end being filled before the call.
-                            if (lst_tbl_tafsil_end.Any(kndt => kndt.SStid == sstid))
+                            if (lst_tbl_tafsil_end.Any(kndt => kndt.shenaseh == sstid))
                             {
                                 return true;
                             }

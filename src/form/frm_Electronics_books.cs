@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using static Classic.Result.GetAll.GetAll;
+using Process = Classic.ElectronicsBooks;
 
 namespace Classic.form
 {

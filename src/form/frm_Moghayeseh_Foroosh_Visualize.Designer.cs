@@ -29,7 +29,6 @@ namespace Classic.form
             chart1 = new Chart();
             dg = new DataGridViewX();
             Btn_Exit_ = new ButtonX();
-            ((System.ComponentModel.ISupportInitialize)chart1).BeginInit();
             ((System.ComponentModel.ISupportInitialize)dg).BeginInit();
             SuspendLayout();
             lbl_titr.Location = new Point(100, 10);
@@ -41,8 +40,6 @@ namespace Classic.form
             Btn_Exit_.Size = new Size(80, 27);
             Btn_Exit_.Text = "خروج";
             Btn_Exit_.Click += Btn_Exit__Click;
-            chart1.ChartAreas.Add(new ChartArea("ChartArea1"));
-            chart1.Legends.Add(new Legend("Legend1"));
             chart1.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             chart1.Location = new Point(12, 45);
             chart1.Name = "chart1";
@@ -60,7 +57,6 @@ namespace Classic.form
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "مقایسه فروش";
-            ((System.ComponentModel.ISupportInitialize)chart1).EndInit();
             ((System.ComponentModel.ISupportInitialize)dg).EndInit();
             ResumeLayout(false);
         }

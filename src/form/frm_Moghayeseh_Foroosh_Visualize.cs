@@ -18,6 +18,7 @@ namespace Classic.form
         {
             this.results = results;
             InitializeComponent();
+            frm_pishbini_forosh_visualizer.init_chart(chart1);
         }
 
         public void ShowTitr(string titr)

@@ -596,13 +596,13 @@ namespace Classic.form
             if (dar_account != null)
             {
                 txt_name.Text = dar_account.name;
-                chk_CNG.Checked = dar_account.cng;
+                chk_CNG.Checked = dar_account.cng == true;
                 txt_date.Text = dar_account.date;
                 txt_des.Text = dar_account.des;
                 txt_tel.Text = dar_account.mob;
                 txt_car.Text = dar_account.noe_car;
                 cmb_.Text = dar_account.period;
-                chk_.Checked = dar_account.vip;
+                chk_.Checked = dar_account.vip == true;
                 // This is assigned after the period because setting the period can recompute the
                 // follow-up date from txt_date.
                 txt_date_peygiri.Text = dar_account.date_peygiri;

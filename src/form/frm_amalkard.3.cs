@@ -206,7 +206,7 @@ namespace Classic.form
             try
             {
                 var client = new collRestClient();
-                var request = new RestRequest("collService/GetAmalkardByMoienReport", Method.Get, DataFormat.Json);
+                var request = new RestRequest("collService/GetAmalkardByMoienReport", Method.Get);
 
                 request.AddParameter("saleId", saleId.ToString());
                 request.AddParameter("codMoien", codMoien.ToString());

@@ -1,3 +1,4 @@
+using BehComponents;
 using Classic.AI.DTOs.rpt_Amalkards;
 using Classic.Extentions.DateTimes;
 using Classic.Models;

@@ -356,6 +356,7 @@ namespace Classic.form
             this._btn_select.Size = new System.Drawing.Size(110, 28);
             this._btn_select.TabIndex = 14;
             this._btn_select.Text = "تولید گزارش";
+            this._btn_select.Click += new System.EventHandler(this._btn_select_Click);
             // 
             // _btn_entekhabi
             // 

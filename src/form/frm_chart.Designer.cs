@@ -24,10 +24,7 @@ namespace Classic.form
         {
             chart1 = new Chart();
             Btn_Exit_ = new ButtonX();
-            ((System.ComponentModel.ISupportInitialize)chart1).BeginInit();
             SuspendLayout();
-            chart1.ChartAreas.Add(new ChartArea("ChartArea1"));
-            chart1.Legends.Add(new Legend("Legend1"));
             chart1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             chart1.Location = new Point(12, 12);
             chart1.Name = "chart1";
@@ -48,7 +45,6 @@ namespace Classic.form
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "نمودار مانده کالا";
-            ((System.ComponentModel.ISupportInitialize)chart1).EndInit();
             ResumeLayout(false);
         }
     }

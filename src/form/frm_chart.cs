@@ -12,6 +12,7 @@ namespace Classic.form
         public frm_chart()
         {
             InitializeComponent();
+            frm_pishbini_forosh_visualizer.init_chart(chart1);
         }
 
         private void Btn_Exit__Click(object sender, EventArgs e)

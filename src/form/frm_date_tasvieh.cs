@@ -27,7 +27,7 @@ namespace Classic.form
         {
             int rooz;
             if (!int.TryParse(txt_rooz.Text.Trim(), out rooz) || !Class_pelvevio.CheckingDate(frm_factor.date_factor_jari)) return;
-            txt_date.Text = Class_pelvevio.MiladiToShamsiNew(Class_pelvevio.ConvertShamsiToMiladi(frm_factor.date_factor_jari).AddDays(rooz));
+            txt_date.Text = Class_pelvevio.MiladiToShamsiNew(Class_pelvevio.ConvertShamsiToMiladi_new(frm_factor.date_factor_jari, TimeSpan.Zero).AddDays(rooz));
         }
 
         private void _btn_save_Click(object sender, EventArgs e)

@@ -50,13 +50,13 @@ namespace Classic.form
                                                    where string.Compare(f.date_factor, txt_az_date.Text.Trim()) >= 0 && string.Compare(f.date_factor, txt_ta_date.Text.Trim()) <= 0
 
                                                    orderby f.sh_factor
-                                                   let zarib = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() != 0 ? lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() : 1
-                                                   let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
-                                                   let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
-                                                   let ganon = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value
-                                                   let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
-                                                   let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
-                                                   let grouh = lst_tbl_group_asli.Where(m => m.id_group_asli == ganon).Select(m => m.name).FirstOrDefault() != null ? lst_tbl_group_asli.Where(m => m.id_group_asli == ganon).Select(m => m.name).FirstOrDefault() : "بدون گروه"
+                                                   let zarib = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() != 0 ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() : 1
+                                                   let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
+                                                   let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
+                                                   let ganon = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value
+                                                   let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
+                                                   let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
+                                                   let grouh = lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() != null ? lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() : "بدون گروه"
                                                   
                                                    select new class_report.rpt_entekhabi()
                                                    {
@@ -98,7 +98,7 @@ namespace Classic.form
                                                        maliyat = fi.maliyat,
                                                        id_tbl_sale_mali_FK = f.id_tbl_sale_mali_FK,
                                                        id_tbl_faktor_item = fi.id_tbl_faktor_item,
-                                                       sharh = (f.des_factor_bedun_sanad != null ? f.des_factor_bedun_sanad : lst_tbl_hesab.Where(a=>a.id_hesab==((f.id_tbl_hesab_Fk!=null && f.id_tbl_hesab_Fk != decimal.Zero)? f.id_tbl_hesab_Fk.Value : 50)).FirstOrDefault().des),
+                                                       sharh = (f.des_factor_bedun_sanad != null ? f.des_factor_bedun_sanad : lst_tbl_hesab.Where(a=>a.id_tbl_factor_Fk==f.id_tbl_factor).FirstOrDefault()?.des ?? ""),
                                                        grouh = ganon,
                                                        grouh_name = grouh,
                                                        factor_movaghat = f.factor_movaghat,
@@ -341,14 +341,14 @@ namespace Classic.form
                             where string.Compare(f.date_factor, txt_az_date.Text.Trim()) >= 0 && string.Compare(f.date_factor, txt_ta_date.Text.Trim()) <= 0
                             orderby f.sh_factor
 
-                            let sharh_factor= lst_tbl_hesab.Where(a=>a.id_hesab== f.id_tbl_hesab_Fk).Any() ? lst_tbl_hesab.Where(a=>a.id_hesab== f.id_tbl_hesab_Fk).FirstOrDefault().des.ToString() : ""
-                            let zarib = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().zirvahed.Value : 1
-                            let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
-                            let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
-                            let ganon = lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tafsil_end == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value : 0
-                            let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
-                            let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
-                            let grouh = lst_tbl_group_asli.Where(m => m.id_group_asli == ganon).Select(m => m.name).FirstOrDefault() != null ? lst_tbl_group_asli.Where(m => m.id_group_asli == ganon).Select(m => m.name).FirstOrDefault() : "بدون گروه"
+                            let sharh_factor= lst_tbl_hesab.Where(a=>a.id_tbl_factor_Fk== f.id_tbl_factor).Any() ? lst_tbl_hesab.Where(a=>a.id_tbl_factor_Fk== f.id_tbl_factor).FirstOrDefault().des.ToString() : ""
+                            let zarib = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().zirvahed.Value : 1
+                            let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
+                            let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
+                            let ganon = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value : 0
+                            let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
+                            let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
+                            let grouh = lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() != null ? lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() : "بدون گروه"
 
                             select new class_report.rpt_entekhabi()
                             {

@@ -263,10 +263,10 @@ namespace Classic.form
                 // A DBNull item id, or no current row, opens the kardex with id 0; an empty grid
                 // leaves the previous id unchanged.
                 if (this.dg_factor.CurrentRow != null && this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"].Value != DBNull.Value)
-                    frm_rpt_kardex.id = this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"] != null && this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"].Value != null ?
+                    Classic.form.frm_rpt_kardex.id = this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"] != null && this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"].Value != null ?
                     decimal.Parse(this.dg_factor.CurrentRow.Cells["dg_id_tbl_tafsili_Fk"].Value.ToString()) : 0;
                 else
-                    frm_rpt_kardex.id = 0;
+                    Classic.form.frm_rpt_kardex.id = 0;
             }
 
             BackupDataBeForeDeletedDataByKardexOrAmalkard();
@@ -316,7 +316,7 @@ namespace Classic.form
             bool have_set_hesab = false;
             if (lbl_cod_taraf.Text != string.Empty)
             {
-                frm_amalkard.id = decimal.Parse(lbl_cod_taraf.Text.Trim());
+                Classic.form.frm_amalkard.id = decimal.Parse(lbl_cod_taraf.Text.Trim());
                 have_set_hesab = true;
             }
             frm_amalkard frm_amalkard = new frm_amalkard();

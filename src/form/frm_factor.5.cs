@@ -63,7 +63,7 @@ namespace Classic.form
 
                 sh_factor = obj.shomare_factor,
                 noe_factor_FK = noe_faktor,
-                id_torlalio_tbl_factor = fid
+                id_yekta_tbl_factor = fid
             };
             db.tbl_net.Add(tbl_N);
             db.SaveChanges();
@@ -198,7 +198,7 @@ namespace Classic.form
 
 
             var idNoe_factor = (from n in lst_tbl_setting
-                                where n.name_setting == obj._name
+                                where n.name_vorodi_or_khoroji == obj._name
                                 select n.noe_faktor).FirstOrDefault();
 
             // If no setting matches, noe_faktor keeps its previous value and the rest of the
@@ -252,7 +252,7 @@ namespace Classic.form
                         {
                             tbl_net tbl_N = new tbl_net()
                             {
-                                id_torlalio_tbl_factor = find_fid_old.id_tbl_factor,
+                                id_yekta_tbl_factor = find_fid_old.id_tbl_factor,
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 karbar = frm_login.alert_selected_name_karbar,
                                 mashin = Environment.MachineName,
@@ -313,7 +313,7 @@ namespace Classic.form
 
                 tbl_net tbl_N = new tbl_net()
                 {
-                    id_torlalio_tbl_factor = fid,
+                    id_yekta_tbl_factor = fid,
                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                     karbar = frm_login.alert_selected_name_karbar,
                     mashin = Environment.MachineName,

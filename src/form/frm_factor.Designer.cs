@@ -745,11 +745,13 @@ namespace Classic.form
             this.btn_Undo.TabIndex = 24;
             this.btn_Undo.Text = "قبلی";
             this.btn_Undo.Name = "btn_Undo";
+            this.btn_Undo.Click += new System.EventHandler(this.btn_Undo_Click);
             this.btn_redo.Location = new System.Drawing.Point(330, 140);
             this.btn_redo.Size = new System.Drawing.Size(100, 28);
             this.btn_redo.TabIndex = 25;
             this.btn_redo.Text = "بعدی";
             this.btn_redo.Name = "btn_redo";
+            this.btn_redo.Click += new System.EventHandler(this.btn_redo_Click);
             this._btn_exit.Location = new System.Drawing.Point(220, 140);
             this._btn_exit.Size = new System.Drawing.Size(100, 28);
             this._btn_exit.TabIndex = 26;

@@ -123,22 +123,23 @@ namespace Classic.form
         private void cal_mu()
         {
             decimal nerkh = dg_factor.CurrentRow != null ? cell_decimal(dg_factor.CurrentRow, "dg_nerkh") : 0;
-            decimal.TryParse((nerkh != 0 ? nerkh.ToString() : lbl_forosh.Text).Replace(",", ""), NumberStyles.Any, CultureInfo.InvariantCulture, out nerkh);
+            if (nerkh == 0) decimal.TryParse(lbl_forosh.Text.Replace(",", ""), NumberStyles.Any, CultureInfo.InvariantCulture, out nerkh);
             decimal.TryParse(lbl_mot_kharid.Text.Replace(",", ""), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal motevaset);
             lbl_mu.Text = nerkh != 0 && motevaset != 0 ? Class_pelvevio.seh_noghteh(nerkh - motevaset) : string.Empty;
         }
 
         /// <summary>
         /// Removes the stored voucher rows numbered sh_sanad_in_tbl_hesab in this fiscal year that
-        /// belong to invoices of this type (or to none), before the voucher is written again or dropped.
+        /// belong to invoices of this type (to this invoice, fid, once it has one; a voucher may
+        /// gather several invoices), before the voucher is written again or dropped.
         /// </summary>
         private void delete_by_sh_sanad_and_noe_factor_in_database()
         {
             if (sh_sanad_in_tbl_hesab == 0) return;
-            decimal sal = frm_login.id_tbl_sale_mali;
+            decimal sal = frm_login.id_tbl_sale_mali, id_factor = fid;
             var ids = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == sal && n.noe_faktor_FK == noe_faktor).Select(n => (decimal?)n.id_tbl_factor);
             var rows = db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == sal && n.sh_sanad == sh_sanad_in_tbl_hesab
-                && (n.id_tbl_factor_Fk == null || n.id_tbl_factor_Fk == 0 || ids.Contains(n.id_tbl_factor_Fk))).ToList();
+                && (id_factor == 0 ? ids.Contains(n.id_tbl_factor_Fk) : (n.id_tbl_factor_Fk == id_factor || n.id_tbl_factor_multicod == id_factor))).ToList();
             if (!rows.Any()) return;
             db.tbl_hesab.RemoveRange(rows);
             db.SaveChanges();

@@ -279,6 +279,7 @@ namespace Classic.form
                 menu_baskool.Visible = false;
                 ribbon_baskool.Visible = false;
             }
+            menu_amlak_Load();
 
 
 

@@ -289,7 +289,8 @@ namespace Classic.form
         private void گزارشپورسانتToolStripMenuItem_Click(object sender, EventArgs e) { Btn_poorsant_Click(sender, e); }
         private void فروشبراساسفاکتورToolStripMenuItem_Click(object sender, EventArgs e) { Btn_forosh_factori_Click(sender, e); }
         private void لیستانبارToolStripMenuItem_Click(object sender, EventArgs e) { ButtonItem3_Click(sender, e); }
-        private void سامانهجامعتجارتToolStripMenuItem_Click(object sender, EventArgs e) { new frm_samaneh_tejarat().ShowDialog(); }
+        // The national trade system has no job behind it in this program (README).
+        private void سامانهجامعتجارتToolStripMenuItem_Click(object sender, EventArgs e) { }
         #endregion
 
         #region weighbridge

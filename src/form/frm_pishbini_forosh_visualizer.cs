@@ -20,6 +20,24 @@ namespace Classic.form
         public frm_pishbini_forosh_visualizer()
         {
             InitializeComponent();
+            init_chart(chart1);
+        }
+
+        /// <summary>
+        /// Gives the chart its area and legend; a runtime whose chart control cannot hold them
+        /// (Mono's is not implemented) hides the chart and leaves the table.
+        /// </summary>
+        internal static void init_chart(Chart chart)
+        {
+            try
+            {
+                chart.ChartAreas.Add(new ChartArea("ChartArea1"));
+                chart.Legends.Add(new Legend("Legend1"));
+            }
+            catch (NotImplementedException)
+            {
+                chart.Visible = false;
+            }
         }
 
         public void ShowTitr(string titr)
@@ -171,6 +189,10 @@ namespace Classic.form
         internal static void fill(DataTable table, DataGridView dg, Chart chart, SeriesChartType type)
         {
             dg.DataSource = table;
+            if (!chart.Visible)
+            {
+                return;
+            }
             chart.Series.Clear();
             DataColumn label = table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(string));
             foreach (DataColumn column in table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)))

@@ -31,12 +31,12 @@ namespace Classic.form
         /// <summary>The averaged due date and mean days for (amount, due date) pairs from the base date.</summary>
         public static string ras(string date_mabna, System.Collections.Generic.IEnumerable<Tuple<decimal, string>> check_ha, out decimal jam, out decimal miyangin_rooz)
         {
-            DateTime mabna = Class_pelvevio.ConvertShamsiToMiladi(date_mabna);
+            DateTime mabna = Class_pelvevio.ConvertShamsiToMiladi_new(date_mabna, TimeSpan.Zero);
             var list = check_ha.Where(c => c.Item1 > 0 && Class_pelvevio.CheckingDate(c.Item2)).ToList();
             jam = list.Sum(c => c.Item1);
             miyangin_rooz = 0;
             if (jam == 0) return string.Empty;
-            decimal zarb = list.Sum(c => c.Item1 * (decimal)(Class_pelvevio.ConvertShamsiToMiladi(c.Item2) - mabna).TotalDays);
+            decimal zarb = list.Sum(c => c.Item1 * (decimal)(Class_pelvevio.ConvertShamsiToMiladi_new(c.Item2, TimeSpan.Zero) - mabna).TotalDays);
             miyangin_rooz = Math.Round(zarb / jam, 0, MidpointRounding.AwayFromZero);
             return Class_pelvevio.MiladiToShamsiNew(mabna.AddDays((double)miyangin_rooz));
         }

@@ -421,7 +421,7 @@ namespace Classic.form
 
             if (list.Count > 0)
             {
-                FormDesignFactor.FillListDesign.AddRange(list.ToArray());
+                ShowDynamicPrint.FillData.AddRange(list.ToArray());
 
                 ShowDynamicPrint.titleform = this.Name;
                 new ShowDynamicPrint().ShowDialog();

@@ -51,7 +51,11 @@ namespace Classic.form
                 }
             }
             // Defaults: the working month so far against the same days of the month before.
-            string today = frm_main.start_date ?? Class_pelvevio.MiladiToShamsiNew(DateTime.Now);
+            string today;
+            if (!Class_pelvevio.contorol_format_tarikh_new(frm_main.start_date ?? string.Empty, out today))
+            {
+                Class_pelvevio.contorol_format_tarikh_new(Class_pelvevio.MiladiToShamsiNew(DateTime.Now), out today);
+            }
             int y = int.Parse(today.Substring(0, 4)), m = int.Parse(today.Substring(5, 2)), d = int.Parse(today.Substring(8, 2));
             int py = m == 1 ? y - 1 : y, pm = m == 1 ? 12 : m - 1;
             int pd = Math.Min(d, pm <= 6 ? 31 : 29);
@@ -63,7 +67,7 @@ namespace Classic.form
 
         static string miladi(string shamsi)
         {
-            return Class_pelvevio.ConvertShamsiToMiladi(shamsi).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            return Class_pelvevio.ConvertShamsiToMiladi(shamsi);
         }
 
         /// <summary>

@@ -174,6 +174,7 @@ namespace Classic.form
             this._btn_select.TabIndex = 4;
             this._btn_select.Text = "مشاهده";
             this._btn_select.KeyDown += new System.Windows.Forms.KeyEventHandler(this._btn_select_KeyDown);
+            this._btn_select.Click += new System.EventHandler(this._btn_select_Click);
             // 
             // _btn_print
             // 

@@ -204,6 +204,7 @@ namespace Classic.form
             this._btn_select.Size = new System.Drawing.Size(90, 28);
             this._btn_select.TabIndex = 6;
             this._btn_select.Text = "مشاهده";
+            this._btn_select.Click += new System.EventHandler(this._btn_select_Click);
             // 
             // _btn_print
             // 

@@ -110,8 +110,8 @@ namespace Classic.form
                                    select new
                                    {
                                        id_tbl_moien = r.Key,
-                                       col = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.tbl_col.id_tbl_col).FirstOrDefault(),
-                                       name = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.tbl_col.name).FirstOrDefault(),
+                                       col = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.id_tbl_col_fk).FirstOrDefault(),
+                                       name = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Join(db.tbl_col.Where(c => c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali), mn => mn.id_tbl_col_fk, c => c.id_tbl_col, (mn, c) => c.name).FirstOrDefault(),
                                        mab_bed = r.Sum(a => a.m_bed),
                                        mab_bes = r.Sum(a => a.m_bes),
                                    }).ToList();
@@ -332,8 +332,8 @@ namespace Classic.form
                                   select new
                                   {
                                       id_tbl_moien = r.Key,
-                                      col = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.tbl_col.id_tbl_col).FirstOrDefault(),
-                                      name = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.tbl_col.name).FirstOrDefault(),
+                                      col = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Select(mn => mn.id_tbl_col_fk).FirstOrDefault(),
+                                      name = db.tbl_moien.Where(mn => mn.id_tbl_moien == r.Key).Join(db.tbl_col.Where(c => c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali), mn => mn.id_tbl_col_fk, c => c.id_tbl_col, (mn, c) => c.name).FirstOrDefault(),
                                       mab_bed = r.Sum(a => a.m_bed),
                                       mab_bes = r.Sum(a => a.m_bes),
                                   }).ToList();

@@ -293,7 +293,7 @@ public partial class frm_sabt_baskool : Form
                 {
                     if (temp.old_factor_forosh_by_bargashti != 0)
                     {
-                        old_factor_forosh_by_bargashti_ = temp.old_factor_forosh_by_bargashti;
+                        old_factor_forosh_by_bargashti_ = temp.old_factor_forosh_by_bargashti ?? 0;
 
                         frm_sh_factor.sh_factor_bagashti_old = temp.old_factor_forosh_by_bargashti;
                         new frm_sh_factor().ShowDialog();

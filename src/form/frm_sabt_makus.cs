@@ -20,6 +20,8 @@ namespace Classic.form
 
         private void frm_sabt_makus_Load(object sender, EventArgs e)
         {
+            if (az_cod != 0) txt_az_cod.Text = az_cod.ToString();
+            if (ta_cod != 0) txt_ta_cod.Text = ta_cod.ToString();
             az_cod = 0;
             ta_cod = 0;
             txt_az_cod.Focus();

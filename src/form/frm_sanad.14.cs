@@ -357,7 +357,7 @@ namespace Classic.form
             noe_faktor_fk = fa.noe_faktor_FK.Value;
             // Supplies the invoice type name shown in the prompt and in the title of the invoice
             // form.
-            var q = GetAll.GetAll.tbl_setting(true).FirstOrDefault(n => n.noe_faktor_FK == noe_faktor_fk).name_vorodi_or_khoroji.ToString();
+            var q = Result.GetAll.GetAll.tbl_setting(true).FirstOrDefault(n => n.noe_faktor == noe_faktor_fk).name_vorodi_or_khoroji.ToString();
             if (MessageBoxFarsi.Show("آیا شماره فاکتور " + shf + " از نوع " + q + " نمایش داده شود ؟", "هشدار", MessageBoxFarsiButtons.YesNo,
                 MessageBoxFarsiIcon.Question, MessageBoxFarsiDefaultButton.Button1) == DialogResult.Yes)
             {

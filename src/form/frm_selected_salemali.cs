@@ -285,15 +285,17 @@ namespace Classic.form
 
         private async void _btn_select_Click(object sender, EventArgs e)
         {
+            az_cod = decimal.TryParse(txt_az_cod_kala.Text, out var k1) ? k1 : az_cod_; ta_cod = decimal.TryParse(txt_ta_cod_kala.Text, out var k2) ? k2 : ta_cod_;
+            decimal.TryParse(txt_az_code_moshtari.Text, out az_cod_moshtari); decimal.TryParse(txt_ta_code_moshtari.Text, out ta_cod_moshtari); decimal.TryParse(txt_noe_factor.Text, out noe_factor);
             using (var db = new DatabaseContext())
             {
                 foreach (var salemali in lst_FilterBysale_mali)
                 {
                     var salemali1 = salemali;
-                    int mah_mali_dakhel_an_id = salemali1.id.ToInt();
+                    var mah_mali_dakhel_an_id = salemali1.id;
 
-                    var az_date = db.tbl_sale_mali.Where(n => n.id_tbl_sale_mali == mah_mali_dakhel_an_id).FirstOrDefault().az_tarikh;
-                    var ta_date = db.tbl_sale_mali.Where(n => n.id_tbl_sale_mali == mah_mali_dakhel_an_id).FirstOrDefault().ta_tarikh;
+                    var az_date = db.tbl_sale_mali.Where(n => n.id_tbl_sale_mali == mah_mali_dakhel_an_id).FirstOrDefault().start_date;
+                    var ta_date = db.tbl_sale_mali.Where(n => n.id_tbl_sale_mali == mah_mali_dakhel_an_id).FirstOrDefault().end_date;
 
                     // Each year is bounded by its own start and end dates from tbl_sale_mali. The
                     // customer range applies only when both customer boxes are filled, otherwise
@@ -301,31 +303,31 @@ namespace Classic.form
                     // Example: products 100 to 200, customers empty, type empty gives every line
                     // for product codes 100 to 200 in that year.
                     var q1 = (from a in db.tbl_factor
-                              join b in db.tbl_factor_dtl
-                              on a.shomare_factor equals b.shomare_factor_Fk
-                              where a.tarikh_factor.Value >= az_date && a.tarikh_factor.Value <= ta_date
-                                  && a.shomare_factor >= 0 && a.noe_factor >= 0 && a.id_tbl_sale_mali_FK == salemali1.id
-                                  && b.cod_kala >= txt_az_cod_kala.Text.ToInt() && b.cod_kala <= txt_ta_cod_kala.Text.ToInt()
-                                  && b.id_tbl_factor >= 0
+                              join b in db.tbl_factor_item
+                              on a.id_tbl_factor equals b.id_tbl_factor_FK
+                              where a.date_factor.CompareTo(az_date) >= 0 && a.date_factor.CompareTo(ta_date) <= 0
+                                  && a.sh_factor >= 0 && a.noe_faktor_FK >= 0 && a.id_tbl_sale_mali_FK == salemali1.id
+                                  && b.id_tbl_tafsili_Fk >= az_cod && b.id_tbl_tafsili_Fk <= ta_cod
+                                  && b.id_tbl_factor_FK >= 0
 
-                              && ((txt_az_code_moshtari.Text != "" && txt_ta_code_moshtari.Text != "" && txt_az_code_moshtari.Text != String.Empty && txt_ta_code_moshtari.Text != String.Empty) ? a.cod_moshtari >= txt_az_code_moshtari.Text.ToInt() : a.cod_moshtari >= 0)
-                              && ((txt_az_code_moshtari.Text != "" && txt_ta_code_moshtari.Text != "" && txt_az_code_moshtari.Text != String.Empty && txt_ta_code_moshtari.Text != String.Empty) ? a.cod_moshtari <= txt_ta_code_moshtari.Text.ToInt() : a.cod_moshtari >= 0)
-                              && ((txt_noe_factor.Text != String.Empty) ? a.noe_factor == txt_noe_factor.Text.ToDecimal() : a.noe_factor >= 0)
+                              && ((txt_az_code_moshtari.Text != "" && txt_ta_code_moshtari.Text != "" && txt_az_code_moshtari.Text != String.Empty && txt_ta_code_moshtari.Text != String.Empty) ? a.id_tbl_tafsili_Fk >= az_cod_moshtari : a.id_tbl_tafsili_Fk >= 0)
+                              && ((txt_az_code_moshtari.Text != "" && txt_ta_code_moshtari.Text != "" && txt_az_code_moshtari.Text != String.Empty && txt_ta_code_moshtari.Text != String.Empty) ? a.id_tbl_tafsili_Fk <= ta_cod_moshtari : a.id_tbl_tafsili_Fk >= 0)
+                              && ((txt_noe_factor.Text != String.Empty) ? a.noe_faktor_FK == noe_factor : a.noe_faktor_FK >= 0)
 
                               select new class_report.rpt_entekhabi
                               {
-                                  id_salemali = a.id_tbl_sale_mali_FK,
-                                  id_factor_rpt = a.id_tbl_factor,
+                                  id_tbl_sale_mali_FK = a.id_tbl_sale_mali_FK,
+                                  sh_factor = a.sh_factor,
 
-                                  cod_kala = b.cod_kala,
-                                  noe_faktor_FK = a.noe_factor,
-                                  date_factor = a.tarikh_factor.Value,
-                                  tedad = b.tedad_bardasht,
+                                  cod_kala = b.id_tbl_tafsili_Fk,
+                                  noe_faktor_FK = a.noe_faktor_FK,
+                                  date_factor = a.date_factor,
+                                  tedad = b.tedad,
                                   nerkh = b.nerkh,
-                                  mab_takh = b.mablagh_takhfif,
+                                  mab_takh = b.mab_takh,
                                   maliyat = b.maliyat,
-                                  time = System.Data.Entity.DbFunctions.CreateTime(a.saat.Value.Hours, a.saat.Value.Minutes, a.saat.Value.Seconds),
-                                  id_tbl_tafsili_Fk = a.id_tbl_tafsili,
+                                  time = a.Time,
+                                  id_tbl_tafsili_Fk = a.id_tbl_tafsili_Fk,
                               }).ToList();
 
                     // Rows with a negative quantity or discount are dropped after loading, before

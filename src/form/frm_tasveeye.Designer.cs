@@ -50,7 +50,7 @@ namespace Classic.form
             lbl_t_taraf = label("طرف حساب :", 380, 10, 90);
             lbl_taraf = label("", 10, 10, 365);
             lbl_t_hesab = label("کد حساب", 500, 40, 95);
-            lbl_t_mab = label("مبلغ", 110, 40, 135);
+            lbl_t_mab = label("مبلغ", 140, 40, 105);
             lbl_t_sandoogh = label("صندوق :", 600, 65, 90);
             lbl_t_bank = label("بانک :", 600, 95, 90);
             lbl_t_sayer = label("سایر 1 :", 600, 125, 90);
@@ -66,11 +66,11 @@ namespace Classic.form
             lbl_sayer = label("", 250, 125, 245);
             lbl_sayer2 = label("", 250, 155, 245);
             lbl_sayer3 = label("", 250, 185, 245);
-            txt_mab_sandoogh = box("txt_mab_sandoogh", 110, 65, 135, 1);
-            txt_mab_bank = box("txt_mab_bank", 110, 95, 135, 3);
-            txt_mab_sayer = box("txt_mab_sayer", 110, 125, 135, 5);
-            txt_mab_sayer2 = box("txt_mab_sayer2", 110, 155, 135, 7);
-            txt_mab_sayer3 = box("txt_mab_sayer3", 110, 185, 135, 9);
+            txt_mab_sandoogh = box("txt_mab_sandoogh", 140, 65, 105, 1);
+            txt_mab_bank = box("txt_mab_bank", 140, 95, 105, 3);
+            txt_mab_sayer = box("txt_mab_sayer", 140, 125, 105, 5);
+            txt_mab_sayer2 = box("txt_mab_sayer2", 140, 155, 105, 7);
+            txt_mab_sayer3 = box("txt_mab_sayer3", 140, 185, 105, 9);
             foreach (var t in new[] { txt_cod_sandoogh, txt_cod_bank, txt_cod_sayer, txt_cod_sayer2, txt_cod_sayer3 })
             {
                 t.EnterToTab = false;
@@ -82,7 +82,7 @@ namespace Classic.form
                 t.TypeOtherChar = ".";
                 t.TextChanged += mab_TextChanged;
             }
-            btn_mandeh_naghd = new ButtonX { Name = "btn_mandeh_naghd", Text = "مانده به صندوق", Location = new Point(10, 64), Size = new Size(95, 25), ColorTable = eButtonColor.OrangeWithBackground, TabStop = false };
+            btn_mandeh_naghd = new ButtonX { Name = "btn_mandeh_naghd", Text = "مانده به صندوق", Location = new Point(10, 64), Size = new Size(125, 25), ColorTable = eButtonColor.OrangeWithBackground, TabStop = false };
             btn_mandeh_naghd.Click += btn_mandeh_naghd_Click;
             lbl_t_check = label("چک ها (کد حساب چک، شماره، تاریخ سررسید و مبلغ) :", 290, 215, 400);
             dg_check = new DataGridViewX();

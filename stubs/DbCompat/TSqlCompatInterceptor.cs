@@ -1,6 +1,6 @@
 // Stand-in for SQL Server (MariaDB here): an EF command interceptor that runs the T-SQL the program sends
 // (batches, IF [NOT] EXISTS / OBJECT_ID ... BEGIN..END, EXEC('...'), CREATE PROCEDURE with a T-SQL body, ISNULL,
-// sys.tables, [names], dbo., TOP n, ...) as MariaDB SQL, translating construct by construct.
+// sys.tables, [names], dbo., TOP n, BACKUP DATABASE ...) as MariaDB SQL, translating construct by construct.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -84,7 +84,7 @@ namespace DbCompat
     }
 
     /// <summary>Runs a parsed T-SQL batch on the intercepted command's connection and transaction.</summary>
-    sealed class TSqlRunner
+    sealed partial class TSqlRunner
     {
         readonly DbCommand original;
         int rows = -1;
@@ -125,6 +125,7 @@ namespace DbCompat
                     if (original.Transaction == null) Command(tran == "BEGIN" ? "START TRANSACTION" : tran).ExecuteNonQuery();
                     return;
                 }
+                if (t[0].Is("BACKUP")) { Backup(t); return; }
                 var sql = TSql.Statement(t, new TSql.Ctx());
                 if (sql == null) return;
                 int k = Command(sql).ExecuteNonQuery();
@@ -160,7 +161,7 @@ namespace DbCompat
 
     static partial class TSql
     {
-        public static bool IsPlain(List<Tok> t) => ExecText(t) == null && TranVerb(t) == null
+        public static bool IsPlain(List<Tok> t) => ExecText(t) == null && TranVerb(t) == null && !t[0].Is("BACKUP")
             && !t[0].IsAny("DECLARE", "RETURN") && !(t[0].IsAny("CREATE", "ALTER") && t.Count > 1 && t[1].IsAny("PROCEDURE", "PROC"));
 
         /// <summary>BEGIN / COMMIT / ROLLBACK for BEGIN TRAN, COMMIT [TRAN], ROLLBACK [TRAN]; else null.</summary>

@@ -11,6 +11,7 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>TextBox with a border style and a watermark.</summary>
     public class TextBoxX : TextBox
     {
+        public TextBoxX() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public ElementStyle Border { get; } = new ElementStyle();
         public string WatermarkText { get; set; } = "";
         public Color DisabledBackColor { get; set; } = Color.Empty;
@@ -70,6 +71,7 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>ComboBox holding ComboItems (or any objects); draws its items itself when owner-drawn.</summary>
     public class ComboBoxEx : ComboBox
     {
+        public ComboBoxEx() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public string WatermarkText { get; set; } = "";
         public Color FocusHighlightColor { get; set; } = Color.Empty;
         public eDotNetBarStyle Style { get; set; }
@@ -91,6 +93,7 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>ProgressBar with a background style.</summary>
     public class ProgressBarX : ProgressBar, BaseItemControl
     {
+        public ProgressBarX() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
     }
 
@@ -168,7 +171,7 @@ namespace DevComponents.DotNetBar.Controls
 
         public AnalogClockControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.SupportsTransparentBackColor, true);
             timer.Tick += (s, e) => Value = DateTime.Now;
         }
 

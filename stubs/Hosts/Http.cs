@@ -63,6 +63,8 @@ namespace Hosts
             using (var ms = new MemoryStream()) { req.InputStream.CopyTo(ms); raw = ms.ToArray(); }
             string path = Uri.UnescapeDataString(req.Url.AbsolutePath).Trim('/');
             try { r = Route(req.HttpMethod.ToUpperInvariant(), path.ToLowerInvariant(), path, raw, req); }
+            catch (InvalidOperationException ex) { r = new Reply(503, ex.Message); }
+            catch (JsonException ex) { r = new Reply(400, ex.Message); }
             catch (Exception ex) { r = new Reply(500, ex.Message); }
             Program.Log($"{req.HttpMethod} {req.Url.AbsolutePath} -> {r.Status}");
             try
@@ -92,7 +94,7 @@ namespace Hosts
                 case "POST notify": return Notify(JObject.Parse(text));
                 case "GET video-browser": return Videos();
                 case "POST v2/send/verify": return Sms(text, req);
-                case "GET v2/sent": return Reply.Json(_store.Change(s => s.Sms.ToList()));
+                case "GET v2/sent": return Reply.Json(_store.Read(s => JsonConvert.SerializeObject(s.Sms)));
                 case "GET api/data/getallreceiptheader": return Reply.Json(_radin.Headers());
                 case "GET api/data/getallreceiptdetail": return Reply.Json(_radin.Details());
                 case "POST api/data/receipts": _radin.Load(text); return Reply.Json(new { headers = _radin.Headers().Count, details = _radin.Details().Count });
@@ -146,7 +148,7 @@ namespace Hosts
         Reply UserInfo(JObject o)
         {
             string cod = S(o, "UserId"), name = S(o, "UserName");
-            var id = _store.Change(s => (string)s.Users.LastOrDefault(x => (string)x["CodKarbar"] == cod && (string)x["Username"] == name)?["UserId"]);
+            var id = _store.Read(s => (string)s.Users.LastOrDefault(x => (string)x["CodKarbar"] == cod && (string)x["Username"] == name)?["UserId"]);
             return id == null ? new Reply(404, "") : new Reply(200, id);
         }
 
@@ -216,7 +218,7 @@ namespace Hosts
         Reply News()
         {
             var sb = new StringBuilder("<!DOCTYPE html><html dir=\"rtl\"><head><meta charset=\"utf-8\"><title>اخبار</title></head><body><h1>اخبار</h1><ul>");
-            foreach (var n in _store.Change(s => s.News.ToList()).AsEnumerable().Reverse())
+            foreach (var n in _store.Read(s => s.News.ToList()).AsEnumerable().Reverse())
                 sb.Append("<li>").Append(WebUtility.HtmlEncode((string)n["Title"])).Append(" <small>").Append(WebUtility.HtmlEncode((string)n["Category"])).Append("</small></li>");
             return new Reply(200, sb.Append("</ul></body></html>").ToString(), "text/html; charset=utf-8");
         }

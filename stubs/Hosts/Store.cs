@@ -47,6 +47,7 @@ namespace Hosts
             }
         }
 
+        public T Read<T>(Func<Store, T> read) { lock (_sync) return read(this); }
         public string Snapshot() { lock (_sync) return JsonConvert.SerializeObject(this, Formatting.Indented); }
 
         public static string NewId(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 16);

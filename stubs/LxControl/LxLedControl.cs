@@ -7,8 +7,11 @@ using System.Windows.Forms;
 namespace LxControl
 {
     /// <summary>Shows its Text right-aligned in TotalCharCount character places, sized to the control's height.</summary>
-    public class LxLedControl : Label
+    public class LxLedControl : Label, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
+
         public LxLedControl()
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);

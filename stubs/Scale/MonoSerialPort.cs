@@ -48,24 +48,27 @@ namespace ScaleSerial
         [DllImport("libc")]
         static extern IntPtr readlink(string path, byte[] buf, IntPtr size);
 
+        // A serial driver starts each open with an empty buffer; a pty keeps what arrived while it was closed.
         static void AfterOpen(SerialPort __instance)
         {
             var port = __instance;
+            port.DiscardInBuffer();
             new Thread(() => Watch(port)) { IsBackground = true, Name = "SerialPort events " + port.PortName }.Start();
         }
 
         // Raises DataReceived when bytes arrive, one call at a time, like the driver's EV_RXCHAR: bytes a handler
-        // leaves unread raise it again only when more arrive.
+        // leaves unread raise it again when more arrive (or after half a second, when the buffer is full).
         static void Watch(SerialPort port)
         {
-            int left = 0;
+            int left = 0, idle = 0;
             while (true)
             {
                 int n;
                 try { if (!port.IsOpen) return; n = port.BytesToRead; }
                 catch { return; }
-                if (n > 0 && n != left)
+                if (n > 0 && (n != left || idle >= 25))
                 {
+                    idle = 0;
                     try { onDataReceived.Invoke(port, new[] { argsCtor.Invoke(new object[] { SerialData.Chars }) }); }
                     catch (ThreadAbortException) { return; }
                     catch (Exception e) { Console.Error.WriteLine("DataReceived handler: " + (e.InnerException ?? e).Message); }
@@ -75,6 +78,7 @@ namespace ScaleSerial
                 else
                 {
                     if (n == 0) left = 0;
+                    idle++;
                     Thread.Sleep(20);
                 }
             }

@@ -22,7 +22,8 @@ case "${1:-}" in
     for _ in $(seq 50); do [ -e "$A" ] && [ -e "$B" ] && exit 0; sleep 0.1; done
     echo "scale.sh: socat did not make $A / $B" >&2; exit 1 ;;
   send)
-    shift; "$0" start; stop_pid writer
+    shift; python3 "$here/scale_writer.py" --dump "$@" >/dev/null || exit 2
+    bash "$0" start; stop_pid writer
     python3 "$here/scale_writer.py" --port "$A" "$@" >"$run/writer.log" 2>&1 &
     echo $! >"$run/writer.pid" ;;
   stop)

@@ -4,11 +4,13 @@
 #   scale_writer.py --model PU800 --weight 12340 --port /tmp/ttyScaleA --interval 0.2
 # --weight-file F: the weight is re-read from F before every frame (a test changes the weight by rewriting F).
 # --dump: print one frame as hex and exit. Models named as tbl_baskool_setting.Name_baskul (case-insensitive).
+# TEC1500A3, PU605, PAND9800, PANDPX9800 send binary frames: their setting needs read_binary = true.
+# Decimals only where the parser keeps them (DG1800, OMEGADWI3002_1, PAND9800, PANDPX9800: tenths; text fields);
+# TEC1500A refuses weights that pack to a '?' byte; PANDPX9800 0..10000.8; CARDINAL -99999..99999.
 import argparse, os, sys, termios, time, tty
 from decimal import Decimal
 
 STX, CR, LF = b'\x02', b'\r', b'\n'
-BINARY = {'TEC1500A3', 'PU605', 'PANDPX9800', 'PAND9800'}  # need read_binary = true
 
 
 def text(w):
@@ -26,7 +28,7 @@ def pad(w, width):
 def whole(w, scale=1):
     v = w * scale
     if v != v.to_integral_value():
-        raise ValueError('weight %s needs at most %d decimal(s)' % (w, len(str(scale)) - 1))
+        raise ValueError('weight %s has more decimals than this model sends' % w)
     return int(v)
 
 
@@ -102,7 +104,12 @@ FRAMES['TYPE01'] = FRAMES['VALIZADEH']
 
 
 def frame(model, weight):
-    return FRAMES[model.upper().strip()](Decimal(str(weight).strip()))
+    try:
+        return FRAMES[model.upper().strip()](Decimal(str(weight).strip()))
+    except ValueError as e:
+        sys.exit('scale_writer: %s: %s' % (model, e))
+    except ArithmeticError:
+        sys.exit('scale_writer: weight %r is not a number' % weight)
 
 
 def main():
@@ -130,10 +137,7 @@ def main():
                     weight = f.read().strip() or weight
             except OSError:
                 pass
-        try:
-            os.write(fd, frame(a.model, weight))
-        except ValueError as e:
-            sys.exit('scale_writer: %s' % e)
+        os.write(fd, frame(a.model, weight))
         sent += 1
         time.sleep(a.interval)
 

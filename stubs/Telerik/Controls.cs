@@ -25,7 +25,11 @@ namespace Telerik.WinControls.UI
     public class RadPopupOpeningEventArgs : CancelEventArgs { }
     public class RadPopupClosingEventArgs : CancelEventArgs { }
 
-    public class RadForm : Form { }
+    public class RadForm : Form, ISupportInitialize
+    {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
 
     public class ShapedForm : Form { }
 

@@ -14,6 +14,8 @@ namespace TextBoxtest
     /// </summary>
     public class TxtProNet : TextBox
     {
+        public TxtProNet() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         private const string EmptyDateMask = "13__/__/__";
 
         private Color _backColor, _foreColor;

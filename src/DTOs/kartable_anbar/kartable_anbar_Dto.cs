@@ -5,7 +5,7 @@ using System;
 
 namespace Classic.DTOs.kartable_anbar;
 
-public class kartable_anbar_Dto
+public partial class kartable_anbar_Dto
 {
     /// <summary>
     /// id_tbl_factor is the key and is indexed, so every row needs a distinct factor id.

@@ -17,12 +17,12 @@ namespace Classic.Services.NotificationServices
         private readonly string _fromName;
 
         /// <summary>
-        /// Server, port and sender are fixed here. Nothing is read from configuration.
+        /// Server and port come from the settings (SmtpHost, SmtpPort); the sender is fixed here.
         /// </summary>
         public NotificationService()
         {
-            _smtpServer = "smtp.mailhost.example";
-            _smtpPort = 587;
+            _smtpServer = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"] ?? "smtp.mailhost.example";
+            _smtpPort = int.Parse(System.Configuration.ConfigurationManager.AppSettings["SmtpPort"] ?? "587");
             _username = "notify@sender.example";
             _password = "<SMTP_PASSWORD>";
             _fromEmail = "notify@sender.example";
@@ -64,8 +64,8 @@ namespace Classic.Services.NotificationServices
 
                     using (var smtp = new SmtpClient(_smtpServer, _smtpPort))
                     {
-                        // On port 587, EnableSsl upgrades the connection with STARTTLS.
-                        smtp.EnableSsl = true;
+                        // On port 587, EnableSsl upgrades the connection with STARTTLS; SmtpEnableSsl "false" turns it off.
+                        smtp.EnableSsl = System.Configuration.ConfigurationManager.AppSettings["SmtpEnableSsl"] != "false";
                         smtp.UseDefaultCredentials = false;
                         smtp.Credentials = new NetworkCredential(_username, _password);
 

@@ -20,6 +20,15 @@ namespace Classic.DTOs.AI.PishBiniForoshDtos
         public decimal? mab_takh { get; private set; }
         public decimal? maliyat { get; private set; }
         public decimal id_tbl_sale_mali_FK { get; private set; }
+        public decimal cod_kala { get; private set; }
+
+        public ForCastDataForoshdto(decimal codKala, string date, TimeSpan time, decimal? factorTypeId, decimal? tedad, decimal? nerkh, decimal? mabTakhfif, decimal? maliyat, decimal tafsiliId)
+        {
+            Id = Guid.NewGuid();
+            cod_kala = codKala; date_factor = date; Time = time; noe_faktor_FK = factorTypeId; this.tedad = tedad; this.nerkh = nerkh;
+            mab_takh = mabTakhfif; this.maliyat = maliyat; id_tbl_tafsili_Fk = tafsiliId;
+            DaysOfWeek = Class_BasicOperation._date_from_text(date)?.DayOfWeek ?? default;
+        }
 
     }
 

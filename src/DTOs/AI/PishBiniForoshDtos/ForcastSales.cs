@@ -17,6 +17,7 @@ namespace Classic.DTOs.AI.PishBiniForoshDtos
         public string NameKarBar { get; private set; }
         public string CurrentUserId { get; private set; }
         public List<ForCastDataForoshdto> ForCastDataForoshdtos { get; set; } = new List<ForCastDataForoshdto>();
+        [Newtonsoft.Json.JsonIgnore] public List<ForCastDataForoshdto> items => ForCastDataForoshdtos;
         public string DataType { get; private set; }
         public string GlobalCompanyAddressId { get; private set; }
 
