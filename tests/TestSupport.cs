@@ -3,8 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Classic.BackGroundServices;
 using Classic.form;
 using Classic.Models;
+using Microsoft.Extensions.DependencyInjection;
+using Shared.Messaging.Standard;
 using Xunit;
 
 namespace Classic.Tests
@@ -52,6 +55,32 @@ namespace Classic.Tests
 
         public static decimal Year { get; private set; }
 
+        /// <summary>Invoice types of a configured year: sale, purchase, their returns, opening stock and transfers.</summary>
+        public static readonly Dictionary<decimal, string> InvoiceTypes = new Dictionary<decimal, string>
+        {
+            { 21, "فروش" }, { 1, "خرید" }, { 2, "برگشت از فروش" }, { 22, "برگشت از خرید" }, { 3, "موجودی اول دوره" },
+            { 4, "ورودی انتقالی" }, { 23, "خروجی انتقالی" }, { 5, "تولید" }, { 24, "حواله" },
+        };
+
+        /// <summary>Goods are detail accounts 30010001-30019999 (moien 3001).</summary>
+        public const decimal AzKala = 30010001, TaKala = 30019999;
+
+        /// <summary>The service container, built as Program.Main builds it (the background services are not started).</summary>
+        public static void Container()
+        {
+            var provider = typeof(frm_main).Assembly.GetType("Classic.Program").GetField("ServiceProvider");
+            if (provider.GetValue(null) != null)
+                return;
+            var services = new ServiceCollection();
+            services.AddLogging();
+            services.AddAppSettings();
+            services.UseRabbitMq();
+            services.UseJwt();
+            Classic.Services.DIRegister.InitServices(services);
+            DiRegisterBackgroundServicesExtensions.AddBackgroundServices(services);
+            provider.SetValue(null, services.BuildServiceProvider());
+        }
+
         public static decimal Login(string name = "1403", string start = "1403/01/01", string end = "1403/12/29")
         {
             using (var db = new DatabaseContext())
@@ -64,6 +93,8 @@ namespace Classic.Tests
                     db.tbl_sale_mali.Add(year);
                     db.tbl_login.Add(new tbl_login { username = User, pass = class_report.new_EncryptString(Password), name_karbari = "مدیر", id_tbl_sale_mali_FK = id, mojavez = true });
                     db.tbl_pelvevio.Add(new tbl_pelvevio { id_tbl_sale_mali_FK = id });
+                    foreach (var noe in InvoiceTypes)
+                        db.tbl_setting.Add(new tbl_setting { noe_faktor = noe.Key, name_vorodi_or_khoroji = noe.Value, id_tbl_tafsili_Fk = AzKala, ta_id_tbl_tafsili_FK = TaKala, sanad_darad = true, id_tbl_sale_mali_FK = id });
                     db.SaveChanges();
                 }
                 Year = year.id_tbl_sale_mali;
@@ -77,6 +108,7 @@ namespace Classic.Tests
                 frm_login._pelvevio = new List<tbl_pelvevio> { db.tbl_pelvevio.First(n => n.id_tbl_sale_mali_FK == year.id_tbl_sale_mali) };
             }
             TestDb.ClearCaches();
+            Container();
             return Year;
         }
     }

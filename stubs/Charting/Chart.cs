@@ -190,12 +190,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             RectangleF box = new RectangleF(r.Right - width, r.Y, width, Math.Min(r.Height, line * items.Count + 6));
             r.Width -= width + 5;
             using (SolidBrush text = new SolidBrush(ForeColor))
+            using (StringFormat noWrap = new StringFormat(StringFormatFlags.NoWrap))
             {
                 for (int i = 0; i < items.Count && box.Y + 3 + (i + 1) * line <= box.Bottom + 1; i++)
                 {
                     float y = box.Y + 3 + i * line;
                     using (SolidBrush swatch = new SolidBrush(items[i].Item2)) g.FillRectangle(swatch, box.X + 4, y + 2, line - 6, line - 6);
-                    g.DrawString(items[i].Item1, Font, text, new RectangleF(box.X + line + 2, y, box.Width - line - 4, line), new StringFormat(StringFormatFlags.NoWrap));
+                    g.DrawString(items[i].Item1, Font, text, new RectangleF(box.X + line + 2, y, box.Width - line - 4, line), noWrap);
                 }
             }
             g.DrawRectangle(Pens.Gray, box.X, box.Y, box.Width, box.Height);
