@@ -27,11 +27,11 @@ namespace Classic.form
             {
                 Text = titr;
                 lbl_titr.Text = titr;
-                frm_pishbini_forosh_visualizer.fill(frm_pishbini_forosh_visualizer.list_to_table(results), dg, chart1, SeriesChartType.Column);
                 if (!Visible)
                 {
                     Show();
                 }
+                frm_pishbini_forosh_visualizer.fill(frm_pishbini_forosh_visualizer.list_to_table(results), dg, chart1, SeriesChartType.Column);
             });
         }
 
