@@ -33,6 +33,8 @@ namespace Classic.form
             this.labelX3 = new DevComponents.DotNetBar.LabelX();
             this.lbl_moien = new DevComponents.DotNetBar.LabelX();
             this.lbl_mob = new DevComponents.DotNetBar.LabelX();
+            this.lbl_tel = new DevComponents.DotNetBar.LabelX();
+            this.lbl_adress = new DevComponents.DotNetBar.LabelX();
             this.lbl_SearchName = new DevComponents.DotNetBar.LabelX();
             this.txt_search = new TextBoxtest.TxtProNet();
             this.chk_sum_sanad = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -224,6 +226,8 @@ namespace Classic.form
             this.gp1.Controls.Add(this.labelX3);
             this.gp1.Controls.Add(this.lbl_moien);
             this.gp1.Controls.Add(this.lbl_mob);
+            this.gp1.Controls.Add(this.lbl_tel);
+            this.gp1.Controls.Add(this.lbl_adress);
             this.gp1.Controls.Add(this.lbl_SearchName);
             this.gp1.Controls.Add(this.txt_search);
             this.gp1.Controls.Add(this.chk_sum_sanad);

@@ -471,7 +471,7 @@ namespace Classic.form
                         if (dg_factor.CurrentCell.ColumnIndex == 1)
                         {
                             dg_factor.CurrentRow.Selected = true;
-                            dg_factor.CurrentCell = dg_factor.CurrentRow.Cells["tedad"];
+                            dg_factor.CurrentCell = dg_factor.CurrentRow.Cells["dg_tedad"];
 
                             dg_factor.BeginEdit(true);
                         
@@ -1294,7 +1294,7 @@ namespace Classic.form
                         if (dg_factor.CurrentCell.ColumnIndex == 1)
                         {
                             dg_factor.CurrentRow.Selected = true;
-                            dg_factor.CurrentCell = dg_factor.CurrentRow.Cells["tedad"];
+                            dg_factor.CurrentCell = dg_factor.CurrentRow.Cells["dg_tedad"];
                           
                             dg_factor.BeginEdit(true);
                             // تعداد
