@@ -95,6 +95,9 @@ namespace Classic.Tests
                     db.tbl_pelvevio.Add(new tbl_pelvevio { id_tbl_sale_mali_FK = id });
                     foreach (var noe in InvoiceTypes)
                         db.tbl_setting.Add(new tbl_setting { noe_faktor = noe.Key, name_vorodi_or_khoroji = noe.Value, id_tbl_tafsili_Fk = AzKala, ta_id_tbl_tafsili_FK = TaKala, sanad_darad = true, id_tbl_sale_mali_FK = id });
+                    // The additions and deductions of invoices (_in1.._in4 on purchases, _out1.._out4 on sales).
+                    foreach (var row in new[] { "_in1", "_in2", "_in3", "_in4", "_out1", "_out2", "_out3", "_out4" })
+                        db.tbl_setting.Add(new tbl_setting { name_vorodi_or_khoroji = row, increase_in_out = false, sanad_darad = true, id_tbl_sale_mali_FK = id });
                     db.SaveChanges();
                 }
                 Year = year.id_tbl_sale_mali;
@@ -156,6 +159,10 @@ namespace Classic.Tests
         {
             timer.Stop();
             timer.Dispose();
+            // Mono finalizes an undisposed dialog after its owner is gone and throws on the
+            // finalizer thread, so the dialogs answered here are disposed now.
+            foreach (var f in seen)
+                f.Dispose();
         }
     }
 

@@ -122,6 +122,9 @@ namespace Classic.form
                     mojavez = true,
                     id_tbl_sale_mali_FK = id
                 });
+                // The year's options row; the year-end closing copies it from the closed year instead.
+                if (!ekhtettam)
+                    db.tbl_pelvevio.Add(new tbl_pelvevio { id_tbl_sale_mali_FK = id });
                 db.SaveChanges();
             }
             frm_example.message_save();

@@ -103,6 +103,7 @@ namespace Classic.form
             this.chk_bedun_pish = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_aghlam_baz = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_maliyati_dalrotia = new DevComponents.DotNetBar.Controls.CheckBoxX();
+            this.chk_maliyati_sadugh = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_contorl_anbar = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_des_kol = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.chk_darsad_har_record = new DevComponents.DotNetBar.Controls.CheckBoxX();
@@ -1261,6 +1262,7 @@ namespace Classic.form
             this.tabControlPanel2.Controls.Add(this.chk_bedun_pish);
             this.tabControlPanel2.Controls.Add(this.chk_aghlam_baz);
             this.tabControlPanel2.Controls.Add(this.chk_maliyati_dalrotia);
+            this.tabControlPanel2.Controls.Add(this.chk_maliyati_sadugh);
             this.tabControlPanel2.Controls.Add(this.chk_contorl_anbar);
             this.tabControlPanel2.Controls.Add(this.chk_des_kol);
             this.tabControlPanel2.Controls.Add(this.chk_darsad_har_record);
@@ -1367,6 +1369,12 @@ namespace Classic.form
             this.chk_maliyati_dalrotia.TabIndex = 2;
             this.chk_maliyati_dalrotia.Text = "مالیاتی مشتری و";
             this.chk_maliyati_dalrotia.CheckedChanged += new System.EventHandler(this.Chk_maliyati_dalrotia_CheckedChanged);
+            // chk_maliyati_sadugh
+            this.chk_maliyati_sadugh.BackColor = System.Drawing.Color.Transparent;
+            this.chk_maliyati_sadugh.Location = new System.Drawing.Point(15, 101);
+            this.chk_maliyati_sadugh.Name = "chk_maliyati_sadugh";
+            this.chk_maliyati_sadugh.Size = new System.Drawing.Size(190, 23);
+            this.chk_maliyati_sadugh.Text = "صندوق مالیاتی";
             // chk_contorl_anbar
             this.chk_contorl_anbar.BackColor = System.Drawing.Color.Transparent;
             this.chk_contorl_anbar.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;

@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.form;
+using Classic.Models;
+using Xunit;
+
+namespace Classic.Tests
+{
+    // The main working forms (issue 11) as frm_main opens them: invoices, vouchers, the trial
+    // balance, the closing, the account ledger and profit and loss.
+    [Collection("db")]
+    public class WorkingFormsTests
+    {
+        const decimal Cash = 10010001, Customer = 20010001, Supplier = 20020001, Kala1 = 30010001, Kala2 = 30010002,
+            Capital = 40010001, CurrentPL = 45010001, Sales = 60010001, Purchases = 61010001, Expense = 70020001;
+
+        /// <summary>A fresh year with its chart of accounts (group → heading → ledger → detail), as frm_sarfasl stores it.</summary>
+        static void FreshYear()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            // What frm_main's load leaves for a user without ranges: the work date and the user's account ranges.
+            frm_main.start_date = "1403/02/01";
+            frm_main.lst_tbl_range = new List<tbl_range>();
+            using (var db = new DatabaseContext())
+            {
+                Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
+                var names = new Dictionary<decimal, string> { { Cash, "صندوق" }, { Customer, "مشتری" }, { Supplier, "فروشنده" }, { Kala1, "برنج" },
+                    { Kala2, "روغن" }, { Capital, "سرمایه" }, { CurrentPL, "سود و زیان جاری" }, { Sales, "فروش" }, { Purchases, "خرید" }, { Expense, "هزینه اجاره" } };
+                foreach (var g in names.Keys.Select(c => Math.Truncate(c / 10000000)).Distinct())
+                    db.tblgroups.Add(new tblgroup { id_tbl_group = g, name = "گروه " + g, id_tbl_sale_mali_FK = year });
+                foreach (var c in names.Keys.Select(c => Math.Truncate(c / 1000000)).Distinct())
+                    db.tbl_col.Add(new tbl_col { id_tbl_col = c, name = "کل " + c, id_tbl_group_FK = Math.Truncate(c / 10), noe_hesab = c >= 60 ? 1 : 0, mahiyat_hesab = 0, id_tbl_sale_mali_FK = year });
+                foreach (var m in names.Keys.Select(c => Math.Truncate(c / 10000)).Distinct())
+                    db.tbl_moien.Add(new tbl_moien { id_tbl_moien = m, name = "معین " + m, id_tbl_col_fk = Math.Truncate(m / 100), id_tbl_sale_mali_FK = year });
+                foreach (var t in names)
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 10000), id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>The invoice settings as frm_tanzimat_system stores them: each type's ledger account, and the
+        /// footer items (discount, freight, commission, tax) of incoming (_in) and outgoing (_out) invoices.</summary>
+        static void InvoiceSettings()
+        {
+            using (var db = new DatabaseContext())
+            {
+                foreach (var t in db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year).ToList())
+                    t.system_cod = t.noe_faktor == 21 ? Sales : t.noe_faktor == 1 ? Purchases : (decimal?)null;
+                foreach (var side in new[] { "_in", "_out" })
+                    for (int k = 1; k <= 4; k++)
+                        db.tbl_setting.Add(new tbl_setting { name_vorodi_or_khoroji = side + k, id_tbl_tafsili_Fk = Expense, increase_in_out = k != 1, sanad_darad = true, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>Types an invoice into frm_factor, opened as frm_main opens it, and saves it.</summary>
+        static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items)
+        {
+            frm_factor.noe_faktor = noe;
+            frm_factor.is_edit = false;
+            frm_factor.sh_factor = 0;
+            var f = new frm_factor();
+            using (var d = new Dialogs { Answer = DialogResult.No }) // no print
+            {
+                f.Show();
+                Ui.Get<Control>(f, "txt_date_factor").Text = "1403/02/01";
+                Ui.Get<Control>(f, "lbl_cod_taraf").Text = party.ToString();
+                Ui.Get<Control>(f, "txt_name_sarfasl").Text = Class_pelvevio.name_by_id_in_tbl_tafsili(party);
+                var g = Ui.Get<DataGridView>(f, "dg_factor");
+                foreach (var it in items)
+                {
+                    var r = g.Rows[g.Rows.Add()];
+                    r.Cells["dg_id_tbl_tafsili_Fk"].Value = it.kala;
+                    r.Cells["dg_name_tbl_tafsili_Fk"].Value = Class_pelvevio.name_by_id_in_tbl_tafsili(it.kala);
+                    r.Cells["dg_tedad"].Value = it.tedad;
+                    r.Cells["dg_nerkh"].Value = it.nerkh;
+                }
+                Ui.Get<Control>(f, "_btn_save").Focus(); // a click takes the focus
+                Ui.Click(f, "_btn_save_Click");
+                Ui.Pump(100);
+                f.Dispose();
+                return d.Texts;
+            }
+        }
+
+        static List<tbl_hesab> Lines(Func<tbl_hesab, bool> which)
+        {
+            using (var db = new DatabaseContext())
+                return db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == Session.Year).ToList().Where(which).ToList();
+        }
+
+        /// <summary>Types a voucher into frm_sanad's grid and saves it with the main save, as the user does.</summary>
+        static decimal SaveVoucher(params (decimal cod, decimal bed, decimal bes)[] rows)
+        {
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var f = new frm_sanad();
+            using (var d = new Dialogs())
+            {
+                f.Show();
+                var dt = Ui.Get<DataTable>(f, "dt_f3");
+                foreach (var r in rows)
+                    dt.Rows.Add(r.cod, null, null, "شرح", r.bed, r.bes);
+                // The cursor rests in the new row after the last line, as the program's loops expect
+                // (.NET gives its cells DBNull): Mono's grid can't enter it, so the row is the table's.
+                dt.Rows.Add();
+                var g = Ui.Get<DataGridView>(f, "dgv_sanad1");
+                g.AllowUserToAddRows = false;
+                g.DataSource = null;
+                g.DataSource = dt;
+                decimal sh = decimal.Parse(Ui.Get<Control>(f, "txt_sh_sanad").Text);
+                Ui.Click(f, "btn_sabt_asli_Click");
+                Ui.Pump(100);
+                f.Dispose();
+                return sh;
+            }
+        }
+
+        [Fact]
+        public void A_two_line_voucher_saved_by_frm_sanad_is_balanced_and_takes_the_next_number()
+        {
+            FreshYear();
+            Assert.Equal(1m, SaveVoucher((Cash, 500000, 0), (Capital, 0, 500000)));
+            decimal next = Class_pelvevio.find_max_sh_sanad_in_tbl_hesab();
+            Assert.Equal(2m, next);
+            Assert.Equal(next, SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000)));
+
+            var lines = Lines(n => n.sh_sanad == next);
+            Assert.Equal(2, lines.Count);
+            Assert.Equal(lines.Sum(n => n.mab_bed), lines.Sum(n => n.mab_bes));
+            Assert.Equal(120000m, lines.Single(n => n.id_tbl_tafsili_FK == Expense).mab_bed);
+            Assert.All(lines, n => Assert.Equal(1m, n.noe_sanad));
+        }
+
+        [Fact]
+        public void frm_taraz_balances_the_vouchers_per_account()
+        {
+            FreshYear();
+            SaveVoucher((Cash, 500000, 0), (Capital, 0, 500000));
+            SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000));
+
+            var f = new frm_taraz();
+            f.Show();
+            Ui.Get<Telerik.WinControls.UI.RadRadioButton>(f, "rad_tafsil").IsChecked = true;
+            Ui.Click(f, "_btn_select_Click");
+            var grid = Ui.Get<Telerik.WinControls.UI.RadGridView>(f, "dg_taraz_az");
+            var rows = grid.Rows.ToDictionary(r => (decimal)r.Cells["cod"].Value, r => ((decimal)r.Cells["bed"].Value, (decimal)r.Cells["bes"].Value));
+            f.Dispose();
+
+            Assert.Equal((500000m, 120000m), rows[Cash]);
+            Assert.Equal((0m, 500000m), rows[Capital]);
+            Assert.Equal((120000m, 0m), rows[Expense]);
+            Assert.Equal(3, rows.Count);
+        }
+
+        [Fact]
+        public void frm_amalkard_lists_the_account_rows_with_a_running_balance()
+        {
+            FreshYear();
+            SaveVoucher((Cash, 500000, 0), (Capital, 0, 500000));
+            SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000));
+            SaveVoucher((Cash, 30000, 0), (Capital, 0, 30000));
+
+            frm_amalkard.id = 0;
+            var f = new frm_amalkard();
+            f.Show();
+            Ui.Get<Control>(f, "txt_cod").Text = Cash.ToString();
+            Ui.Click(f, "_btn_select_Click");
+            var rows = Ui.Get<DataGridView>(f, "dg_amalkard").Rows.Cast<DataGridViewRow>()
+                .Select(r => ((decimal)r.Cells["dg_sh_sanad"].Value, (decimal)r.Cells["dg_m"].Value)).ToList();
+            string mandeh = Ui.Get<Control>(f, "txt_mandeh").Text;
+            f.Dispose();
+
+            Assert.Equal(new[] { (1m, 500000m), (2m, 380000m), (3m, 410000m) }, rows);
+            Assert.Equal("410,000", mandeh);
+        }
+
+        [Fact]
+        public void A_sale_of_two_items_saved_by_frm_factor_posts_balanced_ledger_lines_and_lowers_stock()
+        {
+            FreshYear();
+            InvoiceSettings();
+            SaveInvoice(1, Supplier, (Kala1, 10, 100000), (Kala2, 5, 40000));
+            Assert.Equal(10m, Class_pelvevio.mandeh_tedadi_kala(Kala1));
+
+            var texts = SaveInvoice(21, Customer, (Kala1, 4, 150000), (Kala2, 2, 60000));
+
+            decimal id;
+            using (var db = new DatabaseContext())
+                id = db.tbl_factor.Single(n => n.noe_faktor_FK == 21).id_tbl_factor;
+            var lines = Lines(n => n.id_tbl_factor_Fk == id);
+            Assert.Contains(texts, t => t.Contains("ثبت شد"));
+            Assert.Equal(lines.Sum(n => n.mab_bed ?? 0), lines.Sum(n => n.mab_bes ?? 0));
+            Assert.Equal(720000m, lines.Where(n => n.id_tbl_tafsili_FK == Customer).Sum(n => (n.mab_bed ?? 0) - (n.mab_bes ?? 0)));
+            Assert.Equal(-720000m, lines.Where(n => n.id_tbl_tafsili_FK == Sales).Sum(n => (n.mab_bed ?? 0) - (n.mab_bes ?? 0)));
+            Assert.Equal(6m, Class_pelvevio.mandeh_tedadi_kala(Kala1));
+            Assert.Equal(3m, Class_pelvevio.mandeh_tedadi_kala(Kala2));
+        }
+
+        [Fact]
+        public void frm_sood_va_ziyan_shows_the_gross_profit_of_a_sale_against_its_purchase()
+        {
+            FreshYear();
+            InvoiceSettings();
+            using (var db = new DatabaseContext())
+            {
+                // frm_setting_sood: sales and purchases headings.
+                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 1, cod_col = 60, tanzimat = 1, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 2, cod_col = 61, tanzimat = 4, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_company.Add(new tbl_company { id_tbl_company = 1, co_name = "شرکت نمونه", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            SaveInvoice(1, Supplier, (Kala1, 10, 100000), (Kala2, 5, 40000));
+            SaveInvoice(21, Customer, (Kala1, 4, 150000), (Kala2, 2, 60000));
+
+            var f = new frm_sood_va_ziyan();
+            f.Show();
+            Ui.Click(f, "_btn_select_Click");
+            var viewer = Application.OpenForms.Cast<Form>().Last();
+            var lines = viewer.Controls.OfType<TextBox>().Single().Lines.ToList();
+            viewer.Dispose();
+            f.Dispose();
+            decimal Amount(int i) => decimal.Parse(lines[i].Substring(lines[i].IndexOf(": ") + 2), System.Globalization.NumberStyles.Number);
+            int At(string caption) => lines.FindIndex(l => l.StartsWith(caption + ": "));
+
+            Assert.Equal(-720000m, Amount(At("فروش ناخالص")));
+            Assert.Equal(1200000m, Amount(At("خرید ناخالص")));
+            Assert.Equal(720000m, Amount(At("موجودی پایان دوره"))); // 6 × 100,000 + 3 × 40,000 at cost
+            Assert.Equal(480000m, Amount(At("بهای تمام شده کالای فروش رفته")));
+            Assert.Equal("سود (زیان) ناخالص: سود ناویژه", lines[At("سود (زیان) ناخالص")]);
+            Assert.Equal(240000m, Math.Abs(Amount(At("سود (زیان) ناخالص") + 1)));
+        }
+
+        [Fact]
+        public void frm_ekhtettam_closes_the_temporary_accounts_into_current_profit_and_loss()
+        {
+            FreshYear();
+            using (var db = new DatabaseContext())
+            {
+                // frm_setting_sood: the heading of the current year's profit and loss.
+                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 1, cod_col = 45, tanzimat = 9, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            SaveVoucher((Cash, 500000, 0), (Sales, 0, 500000));
+            SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000));
+
+            var f = new frm_ekhtettam();
+            using (var d = new Dialogs())
+            {
+                f.Show();
+                Ui.Click(f, "buttonX1_Click_1"); // balances of the temporary accounts
+                Assert.Equal(3, Ui.Get<DataGridView>(f, "dg_mandeh_movaghat").Rows.Count); // two and the new row
+                Ui.Click(f, "buttonX3_Click");   // close them
+                Ui.Pump(100);
+                f.Dispose();
+                Assert.Contains(d.Texts, t => t.Contains("در سند شماره  3 ذخیره شد"));
+            }
+
+            Assert.Equal(0m, Class_pelvevio.mandeh_hesab(Sales));
+            Assert.Equal(0m, Class_pelvevio.mandeh_hesab(Expense));
+            Assert.Equal(-380000m, Class_pelvevio.mandeh_hesab(CurrentPL));
+            Assert.Equal(380000m, Class_pelvevio.mandeh_hesab(Cash));
+            var closing = Lines(n => n.sh_sanad == 3);
+            Assert.Equal(3, closing.Count);
+            Assert.Equal(closing.Sum(n => n.mab_bed), closing.Sum(n => n.mab_bes));
+        }
+    }
+}
