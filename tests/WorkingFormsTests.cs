@@ -42,17 +42,13 @@ namespace Classic.Tests
             }
         }
 
-        /// <summary>The invoice settings as frm_tanzimat_system stores them: each type's ledger account, and the
-        /// footer items (discount, freight, commission, tax) of incoming (_in) and outgoing (_out) invoices.</summary>
+        /// <summary>Each invoice type's ledger account (tbl_setting.system_cod), as frm_tanzimat_system stores it.</summary>
         static void InvoiceSettings()
         {
             using (var db = new DatabaseContext())
             {
                 foreach (var t in db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year).ToList())
                     t.system_cod = t.noe_faktor == 21 ? Sales : t.noe_faktor == 1 ? Purchases : (decimal?)null;
-                foreach (var side in new[] { "_in", "_out" })
-                    for (int k = 1; k <= 4; k++)
-                        db.tbl_setting.Add(new tbl_setting { name_vorodi_or_khoroji = side + k, id_tbl_tafsili_Fk = Expense, increase_in_out = k != 1, sanad_darad = true, id_tbl_sale_mali_FK = Session.Year });
                 db.SaveChanges();
             }
         }

@@ -2306,7 +2306,7 @@ namespace Classic.form
                             // row with the same key while the old one is still tracked would make
                             // Entity Framework reject it.
                             db.tbl_hesab.RemoveRange(db.tbl_hesab.Where(n =>
-                              n.id_tbl_factor_Fk == data_factor.Factor.id_tbl_factor));
+                              n.id_tbl_factor_Fk == data_factor.Factor.id_tbl_factor).ToList().Where(n => data_factor_save_tasviyeh._tbl_hesab?.Contains(n) != true));
                         }
                         if (db.tbl_factor_item.Any(n =>
                               n.id_tbl_factor_FK == data_factor.Factor.id_tbl_factor) == true)
@@ -2458,7 +2458,7 @@ namespace Classic.form
                             else
                             {
                                 ChangeID_Yekta_hesab(data_factor_save_tasviyeh._tbl_hesab);
-                                db.tbl_hesab.AddRange(data_factor_save_tasviyeh._tbl_hesab);
+                                db.tbl_hesab.AddRange(data_factor_save_tasviyeh._tbl_hesab.Where(n => db.Entry(n).State == System.Data.Entity.EntityState.Detached));
                             }
                         }
 

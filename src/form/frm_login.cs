@@ -154,7 +154,7 @@ namespace Classic.form
         private void _btn_Add_sale_mali_Click(object sender, EventArgs e)
         {
             frm_add_sale_mali frm = new frm_add_sale_mali();
-            frm.ShowDialog();
+            frm.ShowDialog(); cmb_sale_mali.Items.Clear(); frm_login_Load(sender, e);
         }
         /// <summary>
         /// کلیک روی حذف سال مالی: در حالت عادی حذف از طریق عملیات اختتامیه انجام می‌شود

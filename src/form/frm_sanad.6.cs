@@ -39,11 +39,11 @@ namespace Classic.form
                 // Set before the DataSource is cleared so that rows added by hand later do not
                 // generate columns automatically.
                 dgv_sanad1.AutoGenerateColumns = false;
-                dt_f3.Rows.Clear();
+                dgv_sanad1.DataSource = null;
                 
                 // The DataSource must be null before Rows.Clear; a bound grid does not allow its
                 // rows to be cleared directly.
-                dgv_sanad1.DataSource = null;
+                dt_f3.Rows.Clear();
                 dgv_sanad1.Rows.Clear();
 
                 lbl_tafsili.Text = string.Empty;

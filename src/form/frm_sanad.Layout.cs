@@ -190,6 +190,7 @@ namespace Classic.form
                 this.cod_taraff});
             this.dgv_sanad1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_sanad1.AutoGenerateColumns = false;
+            this.dgv_sanad1.AllowUserToAddRows = false;
             this.dgv_sanad1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_sanad1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.dgv_sanad1.Location = new System.Drawing.Point(0, 82);

@@ -41,6 +41,7 @@ namespace DbCompat
                     return CreateCommandDefinition(cmd);
                 }
             }
+            if (commandTree is DbQueryCommandTree query) commandTree = ApplyRewriter.Rewrite(query);
             return inner.CreateCommandDefinition(providerManifest, commandTree);
         }
 
