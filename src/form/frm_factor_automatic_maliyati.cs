@@ -86,9 +86,9 @@ namespace Classic.form
 
 
 
-            // Highest invoice number of this type in the current fiscal year before the run, or 1
+            // Highest invoice number of this type in the current fiscal year before the run, or 0
             // if there is none. The closing message subtracts it from the new maximum.
-            tedad_feli = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali & n.noe_faktor_FK == 21).Select(n => n.sh_factor).Max() == null ? 1 : db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali & n.noe_faktor_FK == 21).Select(n => n.sh_factor.Value).Max();
+            tedad_feli = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali & n.noe_faktor_FK == 21).Select(n => n.sh_factor).Max() == null ? 0 : db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali & n.noe_faktor_FK == 21).Select(n => n.sh_factor.Value).Max();
 
 
             t = new Thread(Class_pelvevio.startig_thered);
@@ -379,7 +379,7 @@ namespace Classic.form
 
             // Items are written only when the invoice reaches the lower bound az. Otherwise the
             // header saved earlier is removed, so no empty invoice stays behind.
-            if (tedad_kol >= az)
+            if (tedad_kol >= az && lstItem_factor.Count > 0)
             {
                 for (int i = 0; i < lstItem_factor.Count; i++)
                 {

@@ -554,6 +554,7 @@ namespace Classic.form
             this.txt_az_date_rooz.Size = new System.Drawing.Size(100, 24);
             this.txt_az_date_rooz.TabIndex = 24;
             this.txt_az_date_rooz.TypeDateShamsi = true;
+            this.txt_az_date_rooz.Text = "13__/__/__";
             // 
             // buttonX3
             // 
@@ -578,6 +579,7 @@ namespace Classic.form
             this.txt_ta_date_rooz.Size = new System.Drawing.Size(100, 24);
             this.txt_ta_date_rooz.TabIndex = 26;
             this.txt_ta_date_rooz.TypeDateShamsi = true;
+            this.txt_ta_date_rooz.Text = "13__/__/__";
             // 
             // buttonX4
             // 
@@ -602,6 +604,7 @@ namespace Classic.form
             this.txt_az_date_check.Size = new System.Drawing.Size(80, 24);
             this.txt_az_date_check.TabIndex = 28;
             this.txt_az_date_check.TypeDateShamsi = true;
+            this.txt_az_date_check.Text = "13__/__/__";
             // 
             // buttonX6
             // 
@@ -626,6 +629,7 @@ namespace Classic.form
             this.txt_ta_date_check.Size = new System.Drawing.Size(80, 24);
             this.txt_ta_date_check.TabIndex = 30;
             this.txt_ta_date_check.TypeDateShamsi = true;
+            this.txt_ta_date_check.Text = "13__/__/__";
             // 
             // buttonX5
             // 

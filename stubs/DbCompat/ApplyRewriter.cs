@@ -1,7 +1,7 @@
 // Stand-in for SQL Server (MariaDB here): SQL Server runs OUTER/CROSS APPLY; MariaDB has none and MySql.Data.Entity 6.9.5
 // fails on nested applies. A query's apply whose right side is a lookup in one table (filters and sorts over a scan,
-// at most LIMIT 1) becomes a LEFT/INNER JOIN on the lookup's predicates; for LIMIT 1 the joined row is pinned to the
-// key of the first row the lookup returns (ordered by its own sort, then by key), so it still yields at most one row.
+// at most LIMIT 1) becomes a LEFT/INNER JOIN on the lookup's predicates; for LIMIT 1 the join also asks that no matching
+// row come before the joined one (by the lookup's own sort, then by key), so it still yields at most one row.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Common.CommandTrees;
@@ -18,9 +18,13 @@ namespace DbCompat
         public static DbQueryCommandTree Rewrite(DbQueryCommandTree tree)
         {
             if (!HasApply.In(tree.Query)) return tree;
-            var query = new ApplyRewriter().VisitExpression(tree.Query);
-            return ReferenceEquals(query, tree.Query) ? tree
-                : new DbQueryCommandTree(tree.MetadataWorkspace, tree.DataSpace, query, true, tree.UseDatabaseNullSemantics);
+            try
+            {
+                var query = new ApplyRewriter().VisitExpression(tree.Query);
+                return ReferenceEquals(query, tree.Query) ? tree
+                    : new DbQueryCommandTree(tree.MetadataWorkspace, tree.DataSpace, query, true, tree.UseDatabaseNullSemantics);
+            }
+            catch (ArgumentException) { return tree; } // a shape the joins can't express: the provider gets it as it came
         }
 
         public override DbExpression Visit(DbApplyExpression expression)
@@ -67,16 +71,16 @@ namespace DbCompat
                 // No other matching row comes before the joined one in the lookup's order, then by key.
                 var other = scan.BindAs("Pin" + ++names);
                 var order = (sort?.SortOrder ?? Enumerable.Empty<DbSortClause>())
-                    .Select(c => (at: (Func<DbVariableReferenceExpression, DbExpression>)(v => c.Expression.Accept(new Rename(layers, v))), asc: c.Ascending, e: c.Expression))
+                    .Select(c => (at: (Func<DbVariableReferenceExpression, DbExpression>)(v => c.Expression.Accept(new Rename(layers, v))), asc: c.Ascending))
                     .Concat(((EntityType)scan.Target.ElementType).KeyMembers.Select(k =>
-                        (at: (Func<DbVariableReferenceExpression, DbExpression>)(v => v.Property(k.Name)), asc: true, e: (DbExpression)null)))
+                        (at: (Func<DbVariableReferenceExpression, DbExpression>)(v => v.Property(k.Name)), asc: true)))
                     .ToList();
                 DbExpression before = null, ties = null;
-                foreach (var (at, asc, e) in order)
+                foreach (var (at, asc) in order)
                 {
                     var r = at(other.Variable);
                     var a = at(right.Variable);
-                    bool nullable = e != null && Nullable(e);
+                    bool nullable = Nullable(a);
                     DbExpression less = asc ? r.LessThan(a) : r.GreaterThan(a);
                     if (nullable) less = less.Or(asc ? r.IsNull().And(a.IsNull().Not()) : r.IsNull().Not().And(a.IsNull()));
                     var step = ties == null ? less : ties.And(less);
@@ -99,8 +103,7 @@ namespace DbCompat
                && row.Arguments.Select((a, i) => a is DbPropertyExpression c && c.Instance is DbVariableReferenceExpression v
                    && v.VariableName == p.Input.VariableName && c.Property.Name == type.Properties[i].Name).All(b => b);
 
-        static bool Nullable(DbExpression e)
-            => !(e.ResultType.Facets.TryGetValue("Nullable", false, out var f) && f.Value is bool b && !b);
+        static bool Nullable(DbExpression e) => !(e is DbPropertyExpression p && p.Property is EdmProperty c && !c.Nullable);
 
         /// <summary>The lookup's filter variables (all rows of the same scan) become the joined row's variable.</summary>
         sealed class Rename : DefaultExpressionVisitor
