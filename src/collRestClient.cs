@@ -9,7 +9,9 @@ namespace Classic
     /// </summary>
     public class collRestClient : RestClient
     {
-        public collRestClient() : base(ConfigurationManager.AppSettings["ServerBaseUrl"])
+        // Query values are escaped without System.Web: under Mono its HttpUtility replaces the
+        // configuration system, and the program's appSettings read empty afterwards.
+        public collRestClient() : base(new RestClientOptions(ConfigurationManager.AppSettings["ServerBaseUrl"]) { EncodeQuery = (s, e) => System.Uri.EscapeDataString(s) })
         {
         }
     }
