@@ -281,10 +281,11 @@ namespace Classic.Tests
             }
         }
 
-        [Fact(Skip = "The central-server stand-in (stubs/Hosts/Http.cs) serves no GET collService/GetAmalkardByMoienReport, the analysis's input")]
+        [Fact]
         public void The_ai_analysis_of_an_account_shows_the_central_servers_answer_for_its_rows()
         {
-            WebYear();
+            // The AI module's trial as the program's own activation leaves it: an encrypted expiry 4 days on.
+            WebYear(co => co.exp = class_report.new_EncryptString(Classic.Extentions.DateTimes.DateTimeExtensions.ToShamsi(DateTime.Now.AddDays(4))));
             using (var db = new DatabaseContext())
             {
                 db.tblgroups.Add(new tblgroup { id_tbl_group = 1, name = "دارایی جاری", id_tbl_sale_mali_FK = Session.Year });
@@ -302,7 +303,6 @@ namespace Classic.Tests
                 Ui.Get<Control>(form, "txt_cod").Text = "10301001";
                 Ui.Click(form, "_btn_select_Click");
                 Assert.Equal(3, Ui.Get<DataGridView>(form, "dg_amalkard").Rows.Count);
-                // The program offers its own 4-day trial of the AI module (tbl_company.exp empty); Dialogs accepts it.
                 Ui.Click(form, "تحلیلرفتارسرفصلبوسیلههوشمصنوعیToolStripMenuItem_Click");
                 Assert.True(Until(() => d.Texts.Any(t => t.Contains("تحلیل خودکار")), 20), string.Join("|", d.Texts));
                 string answer = d.Texts.First(t => t.Contains("تحلیل خودکار"));

@@ -7,6 +7,7 @@
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
 proj="$root/stubs/Hosts"
+HOSTS_CONFIG="${HOSTS_CONFIG:+$(realpath "$HOSTS_CONFIG")}"  # mono runs from the exe's folder
 exe="$proj/bin/Debug/net48/Hosts.exe"
 pidfile=/tmp/classic-hosts.pid
 log=/tmp/classic-hosts.log

@@ -18,12 +18,13 @@ namespace Hosts
         readonly Store _store;
         readonly Broker _broker;
         readonly Radin _radin;
+        readonly Ledger _ledger;
         readonly string _videos;
         HttpListener _listener;
 
-        public Http(Store store, Broker broker, Radin radin, string videos)
+        public Http(Store store, Broker broker, Radin radin, string videos, Ledger ledger)
         {
-            _store = store; _broker = broker; _radin = radin; _videos = videos;
+            _store = store; _broker = broker; _radin = radin; _videos = videos; _ledger = ledger;
             Directory.CreateDirectory(videos);
         }
 
@@ -90,6 +91,7 @@ namespace Hosts
                 case "POST mirilorserverapi/generate-userid": return UserId(JObject.Parse(text));
                 case "POST mirilorserverapi/dailylog": return DailyLog(JObject.Parse(text));
                 case "GET checkrabbit": return CheckRabbit();
+                case "GET collservice/getamalkardbymoienreport": return Reply.Json(_ledger.AmalkardByMoien(req.QueryString));
                 case "POST gemini": return Gemini(JObject.Parse(text));
                 case "POST notify": return Notify(JObject.Parse(text));
                 case "GET video-browser": return Videos();

@@ -1,5 +1,5 @@
 // Stand-in for the hosts the program talks to (not served), all on 127.0.0.1: the central server
-// (ids, daily log, user info, broker check, the language-model analysis, news) and its video server,
+// (ids, daily log, user info, broker check, the language-model analysis, news, the ledger report) and its video server,
 // the broker responder of the central server, the SMS provider, a mail server, the Radin shop-scale API.
 // Ports come from the program's App.config (ServerBaseUrl, NewsServerBaseUrl, VideoServerUrl,
 // RadinApiUrl, SmtpPort) and the options below.
@@ -50,7 +50,7 @@ namespace Hosts
             var radin = new Radin();
             if (opt.TryGetValue("receipts", out var receipts)) radin.Load(File.ReadAllText(receipts));
 
-            var http = new Http(store, broker, radin, Path.Combine(data, "videos"));
+            var http = new Http(store, broker, radin, Path.Combine(data, "videos"), new Ledger(ConnectionString(c)));
             http.Start(ports);
             int smtpPort = Int(opt, "smtp-port", int.TryParse(Get(cfg, "SmtpPort", ""), out var sp) ? sp : 2525);
             new Smtp(store, smtpPort).Start();
@@ -77,6 +77,11 @@ namespace Hosts
                 d[(string)e.Attribute("key")] = (string)e.Attribute("value");
             return d;
         }
+
+        /// <summary>The DatabaseContext connection string of the given config file, else of this exe's.</summary>
+        static string ConnectionString(string file) => file == null
+            ? System.Configuration.ConfigurationManager.ConnectionStrings["DatabaseContext"]?.ConnectionString
+            : (string)XDocument.Load(file).Descendants("connectionStrings").Elements("add").FirstOrDefault(e => (string)e.Attribute("name") == "DatabaseContext")?.Attribute("connectionString");
 
         public static void Log(string text) => Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " " + text);
     }
