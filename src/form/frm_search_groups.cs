@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 using Classic.Models;
 
 namespace Classic.form
@@ -11,13 +10,12 @@ namespace Classic.form
     /// under the main group cod_asli when it is set) of the fiscal year in use; the pick is read
     /// from id and name (0 and empty when nothing was picked).
     /// </summary>
-    public partial class frm_search_groups : Form
+    public class frm_search_groups : frm_search_base
     {
         public static decimal id = 0;
         public static string name = string.Empty;
         public static bool gourp_aslli = false;
         public static decimal cod_asli = 0;
-        List<row> all = new List<row>();
 
         class row
         {
@@ -27,7 +25,9 @@ namespace Classic.form
 
         public frm_search_groups()
         {
-            InitializeComponent();
+            Name = "frm_search_groups";
+            Text = "جستجوی گروه";
+            Load += frm_search_groups_Load;
         }
 
         private void frm_search_groups_Load(object sender, EventArgs e)
@@ -35,6 +35,7 @@ namespace Classic.form
             id = 0;
             name = string.Empty;
             decimal sale_mali = frm_login.id_tbl_sale_mali;
+            List<row> all;
             using (var db = new DatabaseContext())
             {
                 if (gourp_aslli)
@@ -55,62 +56,15 @@ namespace Classic.form
                         .ToList();
                 }
             }
-            fill(string.Empty);
-            dg_.Columns["cod"].HeaderText = "کد گروه";
-            dg_.Columns["name_group"].HeaderText = "نام گروه";
-            txt_search.Focus();
-        }
-
-        private void fill(string s)
-        {
-            dg_.DataSource = all.Where(n => s.Length == 0 || n.cod.ToString().Contains(s) || (n.name_group ?? "").Contains(s)).ToList();
-        }
-
-        private void txt_search_TextChanged(object sender, EventArgs e)
-        {
-            fill(txt_search.Text.Trim());
-        }
-
-        private void txt_search_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Down) { dg_.Focus(); }
-            if (e.KeyCode == Keys.Enter) { select(); }
-        }
-
-        private void dg__KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter) { e.Handled = true; select(); }
-        }
-
-        private void dg__CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0) { select(); }
-        }
-
-        private void _btn_select_Click(object sender, EventArgs e)
-        {
-            select();
-        }
-
-        private void select()
-        {
-            var r = dg_.CurrentRow?.DataBoundItem as row;
-            if (r == null)
+            show(all, n => n.cod, n => n.name_group, n =>
             {
-                return;
-            }
-            id = r.cod;
-            name = r.name_group ?? string.Empty;
-            if (gourp_aslli)
-            {
-                cod_asli = r.cod;
-            }
-            Close();
-        }
-
-        private void Btn_Exit__Click(object sender, EventArgs e)
-        {
-            Close();
+                id = n.cod;
+                name = n.name_group ?? string.Empty;
+                if (gourp_aslli)
+                {
+                    cod_asli = n.cod;
+                }
+            }, null, "cod", "کد گروه", "name_group", "نام گروه");
         }
     }
 }

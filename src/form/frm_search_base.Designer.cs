@@ -5,7 +5,7 @@ using TextBoxtest;
 
 namespace Classic.form
 {
-    partial class frm_search_Karbar
+    partial class frm_search_base
     {
         private System.ComponentModel.IContainer components = null;
         private LabelX labelX1;
@@ -79,11 +79,9 @@ namespace Classic.form
             KeyPreview = true;
             MaximizeBox = false;
             MinimizeBox = false;
-            Name = "frm_search_Karbar";
+            Name = "frm_search_base";
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
-            Text = "جستجوی کاربر";
-            Load += frm_search_Karbar_Load;
             ((System.ComponentModel.ISupportInitialize)dg_).EndInit();
             ResumeLayout(false);
             PerformLayout();
