@@ -133,7 +133,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void frm_taraz_balances_the_vouchers_per_account()
+        public void frm_taraz_balances_the_vouchers_per_account_and_prints_them()
         {
             FreshYear();
             SaveVoucher((Cash, 500000, 0), (Capital, 0, 500000));
@@ -145,6 +145,13 @@ namespace Classic.Tests
             Ui.Click(f, "_btn_select_Click");
             var grid = Ui.Get<Telerik.WinControls.UI.RadGridView>(f, "dg_taraz_az");
             var rows = grid.Rows.ToDictionary(r => (decimal)r.Cells["cod"].Value, r => ((decimal)r.Cells["bed"].Value, (decimal)r.Cells["bes"].Value));
+
+            // Its print previews the trial balance from its template with the same accounts.
+            Ui.Click(f, "_btn_print_Click");
+            var preview = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "StiViewerForm");
+            Assert.StartsWith("تراز آزمایشی", preview.Text);
+            Assert.Equal(3, Ui.Get<DataGridView>(preview, "Grid").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            preview.Dispose();
             f.Dispose();
 
             Assert.Equal((500000m, 120000m), rows[Cash]);
