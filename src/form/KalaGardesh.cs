@@ -17,7 +17,7 @@ namespace Classic.form
 
         public decimal mandeh => vorodi - khoroji;
 
-        /// <summary>Movements up to ta (inclusive), optionally from az, for a code range and warehouse.</summary>
+        /// <summary>Movements from az and up to ta (both inclusive, each optional), for a code range and warehouse.</summary>
         public static List<KalaGardesh> Load(DatabaseContext db, string az, string ta, decimal az_cod, decimal ta_cod, decimal anbar = 0)
         {
             decimal sal = frm_login.id_tbl_sale_mali;
@@ -25,9 +25,9 @@ namespace Classic.form
                     join f in db.tbl_factor on fi.id_tbl_factor_FK equals f.id_tbl_factor
                     where fi.id_tbl_sale_mali_FK == sal && f.id_tbl_sale_mali_FK == sal
                           && fi.id_tbl_tafsili_Fk >= az_cod && fi.id_tbl_tafsili_Fk <= ta_cod
-                          && string.Compare(f.date_factor, ta) <= 0
                     select new { fi, f };
             if (!string.IsNullOrEmpty(az)) q = q.Where(n => string.Compare(n.f.date_factor, az) >= 0);
+            if (!string.IsNullOrEmpty(ta)) q = q.Where(n => string.Compare(n.f.date_factor, ta) <= 0);
             if (anbar != 0) q = q.Where(n => n.fi.id_tbl_anbar_FK == anbar);
             var rows = q.OrderBy(n => n.f.date_factor).ThenBy(n => n.f.Time).ThenBy(n => n.fi.id_tbl_faktor_item).ToList();
             var z = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == sal).Select(n => new { n.id_tbl_tafsil_FK, n.zirvahed }).ToList()

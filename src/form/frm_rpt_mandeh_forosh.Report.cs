@@ -9,7 +9,7 @@ namespace Classic.form
     public partial class frm_rpt_mandeh_forosh : Form
     {
         /// <summary>
-        /// Items in stock (sub-units: types 1 to 19 in, 19 and up out) with the last purchase rate and
+        /// Items in stock (sub-units, the stock movements of KalaGardesh) with the last purchase rate and
         /// the three sale prices of the item card, over the filters that hold a value. The balance is
         /// shown as packs and loose units; the totals are the sub-units, packs, loose units and the
         /// balance at the retail price.
@@ -17,16 +17,12 @@ namespace Classic.form
         private void _btn_select_Click(object sender, EventArgs e)
         {
             decimal sal = frm_login.id_tbl_sale_mali;
-            var q = from fi in db.tbl_factor_item
-                    join f in db.tbl_factor on fi.id_tbl_factor_FK equals f.id_tbl_factor
-                    where fi.id_tbl_sale_mali_FK == sal && f.id_tbl_sale_mali_FK == sal && fi.id_tbl_tafsili_Fk != null
-                    select new { cod = fi.id_tbl_tafsili_Fk.Value, fi.tedad, fi.tedad_joz, fi.id_tbl_anbar_FK, f.noe_faktor_FK, f.date_factor, f.cod_visitor };
-            if (decimal.TryParse(txt_az_cod_kala.Text, out var az)) q = q.Where(n => n.cod >= az);
-            if (decimal.TryParse(txt_ta_cod_kala.Text, out var ta)) q = q.Where(n => n.cod <= ta);
-            if (Class_pelvevio.contorol_format_tarikh_new(txt_az_date.Text, out var az_date)) q = q.Where(n => n.date_factor.CompareTo(az_date) >= 0);
-            if (decimal.TryParse(txt_code_anbar.Text, out var anbar) && anbar != 0) q = q.Where(n => n.id_tbl_anbar_FK == anbar);
-            if (decimal.TryParse(txt_code_visitor.Text, out var visitor) && visitor != 0) q = q.Where(n => n.cod_visitor == visitor);
-            var lines = q.ToList();
+            decimal az = decimal.TryParse(txt_az_cod_kala.Text, out var c1) ? c1 : decimal.MinValue;
+            decimal ta = decimal.TryParse(txt_ta_cod_kala.Text, out var c2) ? c2 : decimal.MaxValue;
+            string az_date = Class_pelvevio.contorol_format_tarikh_new(txt_az_date.Text, out var az_t) ? az_t : null;
+            decimal.TryParse(txt_code_anbar.Text, out var anbar);
+            decimal.TryParse(txt_code_visitor.Text, out var visitor);
+            var lines = KalaGardesh.Load(db, az_date, null, az, ta, anbar).Where(n => visitor == 0 || n.visitor == visitor).ToList();
 
             var ends = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == sal).ToList().GroupBy(n => n.id_tbl_tafsil_FK).ToDictionary(g => g.Key, g => g.First());
             var names = db.tbl_tafsil.Where(n => n.id_tbl_sale_mali_FK == sal).Select(n => new { n.id_tbl_tafsil, n.name }).ToList()
@@ -35,15 +31,14 @@ namespace Classic.form
             string sharh = txtProNet1.Text.Trim();
             decimal sum_tedad = 0, sum_baha = 0, t1 = 0, t2 = 0;
 
-            rpt_res = lines.GroupBy(n => n.cod).OrderBy(g => g.Key).Select(g =>
+            rpt_res = lines.GroupBy(n => n.cod_kala).OrderBy(g => g.Key).Select(g =>
             {
                 ends.TryGetValue(g.Key, out var end);
                 string name_kala = names.TryGetValue(g.Key, out var nm) ? nm : "";
                 decimal grouh = end?.id_group_asli ?? 0;
                 if (by_group && (grouh < g1 || grouh > g2) || sharh.Length > 0 && !name_kala.Contains(sharh)) return null;
                 decimal z = end?.zirvahed > 0 ? end.zirvahed.Value : 1;
-                decimal tedad = g.Sum(n => ((n.tedad ?? 0) * z + (n.tedad_joz ?? 0))
-                    * ((n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19 ? 1 : 0) - (n.noe_faktor_FK >= 19 ? 1 : 0)));
+                decimal tedad = g.Sum(n => n.mandeh);
                 if (tedad <= 0) return null;
                 decimal packs = z > 1 ? Math.Truncate(tedad / z) : 0, joz = z > 1 ? tedad - packs * z : tedad;
                 sum_tedad += tedad; t1 += packs; t2 += joz;

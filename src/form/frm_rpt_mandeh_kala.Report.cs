@@ -9,7 +9,7 @@ namespace Classic.form
     public partial class frm_rpt_mandeh_kala : Form
     {
         /// <summary>
-        /// Stock per item in sub-units (types 1 to 19 in, 19 and up out, as class_report counts them)
+        /// Stock per item in sub-units (the stock movements of KalaGardesh)
         /// over the filters that hold a value, valued at the average purchase rate and at the last
         /// purchase rate. Items whose balance is zero are left out.
         /// </summary>
@@ -18,17 +18,12 @@ namespace Classic.form
             decimal sal = frm_login.id_tbl_sale_mali;
             decimal az = decimal.TryParse(txt_az_cod_kala.Text, out var c1) ? c1 : az_cod;
             decimal ta = decimal.TryParse(txt_ta_cod_kala.Text, out var c2) ? c2 : ta_cod;
-            var q = from fi in db.tbl_factor_item
-                    join f in db.tbl_factor on fi.id_tbl_factor_FK equals f.id_tbl_factor
-                    where fi.id_tbl_sale_mali_FK == sal && f.id_tbl_sale_mali_FK == sal
-                          && fi.id_tbl_tafsili_Fk >= az && fi.id_tbl_tafsili_Fk <= ta
-                    select new { cod = fi.id_tbl_tafsili_Fk.Value, fi.tedad, fi.tedad_joz, fi.id_tbl_anbar_FK, f.noe_faktor_FK, f.date_factor, f.cod_visitor };
-            if (Class_pelvevio.contorol_format_tarikh_new(txt_az_date.Text, out var az_date)) q = q.Where(n => n.date_factor.CompareTo(az_date) >= 0);
-            if (Class_pelvevio.contorol_format_tarikh_new(txt_ta_date.Text, out var ta_date)) q = q.Where(n => n.date_factor.CompareTo(ta_date) <= 0);
-            else ta_date = Class_pelvevio.ta_date();
-            if (decimal.TryParse(txt_code_anbar.Text, out var anbar) && anbar != 0) q = q.Where(n => n.id_tbl_anbar_FK == anbar);
-            if (decimal.TryParse(txt_code_visitor.Text, out var visitor) && visitor != 0) q = q.Where(n => n.cod_visitor == visitor);
-            var lines = q.ToList();
+            string az_date = Class_pelvevio.contorol_format_tarikh_new(txt_az_date.Text, out var az_t) ? az_t : null;
+            string ta_date = Class_pelvevio.contorol_format_tarikh_new(txt_ta_date.Text, out var ta_t) ? ta_t : null;
+            decimal.TryParse(txt_code_anbar.Text, out var anbar);
+            decimal.TryParse(txt_code_visitor.Text, out var visitor);
+            var lines = KalaGardesh.Load(db, az_date, ta_date, az, ta, anbar).Where(n => visitor == 0 || n.visitor == visitor).ToList();
+            ta_date = ta_date ?? Class_pelvevio.ta_date();
 
             var ends = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_tafsil_FK >= az && n.id_tbl_tafsil_FK <= ta).ToList()
                 .GroupBy(n => n.id_tbl_tafsil_FK).ToDictionary(g => g.Key, g => g.First());
@@ -38,14 +33,12 @@ namespace Classic.form
                 .GroupBy(n => n.cod).ToDictionary(g => g.Key, g => g.First().name);
             bool by_group = decimal.TryParse(txt_az_grouh.Text, out var g1) & decimal.TryParse(txt_ta_grouh.Text, out var g2);
 
-            rpt_res = lines.GroupBy(n => n.cod).OrderBy(g => g.Key).Select(g =>
+            rpt_res = lines.GroupBy(n => n.cod_kala).OrderBy(g => g.Key).Select(g =>
             {
                 ends.TryGetValue(g.Key, out var end);
-                decimal z = end?.zirvahed > 0 ? end.zirvahed.Value : 1;
                 decimal grouh = end?.id_group_asli ?? 0;
                 if (by_group && (grouh < g1 || grouh > g2)) return null;
-                decimal tedad = g.Sum(n => ((n.tedad ?? 0) * z + (n.tedad_joz ?? 0))
-                    * ((n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19 ? 1 : 0) - (n.noe_faktor_FK >= 19 ? 1 : 0)));
+                decimal tedad = g.Sum(n => n.mandeh);
                 if (tedad == 0) return null;
                 decimal price = Math.Round(class_report.mab_motevaset_har_sarfasl_ta_tarikh_Avg(ta_date, g.Key), 5);
                 decimal akharin = class_report.mandeh_akharin_harcod(g.Key);
