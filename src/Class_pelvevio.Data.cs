@@ -17,10 +17,18 @@ namespace Classic
     {
         static decimal sal => frm_login.id_tbl_sale_mali;
 
+        /// <summary>
+        /// Runs a lookup on a context of its own. Its rows outlive the context, so they come back
+        /// as plain entities rather than lazy-loading proxies (which Mono's grids bind by the
+        /// proxy's property order, showing one column's value under another's header).
+        /// </summary>
         static T ba_db<T>(Func<DatabaseContext, T> kar)
         {
             using (var db = new DatabaseContext())
+            {
+                db.Configuration.ProxyCreationEnabled = false;
                 return kar(db);
+            }
         }
 
         #region next ids and numbers

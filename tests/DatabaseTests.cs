@@ -39,7 +39,7 @@ namespace Classic.Tests
             }
 
             Assert.Equal("1403", Get.tbl_sale_mali(true).name_sale_mali);
-            Assert.Equal("علی رضایی", GetAll.tbl_tafsil(true).Single().name);
+            Assert.Equal("علی رضایی", GetAll.tbl_tafsil(true).Single(n => n.id_tbl_tafsil == 20010001).name);
             var invoice = Get.tbl_factor(1, 21);
             Assert.Equal(20010001m, invoice.id_tbl_tafsili_Fk);
             var items = GetAll.tbl_factor_item(true).Where(n => n.id_tbl_factor_FK == invoice.id_tbl_factor).ToList();

@@ -124,9 +124,9 @@ namespace Classic.Tests
             WebYear();
             using (var db = new DatabaseContext())
             {
-                Sale(db, 1, "1403/01/10", 30010001, 2, 1000);
-                Sale(db, 2, "1403/02/10", 30010001, 4, 1000);
-                Sale(db, 3, "1403/03/10", 30010001, 6, 1000);
+                Sale(db, 1, "1403/01/10", Session.AzKala, 2, 1000);
+                Sale(db, 2, "1403/02/10", Session.AzKala, 4, 1000);
+                Sale(db, 3, "1403/03/10", Session.AzKala, 6, 1000);
             }
             using (var d = new Dialogs())
             {
@@ -140,7 +140,7 @@ namespace Classic.Tests
                 Assert.True(Until(() => (shown = Application.OpenForms.OfType<frm_pishbini_forosh_visualizer>().FirstOrDefault()) != null
                     && Ui.Get<DataGridView>(shown, "dg").DataSource is System.Data.DataTable, 30), string.Join("|", d.Texts));
                 var row = ((System.Data.DataTable)Ui.Get<DataGridView>(shown, "dg").DataSource).Rows.Cast<System.Data.DataRow>().Single();
-                Assert.Equal("30010001", row["kala"].ToString().Split('.')[0]);
+                Assert.Equal(Session.AzKala.ToString(), row["kala"].ToString().Split('.')[0]);
                 Assert.Equal(12m, (decimal)row["jam_tedad"]);
                 Assert.Equal(8m, (decimal)row["pishbini_tedad_mah_bad"]);
                 shown.Dispose();

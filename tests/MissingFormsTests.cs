@@ -14,7 +14,9 @@ namespace Classic.Tests
     [Collection("db")]
     public class MissingFormsTests
     {
-        const decimal Sandogh = 10010001, Bank = 10020001, Check = 10030001, Moshtari = 20010001, Kala = 30010001, Kala2 = 30010002, Forosh = 60010001, Hazineh = 70010001;
+        const decimal Sandogh = 10010001, Bank = 10020001, Moshtari = 20010001, Kala = 30010001, Kala2 = 30010002, Forosh = 60010001, Hazineh = 70010001;
+        /// <summary>The received cheques account of the year's base configuration.</summary>
+        const decimal Check = 10201001;
 
         /// <summary>Answers modal dialogs as Dialogs does, but hands a modal T to the test (after its Load) to fill and confirm.</summary>
         sealed class Modal<T> : IDisposable where T : Form
@@ -70,7 +72,7 @@ namespace Classic.Tests
             return texts;
         }
 
-        /// <summary>A year with its chart of accounts (group, heading, ledger, detail) and one cheque account.</summary>
+        /// <summary>A year with its chart of accounts (group, heading, ledger, detail) beside the cheque accounts it starts with.</summary>
         static decimal FreshYear(string name = "1403")
         {
             TestDb.Fresh();
@@ -79,7 +81,7 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
-                var names = new Dictionary<decimal, string> { { Sandogh, "صندوق" }, { Bank, "بانک" }, { Check, "اسناد دریافتنی" }, { Moshtari, "علی رضایی" }, { Kala, "برنج" }, { Kala2, "روغن" }, { Forosh, "فروش" }, { Hazineh, "هزینه" } };
+                var names = new Dictionary<decimal, string> { { Sandogh, "صندوق" }, { Bank, "بانک" }, { Moshtari, "علی رضایی" }, { Kala, "برنج" }, { Kala2, "روغن" }, { Forosh, "فروش" }, { Hazineh, "هزینه" } };
                 foreach (var g in names.Keys.Select(c => Math.Truncate(c / 10000000)).Distinct())
                     db.tblgroups.Add(new tblgroup { id_tbl_group = g, name = "گروه", id_tbl_sale_mali_FK = y });
                 foreach (var c in names.Keys.Select(c => Math.Truncate(c / 1000000)).Distinct())
@@ -88,7 +90,6 @@ namespace Classic.Tests
                     db.tbl_moien.Add(new tbl_moien { id_tbl_moien = m, name = "معین", id_tbl_col_fk = Math.Truncate(m / 100), id_tbl_sale_mali_FK = y });
                 foreach (var t in names)
                     db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 10000), id_tbl_sale_mali_FK = y });
-                db.tbl_cod_asnad.Add(new tbl_cod_asnad { id_tbl_tafsil_FK = Check, mahiyat_cod = 1, id_tbl_sale_mali_FK = y });
                 db.SaveChanges();
             }
             return y;

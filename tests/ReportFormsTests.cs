@@ -14,7 +14,7 @@ namespace Classic.Tests
     [Collection("db")]
     public class ReportFormsTests
     {
-        const decimal Cash = 10010001, Customer = 20010001, Kala1 = 30010001, Kala2 = 30010002, Visitor = 50010001;
+        const decimal Cash = 10010001, Customer = 20010001, Kala1 = Session.AzKala, Kala2 = Session.AzKala + 1, Visitor = 50010001;
 
         // A fresh year with a small chart: cash, a customer, two goods (one unit to a pack), a visitor.
         static void Year()
@@ -144,7 +144,7 @@ namespace Classic.Tests
             Invoice(1, 1, "1403/02/01", 1, (Kala1, 6, 1000));
             using (var db = new DatabaseContext())
             {
-                db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 8, name_sarfasl = "مشتریان", reng_moien_FK = 2001, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_mirilor.Single(n => n.id_tbl_mirilor == 8 && n.id_tbl_sale_mali_FK == Session.Year).reng_moien_FK = 2001;
                 db.SaveChanges();
             }
             frm_main.start_date = "1403/02/01";

@@ -198,7 +198,7 @@ namespace Classic.Tests
 
         static void Set(Form form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
 
-        const decimal Goods = 30010001, Party = 10030001, Truck = 1234;
+        const decimal Goods = Session.AzKala, Party = 10030001, Truck = 1234;
 
         /// <summary>A year whose weighbridge settings name the indicator model and the scale's port (stored before a
         /// weighbridge form is built), with ticket types 11 (purchase: full, then empty), 30 (sale: empty, then full)

@@ -46,7 +46,8 @@ namespace Classic.Tests
 
     /// <summary>
     /// The state a successful login leaves (frm_login's statics, the fiscal year and its options
-    /// row), set up behind the activation check, which stays in force.
+    /// row), set up behind the activation check, which stays in force. The year is made as the
+    /// login's «ایجاد سال مالی» makes it (frm_add_sale_mali), with its base configuration.
     /// </summary>
     public static class Session
     {
@@ -55,15 +56,15 @@ namespace Classic.Tests
 
         public static decimal Year { get; private set; }
 
-        /// <summary>Invoice types of a configured year: sale, purchase, their returns, opening stock and transfers.</summary>
+        /// <summary>Invoice types of a new year: those of its base configuration and the transfers the login adds.</summary>
         public static readonly Dictionary<decimal, string> InvoiceTypes = new Dictionary<decimal, string>
         {
-            { 21, "فروش" }, { 1, "خرید" }, { 2, "برگشت از فروش" }, { 22, "برگشت از خرید" }, { 3, "موجودی اول دوره" },
-            { 4, "ورودی انتقالی" }, { 23, "خروجی انتقالی" }, { 5, "تولید" }, { 24, "حواله" },
+            { 21, "فاکتور فروش" }, { 1, "فاکتور خرید" }, { 2, "برگشت از فروش" }, { 22, "برگشت از خرید" }, { 3, "ابتدای دوره" },
+            { 0, "پیش فاکتور" }, { 4, "ورودی انتقالی" }, { 23, "خروجی انتقالی" },
         };
 
-        /// <summary>Goods are detail accounts 30010001-30019999 (moien 3001).</summary>
-        public const decimal AzKala = 30010001, TaKala = 30019999;
+        /// <summary>Goods are detail accounts 10501001-10501999 (ledger 10501000), the range of the invoice types.</summary>
+        public const decimal AzKala = 10501001, TaKala = 10501999;
 
         /// <summary>The service container, built as Program.Main builds it (the background services are not started).</summary>
         public static void Container()
@@ -81,25 +82,32 @@ namespace Classic.Tests
             provider.SetValue(null, services.BuildServiceProvider());
         }
 
+        /// <summary>Fills in frm_add_sale_mali, opened as the login opens it, and saves it.</summary>
+        static void AddYear(string name, string start, string end)
+        {
+            using (new Dialogs())
+            using (var f = new frm_add_sale_mali())
+            {
+                f.Show();
+                Ui.Get<Control>(f, "txt_name").Text = name;
+                Ui.Get<Control>(f, "txt_start_date").Text = start;
+                Ui.Get<Control>(f, "txt_end_date").Text = end;
+                Ui.Get<Control>(f, "txt_username").Text = User;
+                Ui.Get<Control>(f, "txt_name_karbari").Text = "مدیر";
+                Ui.Get<Control>(f, "txt_pass").Text = Password;
+                Ui.Get<Control>(f, "txt_pass2").Text = Password;
+                Ui.Click(f, "_btn_save_Click");
+            }
+        }
+
         public static decimal Login(string name = "1403", string start = "1403/01/01", string end = "1403/12/29")
         {
             using (var db = new DatabaseContext())
+                if (!db.tbl_sale_mali.Any(n => n.name_sale_mali == name))
+                    AddYear(name, start, end);
+            using (var db = new DatabaseContext())
             {
-                var year = db.tbl_sale_mali.FirstOrDefault(n => n.name_sale_mali == name);
-                if (year == null)
-                {
-                    decimal id = (db.tbl_sale_mali.Max(n => (decimal?)n.id_tbl_sale_mali) ?? 0) + 1;
-                    year = new tbl_sale_mali { id_tbl_sale_mali = id, name_sale_mali = name, start_date = start, end_date = end, colsed = false };
-                    db.tbl_sale_mali.Add(year);
-                    db.tbl_login.Add(new tbl_login { username = User, pass = class_report.new_EncryptString(Password), name_karbari = "مدیر", id_tbl_sale_mali_FK = id, mojavez = true });
-                    db.tbl_pelvevio.Add(new tbl_pelvevio { id_tbl_sale_mali_FK = id });
-                    foreach (var noe in InvoiceTypes)
-                        db.tbl_setting.Add(new tbl_setting { noe_faktor = noe.Key, name_vorodi_or_khoroji = noe.Value, id_tbl_tafsili_Fk = AzKala, ta_id_tbl_tafsili_FK = TaKala, sanad_darad = true, id_tbl_sale_mali_FK = id });
-                    // The additions and deductions of invoices (_in1.._in4 on purchases, _out1.._out4 on sales).
-                    foreach (var row in new[] { "_in1", "_in2", "_in3", "_in4", "_out1", "_out2", "_out3", "_out4" })
-                        db.tbl_setting.Add(new tbl_setting { name_vorodi_or_khoroji = row, increase_in_out = false, sanad_darad = true, id_tbl_sale_mali_FK = id });
-                    db.SaveChanges();
-                }
+                var year = db.tbl_sale_mali.First(n => n.name_sale_mali == name);
                 Year = year.id_tbl_sale_mali;
                 frm_login.id_tbl_sale_mali = year.id_tbl_sale_mali;
                 frm_login.name_tbl_sale_mali = year.name_sale_mali;
@@ -110,6 +118,7 @@ namespace Classic.Tests
                 frm_login.isDemo = false;
                 frm_login._pelvevio = new List<tbl_pelvevio> { db.tbl_pelvevio.First(n => n.id_tbl_sale_mali_FK == year.id_tbl_sale_mali) };
             }
+            Class_pelvevio.add_vorodi_and_khoroji_enteghali();
             TestDb.ClearCaches();
             Container();
             return Year;

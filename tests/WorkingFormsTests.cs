@@ -14,8 +14,10 @@ namespace Classic.Tests
     [Collection("db")]
     public class WorkingFormsTests
     {
-        const decimal Cash = 10010001, Customer = 20010001, Supplier = 20020001, Kala1 = 30010001, Kala2 = 30010002,
-            Capital = 40010001, CurrentPL = 45010001, Sales = 60010001, Purchases = 61010001, Expense = 70020001;
+        const decimal Cash = 10010001, Customer = 20010001, Supplier = 20020001, Kala1 = Session.AzKala, Kala2 = Session.AzKala + 1,
+            Capital = 40010001, Sales = 60010001, Purchases = 61010001, Expense = 70020001;
+        /// <summary>The current profit and loss of the year's base configuration (its profit and loss heading).</summary>
+        const decimal CurrentPL = 50201001;
 
         /// <summary>A fresh year with its chart of accounts (group → heading → ledger → detail), as frm_sarfasl stores it.</summary>
         static void FreshYear()
@@ -29,7 +31,7 @@ namespace Classic.Tests
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
                 var names = new Dictionary<decimal, string> { { Cash, "صندوق" }, { Customer, "مشتری" }, { Supplier, "فروشنده" }, { Kala1, "برنج" },
-                    { Kala2, "روغن" }, { Capital, "سرمایه" }, { CurrentPL, "سود و زیان جاری" }, { Sales, "فروش" }, { Purchases, "خرید" }, { Expense, "هزینه اجاره" } };
+                    { Kala2, "روغن" }, { Capital, "سرمایه" }, { Sales, "فروش" }, { Purchases, "خرید" }, { Expense, "هزینه اجاره" } };
                 foreach (var g in names.Keys.Select(c => Math.Truncate(c / 10000000)).Distinct())
                     db.tblgroups.Add(new tblgroup { id_tbl_group = g, name = "گروه " + g, id_tbl_sale_mali_FK = year });
                 foreach (var c in names.Keys.Select(c => Math.Truncate(c / 1000000)).Distinct())
@@ -242,12 +244,6 @@ namespace Classic.Tests
         public void frm_ekhtettam_closes_the_temporary_accounts_into_current_profit_and_loss()
         {
             FreshYear();
-            using (var db = new DatabaseContext())
-            {
-                // frm_setting_sood: the heading of the current year's profit and loss.
-                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 1, cod_col = 45, tanzimat = 9, id_tbl_sale_mali_FK = Session.Year });
-                db.SaveChanges();
-            }
             SaveVoucher((Cash, 500000, 0), (Sales, 0, 500000));
             SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000));
 

@@ -1,9 +1,13 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Classic.Models;
+using Newtonsoft.Json;
 
 namespace Classic.form
 {
@@ -11,6 +15,8 @@ namespace Classic.form
     /// Creates a fiscal year (tbl_sale_mali) with the user who logs into it (tbl_login, password
     /// stored with class_report.new_EncryptString as frm_login checks it). Opened from the login
     /// and from the year-end closing (ekhtettam), which proposes the year after the current one.
+    /// A year made at the login gets the base configuration of tanzimat_payeh.json beside the
+    /// program; the closing copies it from the closed year instead.
     /// </summary>
     public partial class frm_add_sale_mali : Form
     {
@@ -122,13 +128,49 @@ namespace Classic.form
                     mojavez = true,
                     id_tbl_sale_mali_FK = id
                 });
-                // The year's options row; the year-end closing copies it from the closed year instead.
+                // The year's options row and base configuration; the year-end closing copies them
+                // from the closed year instead.
                 if (!ekhtettam)
+                {
                     db.tbl_pelvevio.Add(new tbl_pelvevio { id_tbl_sale_mali_FK = id });
+                    add_tanzimat_payeh(db, id);
+                }
                 db.SaveChanges();
             }
             frm_example.message_save();
             Close();
+        }
+
+        /// <summary>
+        /// The rows of the base configuration, by table: the chart (groups, headings, ledgers and
+        /// the detail accounts the program posts to), the special ledgers, the invoice types with
+        /// their additions and deductions, the profit and loss headings, the cheque accounts and
+        /// the first warehouse.
+        /// </summary>
+        class tanzimat_payeh
+        {
+            public List<tblgroup> tblgroup;
+            public List<tbl_col> tbl_col;
+            public List<tbl_moien> tbl_moien;
+            public List<tbl_tafsil> tbl_tafsil;
+            public List<tbl_mirilor> tbl_mirilor;
+            public List<tbl_setting> tbl_setting;
+            public List<tbl_setting_sood> tbl_setting_sood;
+            public List<tbl_cod_asnad> tbl_cod_asnad;
+            public List<tbl_anbarha> tbl_anbarha;
+        }
+
+        static void add_tanzimat_payeh(DatabaseContext db, decimal id_sale_mali)
+        {
+            var payeh = JsonConvert.DeserializeObject<tanzimat_payeh>(File.ReadAllText(Path.Combine(Application.StartupPath, "tanzimat_payeh.json")));
+            foreach (var table in typeof(tanzimat_payeh).GetFields())
+            {
+                foreach (object row in (IEnumerable)table.GetValue(payeh))
+                {
+                    row.GetType().GetProperty("id_tbl_sale_mali_FK").SetValue(row, id_sale_mali);
+                    db.Set(row.GetType()).Add(row);
+                }
+            }
         }
 
         private void Btn_Exit__Click(object sender, EventArgs e)

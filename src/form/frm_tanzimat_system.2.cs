@@ -517,9 +517,9 @@ namespace Classic.form
                     decimal? tf = Class_pelvevio.select_tbl_setting(21).FirstOrDefault().id_tbl_tafsili_Fk;
                     decimal? tta = Class_pelvevio.select_tbl_setting(21).FirstOrDefault().ta_id_tbl_tafsili_FK;
 
-                    // Each type is added only when the lookup returns null, and it is saved at
+                    // Each type is added only when the year has none of it, and it is saved at
                     // once so the next lookup can see it.
-                    if (Class_pelvevio.select_tbl_setting(5) == null)
+                    if (!Class_pelvevio.select_tbl_setting(5).Any())
                     {
                         tbl_setting ft = new tbl_setting();
                         ft.id_tbl_tafsili_Fk = tf;
@@ -531,7 +531,7 @@ namespace Classic.form
                         db.tbl_setting.Add(ft);
                         db.SaveChanges();
                     }
-                    if (Class_pelvevio.select_tbl_setting(24) == null)
+                    if (!Class_pelvevio.select_tbl_setting(24).Any())
                     {
                         tbl_setting ft = new tbl_setting();
                         ft.id_tbl_tafsili_Fk = tf;
