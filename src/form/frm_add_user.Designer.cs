@@ -19,6 +19,7 @@ namespace Classic.form
         private CheckBox chk_mojavez;
         private ButtonX _btn_save;
         private ButtonX Btn_Exit_;
+        private ButtonX btn_roles;
 
         protected override void Dispose(bool disposing)
         {
@@ -42,6 +43,7 @@ namespace Classic.form
             chk_mojavez = new CheckBox();
             _btn_save = new ButtonX();
             Btn_Exit_ = new ButtonX();
+            btn_roles = new ButtonX();
             SuspendLayout();
             labelX1.Location = new Point(200, 10);
             labelX1.Size = new Size(110, 23);
@@ -99,8 +101,15 @@ namespace Classic.form
             Btn_Exit_.TabIndex = 6;
             Btn_Exit_.Text = "خروج";
             Btn_Exit_.Click += Btn_Exit__Click;
+            btn_roles.ColorTable = eButtonColor.OrangeWithBackground;
+            btn_roles.Location = new Point(210, 178);
+            btn_roles.Name = "btn_roles";
+            btn_roles.Size = new Size(100, 27);
+            btn_roles.TabIndex = 7;
+            btn_roles.Text = "دسترسی ها";
+            btn_roles.Click += btn_roles_Click;
             ClientSize = new Size(320, 215);
-            Controls.AddRange(new Control[] { labelX1, labelX2, labelX3, labelX4, txt_username, txt_name_karbari, txt_pass, txt_pass2, chk_mojavez, _btn_save, Btn_Exit_ });
+            Controls.AddRange(new Control[] { labelX1, labelX2, labelX3, labelX4, txt_username, txt_name_karbari, txt_pass, txt_pass2, chk_mojavez, _btn_save, Btn_Exit_, btn_roles });
             Font = new Font("B Yekan", 9.75F);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Classic.Models;
@@ -9,13 +10,15 @@ namespace Classic.form
     /// Adds a user to the fiscal year in use, or edits the one whose tbl_login id is in id
     /// (is_edit). The password is stored with class_report.new_EncryptString, as frm_login
     /// checks it; an empty password box on edit keeps the stored one. A user may have several
-    /// tbl_login rows (one per access of frm_add_roles): an edit changes them all.
+    /// tbl_login rows (one per access of frm_add_roles): an edit changes them all. The rights
+    /// ticked in frm_add_roles are kept as those rows, which frm_main.access_permision reads.
     /// </summary>
     public partial class frm_add_user : Form
     {
         public static bool is_edit = false;
         public static decimal id = 0;
         string old_username = string.Empty;
+        List<class_report.access_permision> lst_access_permisions = new List<class_report.access_permision>();
 
         public frm_add_user()
         {
@@ -35,6 +38,8 @@ namespace Classic.form
                         txt_username.Text = user.username;
                         txt_name_karbari.Text = user.name_karbari;
                         chk_mojavez.Checked = user.mojavez;
+                        lst_access_permisions = db.tbl_login.Where(n => n.id_tbl_sale_mali_FK == user.id_tbl_sale_mali_FK && n.username == user.username && n.access_name != null).ToList()
+                            .Select(n => new class_report.access_permision { access_name = n.access_name, access_state = n.access_state ?? true }).ToList();
                     }
                 }
                 Text = "اصلاح کاربر";
@@ -86,6 +91,7 @@ namespace Classic.form
                         }
                     }
                     db.SaveChanges();
+                    save_roles(db, username);
                     frm_example.message_update();
                 }
                 else
@@ -99,10 +105,38 @@ namespace Classic.form
                         id_tbl_sale_mali_FK = sale_mali
                     });
                     db.SaveChanges();
+                    save_roles(db, username);
                     frm_example.message_save();
                 }
             }
             Close();
+        }
+
+        /// <summary>One tbl_login row per right of the list, with the user's code, password and name.</summary>
+        void save_roles(DatabaseContext db, string username)
+        {
+            var user = db.tbl_login.First(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.username == username);
+            foreach (var access in lst_access_permisions)
+            {
+                var row = db.tbl_login.FirstOrDefault(n => n.id_tbl_sale_mali_FK == user.id_tbl_sale_mali_FK && n.username == username && n.access_name == access.access_name);
+                if (row == null)
+                {
+                    row = new tbl_login { username = username, pass = user.pass, name_karbari = user.name_karbari, mojavez = user.mojavez, access_name = access.access_name, id_tbl_sale_mali_FK = user.id_tbl_sale_mali_FK };
+                    db.tbl_login.Add(row);
+                }
+                row.access_state = access.access_state;
+            }
+            db.SaveChanges();
+        }
+
+        /// <summary>frm_add_roles ticks the rights in this user's list; saving the user stores them.</summary>
+        private void btn_roles_Click(object sender, EventArgs e)
+        {
+            using (var roles = new frm_add_roles())
+            {
+                roles.lst_access_permisions = lst_access_permisions;
+                roles.ShowDialog();
+            }
         }
 
         private void Btn_Exit__Click(object sender, EventArgs e)

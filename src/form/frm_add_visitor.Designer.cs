@@ -24,6 +24,7 @@ namespace Classic.form
         private ButtonX _btn_save;
         private ButtonX _btn_delete;
         private ButtonX Btn_Exit_;
+        private ButtonX btn_poorsant;
         private DataGridViewX dg;
 
         protected override void Dispose(bool disposing)
@@ -52,6 +53,7 @@ namespace Classic.form
             _btn_save = new ButtonX();
             _btn_delete = new ButtonX();
             Btn_Exit_ = new ButtonX();
+            btn_poorsant = new ButtonX();
             dg = new DataGridViewX();
             ((System.ComponentModel.ISupportInitialize)dg).BeginInit();
             SuspendLayout();
@@ -126,6 +128,12 @@ namespace Classic.form
             Btn_Exit_.Size = new Size(80, 27);
             Btn_Exit_.Text = "خروج";
             Btn_Exit_.Click += Btn_Exit__Click;
+            btn_poorsant.ColorTable = eButtonColor.OrangeWithBackground;
+            btn_poorsant.Location = new Point(12, 109);
+            btn_poorsant.Name = "btn_poorsant";
+            btn_poorsant.Size = new Size(80, 27);
+            btn_poorsant.Text = "پورسانت";
+            btn_poorsant.Click += btn_poorsant_Click;
             dg.AllowUserToAddRows = false;
             dg.AllowUserToDeleteRows = false;
             dg.ReadOnly = true;
@@ -136,7 +144,7 @@ namespace Classic.form
             dg.Size = new Size(618, 220);
             dg.CellClick += dg_CellClick;
             ClientSize = new Size(642, 445);
-            Controls.AddRange(new Control[] { labelX1, txt_cod, labelX2, txt_name, labelX3, txt_mobile, labelX4, txt_noe_vaseteh, labelX5, txt_min_forosh, labelX6, txt_adress, _btn_save, _btn_delete, Btn_Exit_, dg });
+            Controls.AddRange(new Control[] { labelX1, txt_cod, labelX2, txt_name, labelX3, txt_mobile, labelX4, txt_noe_vaseteh, labelX5, txt_min_forosh, labelX6, txt_adress, _btn_save, _btn_delete, Btn_Exit_, btn_poorsant, dg });
             Font = new Font("B Yekan", 9.75F);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;

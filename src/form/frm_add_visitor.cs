@@ -7,7 +7,8 @@ namespace Classic.form
 {
     /// <summary>
     /// Sales reps of the fiscal year (tbl_add_visitor): code, name, mobile, address, kind and
-    /// minimum sale. Saving an existing code edits it. Commissions are set in frm_add_poorsant.
+    /// minimum sale. Saving an existing code edits it. Commissions are set in frm_add_poorsant,
+    /// opened here for the visitor whose code is shown.
     /// </summary>
     public partial class frm_add_visitor : Form
     {
@@ -140,6 +141,13 @@ namespace Classic.form
                 txt_cod.Text = Convert.ToDecimal(dg.Rows[e.RowIndex].Cells["cod_visitor"].Value).ToString("0");
                 txt_cod_Leave(sender, e);
             }
+        }
+
+        private void btn_poorsant_Click(object sender, EventArgs e)
+        {
+            decimal cod;
+            frm_add_poorsant.cod_visitor = decimal.TryParse(txt_cod.Text.Trim(), out cod) ? cod : 0;
+            new frm_add_poorsant().ShowDialog();
         }
 
         private void Btn_Exit__Click(object sender, EventArgs e)

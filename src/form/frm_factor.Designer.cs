@@ -199,6 +199,7 @@ namespace Classic.form
             this.گزارشانتخابیToolStripMenuItem.Click += new System.EventHandler(this.گزارشانتخابیToolStripMenuItem_Click);
             this.پرینتانتخابیToolStripMenuItem.Text = "پرینت انتخابی";
             this.پرینتانتخابیToolStripMenuItem.Name = "پرینتانتخابیToolStripMenuItem";
+            this.پرینتانتخابیToolStripMenuItem.Click += (s, e) => new frm_print_Entekhabi().ShowDialog();
             this.ابزارToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.ماشینحسابToolStripMenuItem,
                 this.نرخسریعToolStripMenuItem,
@@ -233,6 +234,7 @@ namespace Classic.form
             this.اطلاعاتToolStripMenuItem.Name = "اطلاعاتToolStripMenuItem";
             this.واردکردناطلاعاتبااکسلToolStripMenuItem.Text = "وارد کردن اطلاعات با اکسل";
             this.واردکردناطلاعاتبااکسلToolStripMenuItem.Name = "واردکردناطلاعاتبااکسلToolStripMenuItem";
+            this.واردکردناطلاعاتبااکسلToolStripMenuItem.Click += (s, e) => new frm_add_factors().ShowDialog();
             this.دانلودفایلنمونهToolStripMenuItem.Text = "دانلود فایل نمونه";
             this.دانلودفایلنمونهToolStripMenuItem.Name = "دانلودفایلنمونهToolStripMenuItem";
             this.طلاToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {

@@ -280,6 +280,7 @@ namespace Classic.form
                 ribbon_baskool.Visible = false;
             }
             menu_amlak_Load();
+            menu_forms_Load();
 
 
 

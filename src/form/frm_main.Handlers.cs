@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Classic.DTOs.Learning;
@@ -271,8 +272,8 @@ namespace Classic.form
         private void گزارشکنترلکالاToolStripMenuItem_Click(object sender, EventArgs e) { btn_rpt_contorol_kala_Click(sender, e); }
         private void تعدادیفروشToolStripMenuItem_Click(object sender, EventArgs e) { Btn_tedadi_forosh_Click(sender, e); }
         private void عملکردبههمراهانبارToolStripMenuItem_Click(object sender, EventArgs e) { Btn_amalkard_by_anbar_Click(sender, e); }
-        // The chart of the goods of the invoices chosen last in the pyramid report.
-        private void گزارشتعدادیریالیToolStripMenuItem_Click(object sender, EventArgs e) { new frm_rpt_factor_by_cod_taraf().Show(); }
+        // The goods' quantities and amounts: its right is the control report button's (access_permision).
+        private void گزارشتعدادیریالیToolStripMenuItem_Click(object sender, EventArgs e) { btn_rpt_contorol_kala_Click(sender, e); }
         private void اقلامبدونگردشToolStripMenuItem_Click(object sender, EventArgs e) { Btn_aghlam_bedun_gardesh_Click(sender, e); }
         private void گزارشجامعهرمیفاکتورToolStripMenuItem_Click(object sender, EventArgs e) { new frm_rpt_herami().Show(); }
         private void گزارشجامعتحلیلیفاکتورToolStripMenuItem_Click(object sender, EventArgs e) { new frm_selected_salemali().Show(); }
@@ -385,7 +386,13 @@ namespace Classic.form
         // The ribbon's group item moves headings between groups; the menu's defines the groups.
         private void btn_group_Click(object sender, EventArgs e) { new frm_groupcs().ShowDialog(); }
         private void تعریفگـــروهToolStripMenuItem_Click(object sender, EventArgs e) { new frm_group_asli().ShowDialog(); }
-        private void btn_karbar_Click(object sender, EventArgs e) { new frm_karbar().ShowDialog(); }
+        /// <summary>The users' settings: frm_karbar with its add, edit and delete buttons.</summary>
+        private void btn_karbar_Click(object sender, EventArgs e)
+        {
+            frm_karbar.Show_btn = true;
+            new frm_karbar().ShowDialog();
+            frm_karbar.Show_btn = false;
+        }
         private void تنظیماتکاربرToolStripMenuItem_Click(object sender, EventArgs e) { btn_karbar_Click(sender, e); }
         private void btn_anbar_Click(object sender, EventArgs e) { new frm_add_anbar().ShowDialog(); }
         private void تعریفانبــــــــــــارToolStripMenuItem_Click(object sender, EventArgs e) { btn_anbar_Click(sender, e); }
@@ -407,14 +414,70 @@ namespace Classic.form
         private void toolStripMenuItem9_Click(object sender, EventArgs e) { btn_rpt_kardex_Click_1(sender, e); }
         #endregion
 
+        #region items added for forms no item opened
+        private ToolStripMenuItem menu_mayeneh;
+
+        /// <summary>
+        /// Items for the forms that no item, button or message opened, each added once to the menu
+        /// of its kind; the inspection files follow the mayeneh_fani option as the weighbridge menu
+        /// follows baskool.
+        /// </summary>
+        private void menu_forms_Load()
+        {
+            if (menu_mayeneh == null)
+            {
+                menu_mayeneh = new ToolStripMenuItem("معاینه فنی", null, (s, e) => new frm_add_mayeneh().ShowDialog()) { Name = "menu_mayeneh" };
+                امکاناتToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+                {
+                    new ToolStripMenuItem("خواندن سرفصل های حسابداری از فایل", null, (s, e) => new frm_add_sarfasl_hesab().ShowDialog()) { Name = "menu_add_sarfasl_hesab" },
+                    new ToolStripMenuItem("خواندن سرفصل های انبار از فایل", null, (s, e) => new frm_add_sarfasl_anbar().ShowDialog()) { Name = "menu_add_sarfasl_anbar" },
+                    new ToolStripMenuItem("تنظیمات پرینت فاکتور", null, (s, e) => new frm_factor_print().ShowDialog()) { Name = "menu_factor_print" },
+                    menu_mayeneh,
+                });
+                int at = سیستمToolStripMenuItem.DropDownItems.IndexOf(toolStripSeparator1);
+                foreach (var item in new[]
+                {
+                    new ToolStripMenuItem("خواندن اطلاعات اسناد و فاکتور", null, (s, e) => new FrmReadData().ShowDialog()) { Name = "menu_read_data" },
+                    new ToolStripMenuItem("انتقال اسناد به سال مالی دیگر", null, (s, e) => new frm_enteghal_asnad().ShowDialog()) { Name = "menu_enteghal_asnad" },
+                    new ToolStripMenuItem("انتقال فاکتور به سال مالی دیگر", null, (s, e) => new frm_enteghal_factor().ShowDialog()) { Name = "menu_enteghal_factor" },
+                    new ToolStripMenuItem("تغییر شماره اسناد و فاکتور ها", null, (s, e) => new frm_taghir_sh_sanad().ShowDialog()) { Name = "menu_taghir_sh_sanad" },
+                })
+                {
+                    سیستمToolStripMenuItem.DropDownItems.Insert(at++, item);
+                }
+                // Beside its sibling that deletes the vouchers of this period.
+                context_main_asli.Items.Insert(context_main_asli.Items.IndexOf(active_frm_maliyati) + 1,
+                    new ToolStripMenuItem("حذف فاکتور ها در این دوره مالی", null, (s, e) => new frm_delete_By_noe_factor().ShowDialog()) { Name = "menu_delete_factor" });
+                ثبتفاکتورToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[]
+                {
+                    new ToolStripMenuItem("فاکتور اتوماتیک مالیاتی", null, (s, e) => new frm_factor_automatic_maliyati().ShowDialog()) { Name = "menu_factor_automatic" },
+                    new ToolStripMenuItem("خواندن اطلاعات ترازو", null, (s, e) => new frm_tarazoo_radin().ShowDialog()) { Name = "menu_tarazoo" },
+                });
+                خزانهداریToolStripMenuItem.DropDownItems.Add(new ToolStripMenuItem("ثبت اسناد دریافتنی مشتری", null, (s, e) => new frm_asnad().ShowDialog()) { Name = "menu_asnad" });
+            }
+            menu_mayeneh.Visible = frm_login._pelvevio.Any(n => n.mayeneh_fani);
+        }
+        #endregion
+
         #region about
         private void دربارماToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Class_pelvevio.msg_mirilor_info(this.Text + "\n" + Application.ProductVersion + "\n" + ConfigurationManager.AppSettings["VideoServerUrl"]);
         }
-        private void آموزشنرمافزارToolStripMenuItem_Click(object sender, EventArgs e)
+        /// <summary>The tutorials of the video server; the one picked is downloaded into LearningMirilor.</summary>
+        private async void آموزشنرمافزارToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new VideoApiClient().OpenVideoInBrowser(ConfigurationManager.AppSettings["VideoServerUrl"] + "video-browser");
+            var client = new VideoApiClient();
+            var videos = await client.GetAllVideoForClientAsync();
+            if (videos == null) return;
+            GetAllVideoForClientDto video = null;
+            using (var list = new frm_search_base { Text = آموزشنرمافزارToolStripMenuItem.Text })
+            {
+                list.Load += (s, a) => list.show(videos.Select(n => new { n.IdVideo, n.Title, n.CreationTime }).ToList(), n => n.IdVideo, n => n.Title,
+                    n => video = videos.First(v => v.IdVideo == n.IdVideo), null, "IdVideo", "کد", "Title", "عنوان", "CreationTime", "تاریخ");
+                list.ShowDialog();
+            }
+            if (video != null) await client.GetVideoInfoAsync(video.IdVideo, video.Title);
         }
         private void خواندنتوسطبارکدToolStripMenuItem_Click(object sender, EventArgs e)
         {

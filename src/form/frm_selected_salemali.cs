@@ -82,6 +82,7 @@ namespace Classic.form
             if (Class_pelvevio.AddressIdIsExist() == String.Empty)
             {
                 Class_pelvevio.msg_mirilor_info("شما ابتدا باید ثبت نام کنید ");
+                new Classic.AI.Forms.frm_Register().ShowDialog();
                 Close();
                 Dispose();
                 return;

@@ -1,5 +1,5 @@
-// Stand-in for the central server's HTTP API, its video and news servers, the SMS provider's
-// v2/send/verify and the Radin shop-scale API (not served): one HttpListener on 127.0.0.1.
+// Stand-in for the central server's HTTP API, its video, news and download servers, the SMS
+// provider's v2/send/verify and the Radin shop-scale API (not served): one HttpListener on 127.0.0.1.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,13 +19,13 @@ namespace Hosts
         readonly Broker _broker;
         readonly Radin _radin;
         readonly Ledger _ledger;
-        readonly string _videos;
+        readonly string _data, _videos;
         HttpListener _listener;
 
-        public Http(Store store, Broker broker, Radin radin, string videos, Ledger ledger)
+        public Http(Store store, Broker broker, Radin radin, string data, Ledger ledger)
         {
-            _store = store; _broker = broker; _radin = radin; _videos = videos; _ledger = ledger;
-            Directory.CreateDirectory(videos);
+            _store = store; _broker = broker; _radin = radin; _data = data; _videos = Path.Combine(data, "videos"); _ledger = ledger;
+            Directory.CreateDirectory(_videos);
         }
 
         public void Start(IEnumerable<int> ports)
@@ -95,6 +95,9 @@ namespace Hosts
                 case "POST gemini": return Gemini(JObject.Parse(text));
                 case "POST notify": return Notify(JObject.Parse(text));
                 case "GET video-browser": return Videos();
+                case "GET video-browser/list": return Reply.Json(Directory.GetFiles(_videos).OrderBy(f => f).Select(f => new
+                    { IdVideo = Path.GetFileNameWithoutExtension(f), FileName = Path.GetFileName(f), Title = Path.GetFileNameWithoutExtension(f), CreationTime = File.GetCreationTime(f).ToString("s") }));
+                case "GET wp-content/uploads/2025/04/public.zip": return new Reply(200, "", "application/zip") { Body = KeyPack.Zip(_data) };
                 case "POST v2/send/verify": return Sms(text, req);
                 case "GET v2/sent": return Reply.Json(_store.Read(s => JsonConvert.SerializeObject(s.Sms)));
                 case "GET api/data/getallreceiptheader": return Reply.Json(_radin.Headers());

@@ -2,7 +2,7 @@
 // (ids, daily log, user info, broker check, the language-model analysis, news, the ledger report) and its video server,
 // the broker responder of the central server, the SMS provider, a mail server, the Radin shop-scale API.
 // Ports come from the program's App.config (ServerBaseUrl, NewsServerBaseUrl, VideoServerUrl,
-// RadinApiUrl, SmtpPort) and the options below.
+// DownloadServerBaseUrl, RadinApiUrl, SmtpPort) and the options below.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,7 +29,7 @@ namespace Hosts
             var store = Store.Open(data);
 
             var ports = new SortedSet<int>();
-            foreach (var key in new[] { "ServerBaseUrl", "NewsServerBaseUrl", "VideoServerUrl", "RadinApiUrl" })
+            foreach (var key in new[] { "ServerBaseUrl", "NewsServerBaseUrl", "VideoServerUrl", "DownloadServerBaseUrl", "RadinApiUrl" })
                 if (cfg.TryGetValue(key, out var url) && Uri.TryCreate(url, UriKind.Absolute, out var u)) ports.Add(u.Port);
             if (ports.Count == 0) { ports.Add(16000); ports.Add(18000); ports.Add(5000); }
             ports.Add(Int(opt, "sms-port", 16300));
@@ -50,7 +50,7 @@ namespace Hosts
             var radin = new Radin();
             if (opt.TryGetValue("receipts", out var receipts)) radin.Load(File.ReadAllText(receipts));
 
-            var http = new Http(store, broker, radin, Path.Combine(data, "videos"), new Ledger(ConnectionString(c)));
+            var http = new Http(store, broker, radin, data, new Ledger(ConnectionString(c)));
             http.Start(ports);
             int smtpPort = Int(opt, "smtp-port", int.TryParse(Get(cfg, "SmtpPort", ""), out var sp) ? sp : 2525);
             new Smtp(store, smtpPort).Start();

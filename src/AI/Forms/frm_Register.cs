@@ -382,7 +382,7 @@ namespace Classic.AI.Forms
                 try
                 {
                     var folder = MirilorSecretManager.EnsureFolder();
-                    var zipPath = MirilorSecretManager.EnsureDownload("https://downloads.example/wp-content/uploads/2025/04/Public.zip", folder);
+                    var zipPath = MirilorSecretManager.EnsureDownload(System.Configuration.ConfigurationManager.AppSettings["DownloadServerBaseUrl"] + "wp-content/uploads/2025/04/Public.zip", folder);
                     MirilorSecretManager.EnsureExtract(zipPath, folder);
 
                     var resultKey = MirilorSecretManager.EnsureKeys();

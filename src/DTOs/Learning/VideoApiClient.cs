@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
 using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -60,6 +62,21 @@ public class VideoApiClient
             return null;
         }
         return null;
+    }
+
+    /// <summary>The tutorials the video server offers (video-browser/list); null when it can't be reached.</summary>
+    public async Task<List<GetAllVideoForClientDto>?> GetAllVideoForClientAsync()
+    {
+        try
+        {
+            return JsonConvert.DeserializeObject<List<GetAllVideoForClientDto>>(await _httpClient.GetStringAsync("video-browser/list"));
+        }
+        catch (HttpRequestException httpEx)
+        {
+            MessageBox.Show($"Network error or API unreachable: {httpEx.Message}",
+                            "Network Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return null;
+        }
     }
 
     public void OpenVideoInBrowser(string fileName)
