@@ -44,6 +44,7 @@ namespace Classic.form
                     if (!string.IsNullOrEmpty(deteal)) report["deteal"] = deteal;
                     report["shomare_sanad"] = sanad.Key.sh_sanad.ToString();
                     report["tarikh_sanad"] = sanad.Key.date_sanad;
+                    report["name_sanad"] = cmb_noe_sanad.Text;
                     if (rasmi)
                     {
                         lst_print2 = rows.Select(h =>

@@ -2,8 +2,9 @@
 // registered data and variables, renders them into pages of rows and shows, prints or exports them.
 // Template (Report\*.mrt):
 //   <StiReport><Title>..</Title><DataSource Name="q"/>
-//     <Column Name="prop" Caption=".."/>* <Variable Name="var" Caption=".."/>*</StiReport>
+//     <Column Name="prop" Caption=".." Format=".."/>* <Variable Name="var" Caption=".." Format=".."/>*</StiReport>
 // No Column: every column of the data; no Variable: every variable set; no DataSource: the first data registered.
+// Format (a .NET number format) marks an amount; numbers without one (codes, numbers) print plain.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -34,8 +35,8 @@ namespace Stimulsoft.Report
         private readonly List<string> dataOrder = new List<string>();
         private readonly Dictionary<string, object> variables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> variableOrder = new List<string>();
-        private readonly List<KeyValuePair<string, string>> columns = new List<KeyValuePair<string, string>>();
-        private readonly List<KeyValuePair<string, string>> variableCaptions = new List<KeyValuePair<string, string>>();
+        private readonly List<(string Name, string Caption, string Format)> columns = new List<(string, string, string)>();
+        private readonly List<(string Name, string Caption, string Format)> variableCaptions = new List<(string, string, string)>();
         private string dataSourceName;
 
         internal string Title { get; private set; } = "";
@@ -76,10 +77,10 @@ namespace Stimulsoft.Report
             IsRendered = false;
         }
 
-        private static KeyValuePair<string, string> Pair(XElement e)
+        private static (string, string, string) Pair(XElement e)
         {
             var name = (string)e.Attribute("Name") ?? "";
-            return new KeyValuePair<string, string>(name, (string)e.Attribute("Caption") ?? name);
+            return (name, (string)e.Attribute("Caption") ?? name, (string)e.Attribute("Format"));
         }
 
         // The template carries no code, so there is nothing to compile.
@@ -105,21 +106,21 @@ namespace Stimulsoft.Report
             if (dataSourceName != null) data.TryGetValue(dataSourceName, out table);
             else if (dataOrder.Count > 0) table = data[dataOrder[0]];
 
-            var cols = columns.Count > 0
+            List<(string Name, string Caption, string Format)> cols = columns.Count > 0
                 ? columns
-                : table?.Columns.Cast<DataColumn>().Select(c => new KeyValuePair<string, string>(c.ColumnName, c.ColumnName)).ToList()
-                  ?? new List<KeyValuePair<string, string>>();
+                : table?.Columns.Cast<DataColumn>().Select(c => (c.ColumnName, c.ColumnName, (string)null)).ToList()
+                  ?? new List<(string, string, string)>();
             var header = (variableCaptions.Count > 0
-                    ? variableCaptions.Select(v => new KeyValuePair<string, string>(v.Value, Format(this[v.Key])))
+                    ? variableCaptions.Select(v => new KeyValuePair<string, string>(v.Caption, Format(this[v.Name], v.Format)))
                     : variableOrder.Where(n => IsPlain(variables[n])).Select(n => new KeyValuePair<string, string>(n, Format(variables[n]))))
                 .ToList();
             var rows = table == null
                 ? new List<string[]>()
                 : table.Rows.Cast<DataRow>()
-                    .Select(r => cols.Select(c => table.Columns.Contains(c.Key) ? Format(r[c.Key]) : "").ToArray())
+                    .Select(r => cols.Select(c => table.Columns.Contains(c.Name) ? Format(r[c.Name], c.Format) : "").ToArray())
                     .ToList();
 
-            var captions = cols.Select(c => c.Value).ToArray();
+            var captions = cols.Select(c => c.Caption).ToArray();
             for (int i = 0; i == 0 || i < rows.Count; i += RowsPerPage)
             {
                 RenderedPages.Add(new StiPage
@@ -135,12 +136,15 @@ namespace Stimulsoft.Report
 
         private static bool IsPlain(object v) => v is string || v is DateTime || (v is IConvertible && !(v is DBNull));
 
-        internal static string Format(object v)
+        // An amount may come as the text of an amount box ("700,000.0000000000"): it is printed by its format too.
+        internal static string Format(object v, string format = null)
         {
             if (v == null || v is DBNull || v is Image || v is byte[]) return "";
+            if (format != null && v is string s && decimal.TryParse(s.Replace(",", "").Replace("٬", ""), NumberStyles.Number, CultureInfo.InvariantCulture, out var amount))
+                v = amount;
             if (v is decimal || v is double || v is float)
-                return Convert.ToDecimal(v).ToString("#,0.##", CultureInfo.CurrentCulture);
-            return v is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : v.ToString();
+                return Convert.ToDecimal(v).ToString(format ?? "0.##########", CultureInfo.CurrentCulture);
+            return v is IFormattable f ? f.ToString(format, CultureInfo.CurrentCulture) : v.ToString();
         }
 
         private void EnsureRendered()

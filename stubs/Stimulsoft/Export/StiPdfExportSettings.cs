@@ -1,54 +1,63 @@
 // Stand-in for Stimulsoft Reports.Net (not served): PDF export settings and the export writers.
-// The PDF is written here: A4 pages, base-14 Helvetica, WinAnsi text (characters outside it print as '?'),
-// the title also kept in the document info in Unicode.
+// The PDF is written here: each A4 page is drawn as it prints (System.Drawing lays out the Persian text as
+// the screens do) and placed as a JPEG image; the title is kept in the document info in Unicode.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Print;
 
 namespace Stimulsoft.Report.Export
 {
     public class StiPdfExportSettings
     {
+        // The JPEG quality of the page images (0..1).
         public float ImageQuality { get; set; } = 0.75f;
 
+        // The page images are compressed either way.
         public bool Compressed { get; set; }
 
-        // Only the standard fonts are used, so there is nothing to embed.
+        // The text is drawn into the page images, so no font is needed to read the file.
         public bool EmbeddedFonts { get; set; }
     }
 
     internal static class StiPdfWriter
     {
-        private const float Width = 595, Height = 842, Margin = 40;
+        private const int Dpi = 150;
 
         public static void Write(StiPagesCollection pages, string title, Stream output, StiPdfExportSettings settings)
         {
             var objects = new List<byte[]>
             {
                 Ascii("<< /Type /Catalog /Pages 2 0 R >>"),
-                Ascii("<< /Type /Pages /Kids [" + string.Join(" ", pages.Select((p, i) => (6 + 2 * i) + " 0 R")) +
+                Ascii("<< /Type /Pages /Kids [" + string.Join(" ", pages.Select((p, i) => (4 + 3 * i) + " 0 R")) +
                       "] /Count " + pages.Count + " >>"),
-                Ascii("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>"),
-                Ascii("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica-Bold /Encoding /WinAnsiEncoding >>"),
                 Ascii("<< /Title <FEFF" + string.Concat(Encoding.BigEndianUnicode.GetBytes(title ?? "").Select(b => b.ToString("X2"))) + "> >>")
             };
+            var jpeg = ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid);
             for (int i = 0; i < pages.Count; i++)
             {
-                objects.Add(Ascii("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /Font << /F1 3 0 R /F2 4 0 R >> >> /Contents " +
-                                  (7 + 2 * i) + " 0 R >>"));
-                var content = Latin1(PageContent(pages[i], i + 1, pages.Count));
-                var filter = "";
-                if (settings.Compressed)
+                var image = new MemoryStream();
+                int width, height;
+                using (var bitmap = StiPrinter.PageImage(pages[i], Dpi))
+                using (var quality = new EncoderParameters(1))
                 {
-                    content = Zlib(content);
-                    filter = " /Filter /FlateDecode";
+                    quality.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)(Math.Max(0f, Math.Min(1f, settings.ImageQuality)) * 100));
+                    bitmap.Save(image, jpeg, quality);
+                    width = bitmap.Width;
+                    height = bitmap.Height;
                 }
-                objects.Add(Concat(Ascii("<< /Length " + content.Length + filter + " >>\nstream\n"), content, Ascii("\nendstream")));
+                var content = Ascii("q 595 0 0 842 0 0 cm /Page Do Q");
+                objects.Add(Ascii("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Resources << /XObject << /Page " + (6 + 3 * i) +
+                                  " 0 R >> >> /Contents " + (5 + 3 * i) + " 0 R >>"));
+                objects.Add(Concat(Ascii("<< /Length " + content.Length + " >>\nstream\n"), content, Ascii("\nendstream")));
+                objects.Add(Concat(Ascii("<< /Type /XObject /Subtype /Image /Width " + width + " /Height " + height +
+                                         " /ColorSpace /DeviceRGB /BitsPerComponent 8 /Filter /DCTDecode /Length " + image.Length + " >>\nstream\n"),
+                    image.ToArray(), Ascii("\nendstream")));
             }
 
             var buffer = new MemoryStream();
@@ -64,87 +73,13 @@ namespace Stimulsoft.Report.Export
             long xref = buffer.Position;
             var sb = new StringBuilder("xref\n0 " + (objects.Count + 1) + "\n0000000000 65535 f \n");
             foreach (var o in offsets) sb.Append(o.ToString("D10")).Append(" 00000 n \n");
-            sb.Append("trailer\n<< /Size " + (objects.Count + 1) + " /Root 1 0 R /Info 5 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
+            sb.Append("trailer\n<< /Size " + (objects.Count + 1) + " /Root 1 0 R /Info 3 0 R >>\nstartxref\n" + xref + "\n%%EOF\n");
             Put(buffer, Ascii(sb.ToString()));
             buffer.Position = 0;
             buffer.CopyTo(output);
         }
 
-        private static string PageContent(StiPage page, int number, int count)
-        {
-            var sb = new StringBuilder();
-            float y = Height - Margin - 14;
-            Text(sb, "F2", 14, Margin, y, page.Title);
-            y -= 22;
-            float half = (Width - 2 * Margin) / 2;
-            for (int i = 0; i < page.Header.Count; i++)
-            {
-                var h = page.Header[i];
-                Text(sb, "F1", 9, Margin + (i % 2) * half, y, Fit(h.Key + ": " + h.Value, half, 9));
-                if (i % 2 == 1 || i == page.Header.Count - 1) y -= 12;
-            }
-            y -= 8;
-            int n = page.Columns.Length;
-            if (n > 0)
-            {
-                float w = (Width - 2 * Margin) / n;
-                bool rtl = page.RightToLeft;
-                float X(int c) => Margin + (rtl ? n - 1 - c : c) * w + 2;
-                // Rows shrink when many variable lines leave less room above the footer.
-                float line = Math.Min(13, (y - Margin) / (page.Rows.Count + 1.2f)), size = Math.Min(9, line * 0.75f);
-                for (int c = 0; c < n; c++) Text(sb, "F2", size, X(c), y, Fit(page.Columns[c], w, size));
-                sb.AppendFormat(CultureInfo.InvariantCulture, "0.5 w {0} {1:0.##} m {2} {1:0.##} l S\n", Margin, y - 4, Width - Margin);
-                y -= line * 1.2f;
-                foreach (var row in page.Rows)
-                {
-                    for (int c = 0; c < n && c < row.Length; c++) Text(sb, "F1", size, X(c), y, Fit(row[c], w, size));
-                    y -= line;
-                }
-            }
-            Text(sb, "F1", 8, Width / 2 - 10, 25, number + " / " + count);
-            return sb.ToString();
-        }
-
-        private static string Fit(string s, float width, float size)
-        {
-            int max = Math.Max(1, (int)(width / (size * 0.5f)) - 1);
-            return s == null || s.Length <= max ? s ?? "" : s.Substring(0, max);
-        }
-
-        private static void Text(StringBuilder sb, string font, float size, float x, float y, string s)
-        {
-            sb.AppendFormat(CultureInfo.InvariantCulture, "BT /{0} {1:0.##} Tf {2:0.##} {3:0.##} Td (", font, size, x, y);
-            foreach (char ch in s ?? "")
-            {
-                if (ch == '(' || ch == ')' || ch == '\\') sb.Append('\\').Append(ch);
-                else if (ch < ' ') sb.Append(' ');
-                else if (ch < 127 || (ch >= '\u00A0' && ch <= '\u00FF')) sb.Append(ch);
-                else sb.Append('?');
-            }
-            sb.Append(") Tj ET\n");
-        }
-
-        private static byte[] Zlib(byte[] raw)
-        {
-            var ms = new MemoryStream();
-            ms.WriteByte(0x78);
-            ms.WriteByte(0x9C);
-            using (var deflate = new DeflateStream(ms, CompressionMode.Compress, true))
-                deflate.Write(raw, 0, raw.Length);
-            uint a = 1, b = 0;
-            foreach (var x in raw)
-            {
-                a = (a + x) % 65521;
-                b = (b + a) % 65521;
-            }
-            uint adler = (b << 16) | a;
-            Put(ms, new[] { (byte)(adler >> 24), (byte)(adler >> 16), (byte)(adler >> 8), (byte)adler });
-            return ms.ToArray();
-        }
-
         private static byte[] Ascii(string s) => Encoding.ASCII.GetBytes(s);
-
-        private static byte[] Latin1(string s) => s.Select(c => (byte)c).ToArray();
 
         private static byte[] Concat(params byte[][] parts) => parts.SelectMany(p => p).ToArray();
 

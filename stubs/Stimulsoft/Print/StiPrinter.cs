@@ -1,10 +1,15 @@
 // Stand-in for Stimulsoft Reports.Net (not served): prints the rendered pages through PrintDocument,
-// one printed sheet per rendered page.
+// one printed sheet per rendered page; on a machine with no printer the pages go to a PDF file in the
+// user's documents folder and a message says where.
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Stimulsoft.Report.Components;
+using Stimulsoft.Report.Export;
 
 namespace Stimulsoft.Report.Print
 {
@@ -12,6 +17,14 @@ namespace Stimulsoft.Report.Print
     {
         public static void Print(StiPagesCollection pages, string title, bool showPrintDialog)
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                string file = ToFile(pages, title);
+                MessageBox.Show("چاپگری روی این سیستم نصب نیست؛ صفحه‌های چاپ در این فایل ذخیره شد:\n" + file, title,
+                    MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
+                    MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+                return;
+            }
             using (var document = new PrintDocument { DocumentName = string.IsNullOrEmpty(title) ? "Report" : title })
             {
                 int index = 0;
@@ -27,6 +40,35 @@ namespace Stimulsoft.Report.Print
                             return;
                 document.Print();
             }
+        }
+
+        private static string ToFile(StiPagesCollection pages, string title)
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+            Directory.CreateDirectory(folder);
+            string name = new string((string.IsNullOrEmpty(title) ? "Report" : title)
+                .Select(c => c == '/' || c == '\\' || Path.GetInvalidFileNameChars().Contains(c) ? '-' : c).ToArray())
+                + " " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            string file = Path.Combine(folder, name + ".pdf");
+            for (int i = 2; File.Exists(file); i++)
+                file = Path.Combine(folder, name + " (" + i + ").pdf");
+            using (var stream = File.Create(file))
+                StiPdfWriter.Write(pages, title, stream, new StiPdfExportSettings());
+            return file;
+        }
+
+        // An A4 page as it prints, dpi pixels to the inch.
+        internal static Bitmap PageImage(StiPage page, int dpi)
+        {
+            var image = new Bitmap(827 * dpi / 100, 1169 * dpi / 100, PixelFormat.Format24bppRgb);
+            image.SetResolution(100, 100);
+            using (var g = Graphics.FromImage(image))
+            {
+                g.Clear(Color.White);
+                g.ScaleTransform(dpi / 100f, dpi / 100f);
+                Draw(g, new Rectangle(50, 50, 727, 1069), page);
+            }
+            return image;
         }
 
         internal static void Draw(Graphics g, Rectangle bounds, StiPage page)
@@ -52,21 +94,28 @@ namespace Stimulsoft.Report.Print
                 int n = page.Columns.Length;
                 if (n == 0) return;
                 line = Math.Min(line, (bounds.Bottom - y) / (page.Rows.Count + 1));
-                float w = bounds.Width / (float)n;
-                RectangleF Cell(int c, float top) => new RectangleF(bounds.Left + (rtl ? n - 1 - c : c) * w, top, w, line);
-                for (int c = 0; c < n; c++)
+                // Each column as wide as its longest text, all of them scaled to the page width.
+                var widths = Enumerable.Range(0, n).Select(c => 6 + Math.Max(g.MeasureString(page.Columns[c], bold).Width,
+                    page.Rows.Select(r => c < r.Length ? g.MeasureString(r[c], font).Width : 0).DefaultIfEmpty(0).Max())).ToArray();
+                float scale = bounds.Width / widths.Sum();
+                RectangleF Cell(int c, float top)
                 {
-                    g.DrawString(page.Columns[c], bold, Brushes.Black, Cell(c, y), format);
-                    g.DrawRectangle(Pens.Black, Rectangle.Round(Cell(c, y)));
+                    float start = widths.Take(c).Sum() * scale, w = widths[c] * scale;
+                    return new RectangleF(rtl ? bounds.Right - start - w : bounds.Left + start, top, w, line);
                 }
+                void Text(string s, Font f, int c, Pen border)
+                {
+                    var cell = Cell(c, y);
+                    g.DrawString(s, f, Brushes.Black, RectangleF.Inflate(cell, -2, 0), format);
+                    g.DrawRectangle(border, Rectangle.Round(cell));
+                }
+                for (int c = 0; c < n; c++)
+                    Text(page.Columns[c], bold, c, Pens.Black);
                 foreach (var row in page.Rows)
                 {
                     y += line;
                     for (int c = 0; c < n; c++)
-                    {
-                        g.DrawString(c < row.Length ? row[c] : "", font, Brushes.Black, Cell(c, y), format);
-                        g.DrawRectangle(Pens.Gray, Rectangle.Round(Cell(c, y)));
-                    }
+                        Text(c < row.Length ? row[c] : "", font, c, Pens.Gray);
                 }
             }
         }
