@@ -20,7 +20,7 @@ namespace Stimulsoft.Report.Print
             if (PrinterSettings.InstalledPrinters.Count == 0)
             {
                 string file = ToFile(pages, title);
-                MessageBox.Show("چاپگری روی این سیستم نصب نیست؛ صفحه‌های چاپ در این فایل ذخیره شد:\n\u202A" + file + "\u202C", title,
+                MessageBox.Show("چاپگری روی این سیستم نصب نیست؛ صفحه‌های چاپ در این فایل ذخیره شد:\n" + file, title,
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1,
                     MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
                 return;
