@@ -4,7 +4,7 @@
 //   <StiReport><Title>..</Title><DataSource Name="q"/>
 //     <Column Name="prop" Caption=".." Format=".."/>* <Variable Name="var" Caption=".." Format=".."/>*</StiReport>
 // No Column: every column of the data; no Variable: every variable set; no DataSource: the first data registered.
-// Format (a .NET number format) marks an amount; numbers without one (codes, numbers) print plain.
+// Format (a .NET number format) marks an amount; numbers without one (codes) print plain.
 using System;
 using System.Collections.Generic;
 using System.Data;
