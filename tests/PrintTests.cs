@@ -16,9 +16,10 @@ namespace Classic.Tests
     [Collection("db")]
     public class PrintTests
     {
-        const decimal Cash = 10010001, Customer = 20010001, Customer2 = 20010002, Kala1 = 30010001, Kala2 = 30010002, Capital = 40010001;
+        // Cash and capital are detail accounts of the shipped chart; customers and goods go under its debtors and goods ledgers.
+        const decimal Cash = 10101001, Customer = 10301001, Customer2 = 10301002, Kala1 = 10501001, Kala2 = 10501002, Capital = 50101001;
 
-        // A fresh year with the company, a small chart and the sale invoice's print layout (tbl_factor_print).
+        // A fresh year with the company, two customers, two goods and the sale invoice's print layout (tbl_factor_print).
         static void Year()
         {
             TestDb.Fresh();
@@ -30,14 +31,9 @@ namespace Classic.Tests
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
                 db.tbl_company.Add(new tbl_company { id_tbl_company = 1, co_name = "بازرگانی نمونه", sh_eghtesadi_or_cod_meli = "14000123456", id_tbl_sale_mali_FK = y });
                 db.tbl_factor_print.Add(new tbl_factor_print { noe_factor = 21, shomare_chap_factor = "factor", id_tbl_sale_mali_FK = y });
-                foreach (var (col, name) in new[] { (10m, "دارایی جاری"), (20m, "بدهکاران"), (30m, "موجودی کالا"), (40m, "سرمایه") })
+                foreach (var (cod, name) in new[] { (Customer, "شرکت پارس کالا"), (Customer2, "فروشگاه مهر"), (Kala1, "برنج هاشمی"), (Kala2, "روغن زیتون") })
                 {
-                    db.tbl_col.Add(new tbl_col { id_tbl_col = col, name = name, id_tbl_group_FK = col / 10, id_tbl_sale_mali_FK = y });
-                    db.tbl_moien.Add(new tbl_moien { id_tbl_moien = col * 100 + 1, name = name, id_tbl_col_fk = col, id_tbl_sale_mali_FK = y });
-                }
-                foreach (var (cod, name) in new[] { (Cash, "صندوق مرکزی"), (Customer, "شرکت پارس کالا"), (Customer2, "فروشگاه مهر"), (Kala1, "برنج هاشمی"), (Kala2, "روغن زیتون"), (Capital, "سرمایه اولیه") })
-                {
-                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = Math.Floor(cod / 10000), id_tbl_sale_mali_FK = y });
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = Math.Floor(cod / 1000) * 1000, id_tbl_sale_mali_FK = y });
                     db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = cod, vahed1 = "عدد", zirvahed = 1, id_tbl_sale_mali_FK = y });
                 }
                 db.SaveChanges();
@@ -92,7 +88,7 @@ namespace Classic.Tests
             Year();
             Sale(1, Customer, (Kala1, 7, 100000), (Kala2, 2, 250000));
             Sale(2, Customer2, (Kala2, 3, 120000));
-            string folder = Path.Combine("C:", "Reports", "فروش");
+            string folder = Path.Combine("C:", "Reports", Session.InvoiceTypes[21]);
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
 
             using (var d = new Dialogs())
@@ -130,7 +126,7 @@ namespace Classic.Tests
             var preview = Preview();
             Assert.Contains("جمع خالص: 1,200,000", Header(preview));
             Assert.Contains("شماره: 1", Header(preview));
-            Assert.Equal(new[] { "30010001", "برنج هاشمی", "عدد", "7", "0", "100,000", "700,000" }, Row(preview, 0).Take(7));
+            Assert.Equal(new[] { "10501001", "برنج هاشمی", "عدد", "7", "0", "100,000", "700,000" }, Row(preview, 0).Take(7));
 
             string file = Path.Combine(Path.GetTempPath(), "invoice-" + Guid.NewGuid().ToString("N") + ".pdf");
             // The PDF button's save dialog (Mono's own): the file name typed, then Save.
@@ -171,7 +167,7 @@ namespace Classic.Tests
             Ui.Click(f, "_btn_print_Click");
             var preview = Preview();
             Assert.Contains("نوع سند: اصلاح سند", Header(preview));
-            Assert.Equal(new[] { "10010001", "صندوق مرکزی", "واریز سرمایه", "", "", "5,000,000", "0" }, Row(preview, 0));
+            Assert.Equal(new[] { "10101001", "صندوق", "واریز سرمایه", "", "", "5,000,000", "0" }, Row(preview, 0));
             preview.Dispose();
             f.Dispose();
         }
