@@ -8,8 +8,9 @@ namespace Classic.form
     {
         /// <summary>
         /// The cheques of the treasury: voucher lines of the cheque accounts (code range) that have
-        /// a treasury row, narrowed by every filter box that holds a value. Cheques still in hand
-        /// go to lst_frm_khazaneh, those that left by a voucher to lst_khoroji_frm_khazaneh;
+        /// a treasury row (the party is the treasury row's, else the line's), narrowed by every
+        /// filter box that holds a value. Cheques still in hand go to lst_frm_khazaneh, those that
+        /// left by a voucher to lst_khoroji_frm_khazaneh;
         /// "sum by party" gives one line per party instead.
         /// </summary>
         private void _btn_select_Click(object sender, EventArgs e)
@@ -21,7 +22,7 @@ namespace Classic.form
                     join kh in db.tbl_khazaneh on h.id_yekta_tbl_hesab equals kh.id_yekta_tbl_hesab_FK
                     where h.id_tbl_sale_mali_FK == sal && kh.id_tbl_sale_mali_FK == sal
                           && h.id_tbl_tafsili_FK >= az_cod && h.id_tbl_tafsili_FK <= ta_cod
-                    select new { h, kh.sanad_khoroji };
+                    select new { h, kh.sanad_khoroji, cod_taraf = kh.cod_tar ?? h.cod_taraf };
             string az, ta;
             if (Class_pelvevio.contorol_format_tarikh_new(txt_az_date_check.Text, out az)) q = q.Where(n => n.h.date_check.CompareTo(az) >= 0);
             if (Class_pelvevio.contorol_format_tarikh_new(txt_ta_date_check.Text, out ta)) q = q.Where(n => n.h.date_check.CompareTo(ta) <= 0);
@@ -30,8 +31,8 @@ namespace Classic.form
             string check = txt_shomareh_check.Text.Trim(), des = txt_des.Text.Trim();
             if (check.Length > 0) q = q.Where(n => n.h.shomare_check.Contains(check));
             if (des.Length > 0) q = q.Where(n => n.h.des.Contains(des));
-            if (decimal.TryParse(txt_az_cod_taraf.Text, out var t1)) q = q.Where(n => n.h.cod_taraf >= t1);
-            if (decimal.TryParse(txt_ta_cod_taraf.Text, out var t2)) q = q.Where(n => n.h.cod_taraf <= t2);
+            if (decimal.TryParse(txt_az_cod_taraf.Text, out var t1)) q = q.Where(n => n.cod_taraf >= t1);
+            if (decimal.TryParse(txt_ta_cod_taraf.Text, out var t2)) q = q.Where(n => n.cod_taraf <= t2);
             if (decimal.TryParse(txt_cod_shobeh.Text, out var s1)) q = q.Where(n => n.h.cod_shobeh == s1);
             string name_shobeh = txt_name_shobeh.Text.Trim(), des_shobeh = txt_des_shobeh.Text.Trim(), dar_vajh = txt_dar_vajh.Text.Trim();
             if (name_shobeh.Length > 0) q = q.Where(n => n.h.name_shobeh.Contains(name_shobeh));
@@ -53,8 +54,8 @@ namespace Classic.form
                 des = n.h.des,
                 mab_bed = n.h.mab_bed ?? 0,
                 mab_bes = n.h.mab_bes ?? 0,
-                cod_taraf = n.h.cod_taraf,
-                name_taraf = name(n.h.cod_taraf),
+                cod_taraf = n.cod_taraf,
+                name_taraf = name(n.cod_taraf),
                 sanad_khoroji = n.sanad_khoroji ?? 0,
                 cod_shobeh = n.h.cod_shobeh,
                 name_shobeh = n.h.name_shobeh,

@@ -283,12 +283,12 @@ namespace Classic.form
                     String des = "";
                     decimal mablagh = 0;
                     //برسی تکراری بودن چکها در سیستم
-                    for (int i = 0; i < dg_asnad.RowCount; i++)
+                    for (int i = 0; i < dg_asnad.RowCount - 1; i++)
                     {
-                        s_s = (decimal)dg_asnad.Rows[i].Cells[0].Value;
+                        s_s = Convert.ToDecimal(dg_asnad.Rows[i].Cells[0].Value);
                         // A row without a date is checked against the voucher date instead.
                         tar_sarsid = dg_asnad.Rows[i].Cells[1].Value != null ? dg_asnad.Rows[i].Cells[1].Value.ToString() : txt_date_sanad.Text;
-                        des = dg_asnad.Rows[i].Cells["des"].Value.ToString();
+                        des = Convert.ToString(dg_asnad.Rows[i].Cells["des"].Value);
                         mablagh = dg_asnad.Rows[i].Cells["mablagh"].Value != null ? decimal.Parse(dg_asnad.Rows[i].Cells["mablagh"].Value.ToString()) : 0;
                         shomare_check = dg_asnad.Rows[i].Cells["shomareh"].Value != null ? dg_asnad.Rows[i].Cells["shomareh"].Value.ToString() : "";
 
@@ -371,7 +371,7 @@ namespace Classic.form
                                 _id_tbl_tafsili_FK = decimal.Parse(dg_asnad.Rows[j].Cells["cod_sarfasl"].Value.ToString());
                                 shomare_che = dg_asnad.Rows[j].Cells["shomareh"].Value.ToString();
                                 _tarsid = dg_asnad.Rows[j].Cells["date"].Value.ToString();
-                                _des = dg_asnad.Rows[j].Cells["des"].Value.ToString();
+                                _des = Convert.ToString(dg_asnad.Rows[j].Cells["des"].Value);
                                 // noe_check 1 puts the amount on the debit side of the cheque row,
                                 // and 2 puts it on the credit side.
                                 if (noe_check == 1)

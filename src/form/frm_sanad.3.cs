@@ -174,9 +174,10 @@ namespace Classic.form
 
                                     shmare_ch_f = dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
 
-                                    tarikh_ch_F = dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
+                                    tarikh_ch_F = dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date;
                                     string out_date;
-                                    // The cheque date is written back in normalized form. If the
+                                    // An empty cheque date is the working date, as in the final
+                                    // save. The cheque date is written back in normalized form. If the
                                     // date is invalid, the cursor goes to that cell and the save
                                     // stops, but rows already inserted in this pass are not rolled
                                     // back.

@@ -223,7 +223,7 @@ namespace Classic.form
             // txt_number
             // 
             this.txt_number.AutoSprator = false;
-            this.txt_number.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "mab_bed", true));
+            this.txt_number.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bs_daramad, "mab_bed", true, System.Windows.Forms.DataSourceUpdateMode.Never));
             this.txt_number.EnterToTab = true;
             this.txt_number.EscToClose = true;
             this.txt_number.FocusBackColor = System.Drawing.Color.Yellow;
@@ -314,7 +314,6 @@ namespace Classic.form
             this.txt_sh_sanad.MessegeEmptyInFormRight = true;
             this.txt_sh_sanad.MessegeEmptyShowInForm = false;
             this.txt_sh_sanad.Name = "txt_sh_sanad";
-            this.txt_sh_sanad.ReadOnly = true;
             this.txt_sh_sanad.Size = new System.Drawing.Size(100, 27);
             this.txt_sh_sanad.TabIndex = 0;
             this.txt_sh_sanad.TypeAllChar = false;

@@ -419,7 +419,7 @@ namespace Classic.form
                             // txt_sharh to bs_daramad. This assignment therefore fills those boxes
                             // from the debit row. txt_cod_taraf_daramad has no binding, so it is
                             // set by hand.
-                            bs_daramad.DataSource = daramadList.Distinct();
+                            bs_daramad.DataSource = daramadList.Distinct().ToList();
                             txt_cod_taraf_daramad.Text = cod_taraf_daramad.ToString();
                         }
                         else
@@ -517,8 +517,8 @@ namespace Classic.form
                                         date_sanad = txt_date_sanad.Text,
                                         id_tbl_tafsili_FK = (decimal.Parse(txt_cod_daramad.Text)),
                                         des = txt_sharh.Text,
-                                        mab_bed = 0,
-                                        mab_bes = (decimal.Parse(txt_number.Text.Replace(",", "").Trim())),
+                                        mab_bed = (decimal.Parse(txt_number.Text.Replace(",", "").Trim())),
+                                        mab_bes = 0,
                                         id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                         noe_sanad = 1
 
@@ -543,18 +543,18 @@ namespace Classic.form
                             if (txt_cod_taraf_daramad.Text != string.Empty)
                             {
 
-                                // In this path txt_cod_daramad gets the credit row and this row
-                                // gets the debit, with an id one above the lookup used for the row
-                                // before it. Neither row is saved when both ids are taken.
+                                // As in a new save, txt_cod_daramad keeps the debit and this row
+                                // the credit, with the next id, so the load finds it one above the
+                                // debit row.
                                 tbl_hesab q = new tbl_hesab
                                 {
-                                    id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab() + 1,
+                                    id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                                     sh_sanad = decimal.Parse(txt_sh_sanad.Text),
                                     date_sanad = txt_date_sanad.Text,
                                     id_tbl_tafsili_FK = (decimal.Parse(txt_cod_taraf_daramad.Text)),
                                     des = txt_sharh.Text,
-                                    mab_bed = (decimal.Parse(txt_number.Text.Replace(",", "").Trim())),
-                                    mab_bes = 0,
+                                    mab_bed = 0,
+                                    mab_bes = (decimal.Parse(txt_number.Text.Replace(",", "").Trim())),
                                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                     noe_sanad = 1
 

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.form;
+using Classic.Models;
+using Xunit;
+
+namespace Classic.Tests
+{
+    // Vouchers and treasury (issue 28): temporary vouchers and their finalising, cheques registered
+    // with their voucher, the manual voucher's edit.
+    [Collection("db")]
+    public class TreasuryTests
+    {
+        const decimal Cash = 10010001, Bank = 10020001, Check = 10030001, Customer = 10060001, Capital = 40010001, Rent = 70010001;
+
+        /// <summary>A year with its chart, one received-cheque account and its heading (tbl_mirilor 1).</summary>
+        static void FreshYear()
+        {
+            TestDb.Fresh();
+            decimal y = Session.Login();
+            frm_main.start_date = "1403/02/10";
+            frm_main.lst_tbl_range = new List<tbl_range>();
+            using (var db = new DatabaseContext())
+            {
+                Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
+                var names = new Dictionary<decimal, string> { { Cash, "صندوق" }, { Bank, "بانک" }, { Check, "اسناد دریافتنی" }, { Customer, "علی رضایی" }, { Capital, "سرمایه" }, { Rent, "اجاره" } };
+                foreach (var g in names.Keys.Select(c => Math.Truncate(c / 10000000)).Distinct())
+                    db.tblgroups.Add(new tblgroup { id_tbl_group = g, name = "گروه", id_tbl_sale_mali_FK = y });
+                foreach (var c in names.Keys.Select(c => Math.Truncate(c / 1000000)).Distinct())
+                    db.tbl_col.Add(new tbl_col { id_tbl_col = c, name = "کل", id_tbl_group_FK = Math.Truncate(c / 10), noe_hesab = c >= 60 ? 1 : 0, mahiyat_hesab = 0, id_tbl_sale_mali_FK = y });
+                foreach (var m in names.Keys.Select(c => Math.Truncate(c / 10000)).Distinct())
+                    db.tbl_moien.Add(new tbl_moien { id_tbl_moien = m, name = "معین", id_tbl_col_fk = Math.Truncate(m / 100), id_tbl_sale_mali_FK = y });
+                foreach (var t in names)
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 10000), id_tbl_sale_mali_FK = y });
+                db.tbl_cod_asnad.Add(new tbl_cod_asnad { id_tbl_tafsil_FK = Check, mahiyat_cod = 1, id_tbl_sale_mali_FK = y });
+                db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 1, name_sarfasl = "اسناد دریافتنی", reng_moien_FK = 1003, id_tbl_sale_mali_FK = y });
+                db.SaveChanges();
+            }
+        }
+
+        static List<tbl_hesab> Lines(decimal sh)
+        {
+            using (var db = new DatabaseContext())
+                return db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.sh_sanad == sh).ToList();
+        }
+
+        /// <summary>frm_sanad opened to issue a voucher, its lines in the grid's table as typed lines leave them, the entry row last.</summary>
+        static frm_sanad Voucher(params (decimal cod, decimal bed, decimal bes)[] rows)
+        {
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var f = new frm_sanad();
+            f.Show();
+            var dt = Ui.Get<DataTable>(f, "dt_f3");
+            foreach (var r in rows)
+                dt.Rows.Add(r.cod, null, null, "شرح", r.bed, r.bes);
+            dt.Rows.Add();
+            return f;
+        }
+
+        [Fact]
+        public void A_temporary_voucher_is_listed_loaded_back_and_saved_final_and_the_closing_finalises_another()
+        {
+            FreshYear();
+            using (var d = new Dialogs { Answer = DialogResult.No }) // no new temporary voucher after each
+            {
+                foreach (var lines in new[] { new[] { (Rent, 250000m, 0m), (Cash, 0m, 250000m) }, new[] { (Cash, 900000m, 0m), (Capital, 0m, 900000m) } })
+                {
+                    var f = Voucher(lines);
+                    Ui.Click(f, "btn_sabt_movaghat_Click");
+                    Ui.Pump(100);
+                    f.Dispose();
+                }
+                Assert.DoesNotContain(d.Texts, t => t.Contains("لطفا تاریخ را درست ثبت نمائید"));
+            }
+            Assert.All(Lines(1).Concat(Lines(2)), n => Assert.Equal((0m, "1403/02/10"), (n.noe_sanad, n.date_check)));
+
+            // The list of temporary vouchers; Enter on one hands its number to the voucher form.
+            frm_show_asnad_movaghat.is_edit_frm_movaghat = false;
+            var list = new frm_show_asnad_movaghat();
+            list.Show();
+            var box = Ui.Get<ListBox>(list, "lst_show_asnad_movaghat");
+            Assert.Equal(new[] { "1", "2" }, box.Items.Cast<object>().Select(n => n.ToString()));
+            box.SelectedIndex = 0;
+            Ui.Call(list, "lst_show_asnad_movaghat_KeyDown", list, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(1m, frm_sanad.ShSanadFrmSanad);
+
+            // Its number in the voucher form loads it back; the main save makes it final.
+            var v = Voucher();
+            using (new Dialogs())
+            {
+                Ui.Get<Control>(v, "txt_sh_sanad").Text = "1";
+                Ui.Call(v, "txt_sh_sanad_Leave", v, EventArgs.Empty);
+                Assert.Equal(3, Ui.Get<DataTable>(v, "dt_f3").Rows.Count); // two lines and the entry row
+                Ui.Click(v, "btn_sabt_asli_Click");
+                Ui.Pump(100);
+                v.Dispose();
+            }
+            Assert.Equal(new[] { (Rent, 250000m, 1m), (Cash, 0m, 1m) }, Lines(1).OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.noe_sanad)));
+
+            // The year-end closing finalises the one left.
+            var closing = new frm_ekhtettam();
+            closing.Show();
+            using (new Dialogs())
+                Ui.Click(closing, "buttonX2_Click");
+            closing.Dispose();
+            Assert.All(Lines(2), n => Assert.Equal(1m, n.noe_sanad));
+            Assert.Equal(900000m, Class_pelvevio.mandeh_hesab(Capital) * -1);
+        }
+
+        [Fact]
+        public void Cheques_typed_into_the_treasury_grid_are_saved_with_their_voucher_and_listed_for_clearing_and_in_the_report()
+        {
+            FreshYear();
+            frm_khazaneh_new.noe_check = 1;
+            frm_khazaneh_new.name_check = "اسناد دریافتنی";
+            var f = new frm_khazaneh_new();
+            f.Show();
+            // The party as the search leaves it; the cheques as typed (text cells), the new row last.
+            Ui.Get<Control>(f, "txt_cod").Text = Customer.ToString();
+            Ui.Get<Control>(f, "lbl_name").Text = "علی رضایی";
+            var g = Ui.Get<DataGridView>(f, "dg_asnad");
+            while (g.Rows.Count > 1) g.Rows.RemoveAt(0); // Mono's grid opens with its entry row already added
+            g.Rows.Add(Check.ToString(), "1403/05/15", "111111", null, "1500000");
+            g.Rows.Add(Check.ToString(), "1403/06/20", "222222", null, "1000000");
+            using (var d = new Dialogs())
+            {
+                Ui.Click(f, "_btn_save_Click");
+                Assert.Contains(d.Texts, t => t.Contains("اطلاعات در سند شماره 1"));
+            }
+            f.Dispose();
+
+            var lines = Lines(1);
+            Assert.Equal(4, lines.Count);
+            Assert.Equal(2500000m, lines.Where(n => n.id_tbl_tafsili_FK == Check).Sum(n => n.mab_bed.Value));
+            Assert.Equal(2500000m, lines.Where(n => n.id_tbl_tafsili_FK == Customer).Sum(n => n.mab_bes.Value));
+            var open = frm_vosol_asnad_daryaftani.check_haye_baz(1, 1);
+            Assert.Equal(new[] { ("111111", 1500000m, Customer), ("222222", 1000000m, Customer) }, open.Select(n => (n.shomare, n.mab, n.cod_tar)));
+
+            // The cheque report lists them with their party.
+            var report = new frm_khazaneh();
+            report.Show();
+            Ui.Click(report, "_btn_select_Click");
+            var shown = (List<class_report.rpt_frm_khazaneh>)Ui.Get<Telerik.WinControls.UI.RadGridView>(report, "dgv_khazane").DataSource;
+            Assert.Equal(new[] { ("111111", "علی رضایی"), ("222222", "علی رضایی") }, shown.Select(n => (n.shomare_check, n.name_taraf)));
+            report.Dispose();
+        }
+
+        [Fact]
+        public void A_manual_voucher_typed_by_its_number_loads_into_the_fields_and_its_edit_keeps_debit_and_credit()
+        {
+            FreshYear();
+            Func<bool, frm_sanad_dasti> open = edit =>
+            {
+                frm_sanad_dasti.is_edit = edit;
+                var form = new frm_sanad_dasti();
+                form.Show();
+                return form;
+            };
+            Action<Form, string, object> set = (form, name, value) => Ui.Get<Control>(form, name).Text = value.ToString();
+            var f = open(false);
+            set(f, "txt_cod_daramad", Rent);
+            set(f, "txt_cod_taraf_daramad", Cash);
+            set(f, "txt_number", "300000");
+            set(f, "txt_sharh", "اجاره");
+            using (new Dialogs())
+                Ui.Click(f, "_btn_save_Click");
+            f.Dispose();
+
+            for (int edit = 0; edit < 2; edit++)
+            {
+                f = open(true);
+                set(f, "txt_sh_sanad", 1);
+                Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                Assert.Equal((Rent.ToString(), edit == 0 ? Cash.ToString() : Bank.ToString(), "اجاره"),
+                    (Ui.Get<Control>(f, "txt_cod_daramad").Text, Ui.Get<Control>(f, "txt_cod_taraf_daramad").Text, Ui.Get<Control>(f, "txt_sharh").Text));
+                Assert.Equal(300000m + edit * 150000m, decimal.Parse(Ui.Get<Control>(f, "txt_number").Text.Replace(",", "")));
+                set(f, "txt_cod_taraf_daramad", Bank);
+                set(f, "txt_number", "450,000");
+                Assert.True(f.ValidateChildren()); // the user leaves the amount box for the edit button
+                using (new Dialogs())
+                    Ui.Click(f, "_btn_edit_Click");
+                f.Dispose();
+                var lines = Lines(1);
+                Assert.Equal(new[] { (Rent, 450000m, 0m), (Bank, 0m, 450000m) }, lines.OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.mab_bes.Value)));
+            }
+        }
+    }
+}
