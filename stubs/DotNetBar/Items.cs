@@ -234,12 +234,46 @@ namespace DevComponents.DotNetBar
                 switch (t) { case RibbonTabItem r: r.Owner = this; if (r.Checked) Index = Tabs.IndexOf(t); break; case TabItem i: i.Owner = this; break; case SuperTabItem s: s.Owner = this; break; }
                 var v = t.MakeView(false);
                 v.Click += (s, e) => Select(t);
+                v.Paint += PaintSideways;
+                v.TextChanged += (s, e) => Fit();
                 Strip.Items.Add(v);
             }
+            Fit();
             if (Extra != null)
                 foreach (var x in Extra) { var v = x.MakeView(false); v.Alignment = ToolStripItemAlignment.Right; Strip.Items.Add(v); }
             if (Index < 0 && Tabs.Count > 0) Index = 0;
             Apply();
+        }
+
+        bool Side => Strip.Dock == DockStyle.Left || Strip.Dock == DockStyle.Right;
+
+        /// <summary>
+        /// Tabs on a side are drawn sideways, as DotNetBar draws them, so the strip stays as narrow
+        /// as the pages were laid out for (Mono's ToolStrip does not draw vertical text).
+        /// </summary>
+        internal void Fit()
+        {
+            if (!Side) return;
+            Strip.AutoSize = false;
+            Strip.Width = 29;
+            foreach (ToolStripItem v in Strip.Items)
+            {
+                v.AutoSize = false;
+                v.DisplayStyle = ToolStripItemDisplayStyle.None;
+                v.Size = new Size(27, TextRenderer.MeasureText(v.Text, v.Font).Width + 12);
+            }
+        }
+
+        void PaintSideways(object sender, PaintEventArgs e)
+        {
+            var v = (ToolStripItem)sender;
+            if (!Side) return;
+            e.Graphics.TranslateTransform(v.Width, 0);
+            e.Graphics.RotateTransform(90);
+            using (var f = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (var b = new SolidBrush(v.ForeColor))
+                e.Graphics.DrawString(v.Text, v.Font, b, new RectangleF(0, 0, v.Height, v.Width), f);
+            e.Graphics.ResetTransform();
         }
 
         internal void Apply()

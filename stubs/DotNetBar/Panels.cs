@@ -148,7 +148,7 @@ namespace DevComponents.DotNetBar
         public event TabStrip.SelectedTabChangedEventHandler SelectedTabChanged;
         public TabItem SelectedTab { get => tabs.Selected as TabItem; set => tabs.Select(value); }
         public int SelectedTabIndex { get => tabs.Index; set => tabs.SetIndex(value); }
-        public eTabStripAlignment TabAlignment { get => alignment; set { alignment = value; TabAlign(tabs.Strip, value); } }
+        public eTabStripAlignment TabAlignment { get => alignment; set { alignment = value; TabAlign(tabs.Strip, value); tabs.Fit(); } }
         public eTabLayoutType TabLayoutType { get; set; }
         public eTabStripStyle Style { get; set; }
         public bool CanReorderTabs { get; set; }
@@ -185,7 +185,7 @@ namespace DevComponents.DotNetBar
         public SuperTabItem SelectedTab { get => tabs.Selected as SuperTabItem; set => tabs.Select(value); }
         public int SelectedTabIndex { get => tabs.Index; set => tabs.SetIndex(value); }
         public SuperTabControlBox ControlBox { get; } = new SuperTabControlBox();
-        public eTabStripAlignment TabAlignment { get => alignment; set { alignment = value; TabControl.TabAlign(tabs.Strip, value); } }
+        public eTabStripAlignment TabAlignment { get => alignment; set { alignment = value; TabControl.TabAlign(tabs.Strip, value); tabs.Fit(); } }
         public Font TabFont { get => tabs.Strip.Font; set { if (value != null) tabs.Strip.Font = value; } }
         public Font SelectedTabFont { get; set; }
         public bool ReorderTabsEnabled { get; set; }
