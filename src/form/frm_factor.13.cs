@@ -197,9 +197,10 @@ namespace Classic.form
             }
             else
             {
-                // When editing, the existing voucher number is kept if a header with this number
-                // and type exists. Otherwise the next free number is taken. The old rows are then
-                // deleted so they can be written again.
+                // The header id comes from return_fid, as in the final save. When editing, the
+                // existing voucher number is kept if a header with this number and type exists.
+                // Otherwise the next free number is taken. The old rows are then deleted so they
+                // can be written again.
                 if (is_edit == true)
                 {
                     fid = return_fid();
@@ -220,6 +221,7 @@ namespace Classic.form
                 }
                 else
                 {
+                    fid = return_fid();
                     sh_sanad_in_tbl_hesab = Class_pelvevio.find_max_sh_sanad_in_tbl_hesab();
                 }
                 // Empty charge boxes are set to "0" so decimal.Parse in the header does not throw.

@@ -195,6 +195,8 @@ namespace Classic.form
             else if (obj._name.Contains("فروش توزینی")) obj._name = "فروش توزینی";
             else if (obj._name.Contains("اصلاح ورودی انتقالی")) obj._name = "ورودی انتقالی";
             else if (obj._name.Contains("اصلاح خروجی انتقالی")) obj._name = "خروجی انتقالی";
+            // The space left where a prefix was cut out is trimmed, as CurrentIdEqualByDataBaseId does.
+            obj._name = obj._name.Trim();
 
 
             var idNoe_factor = (from n in lst_tbl_setting

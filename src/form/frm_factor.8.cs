@@ -53,10 +53,8 @@ namespace Classic.form
             // "اصلاح فاکتور" when only the prefix text is replaced.
             _name = _name.Trim();
 
-            // The invoice type comes from the settings row for the current fiscal year, not from
-            // the form's own noe_faktor field. If no settings row exists for that year, or its
-            // noe_faktor is null, this line throws instead of returning false.
-            decimal _noe_factor = lst_tbl_setting.FirstOrDefault(w => w.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).noe_faktor.Value;
+            // The number is checked against this form's own invoice type.
+            decimal _noe_factor = noe_faktor;
 
             // A number is unique only within one fiscal year and one invoice type, so the same
             // number may legally exist under another type or year.

@@ -351,6 +351,7 @@ namespace Classic.form
             this.txt_sh_factor.Name = "txt_sh_factor";
             this.txt_sh_factor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_sh_factor_KeyDown);
             this.txt_sh_factor.TextChanged += new System.EventHandler(this.txt_sh_factor_TextChanged);
+            this.txt_sh_factor.Leave += new System.EventHandler(this.txt_sh_factor_Leave);
             this.label2.Location = new System.Drawing.Point(720, 6);
             this.label2.Size = new System.Drawing.Size(60, 20);
             this.label2.Text = "تاریخ :";

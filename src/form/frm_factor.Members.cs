@@ -246,12 +246,25 @@ namespace Classic.form
             if (prev.HasValue) show_factor_by_sh(prev.Value);
         }
 
-        /// <summary>Opens the saved invoice number sh of this type for editing: header, footer and rows.</summary>
+        /// <summary>
+        /// Leaving the number box (Enter moves on) loads the invoice typed or picked from the
+        /// temporary list (Shift+F3), unless it is the one already shown.
+        /// </summary>
+        private void txt_sh_factor_Leave(object sender, EventArgs e)
+        {
+            decimal.TryParse(txt_sh_factor.Text.Trim(), out decimal sh);
+            if (sh == 0 || (dg_factor.DataSource != null && sh == sh_factor)) return;
+            show_factor_by_sh(sh);
+        }
+
+        /// <summary>
+        /// Shows the saved invoice number sh of this type: header, footer and rows. While editing
+        /// any invoice; in a new-invoice form only a temporary one, to be finished and saved.
+        /// </summary>
         private void show_factor_by_sh(decimal sh)
         {
-            if (!is_edit) return;
             tbl_factor f = db.tbl_factor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_faktor && n.sh_factor == sh);
-            if (f == null) return;
+            if (f == null || !(is_edit || f.factor_movaghat)) return;
             delete_contorol_in_net_by_factor();
             bool keep = cod_taraf_not_clear;
             cod_taraf_not_clear = false;
@@ -281,7 +294,7 @@ namespace Classic.form
             txt_sh_factor.Text = sh.ToString();
             txt_date_factor.Text = f.date_factor;
             lbl_cod_taraf.Text = f.id_tbl_tafsili_Fk.ToString();
-            txtNote.Text = f.des_factor_bedun_sanad ?? string.Empty;
+            txtNote.Text = (f.factor_movaghat ? f.des_movaghat : f.des_factor_bedun_sanad) ?? string.Empty;
             txt_haml_kala.Text = (f.haml_kala ?? 0).ToString();
             txt_karmozd.Text = (f.karmozd ?? 0).ToString();
             txt_maliyat.Text = (f.maliyat ?? 0).ToString();

@@ -95,6 +95,8 @@ namespace Classic.form
                     txt_takhfifat.Text = Class_pelvevio.seh_noghteh_str(str_post);
                 }
 
+                // The profit sood_sabt summed is shown as a whole number, as in the edit branch.
+                txt_mab_sood_Akharin_kharid.Text = Convert.ToInt64(sum_sood_bar_asas_akharin_kharid).ToString();
                 // Empty texts are set to "0" so the parse further down has a number to read.
                 if (txt_mab_sood_Akharin_kharid.Text == string.Empty)
                     txt_mab_sood_Akharin_kharid.Text = "0";

@@ -1,0 +1,166 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.form;
+using Classic.Models;
+using Xunit;
+
+namespace Classic.Tests
+{
+    // The invoice form (frm_factor) as the main window's items open it (issue 27): numbers per
+    // type, temporary invoices, edit, and the profit of a new invoice.
+    [Collection("db")]
+    public class InvoiceTests
+    {
+        static readonly decimal Kala = Session.AzKala, Customer = 20010001, Supplier = 20020001, Sales = 60010001;
+
+        /// <summary>A fresh year with goods, a customer, a supplier and the sales account of type 21.</summary>
+        static void FreshYear()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            frm_main.start_date = "1403/02/01";
+            frm_main.lst_tbl_range = new List<tbl_range>();
+            using (var db = new DatabaseContext())
+            {
+                Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
+                foreach (var t in new Dictionary<decimal, string> { { Kala, "برنج" }, { Customer, "مشتری" }, { Supplier, "فروشنده" }, { Sales, "فروش" } })
+                    if (!db.tbl_tafsil.Any(n => n.id_tbl_sale_mali_FK == year && n.id_tbl_tafsil == t.Key))
+                        db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 10000), id_tbl_sale_mali_FK = year });
+                db.tbl_setting.Single(n => n.id_tbl_sale_mali_FK == year && n.noe_faktor == 21).system_cod = Sales;
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>frm_factor as the main window opens it: a new invoice of type noe, or its edit.</summary>
+        static frm_factor Open(decimal noe, bool edit = false)
+        {
+            frm_factor.noe_faktor = noe;
+            frm_factor.is_edit = edit;
+            frm_factor.sh_factor = 0;
+            var f = new frm_factor();
+            f.Show();
+            return f;
+        }
+
+        /// <summary>The party and one line of goods, with the line's totals as typing works them out.</summary>
+        static void Fill(frm_factor f, decimal party, decimal tedad, decimal nerkh)
+        {
+            Ui.Get<Control>(f, "txt_date_factor").Text = "1403/02/01";
+            Ui.Get<Control>(f, "lbl_cod_taraf").Text = party.ToString();
+            var g = Ui.Get<DataGridView>(f, "dg_factor");
+            var r = g.Rows[g.Rows.Add()];
+            r.Cells["dg_id_tbl_tafsili_Fk"].Value = Kala;
+            r.Cells["dg_tedad"].Value = tedad;
+            r.Cells["dg_nerkh"].Value = nerkh;
+            Ui.Call(f, "check_ing_calculate_row_totals");
+        }
+
+        /// <summary>A click on a button: it takes the focus (the number box is left), then runs its handler.</summary>
+        static void Press(frm_factor f, string button, string handler)
+        {
+            Ui.Get<Control>(f, button).Focus();
+            Ui.Click(f, handler);
+            Ui.Pump(100);
+        }
+
+        static tbl_factor Invoice(decimal noe, decimal sh)
+        {
+            using (var db = new DatabaseContext())
+                return db.tbl_factor.SingleOrDefault(n => n.id_tbl_sale_mali_FK == Session.Year && n.noe_faktor_FK == noe && n.sh_factor == sh);
+        }
+
+        [Fact]
+        public void After_a_sale_the_first_purchase_return_takes_number_1_of_its_own_type()
+        {
+            FreshYear();
+            using (var d = new Dialogs { Answer = DialogResult.No }) // no print
+            {
+                var f = Open(21);
+                Fill(f, Customer, 2, 100000);
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+                f = Open(22);
+                Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_factor").Text);
+                Fill(f, Supplier, 1, 80000);
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+                Assert.DoesNotContain(d.Texts, t => t.Contains("لطفا دوباره تلاش کنید"));
+            }
+            Assert.False(Invoice(22, 1).factor_movaghat);
+        }
+
+        [Fact]
+        public void A_sale_saved_temporary_is_picked_from_its_list_into_a_new_invoice_and_saved_final_with_its_voucher()
+        {
+            FreshYear();
+            tbl_factor temp;
+            using (var d = new Dialogs { Answer = DialogResult.No }) // no new temporary invoice, no print
+            {
+                var f = Open(21);
+                Fill(f, Customer, 3, 50000);
+                Press(f, "btn_save_movaghat", "Btn_save_movaghat_Click");
+                f.Dispose();
+                temp = Invoice(21, 1);
+                Assert.True(temp.factor_movaghat && temp.id_tbl_factor != 0);
+
+                // Shift+F3 in the number box lists the temporary invoices; the first is picked,
+                // and moving on from the box loads it.
+                f = Open(21);
+                var sh = Ui.Get<Control>(f, "txt_sh_factor");
+                Ui.Call(f, "Txt_sh_factor_KeyDown", sh, new KeyEventArgs(Keys.Shift | Keys.F3));
+                Assert.Equal("1", sh.Text);
+                Ui.Get<Control>(f, "dg_factor").Focus();
+                var line = Ui.Get<DataGridView>(f, "dg_factor").Rows[0];
+                Assert.Equal((Kala, 3m), (Convert.ToDecimal(line.Cells["dg_id_tbl_tafsili_Fk"].Value), Convert.ToDecimal(line.Cells["dg_tedad"].Value)));
+                Assert.Equal(Customer.ToString(), Ui.Get<Control>(f, "lbl_cod_taraf").Text);
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+            }
+            var final = Invoice(21, 1);
+            Assert.Equal((temp.id_tbl_factor, false), (final.id_tbl_factor, final.factor_movaghat));
+            using (var db = new DatabaseContext())
+            {
+                var lines = db.tbl_hesab.Where(n => n.id_tbl_factor_Fk == final.id_tbl_factor).ToList();
+                Assert.Equal(150000m, lines.Where(n => n.id_tbl_tafsili_FK == Customer).Sum(n => n.mab_bed ?? 0));
+                Assert.Equal(150000m, lines.Where(n => n.id_tbl_tafsili_FK == Sales).Sum(n => n.mab_bes ?? 0));
+            }
+        }
+
+        [Fact]
+        public void An_edited_sale_is_saved_again_without_the_invoice_type_warning()
+        {
+            FreshYear();
+            using (var d = new Dialogs { Answer = DialogResult.No }) // no print
+            {
+                var f = Open(21);
+                Fill(f, Customer, 2, 100000);
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+
+                f = Open(21, edit: true);
+                Ui.Get<Control>(f, "txt_sh_factor").Text = "1";
+                Ui.Get<Control>(f, "dg_factor").Focus();
+                Assert.Equal(Customer.ToString(), Ui.Get<Control>(f, "lbl_cod_taraf").Text);
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+                Assert.DoesNotContain(d.Texts, t => t.Contains("نوع فاکتور را سیستم تشخیص نداد"));
+                Assert.Equal(2, d.Texts.Count(t => t.Contains("ثبت شد")));
+            }
+        }
+
+        [Fact]
+        public void The_profit_of_a_new_sale_shows_after_discounts()
+        {
+            FreshYear();
+            var f = Open(21);
+            Fill(f, Customer, 1, 300000);
+            Ui.Click(f, "ToolStripMenuItem_sood_Click");
+            var sood = Application.OpenForms.OfType<frm_sood_factor>().Single();
+            Assert.Equal("300,000", Ui.Get<Control>(sood, "txtsood_pass_az_kasre_Akharin_kharid").Text);
+            sood.Dispose();
+            f.Dispose();
+        }
+    }
+}
