@@ -151,14 +151,17 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void The_profit_of_a_new_sale_shows_after_discounts()
+        public void The_profit_of_a_new_sale_kept_temporary_shows_after_its_discount()
         {
             FreshYear();
             var f = Open(21);
             Fill(f, Customer, 1, 300000);
+            Ui.Get<Control>(f, "txt_rial_takhfif").Text = "10000";
+            using (new Dialogs { Answer = DialogResult.No }) // the form stays on this invoice
+                Press(f, "btn_save_movaghat", "Btn_save_movaghat_Click");
             Ui.Click(f, "ToolStripMenuItem_sood_Click");
             var sood = Application.OpenForms.OfType<frm_sood_factor>().Single();
-            Assert.Equal("300,000", Ui.Get<Control>(sood, "txtsood_pass_az_kasre_Akharin_kharid").Text);
+            Assert.Equal("290,000", Ui.Get<Control>(sood, "txtsood_pass_az_kasre_Akharin_kharid").Text);
             sood.Dispose();
             f.Dispose();
         }

@@ -105,10 +105,9 @@ namespace Classic.form
                 
             }
 
-            // Both texts must hold plain whole numbers here. The separated formats are written
-            // only after this line, so this subtraction has to stay ahead of the reformatting
-            // below.
-            txtsood_pass_az_kasre_Akharin_kharid.Text = Class_pelvevio.seh_noghteh_str((int.Parse(txt_mab_sood_Akharin_kharid.Text) - int.Parse(txt_takhfifat.Text)).ToString());
+            // The discount of a new invoice already carries separators, which decimal.Parse reads
+            // as in the edit branch. This subtraction stays ahead of the reformatting below.
+            txtsood_pass_az_kasre_Akharin_kharid.Text = Class_pelvevio.seh_noghteh_str((decimal.Parse(txt_mab_sood_Akharin_kharid.Text) - decimal.Parse(txt_takhfifat.Text)).ToString());
             txt_mab_forosh_Akharin_kharid.Text = Class_pelvevio.seh_noghteh(sum_mab_forosh);
             txt_mab_forosh_motevaset.Text = Class_pelvevio.seh_noghteh(sum_mab_forosh);
             txt_mab_kharid_Akharin_kharid.Text = Class_pelvevio.seh_noghteh(sum_mab_kharid);
