@@ -60,6 +60,10 @@ namespace Classic.form
                  : visitor.name_;
             txt_cod_visitor.Focus();
             txt_cod_visitor.SelectAll();
+            // Set here, not in the designer: under Mono a grid that edits on entry takes the focus
+            // while the window is made, before this shows the visitor, and the code box's Leave
+            // then finds it empty.
+            dg_.EditMode = DataGridViewEditMode.EditOnEnter;
         }
 
         /// <summary>
@@ -863,7 +867,6 @@ namespace Classic.form
             this.rial_omdeh,
             this.rial_pakhsh,
             this.id});
-            this.dg_.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dg_.Location = new System.Drawing.Point(9, 83);
             this.dg_.MultiSelect = false;
             this.dg_.Name = "dg_";
