@@ -51,6 +51,7 @@ namespace Classic.Tests
         [InlineData("تعریفانبــــــــــــارToolStripMenuItem_Click", "frm_add_anbar", "")]
         [InlineData("ToolStripMenuItem7_Click", "frm_sabt_baskool", "frm_sabt_baskool.noe_baskool=12;frm_sabt_baskool.is_edit=True")]
         [InlineData("amlak_sabt_Click", "frm_sabt", "Amlak.frm_sabt.is_edit=False")]
+        [InlineData("گزارشتعدادیریالیToolStripMenuItem_Click", "frm_rpt_contorl_kala", "")]
         public void An_item_of_each_menu_group_opens_its_form_in_its_mode(string handler, string form, string mode)
         {
             TestDb.Fresh();
@@ -223,6 +224,299 @@ namespace Classic.Tests
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frm_main);
         }
 
+        // The forms that nothing opened, each from the item added to the menu of its kind.
+        [Theory]
+        [InlineData("menu_enteghal_asnad", "frm_enteghal_asnad")]
+        [InlineData("menu_enteghal_factor", "frm_enteghal_factor")]
+        [InlineData("menu_taghir_sh_sanad", "frm_taghir_sh_sanad")]
+        [InlineData("menu_delete_factor", "frm_delete_By_noe_factor")]
+        [InlineData("menu_factor_automatic", "frm_factor_automatic_maliyati")]
+        [InlineData("menu_tarazoo", "frm_tarazoo_radin")]
+        [InlineData("menu_asnad", "frm_asnad")]
+        public void An_item_added_for_a_form_nothing_opened_opens_it(string item, string form)
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                // The automatic invoices start from the year's first heading.
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 10010001, name = "صندوق", id_tbl_moien_fk = 1001, id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+            var main = OpenMain();
+            using (var m = new Modals())
+            {
+                Item(main, item).PerformClick();
+                Assert.Equal(new[] { form + "|" }, m.Opened);
+            }
+            Assert.Empty(errors);
+        }
+
+        [Fact]
+        public void A_user_added_with_two_rights_ticked_off_does_not_see_their_items()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            var main = OpenMain();
+            using (var m = new Modals { Drive = f =>
+            {
+                if (f is frm_karbar) Ui.Click(f, "btn_add_user_Click_1");
+                if (f is frm_add_user) { Type(f, "txt_username=sara", "txt_pass=5678", "txt_pass2=5678"); Ui.Click(f, "btn_roles_Click"); Ui.Click(f, "_btn_save_Click"); }
+                if (f is frm_add_roles) { Ui.Get<CheckBox>(f, "chk_soodoor_sanad").Checked = false; Ui.Get<CheckBox>(f, "chk_factor_forosh").Checked = false; Ui.Click(f, "_btn_save_Click"); }
+            } })
+            {
+                Ui.Click(main, "تنظیماتکاربرToolStripMenuItem_Click");
+                Assert.Equal(new[] { "frm_karbar|", "frm_add_user|", "frm_add_roles|" }, m.Opened);
+            }
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { "صدور سند=False", "فاکتور فروش=False" }, db.tbl_login.Where(n => n.username == "sara" && n.access_name != null)
+                    .OrderBy(n => n.access_name).ToList().Select(n => n.access_name + "=" + n.access_state));
+            Close();
+            frm_login.cod_karbar_tbl_sale_mali = "sara";
+            main = OpenMain();
+            Assert.False(Ui.Get<ToolStripMenuItem>(main, "صدورسندToolStripMenuItem1").Available);
+            Assert.False(Ui.Get<ToolStripMenuItem>(main, "فاکتورفروشToolStripMenuItem").Available);
+            Assert.True(Ui.Get<ToolStripMenuItem>(main, "فاکتورخریدToolStripMenuItem").Available);
+        }
+
+        [Fact]
+        public void Vouchers_and_invoices_kept_as_json_files_are_restored_from_the_system_menu()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            string asnad = Path.Combine(Path.GetTempPath(), "openers_asnad.json"), factor = Path.Combine(Path.GetTempPath(), "openers_factor.json");
+            Func<decimal, decimal, decimal, decimal, Classic.DTOs.FactorDto.Dtos.tbl_hesab_Dto> line = (id, sh, cod, bed) => new Classic.DTOs.FactorDto.Dtos.tbl_hesab_Dto
+                { id_yekta_tbl_hesab = id, sh_sanad = sh, date_sanad = "1403/02/10", id_tbl_tafsili_FK = cod, mab_bed = Math.Max(bed, 0), mab_bes = Math.Max(-bed, 0), noe_sanad = 1, id_tbl_sale_mali_FK = year };
+            Class_pelvevio.SaveToJsonAndHtml(asnad, asnad, new List<class_report.hesabWithkhazanehDTO> { new class_report.hesabWithkhazanehDTO
+                { tbl_hesabs = new List<Classic.DTOs.FactorDto.Dtos.tbl_hesab_Dto> { line(1, 1, 10010001, 5000000), line(2, 1, 20010001, -5000000) } } }, true);
+            Class_pelvevio.SaveToJson(new List<class_report.FactorWithFactorItemsDTO> { new class_report.FactorWithFactorItemsDTO
+            {
+                Factor = new Classic.DTOs.FactorDto.Dtos.tbl_factor_Dto { id_tbl_factor = 1, sh_factor = 1, noe_faktor_FK = 21, date_factor = "1403/02/11", id_tbl_tafsili_Fk = 20010001, id_tbl_sale_mali_FK = year },
+                FactorItems = new List<Classic.DTOs.FactorDto.Dtos.tbl_factor_item_Dto> { new Classic.DTOs.FactorDto.Dtos.tbl_factor_item_Dto { id_tbl_faktor_item = 1, id_tbl_factor_FK = 1, id_tbl_tafsili_Fk = 30010001, tedad = 2, nerkh = 1200000, id_tbl_anbar_FK = 1, id_tbl_sale_mali_FK = year } },
+                tbl_hesabs = new List<Classic.DTOs.FactorDto.Dtos.tbl_hesab_Dto> { line(3, 2, 20010001, 2400000), line(4, 2, 60010001, -2400000) },
+            } }, factor);
+            var main = OpenMain();
+            using (var m = new Modals { Files = new Queue<string>(new[] { asnad, factor }), Drive = f => { Ui.Click(f, "btn_search__Click"); Ui.Click(f, "buttonX1_Click"); } })
+            {
+                Item(main, "menu_read_data").PerformClick();
+                Assert.Equal(new[] { "FrmReadData|" }, m.Opened);
+                Assert.Contains(m.Texts, t => t.Contains("تعداد سند های واکشی شده 1 سند"));
+                Assert.Contains(m.Texts, t => t.Contains("تعداد فاکتورهای واکشی شده 1 فاکتور"));
+            }
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new[] { 1m, 1m, 2m, 2m }, db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == year).OrderBy(n => n.id_yekta_tbl_hesab).Select(n => n.sh_sanad));
+                Assert.Equal(2400000m, db.tbl_factor_item.Where(n => n.id_tbl_factor_FK == db.tbl_factor.FirstOrDefault(f => f.sh_factor == 1 && f.noe_faktor_FK == 21).id_tbl_factor).Sum(n => n.tedad * n.nerkh));
+            }
+        }
+
+        [Fact]
+        public void Headings_of_the_two_text_files_are_imported_from_the_facilities_menu()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            string dir = Path.Combine(Application.StartupPath, "Excell_Import");
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(Path.Combine(dir, "sarfasl_hesab.txt"), new[] { $"20010001,علی رضایی,2001,021555,تهران,09121111111,0,1234567890,{year},1111111111,1,0" });
+            File.WriteAllLines(Path.Combine(dir, "sarfasl_anbar.txt"), new[] { $"30010001,برنج,3001,5,1200000,1100000,1000000,1001,0,کیلو,1,کیسه,9,0,0,{year},2001" });
+            var main = OpenMain();
+            try
+            {
+                using (var m = new Modals { Drive = f => { Ui.Click(f, f is frm_add_sarfasl_hesab ? "_btn_add_sarfasl_Click" : "_btn_add_Click"); Ui.Click(f, "_btn_save_Click"); } })
+                {
+                    Item(main, "menu_add_sarfasl_hesab").PerformClick();
+                    Item(main, "menu_add_sarfasl_anbar").PerformClick();
+                    Assert.Equal(new[] { "frm_add_sarfasl_hesab|", "frm_add_sarfasl_anbar|" }, m.Opened);
+                }
+            }
+            finally { Directory.Delete(dir, true); }
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new[] { "علی رضایی", "برنج" }, new[] { 20010001m, 30010001m }.Select(c => db.tbl_tafsil.Single(n => n.id_tbl_tafsil == c && n.id_tbl_sale_mali_FK == year).name));
+                Assert.Equal("09121111111", db.tbl_tafsil_end.Single(n => n.id_tbl_tafsil_FK == 20010001).mob1);
+                Assert.Equal(1200000m, db.tbl_tafsil_end.Single(n => n.id_tbl_tafsil_FK == 30010001).price_khordeh);
+            }
+        }
+
+        [Fact]
+        public void A_commission_set_from_the_visitor_form_is_kept_per_item()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                foreach (var kala in new[] { 30010001m, 30010002m })
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = kala, name = "کالا " + kala, id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
+                db.tbl_add_visitor.Add(new tbl_add_visitor { cod_visitor = 1, name_ = "حسن", id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+            var main = OpenMain();
+            using (var m = new Modals { Drive = f =>
+            {
+                if (f is frm_add_visitor) { Type(f, "txt_cod=1"); Ui.Click(f, "btn_poorsant_Click"); }
+                if (!(f is frm_add_poorsant)) return;
+                // Leaving the visitor's code for the kind offers every item (answered yes); 5 percent retail on the first.
+                Ui.Get<ComboBox>(f, "cmb").Focus();
+                Ui.Get<ComboBox>(f, "cmb").SelectedIndex = 0;
+                Ui.Get<DataGridView>(f, "dg_").Rows[0].Cells["darsad_khordeh"].Value = 5m;
+                Ui.Click(f, "_btn_save_Click");
+            } })
+            {
+                Ui.Click(main, "تعریفویزیتورToolStripMenuItem_Click");
+                Assert.Equal(new[] { "frm_add_visitor|", "frm_add_poorsant|" }, m.Opened);
+                Assert.DoesNotContain(m.Texts, t => t.Contains("تعریف شده نیست"));
+            }
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { "30010001:5.00", "30010002:0.00" }, db.tbl_add_poorsant.Where(n => n.cod_visitor_FK == 1 && n.id_tbl_sale_mali_FK == year)
+                    .OrderBy(n => n.id_tafsil).ToList().Select(n => n.id_tafsil + ":" + n.darsad_khordeh.ToString("0.00", CultureInfo.InvariantCulture)));
+        }
+
+        [Fact]
+        public void A_print_layout_defined_for_sales_is_the_one_a_sale_prints_with()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_company.Add(new tbl_company { co_name = "فروشگاه", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 20010001, name = "علی رضایی", id_tbl_moien_fk = 2001, id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 30010001, name = "برنج", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 20010001, adress = "تهران", sh_meli_or_eghtesadi = "1234567890", id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 30010001, vahed1 = "کیلو", zirvahed = 1, id_tbl_sale_mali_FK = year });
+                db.tbl_factor.Add(new tbl_factor { id_tbl_factor = 1, sh_factor = 1, noe_faktor_FK = 21, date_factor = "1403/02/11", id_tbl_tafsili_Fk = 20010001, id_tbl_sale_mali_FK = year });
+                db.tbl_factor_item.Add(new tbl_factor_item { id_tbl_faktor_item = 1, id_tbl_factor_FK = 1, id_tbl_tafsili_Fk = 30010001, tedad = 2, tedad_joz = 0, nerkh = 1200000, mab_takh = 0, maliyat = 0, avarez_tolid = 0, id_tbl_anbar_FK = 1, id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+            var main = OpenMain();
+            using (var m = new Modals { Drive = f =>
+            {
+                if (f is frm_factor_print) Ui.Click(f, "_btn_add_Click");
+                if (f is frm_add_factor_print) { Type(f, "txt_noe_factor=21", "txt_shomare_chap_factor=1994", "txt_namegozaresh=فروش"); Ui.Click(f, "_btn_save_Click"); }
+                if (f is frm_print_Entekhabi) { Type(f, "txt_noe_factor=21"); Ui.Get<CheckBox>(f, "chk_").Checked = true; Ui.Click(f, "_btn_print_Click"); }
+            } })
+            {
+                Item(main, "menu_factor_print").PerformClick();
+                frm_factor.noe_faktor = 21;
+                frm_factor.is_edit = false;
+                frm_factor.sh_factor = 0;
+                var factor = new frm_factor();
+                factor.Show();
+                Ui.Get<ToolStripMenuItem>(factor, "پرینتانتخابیToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { "frm_factor_print|", "frm_add_factor_print|", "frm_print_Entekhabi|" }, m.Opened);
+            }
+            // The preview is the layout's template (Report\1994.mrt) with the sale's line.
+            var preview = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "StiViewerForm");
+            Assert.Equal("فاکتور فروش مالیاتی", preview.Text);
+            Assert.Equal("برنج", Ui.Get<DataGridView>(preview, "Grid").Rows[0].Cells["name"].Value);
+        }
+
+        [Fact]
+        public void Two_inspection_files_due_today_are_listed_when_the_main_window_starts()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            frm_login._pelvevio[0].mayeneh_fani = true;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_pelvevio.First(n => n.id_tbl_sale_mali_FK == year).mayeneh_fani = true;
+                db.SaveChanges();
+            }
+            var main = OpenMain();
+            string today = frm_main.start_date;
+            using (var m = new Modals { Drive = f =>
+            {
+                foreach (var car in new[] { "Karim=09121110000=پراید", "Nader=09122220000=پژو" }.Select(c => c.Split('=')))
+                {
+                    Type(f, "txt_name=" + car[0], "txt_tel=" + car[1], "txt_car=" + car[2], "txt_date_peygiri=" + today);
+                    Ui.Click(f, "_btn_save_Click");
+                }
+            } })
+            {
+                Assert.True(Item(main, "menu_mayeneh").Available);
+                Item(main, "menu_mayeneh").PerformClick();
+                Assert.Equal(new[] { "frm_add_mayeneh|" }, m.Opened);
+            }
+            Close();
+            int listed = 0;
+            using (var m = new Modals { Drive = f => listed = Ui.Get<DataGridView>(f, "dg").Rows.Count })
+            {
+                new frm_main().Show();
+                Ui.Pump(300);
+                Assert.Equal(new[] { "frm_rpt_mayeneh|" }, m.Opened);
+            }
+            Assert.Equal(2, listed);
+        }
+
+        [Fact]
+        public void A_tutorial_the_video_server_lists_is_downloaded_from_the_about_menu()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            string video = "آموزش-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            byte[] bytes = Enumerable.Range(0, 50000).Select(i => (byte)i).ToArray();
+            using (var http = new System.Net.Http.HttpClient())
+                Assert.True(http.PostAsync(System.Configuration.ConfigurationManager.AppSettings["VideoServerUrl"] + "video-browser/info/" + Uri.EscapeDataString(video), new System.Net.Http.ByteArrayContent(bytes)).Result.IsSuccessStatusCode);
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LearningMirilor", video + ".mp4");
+            var main = OpenMain();
+            using (var m = new Modals { Drive = f =>
+            {
+                if (f is frm_search_base) { Ui.Get<Control>(f, "txt_search").Text = video; Ui.Click(f, "_btn_select_Click"); }
+                for (var until = DateTime.Now.AddSeconds(20); f is DownloadProgressForm && Ui.Get<Label>(f, "lblStatus").Text != "دانلود کامل شد." && DateTime.Now < until;) Ui.Pump(100);
+            } })
+            {
+                Ui.Click(main, "آموزشنرمافزارToolStripMenuItem_Click");
+                for (var until = DateTime.Now.AddSeconds(30); m.Opened.Count < 2 || Application.OpenForms.OfType<DownloadProgressForm>().Any(); Ui.Pump(100)) Assert.True(DateTime.Now < until, "no download");
+                Assert.Equal(new[] { "frm_search_base|", "DownloadProgressForm|" }, m.Opened);
+            }
+            Assert.Equal(bytes, File.ReadAllBytes(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void The_company_registers_with_the_central_server_and_the_forecast_report_then_opens()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_company.Add(new tbl_company { co_name = "فروشگاه آزمون", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
+                db.tbl_pelvevio.First(n => n.id_tbl_sale_mali_FK == year).ActiveWeb = true;
+                db.SaveChanges();
+            }
+            frm_login._pelvevio[0].ActiveWeb = true;
+            frm_login.CurrentUserId = "U" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            try
+            {
+                var main = OpenMain();
+                using (var m = new Modals { Drive = f =>
+                {
+                    if (!(f is Classic.AI.Forms.frm_Register)) return;
+                    Ui.Click(f, "ثبتنامدرسرورToolStripMenuItem_Click");
+                    for (var until = DateTime.Now.AddSeconds(20); f.Visible && DateTime.Now < until;) Ui.Pump(100);
+                } })
+                {
+                    Ui.Click(main, "گزارشجامعتحلیلیفاکتورToolStripMenuItem_Click");
+                    Assert.Equal(new[] { "frm_Register|" }, m.Opened);
+                    Assert.Contains(m.Texts, t => t.Contains("شما ابتدا باید ثبت نام کنید"));
+                    for (var until = DateTime.Now.AddSeconds(20); Class_pelvevio.AddressIdIsExist() == "" && DateTime.Now < until;) Ui.Pump(200);
+                }
+                // The central server's address id for the company, sent back on the user's routing key.
+                Assert.NotEqual("", Class_pelvevio.AddressIdIsExist());
+                Ui.Click(main, "گزارشجامعتحلیلیفاکتورToolStripMenuItem_Click");
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frm_selected_salemali && f.Visible);
+            }
+            finally
+            {
+                (((IServiceProvider)typeof(frm_main).Assembly.GetType("Classic.Program").GetField("ServiceProvider").GetValue(null))
+                    .GetService(typeof(Shared.Messaging.Standard.RabbitMq.IMessageBusDynamic)) as IDisposable)?.Dispose();
+                frm_login.CurrentUserId = string.Empty;
+                frm_login._pelvevio[0].ActiveWeb = false;
+            }
+        }
+
+        static ToolStripItem Item(frm_main main, string name) => Ui.Get<MenuStrip>(main, "menuStrip1").Items.Cast<ToolStripMenuItem>().Select(n => n.DropDownItems[name])
+            .Concat(new[] { Ui.Get<ContextMenuStrip>(main, "context_main_asli").Items[name] }).First(n => n != null);
+
         static frm_main OpenMain()
         {
             var main = new frm_main();
@@ -260,6 +554,8 @@ namespace Classic.Tests
         public readonly List<string> Texts = new List<string>();
         public string Spec = "";
         public Action<Form> Drive;
+        /// <summary>The files an open-file dialog picks, one per dialog.</summary>
+        public Queue<string> Files;
 
         public Modals()
         {
@@ -273,6 +569,13 @@ namespace Classic.Tests
                         Opened.Add(Record(f, Spec));
                         // Worked from the form's own loop, so its message boxes reach this timer.
                         f.BeginInvoke((Action)(() => { Drive?.Invoke(f); if (f.Visible) f.Close(); }));
+                        continue;
+                    }
+                    var owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
+                    if (owner != null && Files?.Count > 0)
+                    {
+                        Ui.Get<ComboBox>(owner, "fileNameComboBox").Text = Files.Dequeue();
+                        Ui.Get<Button>(owner, "openSaveButton").PerformClick();
                         continue;
                     }
                     Texts.Add(string.Join(" ", Strings(f)));

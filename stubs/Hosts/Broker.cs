@@ -143,8 +143,8 @@ namespace Hosts
         /// <summary>Issues a company (address) id for a registration and sends it to the registering user.</summary>
         void IssueAddress(BasicDeliverEventArgs ea)
         {
-            string user = (string)Dto(ea)["CurrentUserId"];
-            if (string.IsNullOrEmpty(user)) return;
+            // A program not yet given a user id listens on the empty routing key, and is answered there.
+            string user = (string)Dto(ea)["CurrentUserId"] ?? "";
             string id = _store.Change(s =>
             {
                 string a = Store.NewId("A");
