@@ -491,6 +491,7 @@ namespace Classic.Tests
                 using (var m = new Modals { Drive = f =>
                 {
                     if (!(f is Classic.AI.Forms.frm_Register)) return;
+                    Ui.Pump(3000); // its Load subscribes to the answers on the broker meanwhile
                     Ui.Click(f, "ثبتنامدرسرورToolStripMenuItem_Click");
                     for (var until = DateTime.Now.AddSeconds(20); f.Visible && DateTime.Now < until;) Ui.Pump(100);
                 } })

@@ -143,7 +143,7 @@ namespace Hosts
         /// <summary>Issues a company (address) id for a registration and sends it to the registering user.</summary>
         void IssueAddress(BasicDeliverEventArgs ea)
         {
-            // A program not yet given a user id listens on the empty routing key, and is answered there.
+            // The id goes back on the routing key of the user id sent, even an empty one.
             string user = (string)Dto(ea)["CurrentUserId"] ?? "";
             string id = _store.Change(s =>
             {
