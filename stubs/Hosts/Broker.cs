@@ -143,8 +143,8 @@ namespace Hosts
         /// <summary>Issues a company (address) id for a registration and sends it to the registering user.</summary>
         void IssueAddress(BasicDeliverEventArgs ea)
         {
-            string user = (string)Dto(ea)["CurrentUserId"];
-            if (string.IsNullOrEmpty(user)) return;
+            // The id goes back on the routing key of the user id sent, even an empty one.
+            string user = (string)Dto(ea)["CurrentUserId"] ?? "";
             string id = _store.Change(s =>
             {
                 string a = Store.NewId("A");
