@@ -340,6 +340,103 @@ namespace Classic.Tests
             }
         }
 
+        /// <summary>Runs the handler while a timer waits for the dialog of type T it opens and acts on it.</summary>
+        static void WithDialog<T>(Action open, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                act(dialog);
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void A_sale_by_weighbridge_of_goods_made_by_quick_entry_takes_their_price_from_the_rate_list()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_pelvevio.Single(n => n.id_tbl_sale_mali_FK == Y).fast_mion_kala = 3001;
+                db.SaveChanges();
+            }
+            using (new Dialogs())
+            using (var quick = new frm_fast_sabt_kala())
+            {
+                quick.Show();
+                Assert.Equal("30010002", Ui.Get<Control>(quick, "txt_cod").Text);
+                Set(quick, "txt_name", "جو");
+                Set(quick, "txt_price", "700");
+                Ui.Click(quick, "_btn_save_Click");
+            }
+
+            Scale("PU800", 4340);
+            frm_sabt_baskool form;
+            using (new Dialogs())
+                form = Ticket(30);
+            Set(form, "txt_cod", "30010002");
+            // Leaving the party box opens the rate list of the goods; Enter takes its first row.
+            WithDialog<frm_nerkh>(() => Ui.Call(form, "Txt_cod_taraf_Leave", form, EventArgs.Empty),
+                rates => Ui.Call(rates, "lstnerkh_KeyDown", rates, new KeyEventArgs(Keys.Enter)));
+            Assert.Equal("700", Ui.Get<Control>(form, "txt_nerkh").Text);
+            using (new Dialogs())
+            {
+                Assert.True(Until(() => Ui.Get<Control>(form, "nWazn").Text == "4340"));
+                Ui.Click(form, "_btn_save_Click");
+                form.Close();
+                form.Dispose();
+            }
+            Weigh(30, 12340, false);
+
+            using (var db = new DatabaseContext())
+            {
+                var ticket = Assert.Single(db.tbl_baskool_sabt.ToList());
+                Assert.Equal(new decimal?[] { 30010002, 8000, 700 }, new[] { ticket.cod_kala, ticket.wazn_khales, ticket.nerkh });
+                var line = Assert.Single(db.tbl_factor_item.ToList());
+                Assert.Equal(new decimal?[] { 30010002, 8000, 700 }, new[] { line.id_tbl_tafsili_Fk, line.tedad, line.nerkh });
+            }
+        }
+
+        [Fact]
+        public void The_weigh_slip_prints_the_tickets_figures_with_the_print_layout_defined_for_its_type()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_company.Add(new tbl_company { co_name = "باسکول نمونه", id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            using (var layouts = new frm_factor_print())
+            {
+                layouts.Show();
+                WithDialog<frm_add_factor_print>(() => Ui.Click(layouts, "_btn_add_Click"), layout =>
+                {
+                    Set(layout, "txt_noe_factor", "30");
+                    Set(layout, "txt_shomare_chap_factor", "baskool");
+                    using (new Dialogs())
+                        Ui.Click(layout, "_btn_save_Click");
+                });
+            }
+
+            Weigh(30, 4340, true);
+            Weigh(30, 12340, false); // its print question is answered yes
+
+            var slip = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
+            string shown(Control c) => c.Text + "\n" + string.Concat(c.Controls.Cast<Control>().Select(shown));
+            string text = shown(slip).Replace(",", "");
+            slip.Dispose();
+            Assert.StartsWith("قبض باسکول", slip.Text);
+            foreach (var figure in new[] { "شماره قبض: 1", "وزن پر: 12340", "وزن خالی: 4340", "وزن خالص: 8000", "نرخ: 500", "مبلغ: 4000000", "کالا: گندم" })
+                Assert.Contains(figure, text);
+            using (var db = new DatabaseContext())
+                Assert.Equal(1m, db.tbl_baskool_sabt.Single().sum_chap);
+        }
+
         [Fact]
         public void The_daily_weighbridge_report_lists_the_tickets_of_the_chosen_type()
         {

@@ -94,6 +94,8 @@ namespace Classic.form
                     vahed1 = txt_vahed.Text.Trim(),
                     zirvahed = 1,
                     price_khordeh = to_decimal(txt_price.Text) ?? 0,
+                    price_omdeh = 0,
+                    price_pakhsh = 0,
                     barcode = to_decimal(txt_barcode.Text),
                     id_tbl_sale_mali_FK = sale_mali
                 });
