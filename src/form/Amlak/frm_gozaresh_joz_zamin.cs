@@ -286,6 +286,7 @@ namespace Classic.form.Amlak
             sh_file = dg.CurrentRow.Cells["sh_file"].Value != null ? Convert.ToDecimal(dg.CurrentRow.Cells["sh_file"].Value) : 0;
             form.Amlak.frm_sabt.is_edit = true;
             form.Amlak.frm_sabt.shomareh_file = sh_file;
+            form.Amlak.frm_sabt.sh_tab = 0;
             new form.Amlak.frm_sabt().ShowDialog();
             form.Amlak.frm_sabt.is_edit = false;
             form.Amlak.frm_sabt.shomareh_file = 0;

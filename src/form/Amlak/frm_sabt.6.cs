@@ -29,7 +29,8 @@ namespace Classic.form.Amlak
                 // noe_faktor_FK is not filtered here, unlike the delete lookup. Convert.ToDecimal
                 // throws on empty or non-numeric text, and if no row matches, nothing is saved and
                 // no message is shown.
-                tbl_Amlak selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == Convert.ToDecimal(txt_s_sh_file.Text));
+                decimal s_sh_file = Convert.ToDecimal(txt_s_sh_file.Text);
+                tbl_Amlak selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == s_sh_file);
                 if (selected_by_z_sh_file != null)
                 {
                     selected_by_z_sh_file.date_sanad = txt_date.Text;

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.form.Amlak;
+using Classic.Models;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace Classic.Tests
+{
+    // The real-estate files (Amlak.frm_sabt) as their searches open them: edit and close a
+    // building file, open a land file, print a building file.
+    [Collection("db")]
+    public class RealEstateTests
+    {
+        static void Set(Control owner, string name, string text) => Ui.Get<Control>(owner, name).Text = text;
+
+        /// <summary>A year with land file 1 (Ali) and building file 2 (Reza), saved through frm_sabt as «ثبت فایل» opens it.</summary>
+        static void Files()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            frm_sabt.is_edit = false;
+            frm_sabt.shomareh_file = 0;
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                Set(form, "txt_z_name_malek", "علی");
+                Set(form, "txt_z_address_zamin", "خیابان اول");
+                Ui.Click(form, "_btn_z_save_Click");
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_sakhteman");
+                Set(form, "txt_s_name_malek", "رضا");
+                Set(form, "txt_s_zirbana", "120");
+                Set(form, "txt_s_adress_melk", "خیابان دوم");
+                Ui.Click(form, "buttonX4_Click");
+            }
+        }
+
+        /// <summary>
+        /// Lists a search's files and opens its first row as the search's menu does (frm_sabt as a
+        /// dialog); act runs on the file once it shows, then the file is closed. Message boxes are answered.
+        /// </summary>
+        static void OpenFile(Form search, Action<frm_sabt> act)
+        {
+            search.Show();
+            Ui.Click(search, "_btn_select_Click");
+            var grid = Ui.Get<RadGridView>(search, "dg");
+            grid.CurrentRow = grid.Rows[0];
+            Exception error = null;
+            var shown = new List<Form>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !shown.Contains(f)).ToList())
+                {
+                    shown.Add(f);
+                    if (f is frm_sabt file)
+                        // Run from the dialog's own loop, not in this tick, so the tick answers its messages.
+                        file.BeginInvoke(new Action(() =>
+                        {
+                            try { act(file); }
+                            catch (Exception x) { error = x; }
+                            file.Close();
+                        }));
+                    else
+                        f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                Ui.Click(search, "نمایشپروندهانتخابشدهToolStripMenuItem_Click");
+            }
+            finally
+            {
+                timer.Dispose();
+                shown.ForEach(f => f.Dispose());
+                search.Dispose();
+            }
+            if (error != null)
+                throw error;
+        }
+
+        [Fact]
+        public void A_building_file_opened_from_its_search_is_edited_and_closed_and_the_closed_files_list_shows_it()
+        {
+            Files();
+
+            OpenFile(new frm_gozaresh_joz_sakhteman(), file =>
+            {
+                Set(file, "txt_s_tel_malek", "02155555555");
+                Ui.Get<CheckBox>(file, "chk_s_close").Checked = true;
+                Ui.Click(file, "buttonX4_Click");
+            });
+
+            using (var db = new DatabaseContext())
+            {
+                var building = db.tbl_amlak.Single(n => n.noe_faktor_FK == 1000);
+                Assert.Equal((2m, "رضا", "02155555555", true), (building.sh_file, building.name_malek, building.tel_malek, building._close));
+            }
+            using (var list = new frm_gozaresh())
+            {
+                list.Show();
+                Ui.Get<RadRadioButton>(list, "rdo_melk").IsChecked = true;
+                Ui.Get<CheckBox>(list, "chk_close").Checked = true;
+                Ui.Click(list, "_btn_select_Click");
+                var row = Assert.Single(Ui.Get<RadGridView>(list, "dg").ChildRows);
+                Assert.Equal(2m, Convert.ToDecimal(row.Cells["sh_file"].Value));
+            }
+        }
+
+        [Fact]
+        public void A_land_file_opens_from_its_search_on_the_land_tab_with_its_data_after_a_building_file_was_opened()
+        {
+            Files();
+            OpenFile(new frm_gozaresh_joz_sakhteman(), file => { });
+
+            OpenFile(new frm_gozaresh_joz_zamin(), file =>
+            {
+                Assert.Equal("tab_zamin", file.tabControl1.SelectedTab.Name);
+                Assert.Equal(new[] { "1", "علی", "خیابان اول" },
+                    new[] { "txt_z_sh_file", "txt_z_name_malek", "txt_z_address_zamin" }.Select(n => Ui.Get<Control>(file, n).Text));
+            });
+        }
+
+        [Fact]
+        public void A_building_file_prints_with_its_own_data()
+        {
+            Files();
+            Form print = null;
+
+            OpenFile(new frm_gozaresh_joz_sakhteman(), file =>
+            {
+                Ui.Click(file, "buttonX11_Click");
+                print = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
+            });
+
+            string shown(Control c) => c.Text + "\n" + string.Concat(c.Controls.Cast<Control>().Select(shown));
+            string text = shown(print);
+            print.Dispose();
+            Assert.StartsWith("مشخصات ملک (ساختمان)", print.Text);
+            foreach (var field in new[] { "شماره فایل: 2", "نام مالک: رضا", "زیربنا: 120", "نشانی ملک: خیابان دوم" })
+                Assert.Contains(field, text);
+        }
+    }
+}
