@@ -424,6 +424,11 @@ namespace Classic.Tests
             }
 
             Weigh(30, 4340, true);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_temp_baskool.Single().time_v = "08:00:00 AM"; // the truck came in earlier
+                db.SaveChanges();
+            }
             Weigh(30, 12340, false); // its print question is answered yes
 
             var slip = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
@@ -431,7 +436,7 @@ namespace Classic.Tests
             string text = shown(slip).Replace(",", "");
             slip.Dispose();
             Assert.StartsWith("قبض باسکول", slip.Text);
-            foreach (var figure in new[] { "شماره قبض: 1", "وزن پر: 12340", "وزن خالی: 4340", "وزن خالص: 8000", "نرخ: 500", "مبلغ: 4000000", "کالا: گندم" })
+            foreach (var figure in new[] { "شماره قبض: 1", "وزن پر: 12340", "وزن خالی: 4340", "وزن خالص: 8000", "نرخ: 500", "مبلغ: 4000000", "کالا: گندم", "ساعت ورود: 08:00:00 AM" })
                 Assert.Contains(figure, text);
             using (var db = new DatabaseContext())
                 Assert.Equal(1m, db.tbl_baskool_sabt.Single().sum_chap);
