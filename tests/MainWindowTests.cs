@@ -52,6 +52,7 @@ namespace Classic.Tests
         [InlineData("ToolStripMenuItem7_Click", "frm_sabt_baskool", "frm_sabt_baskool.noe_baskool=12;frm_sabt_baskool.is_edit=True")]
         [InlineData("amlak_sabt_Click", "frm_sabt", "Amlak.frm_sabt.is_edit=False")]
         [InlineData("گزارشتعدادیریالیToolStripMenuItem_Click", "frm_rpt_contorl_kala", "")]
+        [InlineData("اصلاحثبتدستیToolStripMenuItem_Click", "frm_sanad_dasti", "frm_sanad_dasti.is_edit=True")]
         public void An_item_of_each_menu_group_opens_its_form_in_its_mode(string handler, string form, string mode)
         {
             TestDb.Fresh();
@@ -345,8 +346,8 @@ namespace Classic.Tests
             decimal year = Session.Login();
             using (var db = new DatabaseContext())
             {
-                foreach (var kala in new[] { 30010001m, 30010002m })
-                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = kala, name = "کالا " + kala, id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
+                foreach (var kala in new[] { Session.AzKala, Session.AzKala + 1 })
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = kala, name = "کالا " + kala, id_tbl_moien_fk = Math.Truncate(kala / 1000) * 1000, id_tbl_sale_mali_FK = year });
                 db.tbl_add_visitor.Add(new tbl_add_visitor { cod_visitor = 1, name_ = "حسن", id_tbl_sale_mali_FK = year });
                 db.SaveChanges();
             }
@@ -367,7 +368,7 @@ namespace Classic.Tests
                 Assert.DoesNotContain(m.Texts, t => t.Contains("تعریف شده نیست"));
             }
             using (var db = new DatabaseContext())
-                Assert.Equal(new[] { "30010001:5.00", "30010002:0.00" }, db.tbl_add_poorsant.Where(n => n.cod_visitor_FK == 1 && n.id_tbl_sale_mali_FK == year)
+                Assert.Equal(new[] { Session.AzKala + ":5.00", Session.AzKala + 1 + ":0.00" }, db.tbl_add_poorsant.Where(n => n.cod_visitor_FK == 1 && n.id_tbl_sale_mali_FK == year)
                     .OrderBy(n => n.id_tafsil).ToList().Select(n => n.id_tafsil + ":" + n.darsad_khordeh.ToString("0.00", CultureInfo.InvariantCulture)));
         }
 

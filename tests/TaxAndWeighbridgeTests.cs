@@ -214,7 +214,7 @@ namespace Classic.Tests
                     db.tbl_setting.Add(new tbl_setting { noe_faktor = noe, name_vorodi_or_khoroji = "باسکول " + noe, id_tbl_tafsili_Fk = Session.AzKala, ta_id_tbl_tafsili_FK = Session.TaKala, sanad_darad = true, system_cod = 60010001, id_tbl_sale_mali_FK = Y });
                     db.tbl_baskool_noe_sabt.Add(new tbl_baskool_noe_sabt { noe_baskool = noe, name = "باسکول " + noe, two_wazn = noe != 12, first_wazn_por = noe != 30, first_wazn_khali = noe == 30, id_tbl_sale_mali_FK = Y });
                 }
-                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Goods, name = "گندم", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = Y });
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Goods, name = "گندم", id_tbl_moien_fk = Math.Truncate(Goods / 1000) * 1000, id_tbl_sale_mali_FK = Y });
                 db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Party, name = "طرف حساب", id_tbl_moien_fk = 1003, id_tbl_sale_mali_FK = Y });
                 db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 5, name_sarfasl = "صندوق", reng_moien_FK = 1001, id_tbl_sale_mali_FK = Y });
                 db.tbl_add_rannandeh.Add(new tbl_add_rannandeh { shomareh_mashin = Truck, name_ranandeh = "راننده", cod_taraf = Party, cod_meli = 1234567890, wazn_khali = 4340, noe_khodro = "کامیون", id_tbl_sale_mali_FK = Y });
@@ -362,14 +362,14 @@ namespace Classic.Tests
             ScaleYear("PU800", false);
             using (var db = new DatabaseContext())
             {
-                db.tbl_pelvevio.Single(n => n.id_tbl_sale_mali_FK == Y).fast_mion_kala = 3001;
+                db.tbl_pelvevio.Single(n => n.id_tbl_sale_mali_FK == Y).fast_mion_kala = Math.Truncate(Goods / 1000) * 1000;
                 db.SaveChanges();
             }
             using (new Dialogs())
             using (var quick = new frm_fast_sabt_kala())
             {
                 quick.Show();
-                Assert.Equal("30010002", Ui.Get<Control>(quick, "txt_cod").Text);
+                Assert.Equal((Goods + 1).ToString(), Ui.Get<Control>(quick, "txt_cod").Text);
                 Set(quick, "txt_name", "جو");
                 Set(quick, "txt_price", "700");
                 Ui.Click(quick, "_btn_save_Click");
@@ -379,7 +379,7 @@ namespace Classic.Tests
             frm_sabt_baskool form;
             using (new Dialogs())
                 form = Ticket(30);
-            Set(form, "txt_cod", "30010002");
+            Set(form, "txt_cod", (Goods + 1).ToString());
             // Leaving the party box opens the rate list of the goods; Enter takes its first row.
             WithDialog<frm_nerkh>(() => Ui.Call(form, "Txt_cod_taraf_Leave", form, EventArgs.Empty),
                 rates => Ui.Call(rates, "lstnerkh_KeyDown", rates, new KeyEventArgs(Keys.Enter)));
@@ -396,9 +396,9 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 var ticket = Assert.Single(db.tbl_baskool_sabt.ToList());
-                Assert.Equal(new decimal?[] { 30010002, 8000, 700 }, new[] { ticket.cod_kala, ticket.wazn_khales, ticket.nerkh });
+                Assert.Equal(new decimal?[] { Goods + 1, 8000, 700 }, new[] { ticket.cod_kala, ticket.wazn_khales, ticket.nerkh });
                 var line = Assert.Single(db.tbl_factor_item.ToList());
-                Assert.Equal(new decimal?[] { 30010002, 8000, 700 }, new[] { line.id_tbl_tafsili_Fk, line.tedad, line.nerkh });
+                Assert.Equal(new decimal?[] { Goods + 1, 8000, 700 }, new[] { line.id_tbl_tafsili_Fk, line.tedad, line.nerkh });
             }
         }
 

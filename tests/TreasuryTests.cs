@@ -14,9 +14,10 @@ namespace Classic.Tests
     [Collection("db")]
     public class TreasuryTests
     {
-        const decimal Cash = 10010001, Bank = 10020001, Check = 10030001, Customer = 10060001, Capital = 40010001, Rent = 70010001;
+        // Cash, the received-cheque account (tbl_cod_asnad, tbl_mirilor 1) and capital are detail
+        // accounts of the shipped chart; the bank, a customer and the rent are added under its ledgers.
+        const decimal Cash = 10101001, Bank = 10102001, Check = 10201001, Customer = 10301001, Capital = 50101001, Rent = 80501002;
 
-        /// <summary>A year with its chart, one received-cheque account and its heading (tbl_mirilor 1).</summary>
         static void FreshYear()
         {
             TestDb.Fresh();
@@ -26,17 +27,8 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
-                var names = new Dictionary<decimal, string> { { Cash, "صندوق" }, { Bank, "بانک" }, { Check, "اسناد دریافتنی" }, { Customer, "علی رضایی" }, { Capital, "سرمایه" }, { Rent, "اجاره" } };
-                foreach (var g in names.Keys.Select(c => Math.Truncate(c / 10000000)).Distinct())
-                    db.tblgroups.Add(new tblgroup { id_tbl_group = g, name = "گروه", id_tbl_sale_mali_FK = y });
-                foreach (var c in names.Keys.Select(c => Math.Truncate(c / 1000000)).Distinct())
-                    db.tbl_col.Add(new tbl_col { id_tbl_col = c, name = "کل", id_tbl_group_FK = Math.Truncate(c / 10), noe_hesab = c >= 60 ? 1 : 0, mahiyat_hesab = 0, id_tbl_sale_mali_FK = y });
-                foreach (var m in names.Keys.Select(c => Math.Truncate(c / 10000)).Distinct())
-                    db.tbl_moien.Add(new tbl_moien { id_tbl_moien = m, name = "معین", id_tbl_col_fk = Math.Truncate(m / 100), id_tbl_sale_mali_FK = y });
-                foreach (var t in names)
-                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 10000), id_tbl_sale_mali_FK = y });
-                db.tbl_cod_asnad.Add(new tbl_cod_asnad { id_tbl_tafsil_FK = Check, mahiyat_cod = 1, id_tbl_sale_mali_FK = y });
-                db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 1, name_sarfasl = "اسناد دریافتنی", reng_moien_FK = 1003, id_tbl_sale_mali_FK = y });
+                foreach (var t in new Dictionary<decimal, string> { { Bank, "بانک" }, { Customer, "علی رضایی" }, { Rent, "اجاره" } })
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = t.Key, name = t.Value, id_tbl_moien_fk = Math.Truncate(t.Key / 1000) * 1000, id_tbl_sale_mali_FK = y });
                 db.SaveChanges();
             }
         }

@@ -119,10 +119,11 @@ namespace Classic.form
             frm_daryaft_naghd.is_edit = false;
         }
 
-        private void show_sanad_dasti()
+        private void show_sanad_dasti(bool edit = false)
         {
-            frm_sanad_dasti.is_edit = false;
+            frm_sanad_dasti.is_edit = edit;
             new frm_sanad_dasti().ShowDialog();
+            frm_sanad_dasti.is_edit = false;
         }
 
         private void btn_soodoor_sanad_Click(object sender, EventArgs e) { show_sanad(false); }
@@ -144,6 +145,7 @@ namespace Classic.form
         private void دریافتنقدوکارتToolStripMenuItem_Click(object sender, EventArgs e) { show_daryaft_naghd(false); }
         private void اصلاحنقدوکارتToolStripMenuItem_Click(object sender, EventArgs e) { show_daryaft_naghd(true); }
         private void ثبتدستیToolStripMenuItem_Click(object sender, EventArgs e) { show_sanad_dasti(); }
+        private void اصلاحثبتدستیToolStripMenuItem_Click(object sender, EventArgs e) { show_sanad_dasti(true); }
         #endregion
 
         #region treasury
@@ -453,6 +455,9 @@ namespace Classic.form
                     new ToolStripMenuItem("فاکتور اتوماتیک مالیاتی", null, (s, e) => new frm_factor_automatic_maliyati().ShowDialog()) { Name = "menu_factor_automatic" },
                     new ToolStripMenuItem("خواندن اطلاعات ترازو", null, (s, e) => new frm_tarazoo_radin().ShowDialog()) { Name = "menu_tarazoo" },
                 });
+                // The manual voucher's edit ("اصلاح ثبت دستی", the form's own title in that mode), beside its entry.
+                حسابداریToolStripMenuItem.DropDownItems.Insert(حسابداریToolStripMenuItem.DropDownItems.IndexOf(ثبتدستیToolStripMenuItem) + 1,
+                    new ToolStripMenuItem("اصلاح ثبت دستی", null, اصلاحثبتدستیToolStripMenuItem_Click) { Name = "menu_eslah_sanad_dasti" });
                 خزانهداریToolStripMenuItem.DropDownItems.Add(new ToolStripMenuItem("ثبت اسناد دریافتنی مشتری", null, (s, e) => new frm_asnad().ShowDialog()) { Name = "menu_asnad" });
             }
             menu_mayeneh.Visible = frm_login._pelvevio.Any(n => n.mayeneh_fani);
