@@ -55,7 +55,7 @@ namespace Classic.form
 
         public List<class_report.rpt_search> rpt_serch_List;
 
-        public List<class_report.rpt_search_tel_adress_mob> rpt_search_tel_adress_mob;
+        public List<class_report.rpt_search_tel_adress_mob> rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
 
 
 

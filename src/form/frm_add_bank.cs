@@ -91,7 +91,7 @@ namespace Classic.form
                 }
                 if (is_new)
                 {
-                    tafsil = new tbl_tafsil { id_tbl_tafsil = cod, C_closed = false, id_tbl_moien_fk = moin, id_tbl_sale_mali_FK = sal };
+                    tafsil = new tbl_tafsil { id_tbl_tafsil = cod, C_closed = false, id_tbl_moien_fk = moin, date = frm_main.start_date, id_tbl_sale_mali_FK = sal };
                     db.tbl_tafsil.Add(tafsil);
                 }
                 tafsil.name = txt_name.Text.Trim();

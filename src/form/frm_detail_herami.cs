@@ -293,6 +293,7 @@ namespace Classic.form
                         Class_pelvevio.msg_mirilor_info("مدت اعتبار شما تمام شده برای تمدید مجدد عدد نمایش داده شده را به پشتیبان بدهید");
                         frm_pass_.numer = 130;
                         new frm_pass_().ShowDialog();
+                        return false;
                     }
                     else
                     {

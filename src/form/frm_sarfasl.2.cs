@@ -35,7 +35,7 @@ namespace Classic.form
                     db.SaveChanges();
                     frm_example.message_update();
                     bs_col.EndEdit();
-                    dg_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
+                    bs_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
                 }
 
                 else
@@ -69,7 +69,7 @@ namespace Classic.form
                     txt_cod_col.Text = (decimal.Parse(txt_cod_col.Text) + 100000).ToString();
                     txt_name_col.Clear();
                     txt_name_col.Focus();
-                    dg_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
+                    bs_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
                 }
 
 
@@ -140,7 +140,7 @@ namespace Classic.form
                         db.tbl_col.Remove(col);
                         db.SaveChanges();
                         frm_example.message_delete();
-                        dg_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
+                        bs_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_contorol_group);
                     }
                 }
             }
@@ -258,7 +258,7 @@ namespace Classic.form
                     db.SaveChanges();
                     frm_example.message_update();
                     bs_moien.EndEdit();
-                    dg_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
+                    bs_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
 
                     // The context is replaced after an edit is saved, so later queries do not
                     // reuse entities cached by this context.
@@ -295,7 +295,7 @@ namespace Classic.form
                     txt_name_moien.Focus();
 
 
-                    dg_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
+                    bs_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
 
                 }
             }

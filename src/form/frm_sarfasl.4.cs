@@ -210,7 +210,7 @@ namespace Classic.form
             bs_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_group.Value);
 
             dg_col.EndEdit();
-            dg_col.DataSource = Class_pelvevio.select_tbl_col_by_id(id_tbl_group.Value);
+            dg_col.DataSource = bs_col;
 
 
         }

@@ -177,9 +177,9 @@ namespace Classic.form
             }
             else
             {
-                // Duplicate check compares the typed code with stored keys as is, while
-                // insert_tbl_group stores the code padded with seven zeros.
-                decimal cod = txt_cod_group.Text.Trim().Length > 0 ? decimal.Parse(txt_cod_group.Text) : decimal.Zero;
+                // Duplicate check compares the stored key, the typed code padded with seven
+                // zeros as insert_tbl_group stores it.
+                decimal cod = txt_cod_group.Text.Trim().Length > 0 ? decimal.Parse(txt_cod_group.Text + "0000000") : decimal.Zero;
              
                     if (db.tblgroups.Any(n =>
                                 n.id_tbl_group == cod &&

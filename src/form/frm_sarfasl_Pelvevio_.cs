@@ -102,7 +102,7 @@ namespace Classic.form
 
                     // Reloads the sub-account grid for the same group so the deleted row
                     // disappears.
-                    dg_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
+                    bs_moien.DataSource = Class_pelvevio.select_tbl_moien_by_id(id_tbl_col);
                 }
             }
 

@@ -173,7 +173,7 @@ namespace Hosts
             }
             if (series.Count == 0)
             {
-                var numbers = Regex.Matches(block.Success ? prompt.Remove(block.Index, block.Length) : prompt ?? "", @"-?\d[\d,]*(?:\.\d+)?")
+                var numbers = Regex.Matches(block.Success ? prompt.Remove(block.Index, block.Length) : prompt ?? "", @"-?[0-9][0-9,]*(?:\.[0-9]+)?")
                     .Cast<Match>().Select(m => double.Parse(m.Value.Replace(",", ""), Inv)).ToList();
                 count = numbers.Count;
                 if (numbers.Count > 0) series.Add(("اعداد متن", numbers));

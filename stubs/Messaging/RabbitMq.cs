@@ -19,6 +19,10 @@ namespace Shared.Messaging.Standard.RabbitMq
         /// <summary>Binds a durable queue to the topic exchange and hands each delivery to the handler, which acks or nacks it.</summary>
         Task SubscribeWithAck<T>(string exchange, string routingKey, Func<T, ulong, Task> handler);
         Task Ack(ulong deliveryTag);
+        /// <summary>
+        /// With requeue the message goes back to its queue once; nacked again when it comes back, it
+        /// is dropped (the callers nack with requeue too the messages they will never show).
+        /// </summary>
         Task Nack(ulong deliveryTag, bool requeue);
         /// <summary>Request/reply: sends the command to the queue named by its Port and waits for the reply.</summary>
         Task<CommandResponse<T>> SendCommand<T>(CommandMessage command);
@@ -57,6 +61,7 @@ namespace Shared.Messaging.Standard.RabbitMq
         readonly object _sync = new object(), _tokenSync = new object();
         readonly HashSet<string> _exchanges = new HashSet<string>();
         readonly ConcurrentDictionary<string, TaskCompletionSource<byte[]>> _pending = new ConcurrentDictionary<string, TaskCompletionSource<byte[]>>();
+        readonly ConcurrentDictionary<ulong, bool> _redelivered = new ConcurrentDictionary<ulong, bool>();
         IConnection _connection;
         IModel _consumer, _publisher, _rpc;
         string _token;
@@ -203,6 +208,7 @@ namespace Shared.Messaging.Standard.RabbitMq
             consumer.Received += (s, ea) =>
             {
                 var tag = ea.DeliveryTag;
+                _redelivered[tag] = ea.Redelivered;
                 var props = ea.BasicProperties;
                 var body = ea.Body.ToArray();
                 Task.Run(async () =>
@@ -237,6 +243,7 @@ namespace Shared.Messaging.Standard.RabbitMq
             try
             {
                 var ch = ConsumerChannel();
+                _redelivered.TryRemove(deliveryTag, out _);
                 lock (ch) ch.BasicAck(deliveryTag, false);
                 return Task.CompletedTask;
             }
@@ -248,7 +255,8 @@ namespace Shared.Messaging.Standard.RabbitMq
             try
             {
                 var ch = ConsumerChannel();
-                lock (ch) ch.BasicNack(deliveryTag, false, requeue);
+                bool again = _redelivered.TryRemove(deliveryTag, out var r) && r;
+                lock (ch) ch.BasicNack(deliveryTag, false, requeue && !again);
                 return Task.CompletedTask;
             }
             catch (Exception ex) { return Task.FromException(ex); }
