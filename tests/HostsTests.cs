@@ -311,5 +311,86 @@ namespace Classic.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void A_message_the_main_window_will_not_show_leaves_its_queue()
+        {
+            WebYear();
+            string text = "پیام آزمون " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (new Dialogs())
+            {
+                var main = new frm_main();
+                main.Show();
+                // A message of a type the window does not show, then one it shows; sent again each second until bound.
+                var sent = DateTime.MinValue;
+                Assert.True(Until(() =>
+                {
+                    if (DateTime.Now - sent > TimeSpan.FromSeconds(1))
+                    {
+                        Post(Central + "notify", new { UserId = frm_login.CurrentUserId, Msg = "نوع دیگر", TypeMessage = "Other", Kind = "message" });
+                        Post(Central + "notify", new { UserId = frm_login.CurrentUserId, Msg = text, Kind = "message" });
+                        sent = DateTime.Now;
+                    }
+                    return Toast(text) != null;
+                }, 20), "no notification");
+                Ui.Pump(1000);
+                main.Dispose();
+            }
+            // The window's subscription is gone; what is left in the queue reaches the next subscriber.
+            (Provider.GetService<Shared.Messaging.Standard.RabbitMq.IMessageBusDynamic>() as IDisposable)?.Dispose();
+            var bus = Provider.GetRequiredService<Shared.Messaging.Standard.RabbitMq.IMessageBusDynamic>();
+            int left = 0;
+            bus.SubscribeWithAck<Shared.Messaging.Standard.DTOs.RabbitOnlineDto>("Mirilor.Exchange", frm_login.CurrentUserId, async (message, tag) =>
+            {
+                Interlocked.Increment(ref left);
+                await bus.Ack(tag);
+            }).Wait();
+            Ui.Pump(2000);
+            Assert.Equal(0, left);
+        }
+
+        [Fact]
+        public void The_ai_analysis_of_the_pyramid_report_answers_from_its_figures_and_not_once_the_trial_has_expired()
+        {
+            string Expiry(int days) => class_report.new_EncryptString(Classic.Extentions.DateTimes.DateTimeExtensions.ToShamsi(DateTime.Now.AddDays(days)));
+            WebYear(co => co.exp = Expiry(4));
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 10301001, name = "مشتری الف", id_tbl_moien_fk = 10301, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 30010001, name = "برنج", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = Session.Year });
+                Sale(db, 1, "1403/01/10", 30010001, 2, 100000);
+                Sale(db, 2, "1403/02/10", 30010001, 3, 120000);
+            }
+            frm_main.start_date = Classic.Extentions.DateTimes.DateTimeExtensions.ToShamsi(DateTime.Now);
+            using (var d = new Dialogs())
+            {
+                var report = new frm_rpt_herami();
+                report.Show();
+                foreach (var (box, date) in new[] { ("txt_az_date_jari", "1403/02/01"), ("txt_ta_date_jari", "1403/02/31"), ("txt_az_date_mabna", "1403/01/01"), ("txt_ta_date_mabna", "1403/01/31") })
+                    Ui.Get<Control>(report, box).Text = date;
+                Ui.Click(report, "_btn_select_Click");
+                var form = new frm_detail_herami();
+                form.Show();
+                var answer = Ui.Get<Control>(form, "txt_ai_result");
+                Ui.Click(form, "_btn_select_Click");
+                Assert.True(Until(() => answer.Text != "", 20), string.Join("|", d.Texts));
+                Assert.Contains("تحلیل خودکار (herami_kala)", answer.Text);
+                // The sales of the current period (3 x 120,000) are among the figures read.
+                Assert.Contains("بیشترین 360,000", answer.Text);
+
+                using (var db = new DatabaseContext())
+                {
+                    db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Session.Year).exp = Expiry(-10);
+                    db.SaveChanges();
+                }
+                answer.Text = "";
+                Ui.Click(form, "_btn_select_Click");
+                Assert.Contains(d.Texts, t => t.Contains("مدت اعتبار شما تمام شده"));
+                Ui.Pump(3000);
+                Assert.Equal("", answer.Text);
+                form.Dispose();
+                report.Dispose();
+            }
+        }
     }
 }

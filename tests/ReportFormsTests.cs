@@ -324,5 +324,56 @@ namespace Classic.Tests
                 Assert.Equal(new[] { 500000m, 300000m }, D(total, "m_bed_az_date", "m_bed_ta_date"));
             }
         }
+
+        [Fact]
+        public void The_daybook_nets_each_voucher_per_general_account_within_the_dates()
+        {
+            Year();
+            Voucher(1, "1403/02/01", Cash, Customer, 500000);
+            Voucher(2, "1403/03/01", Customer, Cash, 200000);
+            Voucher(3, "1403/03/05", Cash, Kala1, 70000);
+            Voucher(4, "1403/05/01", Cash, Customer, 90000);
+            using (var f = Open<frm_rpt_daftar_rooznameh>())
+            {
+                Set(f, "txt_az_date", "1403/01/01");
+                Set(f, "txt_ta_date", "1403/04/31");
+                Ui.Click(f, "_btn_select_Click");
+                var rows = Rows(f, "dg_rpt").Select(r => (D(r, "sh_sanad"), D(r, "id_tbl_col"), D(r, "m_bed"), D(r, "m_bes"))).ToList();
+                Assert.Equal(new[] { (1m, 20m, 0m, 500000m), (1m, 10m, 500000m, 0m), (2m, 10m, 0m, 200000m), (2m, 20m, 200000m, 0m), (3m, 30m, 0m, 70000m), (3m, 10m, 70000m, 0m) }, rows);
+                Assert.Equal("دارایی جاری", Val(Rows(f, "dg_rpt")[1], "name"));
+            }
+        }
+
+        [Fact]
+        public void Items_without_movement_are_listed_again_on_a_second_run()
+        {
+            Year();
+            Stock();
+            Invoice(1, 2, "1403/04/01", 1, (Kala1, 7, 700));
+            using (var db = new DatabaseContext())
+            {
+                // Accounts made in the chart of accounts are open ones.
+                foreach (var t in db.tbl_tafsil) t.C_closed = false;
+                db.SaveChanges();
+            }
+            using (var f = Open<frm_rpt_aghlam_bedun_gardesh>())
+            using (var d = new Dialogs())
+            {
+                Set(f, "txt_az_date", "1403/04/01");
+                Set(f, "txt_ta_date", "1403/12/29");
+                for (int run = 0; run < 2; run++)
+                {
+                    Ui.Click(f, "_btn_select_Click"); // async: the button comes back on when the run ends
+                    var button = Ui.Get<Control>(f, "_btn_select");
+                    for (var until = DateTime.Now.AddSeconds(10); !button.Enabled && DateTime.Now < until;)
+                        Ui.Pump(20);
+                    Assert.True(button.Enabled);
+                    var rows = Rows(f, "dg");
+                    Assert.Equal(new[] { Kala2 }, rows.Select(r => D(r, "cod_kala")));
+                    Assert.Equal((1m, "روغن"), (D(rows[0], "mandeh"), (string)Val(rows[0], "name_kala")));
+                }
+                Assert.Empty(d.Texts);
+            }
+        }
     }
 }

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Classic.form;
+using Classic.Models;
+using Xunit;
+
+namespace Classic.Tests
+{
+    // The chart of accounts (frm_sarfasl), the account search (Frm_Search) and the chart's print
+    // (frm_chap_sarfasl), driven through their handlers as the buttons and grid clicks run them.
+    [Collection("db")]
+    public class ChartTests
+    {
+        static void Set(Form f, string box, string text) => Ui.Get<Control>(f, box).Text = text;
+        static string Text(Form f, string box) => Ui.Get<Control>(f, box).Text;
+
+        // The codes a grid shows in its first column.
+        static decimal[] Codes(Form f, string grid) => Ui.Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>()
+            .Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells[0].Value)).ToArray();
+
+        // A click on a grid's row: it becomes the current row and the grid's CellClick runs.
+        static void Pick(Form f, string grid, int row)
+        {
+            var g = Ui.Get<DataGridView>(f, grid);
+            g.CurrentCell = g.Rows[row].Cells[0];
+            if (grid != "dg_tafsili")
+                Ui.Call(f, grid + "_CellClick", g, new DataGridViewCellEventArgs(0, row));
+        }
+
+        [Fact]
+        public void Each_level_of_the_chart_shows_its_own_accounts_and_proposes_the_next_code_under_the_row_picked()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.tblgroups.Add(new tblgroup { id_tbl_group = 10000000, name = "دارایی", id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+            using (var d = new Dialogs { Answer = DialogResult.No })
+            using (var f = new frm_sarfasl())
+            {
+                f.Show();
+                Set(f, "txt_cod_group", "1");
+                Set(f, "txt_name_group", "تکراری");
+                Ui.Click(f, "_btn_save_group_Click");
+                Assert.Contains(d.Texts, t => t.Contains("از قبل"));
+
+                Ui.Click(f, "_btn_add_group_Click");
+                Assert.Equal("2", Text(f, "txt_cod_group"));
+                Set(f, "txt_name_group", "بدهی");
+                Ui.Click(f, "_btn_save_group_Click");
+
+                Pick(f, "dg_group", 0);
+                Ui.Click(f, "tab_col_Click");
+                Ui.Click(f, "_btn_add_col_Click");
+                Set(f, "txt_name_col", "دارایی جاری");
+                Ui.Click(f, "_btn_save_col_Click");
+                Pick(f, "dg_col", 0);
+                Ui.Click(f, "tab_moien_Click");
+                Ui.Click(f, "btn_add_moien_Click");
+                Assert.Equal("11001000", Text(f, "txt_cod_moien"));
+                Set(f, "txt_name_moien", "صندوق");
+                Ui.Click(f, "btn_save_moien_Click");
+                Pick(f, "dg_moien", 0);
+                Ui.Click(f, "tab_tafsil_Click");
+                foreach (var name in new[] { "صندوق مرکزی", "صندوق شعبه" })
+                {
+                    Ui.Click(f, "btn_add_tafsil_Click");
+                    Set(f, "txt_name_tafsil", name);
+                    Ui.Click(f, "btn_save_tafsil_Click");
+                }
+                Assert.Equal(new[] { 11001001m, 11001002m }, Codes(f, "dg_tafsili"));
+
+                // The second group's heading has no ledgers of its own.
+                Pick(f, "dg_group", 1);
+                Ui.Click(f, "tab_col_Click");
+                Ui.Click(f, "_btn_add_col_Click");
+                Set(f, "txt_name_col", "بدهی جاری");
+                Ui.Click(f, "_btn_save_col_Click");
+                Assert.Equal(new[] { 21000000m }, Codes(f, "dg_col"));
+                Pick(f, "dg_col", 0);
+                Ui.Click(f, "tab_moien_Click");
+                Assert.Empty(Codes(f, "dg_moien"));
+                Ui.Click(f, "btn_add_moien_Click");
+                Assert.Equal("21001000", Text(f, "txt_cod_moien"));
+
+                // Back on the first group, each level shows its own rows and the next detail code follows them.
+                Pick(f, "dg_group", 0);
+                Ui.Click(f, "tab_col_Click");
+                Assert.Equal(new[] { 11000000m }, Codes(f, "dg_col"));
+                Pick(f, "dg_col", 0);
+                Ui.Click(f, "tab_moien_Click");
+                Assert.Equal(new[] { 11001000m }, Codes(f, "dg_moien"));
+                Pick(f, "dg_moien", 0);
+                Ui.Click(f, "tab_tafsil_Click");
+                Assert.Equal(new[] { 11001001m, 11001002m }, Codes(f, "dg_tafsili"));
+                Ui.Click(f, "btn_add_tafsil_Click");
+                Assert.Equal("11001003", Text(f, "txt_cod_tafsil"));
+                Assert.DoesNotContain(d.Texts, t => t.Contains("خطایی"));
+            }
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new[] { 10000000m, 20000000m }, db.tblgroups.OrderBy(n => n.id_tbl_group).Select(n => n.id_tbl_group).ToArray());
+                Assert.Equal(new[] { 11001000m, 11001000m }, db.tbl_tafsil.Select(n => n.id_tbl_moien_fk).ToArray());
+            }
+        }
+
+        [Fact]
+        public void The_search_narrows_by_name_and_by_phone_and_finds_no_barcode_where_no_item_has_one()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_col.Add(new tbl_col { id_tbl_col = 20, name = "بدهی جاری", id_tbl_sale_mali_FK = year });
+                db.tbl_moien.Add(new tbl_moien { id_tbl_moien = 2001, name = "مشتریان", id_tbl_col_fk = 20, id_tbl_sale_mali_FK = year });
+                foreach (var (cod, name, tel) in new[] { (20010001m, "علی رضایی", "02155501"), (20010002m, "حسن کریمی", "02177702"), (20010003m, "رضا احمدی", null) })
+                {
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = 2001, id_tbl_sale_mali_FK = year });
+                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = cod, tel = tel, id_tbl_sale_mali_FK = year });
+                }
+                db.SaveChanges();
+            }
+            frm_main.lst_tbl_range = new List<tbl_range>();
+            using (new Dialogs())
+            using (var f = new Frm_Search())
+            {
+                f.Show();
+                decimal[] Rows() => Ui.Get<DataGridView>(f, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)).ToArray();
+                Assert.Equal(3, Rows().Length);
+                Set(f, "txt_search", "رضا");
+                Assert.Equal(new[] { 20010001m, 20010003m }, Rows());
+
+                Ui.Click(f, "براساسبارکدToolStripMenuItem_Click");
+                Set(f, "txt_search", "5");
+                Assert.Empty(Rows());
+
+                Ui.Click(f, "براساستلفنToolStripMenuItem_Click");
+                Assert.Equal(new[] { 20010001m, 20010002m }, Rows().OrderBy(n => n));
+                Set(f, "txt_search", "777");
+                Assert.Equal(new[] { 20010002m }, Rows());
+            }
+        }
+
+        [Fact]
+        public void A_bank_added_in_its_window_is_in_the_print_of_the_chart()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_moien.Add(new tbl_moien { id_tbl_moien = 1002, name = "بانک ها", id_tbl_col_fk = 10, id_tbl_sale_mali_FK = year });
+                db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 6, name_sarfasl = "بانک", reng_moien_FK = 1002, id_tbl_sale_mali_FK = year });
+                db.SaveChanges();
+            }
+            frm_main.start_date = "1403/02/10";
+            using (new Dialogs())
+            {
+                using (var bank = new frm_add_bank())
+                {
+                    bank.Show();
+                    Assert.Equal("1003", Text(bank, "txt_cod"));
+                    Set(bank, "txt_name", "بانک ملی");
+                    Set(bank, "txt_shenaseh", "0101-55");
+                    Ui.Click(bank, "_btn_save_Click");
+                }
+                using (var print = new frm_chap_sarfasl())
+                {
+                    print.Show();
+                    Ui.Click(print, "_btn_select_Click");
+                    var rows = Ui.Get<DataGridView>(print, "dg_").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                    Assert.Equal(new[] { 1003m }, rows.Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)));
+                    Assert.Equal("بانک ملی", rows[0].Cells["name"].Value);
+                }
+            }
+        }
+    }
+}
