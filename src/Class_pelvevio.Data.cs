@@ -31,15 +31,6 @@ namespace Classic
             }
         }
 
-        /// <summary>
-        /// Rows that a grid binds after the context is gone: plain entities, not lazy-loading
-        /// proxies (their navigation properties would need the disposed context).
-        /// </summary>
-        static T ba_db_bedun_proxy<T>(Func<DatabaseContext, T> kar)
-        {
-            return ba_db(db => { db.Configuration.ProxyCreationEnabled = false; return kar(db); });
-        }
-
         #region next ids and numbers
         public static decimal find_max_id_tbl_factor_in_tbl_factor() { return ba_db(IdGeneratorService.GetNextFactorId); }
         public static decimal find_max_id_tbl_factor_item() { return ba_db(IdGeneratorService.GetNextFactorItemId); }
@@ -157,7 +148,7 @@ namespace Classic
 
         public static List<tblgroup> select_tbl_group()
         {
-            return ba_db_bedun_proxy(db => db.tblgroups.Where(n => n.id_tbl_sale_mali_FK == sal).OrderBy(n => n.id_tbl_group).ToList());
+            return ba_db(db => db.tblgroups.Where(n => n.id_tbl_sale_mali_FK == sal).OrderBy(n => n.id_tbl_group).ToList());
         }
 
         public static string select_tbl_group_by_id(decimal id)
@@ -167,17 +158,17 @@ namespace Classic
 
         public static List<tbl_col> select_tbl_col_by_id(decimal id_group)
         {
-            return ba_db_bedun_proxy(db => db.tbl_col.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_group_FK == id_group).OrderBy(n => n.id_tbl_col).ToList());
+            return ba_db(db => db.tbl_col.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_group_FK == id_group).OrderBy(n => n.id_tbl_col).ToList());
         }
 
         public static List<tbl_moien> select_tbl_moien_by_id(decimal id_col)
         {
-            return ba_db_bedun_proxy(db => db.tbl_moien.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_col_fk == id_col).OrderBy(n => n.id_tbl_moien).ToList());
+            return ba_db(db => db.tbl_moien.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_col_fk == id_col).OrderBy(n => n.id_tbl_moien).ToList());
         }
 
         public static List<tbl_tafsil> select_tbl_tafsili_by_id(decimal id_moien)
         {
-            return ba_db_bedun_proxy(db => db.tbl_tafsil.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_moien_fk == id_moien).OrderBy(n => n.id_tbl_tafsil).ToList());
+            return ba_db(db => db.tbl_tafsil.Where(n => n.id_tbl_sale_mali_FK == sal && n.id_tbl_moien_fk == id_moien).OrderBy(n => n.id_tbl_tafsil).ToList());
         }
 
         public static List<tbl_tafsil> select_tbl_tafsili_by_moien_and_text2(decimal id_moien, string text)
