@@ -10,6 +10,9 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^[^:]*: *//')
 cp "$packages"/xunit.runner.console/2.9.3/tools/net48/xunit* bin/Debug/net48/
 cd bin/Debug/net48
 export MONO_IOMAP=all
+# Mono's file dialogs open on the Desktop folder when the program's folder is not found, and stop
+# with an error where a fresh machine has none.
+mkdir -p "$HOME/Desktop"
 cmd=(mono xunit.console.exe Classic.Tests.dll -parallel none -noshadow -xml ../../results.xml "$@")
 if [ -z "${DISPLAY:-}" ]; then cmd=(xvfb-run -a -s "-screen 0 1280x1024x24" "${cmd[@]}"); fi
 "${cmd[@]}"
