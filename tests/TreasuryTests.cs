@@ -10,7 +10,7 @@ using Xunit;
 namespace Classic.Tests
 {
     // Vouchers and treasury (issue 28): temporary vouchers and their finalising, cheques registered
-    // with their voucher, the manual voucher's edit.
+    // with their voucher, the manual voucher's edit, the cash receipt's banks.
     [Collection("db")]
     public class TreasuryTests
     {
@@ -142,7 +142,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void A_manual_voucher_typed_by_its_number_loads_into_the_fields_and_its_edit_keeps_debit_and_credit()
+        public void A_manual_voucher_typed_by_its_number_loads_into_the_fields_and_its_edit_keeps_debit_and_credit_and_the_typed_amount()
         {
             FreshYear();
             Func<bool, frm_sanad_dasti> open = edit =>
@@ -153,10 +153,21 @@ namespace Classic.Tests
                 return form;
             };
             Action<Form, string, object> set = (form, name, value) => Ui.Get<Control>(form, name).Text = value.ToString();
+            // The amount is typed as the keyboard does: the box has the focus and gets a character
+            // message per key, so its TextChanged puts the separators in while the user types.
+            Action<Form, string> type = (form, keys) =>
+            {
+                var box = Ui.Get<Control>(form, "txt_number");
+                box.Focus();
+                Ui.Pump(50);
+                foreach (char c in keys)
+                    Ui.Call(box, "WndProc", Message.Create(box.Handle, 0x102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero));
+            };
             var f = open(false);
             set(f, "txt_cod_daramad", Rent);
             set(f, "txt_cod_taraf_daramad", Cash);
-            set(f, "txt_number", "300000");
+            type(f, "1250+"); // "+" stands for three zeros
+            Assert.Equal("1,250,000", Ui.Get<Control>(f, "txt_number").Text);
             set(f, "txt_sharh", "اجاره");
             using (new Dialogs())
                 Ui.Click(f, "_btn_save_Click");
@@ -169,16 +180,42 @@ namespace Classic.Tests
                 Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
                 Assert.Equal((Rent.ToString(), edit == 0 ? Cash.ToString() : Bank.ToString(), "اجاره"),
                     (Ui.Get<Control>(f, "txt_cod_daramad").Text, Ui.Get<Control>(f, "txt_cod_taraf_daramad").Text, Ui.Get<Control>(f, "txt_sharh").Text));
-                Assert.Equal(300000m + edit * 150000m, decimal.Parse(Ui.Get<Control>(f, "txt_number").Text.Replace(",", "")));
+                Assert.Equal(edit == 0 ? 1250000m : 4500000m, decimal.Parse(Ui.Get<Control>(f, "txt_number").Text.Replace(",", "")));
+                type(f, "4500000"); // the focus leaves the number box, which loads the voucher again
+                Assert.Equal("4,500,000", Ui.Get<Control>(f, "txt_number").Text);
                 set(f, "txt_cod_taraf_daramad", Bank);
-                set(f, "txt_number", "450,000");
                 Assert.True(f.ValidateChildren()); // the user leaves the amount box for the edit button
                 using (new Dialogs())
                     Ui.Click(f, "_btn_edit_Click");
                 f.Dispose();
                 var lines = Lines(1);
-                Assert.Equal(new[] { (Rent, 450000m, 0m), (Bank, 0m, 450000m) }, lines.OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.mab_bes.Value)));
+                Assert.Equal(new[] { (Rent, 4500000m, 0m), (Bank, 0m, 4500000m) }, lines.OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.mab_bes.Value)));
             }
+        }
+
+        [Fact]
+        public void The_cash_receipt_offers_the_banks_to_deposit_into()
+        {
+            FreshYear();
+            frm_daryaft_naghd.is_edit = false;
+            frm_daryaft_naghd.name_frm = "دریافت نقد و کارت";
+            var f = new frm_daryaft_naghd();
+            f.Show();
+            // The search opens modal; its rows are read while it is open, then it is closed.
+            decimal[] listed = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.OfType<Frm_Search>().FirstOrDefault();
+                if (search == null) return;
+                listed = Ui.Get<DataGridView>(search, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)).ToArray();
+                search.Close();
+            };
+            timer.Start();
+            Ui.Click(f, "btn_search_daramad_Click");
+            timer.Dispose();
+            f.Dispose();
+            Assert.Equal(new[] { Bank }, listed);
         }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server (MariaDB here): an EF command interceptor that runs the T-SQL the program sends
 // (batches, IF [NOT] EXISTS / OBJECT_ID ... BEGIN..END, EXEC('...'), CREATE PROCEDURE with a T-SQL body, ISNULL,
-// sys.tables, [names], dbo., TOP n, BACKUP DATABASE ...) as MariaDB SQL, translating construct by construct.
+// sys.tables, [names], dbo., TOP n, BACKUP DATABASE ...) as MariaDB SQL, translating construct by construct; it also
+// mends the served MySQL provider's LIKE of a parameter in EF's own SQL.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -8,6 +9,7 @@ using System.Data.Common;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace DbCompat
 {
@@ -24,12 +26,27 @@ namespace DbCompat
 
         public override void ReaderExecuting(DbCommand command, DbCommandInterceptionContext<DbDataReader> interceptionContext)
         {
+            LikeOfParameter(command);
             if (!interceptionContext.IsExecutionSuppressed) RunAllButLast(command);
         }
 
         public override void ScalarExecuting(DbCommand command, DbCommandInterceptionContext<object> interceptionContext)
         {
+            LikeOfParameter(command);
             if (!interceptionContext.IsExecutionSuppressed) RunAllButLast(command);
+        }
+
+        static readonly Regex LikePattern = new Regex(@"LIKE '(%?)(p__linq__\d+)(%?)'");
+
+        /// <summary>
+        /// MySql.Data.Entity 6.9 writes Contains/StartsWith/EndsWith of a variable as LIKE '%p__linq__0%', the
+        /// parameter's name inside the pattern; the pattern is made from the parameter's value instead.
+        /// </summary>
+        static void LikeOfParameter(DbCommand command)
+        {
+            if (command.CommandText?.IndexOf("LIKE '", StringComparison.Ordinal) >= 0)
+                command.CommandText = LikePattern.Replace(command.CommandText, m => !command.Parameters.Contains(m.Groups[2].Value) ? m.Value
+                    : "LIKE CONCAT('" + m.Groups[1].Value + "', @" + m.Groups[2].Value + ", '" + m.Groups[3].Value + "')");
         }
 
         public override void NonQueryExecuted(DbCommand command, DbCommandInterceptionContext<int> interceptionContext) => Failed(command, interceptionContext.Exception);

@@ -129,7 +129,8 @@ namespace TextBoxtest
             if (TypeNumricOnly)
             {
                 char d = LatinDigit(c);
-                if (d == c) return;
+                // "+" passes too: the program's amount boxes turn it into three zeros.
+                if (d == c || c == '+') return;
                 if (d != '\0') { e.Handled = true; SelectedText = d.ToString(); return; }
             }
             bool latin = (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z');
@@ -181,6 +182,22 @@ namespace TextBoxtest
             SelectionStart = pos;
         }
 
+        /// <summary>
+        /// Text set while the box has the focus (a TextChanged handler that formats what is typed)
+        /// keeps the caret's place from the end, so typing goes on where it was.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (!Focused) { base.Text = value; return; }
+                int fromEnd = TextLength - SelectionStart;
+                base.Text = value;
+                SelectionStart = Math.Max(0, TextLength - fromEnd);
+            }
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             // When the separators are put in, setting Text has already raised TextChanged.
@@ -188,7 +205,7 @@ namespace TextBoxtest
             base.OnTextChanged(e);
         }
 
-        /// <summary>Shows the number with thousands separators; the caret keeps its place from the end.</summary>
+        /// <summary>Shows the number with thousands separators.</summary>
         private bool FormatThousands()
         {
             string raw = Text.Replace(",", "");
@@ -200,13 +217,8 @@ namespace TextBoxtest
             if (whole.Length == 0 || !decimal.TryParse(whole, NumberStyles.None, CultureInfo.InvariantCulture, out decimal v)) return false;
             string shown = neg + v.ToString("#,0", CultureInfo.InvariantCulture) + (dot >= 0 ? raw.Substring(dot) : "");
             if (shown == Text) return false;
-            int fromEnd = Text.Length - SelectionStart;
             _formatting = true;
-            try
-            {
-                Text = shown;
-                SelectionStart = Math.Max(0, shown.Length - fromEnd);
-            }
+            try { Text = shown; }
             finally { _formatting = false; }
             return true;
         }
