@@ -33,12 +33,8 @@ namespace Classic.Tests
         public void Each_level_of_the_chart_shows_its_own_accounts_and_proposes_the_next_code_under_the_row_picked()
         {
             TestDb.Fresh();
-            decimal year = Session.Login();
-            using (var db = new DatabaseContext())
-            {
-                db.tblgroups.Add(new tblgroup { id_tbl_group = 10000000, name = "دارایی", id_tbl_sale_mali_FK = year });
-                db.SaveChanges();
-            }
+            Session.Login();
+            frm_main.start_date = "1403/02/01";
             using (var d = new Dialogs { Answer = DialogResult.No })
             using (var f = new frm_sarfasl())
             {
@@ -48,63 +44,76 @@ namespace Classic.Tests
                 Ui.Click(f, "_btn_save_group_Click");
                 Assert.Contains(d.Texts, t => t.Contains("از قبل"));
 
+                // The shipped chart fills the group codes 1-9: the code proposed next is refused,
+                // and a group without headings makes room for a new one.
                 Ui.Click(f, "_btn_add_group_Click");
-                Assert.Equal("2", Text(f, "txt_cod_group"));
-                Set(f, "txt_name_group", "بدهی");
+                Assert.Equal("10", Text(f, "txt_cod_group"));
                 Ui.Click(f, "_btn_save_group_Click");
+                Assert.Contains(d.Texts, t => t.Contains("نباید از 9"));
+                Pick(f, "dg_group", 3);
+                d.Answer = DialogResult.Yes;
+                Ui.Click(f, "_btn_delete_Click");
+                d.Answer = DialogResult.No;
+                Set(f, "txt_cod_group", "4");
+                Set(f, "txt_name_group", "تسهیلات");
+                Ui.Click(f, "_btn_save_group_Click");
+                Assert.Equal(new[] { 10000000m, 20000000m, 30000000m, 40000000m, 50000000m, 60000000m, 70000000m, 80000000m, 90000000m }, Codes(f, "dg_group"));
 
                 Pick(f, "dg_group", 0);
                 Ui.Click(f, "tab_col_Click");
                 Ui.Click(f, "_btn_add_col_Click");
-                Set(f, "txt_name_col", "دارایی جاری");
+                Assert.Equal("10600000", Text(f, "txt_cod_col"));
+                Set(f, "txt_name_col", "سرمایه گذاری کوتاه مدت");
                 Ui.Click(f, "_btn_save_col_Click");
-                Pick(f, "dg_col", 0);
+                Pick(f, "dg_col", 4);
                 Ui.Click(f, "tab_moien_Click");
+                Assert.Empty(Codes(f, "dg_moien"));
                 Ui.Click(f, "btn_add_moien_Click");
-                Assert.Equal("11001000", Text(f, "txt_cod_moien"));
-                Set(f, "txt_name_moien", "صندوق");
+                Assert.Equal("10601000", Text(f, "txt_cod_moien"));
+                Set(f, "txt_name_moien", "سپرده های بانکی");
                 Ui.Click(f, "btn_save_moien_Click");
                 Pick(f, "dg_moien", 0);
                 Ui.Click(f, "tab_tafsil_Click");
-                foreach (var name in new[] { "صندوق مرکزی", "صندوق شعبه" })
+                foreach (var name in new[] { "سپرده ملت", "سپرده ملی" })
                 {
                     Ui.Click(f, "btn_add_tafsil_Click");
                     Set(f, "txt_name_tafsil", name);
                     Ui.Click(f, "btn_save_tafsil_Click");
                 }
-                Assert.Equal(new[] { 11001001m, 11001002m }, Codes(f, "dg_tafsili"));
+                Assert.Equal(new[] { 10601001m, 10601002m }, Codes(f, "dg_tafsili"));
 
-                // The second group's heading has no ledgers of its own.
-                Pick(f, "dg_group", 1);
+                // The new group has no headings of its own.
+                Pick(f, "dg_group", 3);
                 Ui.Click(f, "tab_col_Click");
+                Assert.Empty(Codes(f, "dg_col"));
                 Ui.Click(f, "_btn_add_col_Click");
-                Set(f, "txt_name_col", "بدهی جاری");
+                Set(f, "txt_name_col", "وام بانکی");
                 Ui.Click(f, "_btn_save_col_Click");
-                Assert.Equal(new[] { 21000000m }, Codes(f, "dg_col"));
+                Assert.Equal(new[] { 41000000m }, Codes(f, "dg_col"));
                 Pick(f, "dg_col", 0);
                 Ui.Click(f, "tab_moien_Click");
                 Assert.Empty(Codes(f, "dg_moien"));
                 Ui.Click(f, "btn_add_moien_Click");
-                Assert.Equal("21001000", Text(f, "txt_cod_moien"));
+                Assert.Equal("41001000", Text(f, "txt_cod_moien"));
 
                 // Back on the first group, each level shows its own rows and the next detail code follows them.
                 Pick(f, "dg_group", 0);
                 Ui.Click(f, "tab_col_Click");
-                Assert.Equal(new[] { 11000000m }, Codes(f, "dg_col"));
-                Pick(f, "dg_col", 0);
+                Assert.Equal(new[] { 10100000m, 10200000m, 10300000m, 10500000m, 10600000m }, Codes(f, "dg_col"));
+                Pick(f, "dg_col", 4);
                 Ui.Click(f, "tab_moien_Click");
-                Assert.Equal(new[] { 11001000m }, Codes(f, "dg_moien"));
+                Assert.Equal(new[] { 10601000m }, Codes(f, "dg_moien"));
                 Pick(f, "dg_moien", 0);
                 Ui.Click(f, "tab_tafsil_Click");
-                Assert.Equal(new[] { 11001001m, 11001002m }, Codes(f, "dg_tafsili"));
+                Assert.Equal(new[] { 10601001m, 10601002m }, Codes(f, "dg_tafsili"));
                 Ui.Click(f, "btn_add_tafsil_Click");
-                Assert.Equal("11001003", Text(f, "txt_cod_tafsil"));
+                Assert.Equal("10601003", Text(f, "txt_cod_tafsil"));
                 Assert.DoesNotContain(d.Texts, t => t.Contains("خطایی"));
             }
             using (var db = new DatabaseContext())
             {
-                Assert.Equal(new[] { 10000000m, 20000000m }, db.tblgroups.OrderBy(n => n.id_tbl_group).Select(n => n.id_tbl_group).ToArray());
-                Assert.Equal(new[] { 11001000m, 11001000m }, db.tbl_tafsil.Select(n => n.id_tbl_moien_fk).ToArray());
+                Assert.Equal("تسهیلات", db.tblgroups.Single(n => n.id_tbl_group == 40000000).name);
+                Assert.Equal(new[] { 10601000m, 10601000m }, db.tbl_tafsil.Where(n => n.id_tbl_tafsil > 10601000 && n.id_tbl_tafsil < 10602000).Select(n => n.id_tbl_moien_fk).ToArray());
             }
         }
 
@@ -115,11 +124,10 @@ namespace Classic.Tests
             decimal year = Session.Login();
             using (var db = new DatabaseContext())
             {
-                db.tbl_col.Add(new tbl_col { id_tbl_col = 20, name = "بدهی جاری", id_tbl_sale_mali_FK = year });
-                db.tbl_moien.Add(new tbl_moien { id_tbl_moien = 2001, name = "مشتریان", id_tbl_col_fk = 20, id_tbl_sale_mali_FK = year });
-                foreach (var (cod, name, tel) in new[] { (20010001m, "علی رضایی", "02155501"), (20010002m, "حسن کریمی", "02177702"), (20010003m, "رضا احمدی", null) })
+                // Three customers under the debtors ledger of the shipped chart, which holds 20 accounts of its own.
+                foreach (var (cod, name, tel) in new[] { (10301001m, "علی رضایی", "02155501"), (10301002m, "حسن کریمی", "02177702"), (10301003m, "رضا احمدی", null) })
                 {
-                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = 2001, id_tbl_sale_mali_FK = year });
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = 10301000, id_tbl_sale_mali_FK = year });
                     db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = cod, tel = tel, id_tbl_sale_mali_FK = year });
                 }
                 db.SaveChanges();
@@ -130,18 +138,18 @@ namespace Classic.Tests
             {
                 f.Show();
                 decimal[] Rows() => Ui.Get<DataGridView>(f, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)).ToArray();
-                Assert.Equal(3, Rows().Length);
+                Assert.Equal(23, Rows().Length);
                 Set(f, "txt_search", "رضا");
-                Assert.Equal(new[] { 20010001m, 20010003m }, Rows());
+                Assert.Equal(new[] { 10301001m, 10301003m }, Rows());
 
                 Ui.Click(f, "براساسبارکدToolStripMenuItem_Click");
                 Set(f, "txt_search", "5");
                 Assert.Empty(Rows());
 
                 Ui.Click(f, "براساستلفنToolStripMenuItem_Click");
-                Assert.Equal(new[] { 20010001m, 20010002m }, Rows().OrderBy(n => n));
+                Assert.Equal(new[] { 10301001m, 10301002m }, Rows().OrderBy(n => n));
                 Set(f, "txt_search", "777");
-                Assert.Equal(new[] { 20010002m }, Rows());
+                Assert.Equal(new[] { 10301002m }, Rows());
             }
         }
 
@@ -149,20 +157,14 @@ namespace Classic.Tests
         public void A_bank_added_in_its_window_is_in_the_print_of_the_chart()
         {
             TestDb.Fresh();
-            decimal year = Session.Login();
-            using (var db = new DatabaseContext())
-            {
-                db.tbl_moien.Add(new tbl_moien { id_tbl_moien = 1002, name = "بانک ها", id_tbl_col_fk = 10, id_tbl_sale_mali_FK = year });
-                db.tbl_mirilor.Add(new tbl_mirilor { id_tbl_mirilor = 6, name_sarfasl = "بانک", reng_moien_FK = 1002, id_tbl_sale_mali_FK = year });
-                db.SaveChanges();
-            }
+            Session.Login();
             frm_main.start_date = "1403/02/10";
             using (new Dialogs())
             {
                 using (var bank = new frm_add_bank())
                 {
                     bank.Show();
-                    Assert.Equal("1003", Text(bank, "txt_cod"));
+                    Assert.Equal("10102001", Text(bank, "txt_cod"));
                     Set(bank, "txt_name", "بانک ملی");
                     Set(bank, "txt_shenaseh", "0101-55");
                     Ui.Click(bank, "_btn_save_Click");
@@ -172,7 +174,7 @@ namespace Classic.Tests
                     print.Show();
                     Ui.Click(print, "_btn_select_Click");
                     var rows = Ui.Get<DataGridView>(print, "dg_").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
-                    Assert.Equal(new[] { 1003m }, rows.Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)));
+                    Assert.Equal(new[] { 10102001m }, rows.Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)));
                     Assert.Equal("بانک ملی", rows[0].Cells["name"].Value);
                 }
             }

@@ -14,9 +14,10 @@ namespace Classic.Tests
     [Collection("db")]
     public class ReportFormsTests
     {
-        const decimal Cash = 10010001, Customer = 20010001, Kala1 = Session.AzKala, Kala2 = Session.AzKala + 1, Visitor = 50010001;
+        // Cash and the cash customers are detail accounts of the shipped chart; two goods and a visitor are added under its ledgers.
+        const decimal Cash = 10101001, Customer = 10301090, Kala1 = Session.AzKala, Kala2 = Session.AzKala + 1, Visitor = 30102001;
 
-        // A fresh year with a small chart: cash, a customer, two goods (one unit to a pack), a visitor.
+        // A fresh year with two goods (one unit to a pack) and a visitor.
         static void Year()
         {
             TestDb.Fresh();
@@ -24,13 +25,8 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
-                foreach (var (col, name, noe) in new[] { (10m, "دارایی جاری", 0m), (20m, "بدهی جاری", 0m), (30m, "موجودی کالا", 0m), (50m, "بازاریاب ها", 0m) })
-                {
-                    db.tbl_col.Add(new tbl_col { id_tbl_col = col, name = name, noe_hesab = noe, id_tbl_sale_mali_FK = y });
-                    db.tbl_moien.Add(new tbl_moien { id_tbl_moien = col * 100 + 1, name = name, id_tbl_col_fk = col, id_tbl_sale_mali_FK = y });
-                }
-                foreach (var (cod, name) in new[] { (Cash, "صندوق"), (Customer, "علی رضایی"), (Kala1, "برنج"), (Kala2, "روغن"), (Visitor, "بازاریاب یک") })
-                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, id_tbl_moien_fk = Math.Floor(cod / 10000), id_tbl_sale_mali_FK = y });
+                foreach (var (cod, name) in new[] { (Kala1, "برنج"), (Kala2, "روغن"), (Visitor, "بازاریاب یک") })
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, id_tbl_moien_fk = Math.Truncate(cod / 1000) * 1000, id_tbl_sale_mali_FK = y });
                 foreach (var (kala, price) in new[] { (Kala1, 1500m), (Kala2, 800m) })
                     db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = kala, zirvahed = 1, id_group_asli = 1, vahed2 = "عدد", price_khordeh = price, price_omdeh = price - 100, price_pakhsh = price - 200, maliyat = 9, takhfif = 0, id_tbl_sale_mali_FK = y });
                 db.SaveChanges();
@@ -113,8 +109,8 @@ namespace Classic.Tests
                 }
                 var rows = Rows(f, "dg_");
                 Assert.Equal(2, rows.Count);
-                Assert.Equal(300000m, D(Row(rows, "codMoien", 1001), "mab_bed"));
-                Assert.Equal(300000m, D(Row(rows, "codMoien", 2001), "mab_bes"));
+                Assert.Equal(300000m, D(Row(rows, "codMoien", 10101000), "mab_bed"));
+                Assert.Equal(300000m, D(Row(rows, "codMoien", 10301000), "mab_bes"));
                 Assert.Equal(new[] { 300000m, 300000m, 0m }, Num(f, "txt_sum_asnad_bed", "txt_sum_asnad_bes", "txt_sum_col"));
             }
         }
@@ -132,7 +128,7 @@ namespace Classic.Tests
                 Assert.Equal(2, rows.Count);
                 Assert.All(rows, r => Assert.Equal(21m, D(r, "noe_faktor_FK")));
                 Assert.Equal("برنج", Val(Row(rows, "cod_kala", Kala1), "name"));
-                Assert.Equal("علی رضایی", Val(rows[0], "name_taraf"));
+                Assert.Equal("مشتریان نقدی", Val(rows[0], "name_taraf"));
                 Assert.Equal(new[] { 5m, 8900m }, Num(f, "txt_tedad", "txt_mablagh"));
             }
         }
@@ -142,11 +138,6 @@ namespace Classic.Tests
         {
             Year();
             Invoice(1, 1, "1403/02/01", 1, (Kala1, 6, 1000));
-            using (var db = new DatabaseContext())
-            {
-                db.tbl_mirilor.Single(n => n.id_tbl_mirilor == 8 && n.id_tbl_sale_mali_FK == Session.Year).reng_moien_FK = 2001;
-                db.SaveChanges();
-            }
             frm_main.start_date = "1403/02/01";
             using (var f = Open<frm_factor_automatic_maliyati>())
             {
@@ -300,12 +291,6 @@ namespace Classic.Tests
         public void The_comparative_trial_balance_sets_each_general_account_at_both_dates_side_by_side()
         {
             Year();
-            using (var db = new DatabaseContext())
-            {
-                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 1, tanzimat = 8, cod_col = 30, id_tbl_sale_mali_FK = Session.Year });
-                db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 2, cod_sood_or_taraz = 1, cod_taraf = 20010002, id_tbl_sale_mali_FK = Session.Year });
-                db.SaveChanges();
-            }
             Voucher(1, "1403/02/01", Cash, Customer, 500000);
             Voucher(2, "1403/05/01", Customer, Cash, 200000);
             using (var f = Open<frm_rpt_taraz_moghayesh>())
@@ -315,9 +300,9 @@ namespace Classic.Tests
                 using (new Dialogs())
                     Ui.Click(f, "_btn_select_Click");
                 var rows = Rows(f, "dg_taraz");
-                var cash = Row(rows, "id_tbl_tafsili_FK", 10);
+                var cash = Row(rows, "id_tbl_tafsili_FK", 10100000);
                 Assert.Equal(new[] { 500000m, 300000m, -200000m }, D(cash, "m_bed_az_date", "m_bed_ta_date", "m_bed_tafavot"));
-                var debt = Row(rows, "id_tbl_tafsili_FK", 20);
+                var debt = Row(rows, "id_tbl_tafsili_FK", 10300000);
                 Assert.Equal(new[] { 500000m, 300000m, 200000m }, D(debt, "m_bes_az_date", "m_bes_ta_date", "m_bes_tafavot").Select(Math.Abs));
                 Assert.Equal(new[] { 0m, 0m }, D(debt, "m_bed_az_date", "m_bed_ta_date"));
                 var total = Row(rows, "id_tbl_tafsili_FK", 9999999999);
@@ -339,8 +324,8 @@ namespace Classic.Tests
                 Set(f, "txt_ta_date", "1403/04/31");
                 Ui.Click(f, "_btn_select_Click");
                 var rows = Rows(f, "dg_rpt").Select(r => (D(r, "sh_sanad"), D(r, "id_tbl_col"), D(r, "m_bed"), D(r, "m_bes"))).ToList();
-                Assert.Equal(new[] { (1m, 20m, 0m, 500000m), (1m, 10m, 500000m, 0m), (2m, 10m, 0m, 200000m), (2m, 20m, 200000m, 0m), (3m, 30m, 0m, 70000m), (3m, 10m, 70000m, 0m) }, rows);
-                Assert.Equal("دارایی جاری", Val(Rows(f, "dg_rpt")[1], "name"));
+                Assert.Equal(new[] { (1m, 10300000m, 0m, 500000m), (1m, 10100000m, 500000m, 0m), (2m, 10100000m, 0m, 200000m), (2m, 10300000m, 200000m, 0m), (3m, 10500000m, 0m, 70000m), (3m, 10100000m, 70000m, 0m) }, rows);
+                Assert.Equal("موجودی نقد و بانک", Val(Rows(f, "dg_rpt")[1], "name"));
             }
         }
 
