@@ -81,11 +81,14 @@ namespace Classic.Tests
                     Ui.Click(f, "btn_save_tafsil_Click");
                 }
                 Assert.Equal(new[] { 10601001m, 10601002m }, Codes(f, "dg_tafsili"));
+                var details = Ui.Get<DataGridView>(f, "dg_tafsili");
+                Assert.True(details.Columns[0].Width > TextRenderer.MeasureText("10601002", details.DefaultCellStyle.Font).Width); // the codes are read whole
 
-                // The new group has no headings of its own.
+                // The new group has no headings of its own, and no code of the group left is proposed for it.
                 Pick(f, "dg_group", 3);
                 Ui.Click(f, "tab_col_Click");
                 Assert.Empty(Codes(f, "dg_col"));
+                Assert.Equal("", Text(f, "txt_cod_col"));
                 Ui.Click(f, "_btn_add_col_Click");
                 Set(f, "txt_name_col", "وام بانکی");
                 Ui.Click(f, "_btn_save_col_Click");

@@ -338,6 +338,15 @@ namespace Classic.form
             }
         }
         /// <summary>
+        /// The code column sizes itself to its cells (DisplayedCells); Mono sizes it once, while the
+        /// grid is still empty, so it is sized again to the codes each time rows are bound.
+        /// </summary>
+        private void dg_tafsili_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            dg_tafsili.AutoResizeColumn(0, DataGridViewAutoSizeColumnMode.AllCells);
+        }
+
+        /// <summary>
         /// Only syncs the closed checkbox with the clicked row. There is no try block here, so a
         /// missing row or a non-decimal cell throws out of the handler.
         /// </summary>

@@ -204,6 +204,10 @@ namespace Classic.form
                 txt_cod_moien.ResetText();
                 txt_name_moien.ResetText();
             }
+            // The code box may hold the next code of the group left, so it is cleared as the other
+            // tabs clear theirs; «جدید» proposes the code under the group picked.
+            txt_cod_col.ResetText();
+            txt_name_col.ResetText();
             id_tbl_group = (decimal)(dg_group.CurrentRow.Cells[0].Value);
 
             bs_col.EndEdit();

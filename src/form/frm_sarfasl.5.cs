@@ -471,6 +471,7 @@ namespace Classic.form
             this.dg_tafsili.TabIndex = 33;
             this.dg_tafsili.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_tafsili_CellClick);
             this.dg_tafsili.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_tafsili_CellDoubleClick);
+            this.dg_tafsili.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dg_tafsili_DataBindingComplete);
             this.dg_tafsili.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dg_tafsili_KeyDown);
             // 
             // idtbltafsilDataGridViewTextBoxColumn
