@@ -502,6 +502,7 @@ namespace Classic.form
                 this.dg_des_record});
             this.dg_factor.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dg_factor.AutoGenerateColumns = false;
+            this.dg_factor.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dg_factor.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dg_factor.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.dg_factor.Location = new System.Drawing.Point(0, 0);

@@ -191,6 +191,7 @@ namespace Classic.form
             this.dgv_sanad1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_sanad1.AutoGenerateColumns = false;
             this.dgv_sanad1.AllowUserToAddRows = false;
+            this.dgv_sanad1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             this.dgv_sanad1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_sanad1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.dgv_sanad1.Location = new System.Drawing.Point(0, 82);
@@ -324,6 +325,7 @@ namespace Classic.form
             this.txt_tarikh.Size = new System.Drawing.Size(110, 24);
             this.txt_tarikh.TabIndex = 2;
             this.txt_tarikh.TypeDateShamsi = true;
+            this.txt_tarikh.EnterToTab = false;
             this.txt_tarikh.Name = "txt_tarikh";
             this.txt_tarikh.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_tarikh_KeyDown);
             this.txt_tarikh.Leave += new System.EventHandler(this.txt_tarikh_Leave);

@@ -1,0 +1,188 @@
+// Stand-in for Windows behaviour of Windows Forms that Mono 6.8 lacks (the forms' key handling relies on it):
+// - SendKeys: Mono sends the keys to the active window, which only a window manager tells it (_NET_ACTIVE_WINDOW);
+//   on a display without one (Xvfb) they are lost. They go to the focused control, as on Windows.
+// - A modal dialog that closes gives the focus back to the control that had it, as Windows does when it activates
+//   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost.
+// - DataGridView.EndEdit called by a form on a grid that edits on enter (EditMode EditOnEnter): Windows commits the
+//   value and the cell stays in edit mode, its editing control still the form's ActiveControl; Mono ends editing.
+//   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
+//   a change leaves it the new row, as on Windows (Mono makes it a row of the grid and adds another new row).
+// - A cell's value is committed only when its editing control was changed since editing began or was last
+//   committed, as on Windows; Mono commits the editor's text every time (an untouched empty text cell then holds ""
+//   instead of DBNull, and text the form replaced behind the editor is written back).
+// - A grid that gets the focus with rows and no current cell makes its first cell current, and the editing control of
+//   a cell being edited has the focus (it is the form's ActiveControl), as on Windows; Mono leaves the focus on the grid.
+//   A grid that edits on enter also edits the cell of its new row when it becomes current, as on Windows.
+// - A value committed in the new row makes it a row of the grid, with a new row below it, while the cell stays
+//   current, as on Windows; Mono does that only when editing ends, and then moves to the new row below.
+// - Tab past the last visible cell of a row goes on to the first visible cell of the next row (Shift+Tab back), as on
+//   Windows; Mono counts hidden columns and, when only hidden ones follow, leaves the grid without a current cell.
+// Install() patches them in the running process; it does nothing on .NET.
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using HarmonyLib;
+
+namespace MonoWinForms
+{
+    public static class WinFormsPatches
+    {
+        const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        static bool installed;
+        static MethodInfo getActive, getFocus, sendInput, prepareEditingRow;
+        static FieldInfo keys, newRowEditing, editingRow;
+
+        public static void Install()
+        {
+            lock (typeof(WinFormsPatches))
+            {
+                if (installed || Type.GetType("Mono.Runtime") == null) return;
+                installed = true;
+                var xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                getActive = xplat.GetMethod("GetActive", any);
+                getFocus = xplat.GetMethod("GetFocus", any);
+                sendInput = xplat.GetMethod("SendInput", any);
+                keys = typeof(SendKeys).GetField("keys", any);
+                newRowEditing = typeof(DataGridView).GetField("new_row_editing", any);
+                editingRow = typeof(DataGridView).GetField("editing_row", any);
+                prepareEditingRow = typeof(DataGridView).GetMethod("PrepareEditingRow", any);
+                var h = new Harmony("MonoWinForms");
+                h.Patch(typeof(SendKeys).GetMethod("SendInput", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeSendInput)));
+                h.Patch(typeof(Form).GetMethod("ShowDialog", new[] { typeof(IWin32Window) }), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeShowDialog)),
+                    postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterShowDialog)));
+                h.Patch(typeof(DataGridView).GetMethod("EndEdit", new[] { typeof(DataGridViewDataErrorContexts) }), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeEndEdit)));
+                h.Patch(typeof(DataGridView).GetMethod("OnEnter", any), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterEnter)));
+                h.Patch(typeof(DataGridView).GetMethod("SetCurrentCellAddressCore", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCurrentCell)),
+                    finalizer: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCurrentCell)));
+                h.Patch(typeof(DataGridView).GetMethod("ProcessTabKey", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeTabKey)));
+                h.Patch(typeof(DataGridView).GetMethod("BeginEdit"), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterBeginEdit)));
+                h.Patch(typeof(DataGridView).GetMethod("CommitEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCommitEdit)),
+                    postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
+            }
+        }
+
+        static bool BeforeSendInput()
+        {
+            if ((IntPtr)getActive.Invoke(null, null) != IntPtr.Zero) return true;
+            var queue = (Queue)keys.GetValue(null);
+            sendInput.Invoke(null, new[] { getFocus.Invoke(null, null), queue });
+            queue.Clear();
+            return false;
+        }
+
+        static void BeforeShowDialog(out Control __state) => __state = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
+
+        static void AfterShowDialog(Control __state)
+        {
+            if (__state != null && !__state.IsDisposed && __state.CanFocus && (IntPtr)getActive.Invoke(null, null) == IntPtr.Zero) __state.Focus();
+        }
+
+        static bool BeforeEndEdit(DataGridView __instance, DataGridViewDataErrorContexts context, ref bool __result)
+        {
+            var grid = __instance;
+            if (!grid.IsCurrentCellInEditMode) return true;
+            if (context != DataGridViewDataErrorContexts.LeaveControl && !CalledByGrid())
+            {
+                if (grid.EditMode != DataGridViewEditMode.EditOnEnter) return true;
+                __result = grid.CommitEdit(context);
+                return false;
+            }
+            // Leaving the new row untouched leaves it the new row.
+            if (grid.CurrentCell.RowIndex != grid.NewRowIndex || !(bool)newRowEditing.GetValue(grid)
+                || !(grid.EditingControl is IDataGridViewEditingControl editor) || editor.EditingControlValueChanged) return true;
+            __result = grid.CancelEdit();
+            return false;
+        }
+
+        static bool CalledByGrid()
+        {
+            foreach (var frame in new StackTrace().GetFrames())
+            {
+                var m = frame.GetMethod();
+                if (m == null || m.DeclaringType == typeof(WinFormsPatches) || m.Name.Contains("DataGridView.EndEdit")
+                    || m.DeclaringType == typeof(DataGridView) && m.Name == "EndEdit") continue;
+                // (a patched method of the grid runs as a dynamic method named after it)
+                return m.DeclaringType?.Assembly == typeof(DataGridView).Assembly || m.Name.StartsWith("System.Windows.Forms.");
+            }
+            return false;
+        }
+
+        static bool BeforeCommitEdit(DataGridView __instance, ref bool __result)
+        {
+            if (!(__instance.EditingControl is IDataGridViewEditingControl editor) || editor.EditingControlValueChanged) return true;
+            __result = true;
+            return false;
+        }
+
+        static void AfterCommitEdit(DataGridView __instance, bool __result)
+        {
+            var grid = __instance;
+            Unchanged(grid, __result);
+            if (!__result || grid.CurrentCell == null || grid.CurrentCell.RowIndex != grid.NewRowIndex || !(bool)newRowEditing.GetValue(grid)) return;
+            newRowEditing.SetValue(grid, false);
+            editingRow.SetValue(grid, null);
+            prepareEditingRow.Invoke(grid, new object[] { true, false });
+        }
+
+        static void Unchanged(DataGridView __instance, bool __result)
+        {
+            if (__result && __instance.EditingControl is IDataGridViewEditingControl editor) editor.EditingControlValueChanged = false;
+        }
+
+        static bool BeforeTabKey(DataGridView __instance, Keys keyData, ref bool __result)
+        {
+            var grid = __instance;
+            var cell = grid.CurrentCell;
+            if (cell == null || (keyData & Keys.Control) != 0) return true;
+            int step = (keyData & Keys.Shift) != 0 ? -1 : 1;
+            var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            int at = columns.IndexOf(grid.Columns[cell.ColumnIndex]) + step, row = cell.RowIndex;
+            if (at < 0 || at >= columns.Count)
+            {
+                row += step;
+                at = step > 0 ? 0 : columns.Count - 1;
+            }
+            if (row < 0 || row >= grid.RowCount) return true;
+            grid.CurrentCell = grid[columns[at].Index, row];
+            __result = true;
+            return false;
+        }
+
+        [ThreadStatic] static int settingCell;
+
+        static void BeforeCurrentCell() => settingCell++;
+
+        // Only the outermost move: Mono's own EndEdit of a new row moves the current cell again from inside it.
+        static void AfterCurrentCell(DataGridView __instance, bool __result, Exception __exception)
+        {
+            var grid = __instance;
+            if (--settingCell == 0 && __exception == null && __result && grid.EditMode == DataGridViewEditMode.EditOnEnter && grid.CurrentCell != null && !grid.IsCurrentCellInEditMode && grid.ContainsFocus)
+                grid.BeginEdit(true);
+        }
+
+        static void AfterBeginEdit(DataGridView __instance, bool __result)
+        {
+            Unchanged(__instance, __result);
+            if (__result && __instance.Focused) __instance.EditingControl?.Focus();
+        }
+
+        static void AfterEnter(DataGridView __instance)
+        {
+            var grid = __instance;
+            if (grid.IsCurrentCellInEditMode) grid.EditingControl?.Focus();
+            if (grid.CurrentCell != null || grid.RowCount == 0) return;
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (c.Visible) { grid.CurrentCell = grid[c.Index, 0]; return; }
+        }
+    }
+
+    /// <summary>Loads the patches from App.config: an EF interceptor entry is created before the program's first query,
+    /// and the program queries before it opens a form.</summary>
+    public class WinFormsHook : System.Data.Entity.Infrastructure.Interception.IDbInterceptor
+    {
+        public WinFormsHook() { WinFormsPatches.Install(); }
+    }
+}
