@@ -1,12 +1,15 @@
 // Stand-in for Windows behaviour of Windows Forms that Mono 6.8 lacks (the forms' key handling relies on it):
 // - SendKeys: Mono sends the keys to the active window, which only a window manager tells it (_NET_ACTIVE_WINDOW);
-//   on a display without one (Xvfb) they are lost. They go to the focused control, as on Windows.
+//   on a display without one (Xvfb) they are lost. They go to the form of the focused control and from there to the
+//   control focused when they are read, as on Windows.
 // - A modal dialog that closes gives the focus back to the control that had it, as Windows does when it activates
 //   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost.
 // - DataGridView.EndEdit called by a form on a grid that edits on enter (EditMode EditOnEnter): Windows commits the
 //   value and the cell stays in edit mode, its editing control still the form's ActiveControl; Mono ends editing.
 //   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
-//   a change leaves it the new row, as on Windows (Mono makes it a row of the grid and adds another new row).
+//   a change leaves it the new row, as on Windows (Mono makes it a row of the grid and adds another new row), and
+//   ending an edit does not take the focus from another control (Mono focuses the grid, once its editing control is
+//   gone, and then raises Leave on a control the user left before).
 // - A cell's value is committed only when its editing control was changed since editing began or was last
 //   committed, as on Windows; Mono commits the editor's text every time (an untouched empty text cell then holds ""
 //   instead of DBNull, and text the form replaced behind the editor is written back).
@@ -58,7 +61,7 @@ namespace MonoWinForms
                 h.Patch(typeof(DataGridView).GetMethod("SetCurrentCellAddressCore", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCurrentCell)),
                     finalizer: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCurrentCell)));
                 h.Patch(typeof(DataGridView).GetMethod("ProcessTabKey", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeTabKey)));
-                h.Patch(typeof(DataGridView).GetMethod("BeginEdit"), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterBeginEdit)));
+                h.Patch(typeof(DataGridView).GetMethod("BeginEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeBeginEdit)), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterBeginEdit)));
                 h.Patch(typeof(DataGridView).GetMethod("CommitEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCommitEdit)),
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
             }
@@ -68,7 +71,8 @@ namespace MonoWinForms
         {
             if ((IntPtr)getActive.Invoke(null, null) != IntPtr.Zero) return true;
             var queue = (Queue)keys.GetValue(null);
-            sendInput.Invoke(null, new[] { getFocus.Invoke(null, null), queue });
+            var form = Control.FromHandle((IntPtr)getFocus.Invoke(null, null))?.FindForm();
+            if (form != null) sendInput.Invoke(null, new object[] { form.Handle, queue });
             queue.Clear();
             return false;
         }
@@ -80,11 +84,16 @@ namespace MonoWinForms
             if (__state != null && !__state.IsDisposed && __state.CanFocus && (IntPtr)getActive.Invoke(null, null) == IntPtr.Zero) __state.Focus();
         }
 
-        static bool BeforeEndEdit(DataGridView __instance, DataGridViewDataErrorContexts context, ref bool __result)
+        static bool BeforeEndEdit(DataGridView __instance, ref DataGridViewDataErrorContexts context, ref bool __result)
         {
             var grid = __instance;
             if (!grid.IsCurrentCellInEditMode) return true;
-            if (context != DataGridViewDataErrorContexts.LeaveControl && !CalledByGrid())
+            bool byForm = context != DataGridViewDataErrorContexts.LeaveControl && !CalledByGrid("EndEdit");
+            // Ending an edit takes the focus only from the grid's own editing control, and before the control goes (Mono
+            // focuses the grid in any case, once the control is gone, and then tells another control it was left).
+            if (!grid.ContainsFocus) context = DataGridViewDataErrorContexts.LeaveControl;
+            else if (!byForm && grid.EditingControl != null && grid.EditingControl.Focused) grid.Focus();
+            if (byForm)
             {
                 if (grid.EditMode != DataGridViewEditMode.EditOnEnter) return true;
                 __result = grid.CommitEdit(context);
@@ -97,13 +106,13 @@ namespace MonoWinForms
             return false;
         }
 
-        static bool CalledByGrid()
+        static bool CalledByGrid(string method)
         {
             foreach (var frame in new StackTrace().GetFrames())
             {
                 var m = frame.GetMethod();
-                if (m == null || m.DeclaringType == typeof(WinFormsPatches) || m.Name.Contains("DataGridView.EndEdit")
-                    || m.DeclaringType == typeof(DataGridView) && m.Name == "EndEdit") continue;
+                if (m == null || m.DeclaringType == typeof(WinFormsPatches) || m.Name.Contains("DataGridView." + method)
+                    || m.DeclaringType == typeof(DataGridView) && m.Name == method) continue;
                 // (a patched method of the grid runs as a dynamic method named after it)
                 return m.DeclaringType?.Assembly == typeof(DataGridView).Assembly || m.Name.StartsWith("System.Windows.Forms.");
             }
@@ -163,6 +172,15 @@ namespace MonoWinForms
                 grid.BeginEdit(true);
         }
 
+        // A grid that edits on enter begins editing when it has the focus (and when it gets it), as on Windows; Mono
+        // begins as soon as a cell becomes current, and its editing control then takes the focus from the form.
+        static bool BeforeBeginEdit(DataGridView __instance, ref bool __result)
+        {
+            if (__instance.EditMode != DataGridViewEditMode.EditOnEnter || __instance.ContainsFocus || !CalledByGrid("BeginEdit")) return true;
+            __result = false;
+            return false;
+        }
+
         static void AfterBeginEdit(DataGridView __instance, bool __result)
         {
             Unchanged(__instance, __result);
@@ -173,6 +191,7 @@ namespace MonoWinForms
         {
             var grid = __instance;
             if (grid.IsCurrentCellInEditMode) grid.EditingControl?.Focus();
+            else if (grid.CurrentCell != null && grid.EditMode == DataGridViewEditMode.EditOnEnter) grid.BeginEdit(true);
             if (grid.CurrentCell != null || grid.RowCount == 0) return;
             foreach (DataGridViewColumn c in grid.Columns)
                 if (c.Visible) { grid.CurrentCell = grid[c.Index, 0]; return; }
