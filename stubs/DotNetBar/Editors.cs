@@ -97,8 +97,32 @@ namespace DevComponents.DotNetBar.Controls
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
     }
 
-    /// <summary>DataGridView.</summary>
-    public class DataGridViewX : DataGridView { }
+    /// <summary>
+    /// DataGridView. Right to left it shows its first column at the right, as on Windows (Mono's grid draws left to right
+    /// whatever RightToLeft says): under Mono its columns' display order is reversed, and Home and End keep their meaning.
+    /// </summary>
+    public class DataGridViewX : DataGridView
+    {
+        protected override void OnRightToLeftChanged(EventArgs e) { base.OnRightToLeftChanged(e); Mirror(); }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e) { base.OnColumnAdded(e); Mirror(); }
+
+        private void Mirror()
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            // Mono sorts the columns by DisplayIndex and numbers them again, so each one set past the end goes last.
+            bool rtl = RightToLeft == RightToLeft.Yes;
+            for (int i = 0; i < Columns.Count; i++)
+                Columns[rtl ? Columns.Count - 1 - i : i].DisplayIndex = Columns.Count;
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (RightToLeft == RightToLeft.Yes && Type.GetType("Mono.Runtime") != null && (e.KeyCode == Keys.Home || e.KeyCode == Keys.End))
+                e = new KeyEventArgs(e.KeyData ^ Keys.Home ^ Keys.End);
+            return base.ProcessDataGridViewKey(e);
+        }
+    }
 
     /// <summary>Check box column of a DataGridViewX.</summary>
     public class DataGridViewCheckBoxXColumn : DataGridViewCheckBoxColumn

@@ -20,6 +20,7 @@
 //   current, as on Windows; Mono does that only when editing ends, and then moves to the new row below.
 // - Tab past the last visible cell of a row goes on to the first visible cell of the next row (Shift+Tab back), as on
 //   Windows; Mono counts hidden columns and, when only hidden ones follow, leaves the grid without a current cell.
+//   Tab follows the columns' order (the grids here never reorder them; a right-to-left DataGridViewX shows them reversed).
 // Install() patches them in the running process; it does nothing on .NET.
 using System;
 using System.Collections;
@@ -147,7 +148,7 @@ namespace MonoWinForms
             var cell = grid.CurrentCell;
             if (cell == null || (keyData & Keys.Control) != 0) return true;
             int step = (keyData & Keys.Shift) != 0 ? -1 : 1;
-            var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var columns = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
             int at = columns.IndexOf(grid.Columns[cell.ColumnIndex]) + step, row = cell.RowIndex;
             if (at < 0 || at >= columns.Count)
             {
