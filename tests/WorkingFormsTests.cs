@@ -42,45 +42,85 @@ namespace Classic.Tests
             }
         }
 
-        /// <summary>Each invoice type's ledger account (tbl_setting.system_cod), as frm_tanzimat_system stores it.</summary>
+        /// <summary>
+        /// Each invoice type's ledger account (tbl_setting.system_cod), as frm_tanzimat_system stores it, and the goods'
+        /// retail prices, as frm_tafsili_detail stores them.
+        /// </summary>
         static void InvoiceSettings()
         {
             using (var db = new DatabaseContext())
             {
                 foreach (var t in db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year).ToList())
                     t.system_cod = t.noe_faktor == 21 ? Sales : t.noe_faktor == 1 ? Purchases : (decimal?)null;
+                foreach (var k in new[] { (Kala1, 150000m), (Kala2, 60000m) })
+                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = k.Item1, price_khordeh = k.Item2, price_omdeh = 0, price_pakhsh = 0, zirvahed = 1, is_Active = true, id_tbl_sale_mali_FK = Session.Year });
                 db.SaveChanges();
             }
         }
 
-        /// <summary>Types an invoice into frm_factor, opened as frm_main opens it, and saves it.</summary>
+        /// <summary>
+        /// Runs the form in a message loop of its own, as the program runs its forms in frm_main's, and takes the steps
+        /// a user takes, one at a time: keys (the text, then each {KEY}, typed apart) reach the focused control through
+        /// the form's key handling (ProcessCmdKey, the grid's keys) before the next step; an Action stands for a click.
+        /// The form is closed after the last step.
+        /// </summary>
+        static void Type(Form f, IEnumerable<object> steps)
+        {
+            var queue = new Queue<object>(steps.SelectMany(k => k is string keys
+                ? System.Text.RegularExpressions.Regex.Split(keys, "({[^}]+})").Where(x => x != "") : new[] { k }.AsEnumerable()));
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                if (queue.Count == 0) { f.Close(); return; }
+                var step = queue.Dequeue();
+                if (step is Action click) click(); else SendKeys.Send((string)step);
+                timer.Start();
+            };
+            f.Shown += (s, e) => timer.Start();
+            Application.Run(f);
+            timer.Dispose();
+        }
+
+        /// <summary>
+        /// Types an invoice into frm_factor, opened as frm_main opens it, and saves it: the party in the header, then
+        /// each line's goods code, count and (on a purchase) price into the grid; the form fills in the names, and on a
+        /// sale offers the goods' prices (frm_nerkh), of which Enter takes the first and puts it in the line.
+        /// </summary>
         static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items)
         {
             frm_factor.noe_faktor = noe;
             frm_factor.is_edit = false;
             frm_factor.sh_factor = 0;
             var f = new frm_factor();
-            using (var d = new Dialogs { Answer = DialogResult.No }) // no print
+            var texts = new List<string>();
+            var steps = new List<object>
             {
-                f.Show();
-                Ui.Get<Control>(f, "txt_date_factor").Text = "1403/02/01";
-                Ui.Get<Control>(f, "lbl_cod_taraf").Text = party.ToString();
-                Ui.Get<Control>(f, "txt_name_sarfasl").Text = Class_pelvevio.name_by_id_in_tbl_tafsili(party);
-                var g = Ui.Get<DataGridView>(f, "dg_factor");
-                foreach (var it in items)
+                (Action)(() =>
                 {
-                    var r = g.Rows[g.Rows.Add()];
-                    r.Cells["dg_id_tbl_tafsili_Fk"].Value = it.kala;
-                    r.Cells["dg_name_tbl_tafsili_Fk"].Value = Class_pelvevio.name_by_id_in_tbl_tafsili(it.kala);
-                    r.Cells["dg_tedad"].Value = it.tedad;
-                    r.Cells["dg_nerkh"].Value = it.nerkh;
+                    Ui.Get<Control>(f, "txt_date_factor").Text = "1403/02/01";
+                    Ui.Get<Control>(f, "lbl_cod_taraf").Text = party.ToString();
+                    Ui.Get<Control>(f, "txt_name_sarfasl").Text = Class_pelvevio.name_by_id_in_tbl_tafsili(party);
+                    Ui.Get<Control>(f, "_btn_search").Focus();
+                }),
+                "{TAB}", // the party chosen, Tab goes on to the grid
+            };
+            foreach (var it in items)
+                steps.AddRange(new[] { it.kala + "{ENTER}", it.tedad + "{ENTER}", noe >= 21 ? "{ENTER}{ENTER}" : it.nerkh + "{ENTER}",
+                    "{ENTER}{ENTER}{ENTER}" }); // (discount, tax, net amount: on to the next line)
+            steps.Add((Action)(() =>
+            {
+                using (var d = new Dialogs { Answer = DialogResult.No }) // no print
+                {
+                    Ui.Get<Control>(f, "_btn_save").Focus(); // a click takes the focus
+                    Ui.Click(f, "_btn_save_Click");
+                    Ui.Pump(100);
+                    texts = d.Texts;
                 }
-                Ui.Get<Control>(f, "_btn_save").Focus(); // a click takes the focus
-                Ui.Click(f, "_btn_save_Click");
-                Ui.Pump(100);
-                f.Dispose();
-                return d.Texts;
-            }
+            }));
+            Type(f, steps);
+            f.Dispose();
+            return texts;
         }
 
         static List<tbl_hesab> Lines(Func<tbl_hesab, bool> which)
@@ -95,25 +135,25 @@ namespace Classic.Tests
             frm_main.IsEdit_frm_sanad = false;
             frm_sanad.ShSanadFrmSanad = 0;
             var f = new frm_sanad();
-            using (var d = new Dialogs())
+            decimal sh = 0;
+            // Enter on the date gives the grid its first line; each line then takes its heading, no cheque date or
+            // number, a description, the debit and the credit.
+            var steps = new List<object> { (Action)(() => Ui.Get<Control>(f, "txt_tarikh").Focus()), "{ENTER}" };
+            foreach (var r in rows)
+                steps.AddRange(new[] { r.cod.ToString(), "", "", "sharh", r.bed != 0 ? r.bed.ToString() : "", r.bes != 0 ? r.bes.ToString() : "" }
+                    .Select(c => c + "{ENTER}"));
+            steps.Add((Action)(() =>
             {
-                f.Show();
-                var dt = Ui.Get<DataTable>(f, "dt_f3");
-                foreach (var r in rows)
-                    dt.Rows.Add(r.cod, null, null, "شرح", r.bed, r.bes);
-                // The cursor rests in the new row after the last line, as the program's loops expect
-                // (.NET gives its cells DBNull): Mono's grid can't enter it, so the row is the table's.
-                dt.Rows.Add();
-                var g = Ui.Get<DataGridView>(f, "dgv_sanad1");
-                g.AllowUserToAddRows = false;
-                g.DataSource = null;
-                g.DataSource = dt;
-                decimal sh = decimal.Parse(Ui.Get<Control>(f, "txt_sh_sanad").Text);
-                Ui.Click(f, "btn_sabt_asli_Click");
-                Ui.Pump(100);
-                f.Dispose();
-                return sh;
-            }
+                using (new Dialogs())
+                {
+                    sh = decimal.Parse(Ui.Get<Control>(f, "txt_sh_sanad").Text);
+                    Ui.Click(f, "btn_sabt_asli_Click");
+                    Ui.Pump(100);
+                }
+            }));
+            Type(f, steps);
+            f.Dispose();
+            return sh;
         }
 
         [Fact]
@@ -202,6 +242,39 @@ namespace Classic.Tests
             Assert.Equal(-720000m, lines.Where(n => n.id_tbl_tafsili_FK == Sales).Sum(n => (n.mab_bed ?? 0) - (n.mab_bes ?? 0)));
             Assert.Equal(6m, Class_pelvevio.mandeh_tedadi_kala(Kala1));
             Assert.Equal(3m, Class_pelvevio.mandeh_tedadi_kala(Kala2));
+        }
+
+        [Fact]
+        public void A_bill_of_materials_typed_into_frm_part_list_is_saved_with_its_parts()
+        {
+            FreshYear();
+            const decimal Product = 30010003;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Product, name = "شکر", id_tbl_moien_fk = 3001, C_closed = false, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            var f = new frm_part_list();
+            var grid = Ui.Get<DataGridView>(f, "dg_");
+            Type(f, new object[]
+            {
+                (Action)(() => Ui.Get<Control>(f, "txt_cod_kala").Focus()),
+                Product + "{ENTER}",                                               // the product: its parts are bound
+                (Action)(() => { grid.Focus(); grid.CurrentCell = grid[0, 0]; }), // a click on the first code cell
+                Kala1 + "{ENTER}", "3{ENTER}", Kala2 + "{ENTER}", "2{ENTER}",
+                (Action)(() =>
+                {
+                    using (new Dialogs { Answer = DialogResult.No }) // no print
+                        Ui.Click(f, "_btn_save_Click");
+                }),
+            });
+            f.Dispose();
+
+            using (var db = new DatabaseContext())
+            {
+                var parts = db.tbl_part.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.cod_mahool == Product).ToList();
+                Assert.Equal(new[] { (Kala1, 3m), (Kala2, 2m) }, parts.OrderBy(n => n.cod_mavad).Select(n => (n.cod_mavad.Value, n.tedad.Value)));
+            }
         }
 
         [Fact]

@@ -9,7 +9,8 @@
 //   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
 //   a change leaves it the new row, as on Windows (Mono makes it a row of the grid and adds another new row), and
 //   ending an edit does not take the focus from another control (Mono focuses the grid, once its editing control is
-//   gone, and then raises Leave on a control the user left before).
+//   gone, and then raises Leave on a control the user left before). Clearing the rows ends the edit first, as on
+//   Windows (Mono leaves a cell of a removed row in edit mode, and paints it).
 // - A cell's value is committed only when its editing control was changed since editing began or was last
 //   committed, as on Windows; Mono commits the editor's text every time (an untouched empty text cell then holds ""
 //   instead of DBNull, and text the form replaced behind the editor is written back).
@@ -38,6 +39,7 @@ namespace MonoWinForms
         static bool installed;
         static MethodInfo getActive, getFocus, sendInput, prepareEditingRow;
         static FieldInfo keys, newRowEditing, editingRow;
+        static PropertyInfo rowsGrid;
 
         public static void Install()
         {
@@ -53,11 +55,13 @@ namespace MonoWinForms
                 newRowEditing = typeof(DataGridView).GetField("new_row_editing", any);
                 editingRow = typeof(DataGridView).GetField("editing_row", any);
                 prepareEditingRow = typeof(DataGridView).GetMethod("PrepareEditingRow", any);
+                rowsGrid = typeof(DataGridViewRowCollection).GetProperty("DataGridView", any);
                 var h = new Harmony("MonoWinForms");
                 h.Patch(typeof(SendKeys).GetMethod("SendInput", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeSendInput)));
                 h.Patch(typeof(Form).GetMethod("ShowDialog", new[] { typeof(IWin32Window) }), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeShowDialog)),
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterShowDialog)));
                 h.Patch(typeof(DataGridView).GetMethod("EndEdit", new[] { typeof(DataGridViewDataErrorContexts) }), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeEndEdit)));
+                h.Patch(typeof(DataGridViewRowCollection).GetMethod("Clear"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeClearRows)));
                 h.Patch(typeof(DataGridView).GetMethod("OnEnter", any), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterEnter)));
                 h.Patch(typeof(DataGridView).GetMethod("SetCurrentCellAddressCore", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCurrentCell)),
                     finalizer: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCurrentCell)));
@@ -105,6 +109,12 @@ namespace MonoWinForms
                 || !(grid.EditingControl is IDataGridViewEditingControl editor) || editor.EditingControlValueChanged) return true;
             __result = grid.CancelEdit();
             return false;
+        }
+
+        static void BeforeClearRows(DataGridViewRowCollection __instance)
+        {
+            var grid = (DataGridView)rowsGrid.GetValue(__instance);
+            if (grid != null && grid.IsCurrentCellInEditMode) grid.EndEdit(DataGridViewDataErrorContexts.LeaveControl);
         }
 
         static bool CalledByGrid(string method)
@@ -177,7 +187,7 @@ namespace MonoWinForms
         // begins as soon as a cell becomes current, and its editing control then takes the focus from the form.
         static bool BeforeBeginEdit(DataGridView __instance, ref bool __result)
         {
-            if (__instance.EditMode != DataGridViewEditMode.EditOnEnter || __instance.ContainsFocus || !CalledByGrid("BeginEdit")) return true;
+            if (__instance.EditMode != DataGridViewEditMode.EditOnEnter || __instance.ContainsFocus || settingCell == 0) return true;
             __result = false;
             return false;
         }
@@ -191,11 +201,11 @@ namespace MonoWinForms
         static void AfterEnter(DataGridView __instance)
         {
             var grid = __instance;
+            if (grid.CurrentCell == null)
+                foreach (DataGridViewColumn c in grid.Columns)
+                    if (c.Visible && grid.RowCount > 0) { grid.CurrentCell = grid[c.Index, 0]; break; }
+            if (grid.CurrentCell != null && !grid.IsCurrentCellInEditMode && grid.EditMode == DataGridViewEditMode.EditOnEnter) grid.BeginEdit(true);
             if (grid.IsCurrentCellInEditMode) grid.EditingControl?.Focus();
-            else if (grid.CurrentCell != null && grid.EditMode == DataGridViewEditMode.EditOnEnter) grid.BeginEdit(true);
-            if (grid.CurrentCell != null || grid.RowCount == 0) return;
-            foreach (DataGridViewColumn c in grid.Columns)
-                if (c.Visible) { grid.CurrentCell = grid[c.Index, 0]; return; }
         }
     }
 
