@@ -93,6 +93,21 @@ namespace DevComponents.DotNetBar
                 v.Click += (s, e) => ItemClick?.Invoke(it, e);
                 base.Items.Add(v);
             }
+            FillWithOnlyItem();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            FillWithOnlyItem();
+        }
+
+        /// <summary>A bar of one button is that button: a click anywhere above its title fires it.</summary>
+        void FillWithOnlyItem()
+        {
+            if (base.Items.Count != 1) return;
+            base.Items[0].AutoSize = false;
+            base.Items[0].Size = new Size(Math.Max(1, Width - 4), Math.Max(1, Height - 20));
         }
     }
 
