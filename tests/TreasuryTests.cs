@@ -110,25 +110,37 @@ namespace Classic.Tests
             frm_khazaneh_new.noe_check = 1;
             frm_khazaneh_new.name_check = "اسناد دریافتنی";
             var f = new frm_khazaneh_new();
-            f.Show();
-            // The party as the search leaves it; the cheques as typed (text cells), the new row last.
-            Ui.Get<Control>(f, "txt_cod").Text = Customer.ToString();
-            Ui.Get<Control>(f, "lbl_name").Text = "علی رضایی";
-            var g = Ui.Get<DataGridView>(f, "dg_asnad");
-            while (g.Rows.Count > 1) g.Rows.RemoveAt(0); // Mono's grid opens with its entry row already added
-            g.Rows.Add(Check.ToString(), "1403/05/15", "111111", null, "1500000");
-            g.Rows.Add(Check.ToString(), "1403/06/20", "222222", null, "1000000");
-            using (var d = new Dialogs())
+            var texts = new List<string>();
+            // The party as the search leaves it; Enter in the date box goes to the grid, where each cheque's
+            // code, date, number and amount are typed (the number's Enter passes over the description).
+            var steps = new List<object>
             {
-                Ui.Click(f, "_btn_save_Click");
-                Assert.Contains(d.Texts, t => t.Contains("اطلاعات در سند شماره 1"));
-            }
-            f.Dispose();
+                (Action)(() =>
+                {
+                    Ui.Get<Control>(f, "txt_cod").Text = Customer.ToString();
+                    Ui.Get<Control>(f, "lbl_name").Text = "علی رضایی";
+                    Ui.Get<Control>(f, "txt_date_sanad").Focus();
+                }),
+                "{ENTER}",
+            };
+            foreach (var c in new[] { ("1403/05/15", "111111", "1500000"), ("1403/06/20", "222222", "1000000") })
+                steps.AddRange(new[] { Check + "{ENTER}", c.Item1 + "{ENTER}", c.Item2 + "{ENTER}", c.Item3 + "{ENTER}" });
+            steps.Add((Action)(() =>
+            {
+                using (var d = new Dialogs())
+                {
+                    Ui.Click(f, "_btn_save_Click");
+                    texts = d.Texts;
+                }
+            }));
+            WorkingFormsTests.Type(f, steps);
+            Assert.Contains(texts, t => t.Contains("اطلاعات در سند شماره 1"));
 
             var lines = Lines(1);
             Assert.Equal(4, lines.Count);
             Assert.Equal(2500000m, lines.Where(n => n.id_tbl_tafsili_FK == Check).Sum(n => n.mab_bed.Value));
             Assert.Equal(2500000m, lines.Where(n => n.id_tbl_tafsili_FK == Customer).Sum(n => n.mab_bes.Value));
+            Assert.All(lines.Where(n => n.id_tbl_tafsili_FK == Check), n => Assert.Equal(Customer, n.cod_taraf)); // read back by re-registration
             var open = frm_vosol_asnad_daryaftani.check_haye_baz(1, 1);
             Assert.Equal(new[] { ("111111", 1500000m, Customer), ("222222", 1000000m, Customer) }, open.Select(n => (n.shomare, n.mab, n.cod_tar)));
 

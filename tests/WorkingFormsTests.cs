@@ -66,7 +66,7 @@ namespace Classic.Tests
         /// the form's key handling (ProcessCmdKey, the grid's keys) before the next step; an Action stands for a click.
         /// The form is closed after the last step.
         /// </summary>
-        static void Type(Form f, IEnumerable<object> steps)
+        internal static void Type(Form f, IEnumerable<object> steps)
         {
             var queue = new Queue<object>(steps.SelectMany(k => k is string keys
                 ? System.Text.RegularExpressions.Regex.Split(keys, "({[^}]+})").Where(x => x != "") : new[] { k }.AsEnumerable()));

@@ -435,6 +435,7 @@ namespace Classic.form
                                             id_tbl_tafsili_FK = _id_tbl_tafsili_FK,
                                             shomare_check = shomare_che,
                                             date_check = _tarsid,
+                                            cod_taraf = decimal.Parse(txt_cod.Text.Trim()),
                                             des = _des,
                                             mab_bed = mabl_bed,
                                             mab_bes = mabl_bes,
