@@ -433,10 +433,10 @@ namespace Classic.Tests
 
             var slip = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "StiViewerForm");
             string shown(Control c) => c.Text + "\n" + string.Concat(c.Controls.Cast<Control>().Select(shown));
-            string text = shown(slip).Replace(",", "");
+            string text = shown(slip);
             slip.Dispose();
             Assert.StartsWith("قبض باسکول", slip.Text);
-            foreach (var figure in new[] { "شماره قبض: 1", "وزن پر: 12340", "وزن خالی: 4340", "وزن خالص: 8000", "نرخ: 500", "مبلغ: 4000000", "کالا: گندم", "ساعت ورود: 08:00:00 AM" })
+            foreach (var figure in new[] { "شماره قبض: 1", "وزن پر: 12340", "وزن خالی: 4340", "وزن خالص: 8000", "نرخ: 500", "مبلغ: 4,000,000", "کالا: گندم", "ساعت ورود: 08:00:00 AM" })
                 Assert.Contains(figure, text);
             using (var db = new DatabaseContext())
                 Assert.Equal(1m, db.tbl_baskool_sabt.Single().sum_chap);
