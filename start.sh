@@ -9,6 +9,8 @@ for s in tools/hosts.sh tools/taxserver.sh; do if [ -f "$s" ]; then bash "$s"; f
 dotnet build src/Classic.csproj -v q -nologo
 cd src/bin/Debug/net48
 export MONO_IOMAP=all
+# Mono's X input method crashes the program now and then while a user types; keys go straight in.
+export MONO_WINFORMS_XIM_STYLE=disabled
 if [ -z "${DISPLAY:-}" ]; then
   exec xvfb-run -a -s "-screen 0 1280x1024x24" mono classic.exe
 fi
