@@ -22,6 +22,8 @@
 // - Tab past the last visible cell of a row goes on to the first visible cell of the next row (Shift+Tab back), as on
 //   Windows; Mono counts hidden columns and, when only hidden ones follow, leaves the grid without a current cell.
 //   Tab follows the columns' order (the grids here never reorder them; a right-to-left DataGridViewX shows them reversed).
+// - A binding source given a new list keeps its position only where the new list reaches, as on Windows; Mono keeps the
+//   old one, and a grid bound to it then moves to a row it lacks and throws (a shorter list of accounts after another).
 // Install() patches them in the running process; it does nothing on .NET.
 using System;
 using System.Collections;
@@ -69,6 +71,7 @@ namespace MonoWinForms
                 h.Patch(typeof(DataGridView).GetMethod("BeginEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeBeginEdit)), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterBeginEdit)));
                 h.Patch(typeof(DataGridView).GetMethod("CommitEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCommitEdit)),
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
+                h.Patch(typeof(CurrencyManager).GetMethod("ListChangedHandler", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeListChanged)));
             }
         }
 
@@ -80,6 +83,11 @@ namespace MonoWinForms
             if (form != null) sendInput.Invoke(null, new object[] { form.Handle, queue });
             queue.Clear();
             return false;
+        }
+
+        static void BeforeListChanged(IList ___list, ref int ___listposition)
+        {
+            if (___listposition >= ___list.Count) ___listposition = ___list.Count - 1;
         }
 
         static void BeforeShowDialog(out Control __state) => __state = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
