@@ -84,6 +84,8 @@ namespace Classic.Tests
                 var details = Ui.Get<DataGridView>(f, "dg_tafsili");
                 Assert.True(details.Columns[0].Width > TextRenderer.MeasureText("10601002", details.DefaultCellStyle.Font).Width); // the codes are read whole
 
+                Pick(f, "dg_group", 2); // fewer headings than the row picked last
+                Assert.Equal(new[] { 30100000m, 30200000m }, Codes(f, "dg_col"));
                 // The new group has no headings of its own, and no code of the group left is proposed for it.
                 Pick(f, "dg_group", 3);
                 Ui.Click(f, "tab_col_Click");
