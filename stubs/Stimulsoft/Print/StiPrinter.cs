@@ -46,9 +46,9 @@ namespace Stimulsoft.Report.Print
         {
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             Directory.CreateDirectory(folder);
-            string name = new string((string.IsNullOrEmpty(title) ? "Report" : title)
-                .Select(c => c == '/' || c == '\\' || Path.GetInvalidFileNameChars().Contains(c) ? '-' : c).ToArray())
-                + " " + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss");
+            // The time comes first: after a Persian title its digits would be shown reversed in the message.
+            string name = DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + " " + new string((string.IsNullOrEmpty(title) ? "Report" : title)
+                .Select(c => c == '/' || c == '\\' || Path.GetInvalidFileNameChars().Contains(c) ? '-' : c).ToArray());
             string file = Path.Combine(folder, name + ".pdf");
             for (int i = 2; File.Exists(file); i++)
                 file = Path.Combine(folder, name + " (" + i + ").pdf");
