@@ -92,7 +92,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void A_sale_saved_temporary_is_picked_from_its_list_into_a_new_invoice_and_saved_final_with_its_voucher()
+        public void A_sale_saved_temporary_is_picked_from_its_list_into_a_new_invoice_shown_with_separators_and_saved_final_with_its_voucher()
         {
             FreshYear();
             tbl_factor temp;
@@ -114,6 +114,8 @@ namespace Classic.Tests
                 Ui.Get<Control>(f, "dg_factor").Focus();
                 var line = Ui.Get<DataGridView>(f, "dg_factor").Rows[0];
                 Assert.Equal((Kala, 3m), (Convert.ToDecimal(line.Cells["dg_id_tbl_tafsili_Fk"].Value), Convert.ToDecimal(line.Cells["dg_tedad"].Value)));
+                // Its amounts show as the program's other screens show them.
+                Assert.Equal(("50,000", "150,000"), ((string)line.Cells["dg_nerkh"].FormattedValue, Ui.Get<Control>(f, "txt_sum_khales").Text));
                 Assert.Equal(Customer.ToString(), Ui.Get<Control>(f, "lbl_cod_taraf").Text);
                 Press(f, "_btn_save", "_btn_save_Click");
                 f.Dispose();
@@ -129,7 +131,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void An_edited_sale_is_saved_again_without_the_invoice_type_warning()
+        public void An_edited_sale_is_saved_again_without_the_invoice_type_warning_and_keeps_its_voucher_number()
         {
             FreshYear();
             using (var d = new Dialogs { Answer = DialogResult.No }) // no print
@@ -148,6 +150,9 @@ namespace Classic.Tests
                 Assert.DoesNotContain(d.Texts, t => t.Contains("نوع فاکتور را سیستم تشخیص نداد"));
                 Assert.Equal(2, d.Texts.Count(t => t.Contains("ثبت شد")));
             }
+            decimal id = Invoice(21, 1).id_tbl_factor;
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { 1m }, db.tbl_hesab.Where(n => n.id_tbl_factor_Fk == id).Select(n => n.sh_sanad).Distinct().ToArray());
         }
 
         [Fact]

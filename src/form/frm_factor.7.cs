@@ -390,7 +390,7 @@ namespace Classic.form
 
 
 
-                    if (sanad_darad)
+                    if (tbl_setting_by_noe_factor_in_sale_mali.sanad_darad.Value)
                     {
                         // When editing, the invoice keeps its existing voucher number if it has
                         // one in this fiscal year. Otherwise it gets a new maximum.

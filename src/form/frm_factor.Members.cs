@@ -78,7 +78,7 @@ namespace Classic.form
                 tedad += cell_decimal(r, "dg_tedad");
             }
             mablagh_khales_factor = khales;
-            txt_mablagh_nakhales.Text = nakhales.ToString();
+            txt_mablagh_nakhales.Text = Class_pelvevio.seh_noghteh(nakhales);
             lbl_tedad.Text = Class_pelvevio.seh_noghteh(tedad);
             if (!calculating_all)
             {
@@ -95,7 +95,7 @@ namespace Classic.form
             decimal sum = 0;
             foreach (DataGridViewRow r in dg_factor.Rows)
                 if (!r.IsNewRow) sum += takhfif_satr(r, cell_decimal(r, "dg_mablagh"));
-            txt_sum_takh_satri.Text = sum.ToString();
+            txt_sum_takh_satri.Text = Class_pelvevio.seh_noghteh(sum);
         }
 
         /// <summary>
@@ -298,8 +298,8 @@ namespace Classic.form
             txt_haml_kala.Text = (f.haml_kala ?? 0).ToString();
             txt_karmozd.Text = (f.karmozd ?? 0).ToString();
             txt_maliyat.Text = (f.maliyat ?? 0).ToString();
-            txt_rial_takhfif.Text = ((f.takhfifat ?? 0) - takh_satri).ToString();
-            txt_sum_takh_satri.Text = takh_satri.ToString();
+            txt_rial_takhfif.Text = Class_pelvevio.seh_noghteh((f.takhfifat ?? 0) - takh_satri);
+            txt_sum_takh_satri.Text = Class_pelvevio.seh_noghteh(takh_satri);
             CalculateAll();
             insert_to_tbl_Net();
             lbl_kol_record.Text = t.Rows.Count.ToString();
