@@ -117,6 +117,10 @@ namespace Classic.Tests
                 // Its amounts show as the program's other screens show them.
                 Assert.Equal(("50,000", "150,000"), ((string)line.Cells["dg_nerkh"].FormattedValue, Ui.Get<Control>(f, "txt_sum_khales").Text));
                 Assert.Equal(Customer.ToString(), Ui.Get<Control>(f, "lbl_cod_taraf").Text);
+                // Moving on from the date to the lines puts nothing in a goods code.
+                Ui.Get<Control>(f, "txt_date_factor").Focus();
+                Ui.Get<Control>(f, "dg_factor").Focus();
+                Assert.DoesNotContain(Ui.Get<DataGridView>(f, "dg_factor").Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value is bool);
                 Press(f, "_btn_save", "_btn_save_Click");
                 f.Dispose();
             }

@@ -126,9 +126,8 @@ namespace Classic.form
                     // current and focused at this point to move the caret to the start of the row.
                     System.Windows.Forms.SendKeys.Send("{Home}");
                     this.SelectedRow = dg_factor.Rows[dg_factor.RowCount - 1].Index;
-                    // The first cell of the last row receives that row's Selected flag, which is
-                    // true here because the row was selected just above.
-                    dg_factor[0, dg_factor.Rows[this.SelectedRow].Index].Value = dg_factor.Rows[this.SelectedRow].Selected;
+                    // The first cell of the last row is selected with its row.
+                    dg_factor[0, dg_factor.Rows[this.SelectedRow].Index].Selected = dg_factor.Rows[this.SelectedRow].Selected;
                     return;
                 }
             }

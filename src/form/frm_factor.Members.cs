@@ -218,7 +218,7 @@ namespace Classic.form
             report["mob"] = company?.co_mob;
             report["cod_meli"] = company?.sh_eghtesadi_or_cod_meli;
             report["date_factor"] = txt_date_factor.Text;
-            report["factor_name"] = gp_header.Text.Replace("اصلاح", "").Replace("ثبت", "").Trim();
+            report["factor_name"] = gp_header.Text.Replace("اصلاح فاکتور", "").Replace("ثبت", "").Trim();
             report["txt_taraf_hesab"] = txt_name_sarfasl.Text;
             report["_sum_takhfifat"] = txt_sum_takhfifat.Text;
             report["_hazineh"] = txt_haml_kala.Text;
