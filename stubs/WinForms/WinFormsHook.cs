@@ -95,9 +95,10 @@ namespace MonoWinForms
             if (!grid.IsCurrentCellInEditMode) return true;
             bool byForm = context != DataGridViewDataErrorContexts.LeaveControl && !CalledByGrid("EndEdit");
             // Ending an edit takes the focus only from the grid's own editing control, and before the control goes (Mono
-            // focuses the grid in any case, once the control is gone, and then tells another control it was left).
+            // focuses the grid in any case, once the control is gone, and then tells another control it was left); not
+            // when the grid is being left, where it would take the focus back from the control entered and raise its Leave.
             if (!grid.ContainsFocus) context = DataGridViewDataErrorContexts.LeaveControl;
-            else if (!byForm && grid.EditingControl != null && grid.EditingControl.Focused) grid.Focus();
+            else if (!byForm && context != DataGridViewDataErrorContexts.LeaveControl && grid.EditingControl != null && grid.EditingControl.Focused) grid.Focus();
             if (byForm)
             {
                 if (grid.EditMode != DataGridViewEditMode.EditOnEnter) return true;
