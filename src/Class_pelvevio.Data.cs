@@ -513,9 +513,12 @@ namespace Classic
             using (var db = new DatabaseContext())
             {
                 var hast = db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == sal && (n.noe_faktor == 4m || n.noe_faktor == 23m)).Select(n => n.noe_faktor).ToList();
+                // The goods range the invoice form reads for every type is the sales type's.
+                var forosh = db.tbl_setting.FirstOrDefault(n => n.id_tbl_sale_mali_FK == sal && n.noe_faktor == 21m);
                 foreach (var (noe, name) in new[] { (4m, "ورودی انتقالی"), (23m, "خروجی انتقالی") })
                     if (!hast.Contains(noe))
-                        db.tbl_setting.Add(new tbl_setting { id_tbl_sale_mali_FK = sal, noe_faktor = noe, name_vorodi_or_khoroji = name, sanad_darad = false, increase_in_out = noe == 4m });
+                        db.tbl_setting.Add(new tbl_setting { id_tbl_sale_mali_FK = sal, noe_faktor = noe, name_vorodi_or_khoroji = name, sanad_darad = false, increase_in_out = noe == 4m,
+                            id_tbl_tafsili_Fk = forosh?.id_tbl_tafsili_Fk, ta_id_tbl_tafsili_FK = forosh?.ta_id_tbl_tafsili_FK });
                 db.SaveChanges();
             }
         }

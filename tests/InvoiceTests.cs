@@ -72,7 +72,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void After_a_sale_the_first_purchase_return_takes_number_1_of_its_own_type()
+        public void After_a_sale_the_first_purchase_return_and_transfer_out_take_number_1_of_their_own_type()
         {
             FreshYear();
             using (var d = new Dialogs { Answer = DialogResult.No }) // no print
@@ -81,14 +81,18 @@ namespace Classic.Tests
                 Fill(f, Customer, 2, 100000);
                 Press(f, "_btn_save", "_btn_save_Click");
                 f.Dispose();
-                f = Open(22);
-                Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_factor").Text);
-                Fill(f, Supplier, 1, 80000);
-                Press(f, "_btn_save", "_btn_save_Click");
-                f.Dispose();
+                foreach (var noe in new[] { 22m, 23m })
+                {
+                    f = Open(noe);
+                    Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_factor").Text);
+                    Fill(f, Supplier, 1, 80000);
+                    Press(f, "_btn_save", "_btn_save_Click");
+                    f.Dispose();
+                }
                 Assert.DoesNotContain(d.Texts, t => t.Contains("لطفا دوباره تلاش کنید"));
             }
             Assert.False(Invoice(22, 1).factor_movaghat);
+            Assert.NotNull(Invoice(23, 1));
         }
 
         [Fact]
