@@ -72,7 +72,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void After_a_sale_the_first_purchase_return_takes_number_1_of_its_own_type()
+        public void After_a_sale_the_first_purchase_return_and_transfer_out_take_number_1_of_their_own_type()
         {
             FreshYear();
             using (var d = new Dialogs { Answer = DialogResult.No }) // no print
@@ -81,18 +81,22 @@ namespace Classic.Tests
                 Fill(f, Customer, 2, 100000);
                 Press(f, "_btn_save", "_btn_save_Click");
                 f.Dispose();
-                f = Open(22);
-                Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_factor").Text);
-                Fill(f, Supplier, 1, 80000);
-                Press(f, "_btn_save", "_btn_save_Click");
-                f.Dispose();
+                foreach (var noe in new[] { 22m, 23m })
+                {
+                    f = Open(noe);
+                    Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_factor").Text);
+                    Fill(f, Supplier, 1, 80000);
+                    Press(f, "_btn_save", "_btn_save_Click");
+                    f.Dispose();
+                }
                 Assert.DoesNotContain(d.Texts, t => t.Contains("لطفا دوباره تلاش کنید"));
             }
             Assert.False(Invoice(22, 1).factor_movaghat);
+            Assert.NotNull(Invoice(23, 1));
         }
 
         [Fact]
-        public void A_sale_saved_temporary_is_picked_from_its_list_into_a_new_invoice_and_saved_final_with_its_voucher()
+        public void A_sale_saved_temporary_is_picked_from_its_list_into_a_new_invoice_shown_with_separators_and_saved_final_with_its_voucher()
         {
             FreshYear();
             tbl_factor temp;
@@ -114,7 +118,13 @@ namespace Classic.Tests
                 Ui.Get<Control>(f, "dg_factor").Focus();
                 var line = Ui.Get<DataGridView>(f, "dg_factor").Rows[0];
                 Assert.Equal((Kala, 3m), (Convert.ToDecimal(line.Cells["dg_id_tbl_tafsili_Fk"].Value), Convert.ToDecimal(line.Cells["dg_tedad"].Value)));
+                // Its amounts show as the program's other screens show them.
+                Assert.Equal(("50,000", "150,000"), ((string)line.Cells["dg_nerkh"].FormattedValue, Ui.Get<Control>(f, "txt_sum_khales").Text));
                 Assert.Equal(Customer.ToString(), Ui.Get<Control>(f, "lbl_cod_taraf").Text);
+                // Moving on from the date to the lines puts nothing in a goods code.
+                Ui.Get<Control>(f, "txt_date_factor").Focus();
+                Ui.Get<Control>(f, "dg_factor").Focus();
+                Assert.DoesNotContain(Ui.Get<DataGridView>(f, "dg_factor").Rows.Cast<DataGridViewRow>(), r => r.Cells[0].Value is bool);
                 Press(f, "_btn_save", "_btn_save_Click");
                 f.Dispose();
             }
@@ -129,7 +139,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void An_edited_sale_is_saved_again_without_the_invoice_type_warning()
+        public void An_edited_sale_is_saved_again_without_the_invoice_type_warning_and_keeps_its_voucher_number()
         {
             FreshYear();
             using (var d = new Dialogs { Answer = DialogResult.No }) // no print
@@ -148,6 +158,9 @@ namespace Classic.Tests
                 Assert.DoesNotContain(d.Texts, t => t.Contains("نوع فاکتور را سیستم تشخیص نداد"));
                 Assert.Equal(2, d.Texts.Count(t => t.Contains("ثبت شد")));
             }
+            decimal id = Invoice(21, 1).id_tbl_factor;
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { 1m }, db.tbl_hesab.Where(n => n.id_tbl_factor_Fk == id).Select(n => n.sh_sanad).Distinct().ToArray());
         }
 
         [Fact]
