@@ -380,11 +380,10 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 db.tbl_company.Add(new tbl_company { co_name = "فروشگاه", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
-                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 20010001, name = "علی رضایی", id_tbl_moien_fk = 2001, id_tbl_sale_mali_FK = year });
                 db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 30010001, name = "برنج", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
-                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 20010001, adress = "تهران", sh_meli_or_eghtesadi = "1234567890", id_tbl_sale_mali_FK = year });
                 db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 30010001, vahed1 = "کیلو", zirvahed = 1, id_tbl_sale_mali_FK = year });
-                db.tbl_factor.Add(new tbl_factor { id_tbl_factor = 1, sh_factor = 1, noe_faktor_FK = 21, date_factor = "1403/02/11", id_tbl_tafsili_Fk = 20010001, id_tbl_sale_mali_FK = year });
+                // A sale to the cash customer of the base configuration, whose details the print reads.
+                db.tbl_factor.Add(new tbl_factor { id_tbl_factor = 1, sh_factor = 1, noe_faktor_FK = 21, date_factor = "1403/02/11", id_tbl_tafsili_Fk = 10301090, id_tbl_sale_mali_FK = year });
                 db.tbl_factor_item.Add(new tbl_factor_item { id_tbl_faktor_item = 1, id_tbl_factor_FK = 1, id_tbl_tafsili_Fk = 30010001, tedad = 2, tedad_joz = 0, nerkh = 1200000, mab_takh = 0, maliyat = 0, avarez_tolid = 0, id_tbl_anbar_FK = 1, id_tbl_sale_mali_FK = year });
                 db.SaveChanges();
             }

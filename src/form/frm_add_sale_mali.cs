@@ -144,8 +144,8 @@ namespace Classic.form
         /// <summary>
         /// The rows of the base configuration, by table: the chart (groups, headings, ledgers and
         /// the detail accounts the program posts to), the special ledgers, the invoice types with
-        /// their additions and deductions, the profit and loss headings, the cheque accounts and
-        /// the first warehouse.
+        /// their additions and deductions, the profit and loss headings, the cheque accounts, the
+        /// first warehouse and the cash customer's details that an invoice print reads.
         /// </summary>
         class tanzimat_payeh
         {
@@ -158,6 +158,7 @@ namespace Classic.form
             public List<tbl_setting_sood> tbl_setting_sood;
             public List<tbl_cod_asnad> tbl_cod_asnad;
             public List<tbl_anbarha> tbl_anbarha;
+            public List<tbl_tafsil_end> tbl_tafsil_end;
         }
 
         static void add_tanzimat_payeh(DatabaseContext db, decimal id_sale_mali)
