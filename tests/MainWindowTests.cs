@@ -270,8 +270,13 @@ namespace Classic.Tests
                 Assert.Equal(new[] { "frm_karbar|", "frm_add_user|", "frm_add_roles|" }, m.Opened);
             }
             using (var db = new DatabaseContext())
-                Assert.Equal(new[] { "صدور سند=False", "فاکتور فروش=False" }, db.tbl_login.Where(n => n.username == "sara" && n.access_name != null)
-                    .OrderBy(n => n.access_name).ToList().Select(n => n.access_name + "=" + n.access_state));
+            {
+                // Every right is stored as its box stands: the two ticked off, the two off by default, the others on.
+                var rights = db.tbl_login.Where(n => n.username == "sara" && n.access_name != null).ToList();
+                Assert.Equal(new[] { "صدور سند", "غیرفعال کردن کپی اطلاعات از دیتاگرید", "فاکتور فروش", "قیمت خرید نمایش داده نشود" },
+                    rights.Where(n => n.access_state == false).Select(n => n.access_name).OrderBy(n => n, StringComparer.Ordinal));
+                Assert.Contains(rights, n => n.access_name == "گزارش اسناد خزانه" && n.access_state == true);
+            }
             Close();
             frm_login.cod_karbar_tbl_sale_mali = "sara";
             main = OpenMain();

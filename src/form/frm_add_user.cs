@@ -136,6 +136,19 @@ namespace Classic.form
             {
                 roles.lst_access_permisions = lst_access_permisions;
                 roles.ShowDialog();
+                // The form lists only the boxes changed; the user keeps every right as its box stands.
+                lst_access_permisions = rights_of(roles).ToList();
+            }
+        }
+
+        /// <summary>Each box of frm_add_roles is one right, named by its text.</summary>
+        static IEnumerable<class_report.access_permision> rights_of(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is DevComponents.DotNetBar.Controls.CheckBoxX box)
+                    yield return new class_report.access_permision { access_name = box.Text, access_state = box.Checked };
+                foreach (var right in rights_of(c)) yield return right;
             }
         }
 
