@@ -3,7 +3,8 @@
 //   on a display without one (Xvfb) they are lost. They go to the form of the focused control and from there to the
 //   control focused when they are read, as on Windows.
 // - A modal dialog that closes gives the focus back to the control that had it, as Windows does when it activates
-//   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost.
+//   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost. Shown
+//   from a Leave handler, the control that had it is the one the user moved to, and no other Leave or Enter is raised.
 // - DataGridView.EndEdit called by a form on a grid that edits on enter (EditMode EditOnEnter): Windows commits the
 //   value and the cell stays in edit mode, its editing control still the form's ActiveControl; Mono ends editing.
 //   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
@@ -82,7 +83,14 @@ namespace MonoWinForms
             return false;
         }
 
-        static void BeforeShowDialog(out Control __state) => __state = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
+        // A dialog shown by a Leave handler gives the focus back to the control the user was moving to: Mono makes that the
+        // active control before it raises Leave, while the focus is still on the control left (Windows has moved it already).
+        static void BeforeShowDialog(out Control __state)
+        {
+            __state = Control.FromHandle((IntPtr)getFocus.Invoke(null, null));
+            var next = (__state?.GetContainerControl() as ContainerControl)?.ActiveControl;
+            if (next != null && !next.Contains(__state) && next != __state) __state = next;
+        }
 
         static void AfterShowDialog(Control __state)
         {
