@@ -380,10 +380,13 @@ namespace Classic.Tests
             using (new Dialogs())
                 form = Ticket(30);
             Set(form, "txt_cod", (Goods + 1).ToString());
-            // Leaving the party box opens the rate list of the goods; Enter takes its first row.
-            WithDialog<frm_nerkh>(() => Ui.Call(form, "Txt_cod_taraf_Leave", form, EventArgs.Empty),
+            // Leaving the party box for the rate box opens the rate list of the goods; Enter takes its first row, and the
+            // focus is on the rate box.
+            Ui.Get<Control>(form, "txt_cod_taraf").Focus();
+            WithDialog<frm_nerkh>(() => Ui.Get<Control>(form, "txt_nerkh").Focus(),
                 rates => Ui.Call(rates, "lstnerkh_KeyDown", rates, new KeyEventArgs(Keys.Enter)));
             Assert.Equal("700", Ui.Get<Control>(form, "txt_nerkh").Text);
+            Assert.True(Ui.Get<Control>(form, "txt_nerkh").Focused);
             using (new Dialogs())
             {
                 Assert.True(Until(() => Ui.Get<Control>(form, "nWazn").Text == "4340"));
