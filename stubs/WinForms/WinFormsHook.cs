@@ -25,6 +25,8 @@
 //   Tab follows the columns' order (the grids here never reorder them; a right-to-left DataGridViewX shows them reversed).
 // - A binding source given a new list keeps its position only where the new list reaches, as on Windows; Mono keeps the
 //   old one, and a grid bound to it then moves to a row it lacks and throws (a shorter list of accounts after another).
+// - A grid paints its rows with their positions as indexes, as on Windows; Mono leaves some rows with the index they had
+//   before rows above them were removed, and painting such a row throws out of the message loop and ends the program.
 // Install() patches them in the running process; it does nothing on .NET.
 using System;
 using System.Collections;
@@ -40,7 +42,7 @@ namespace MonoWinForms
     {
         const BindingFlags any = BindingFlags.Static | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         static bool installed;
-        static MethodInfo getActive, getFocus, sendInput, prepareEditingRow;
+        static MethodInfo getActive, getFocus, sendInput, prepareEditingRow, setIndex;
         static FieldInfo keys, newRowEditing, editingRow;
         static PropertyInfo rowsGrid;
 
@@ -73,6 +75,8 @@ namespace MonoWinForms
                 h.Patch(typeof(DataGridView).GetMethod("CommitEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCommitEdit)),
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
                 h.Patch(typeof(CurrencyManager).GetMethod("ListChangedHandler", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeListChanged)));
+                setIndex = typeof(DataGridViewBand).GetMethod("SetIndex", any);
+                h.Patch(typeof(DataGridView).GetMethod("OnPaint", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforePaint)));
             }
         }
 
@@ -84,6 +88,13 @@ namespace MonoWinForms
             if (form != null) sendInput.Invoke(null, new object[] { form.Handle, queue });
             queue.Clear();
             return false;
+        }
+
+        static void BeforePaint(DataGridView __instance)
+        {
+            var rows = __instance.Rows;
+            for (int i = 0; i < rows.Count; i++)
+                if (rows.SharedRow(i) is DataGridViewRow row && row.Index >= 0 && row.Index != i) setIndex.Invoke(row, new object[] { i });
         }
 
         static void BeforeListChanged(IList ___list, ref int ___listposition)
