@@ -75,6 +75,7 @@ namespace MonoWinForms
                 h.Patch(typeof(DataGridView).GetMethod("CommitEdit"), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeCommitEdit)),
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
                 h.Patch(typeof(CurrencyManager).GetMethod("ListChangedHandler", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeListChanged)));
+                h.Patch(typeof(DataGridView).GetMethod("OnGotFocus", any), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterGotFocus)));
                 setIndex = typeof(DataGridViewBand).GetMethod("SetIndex", any);
                 h.Patch(typeof(DataGridView).GetMethod("OnPaint", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforePaint)));
             }
@@ -125,7 +126,11 @@ namespace MonoWinForms
             // focuses the grid in any case, once the control is gone, and then tells another control it was left); not
             // when the grid is being left, where it would take the focus back from the control entered and raise its Leave.
             if (!grid.ContainsFocus) context = DataGridViewDataErrorContexts.LeaveControl;
-            else if (!byForm && context != DataGridViewDataErrorContexts.LeaveControl && grid.EditingControl != null && grid.EditingControl.Focused) grid.Focus();
+            else if (!byForm && context != DataGridViewDataErrorContexts.LeaveControl && grid.EditingControl != null && grid.EditingControl.Focused)
+            {
+                endingEdit++;
+                try { grid.Focus(); } finally { endingEdit--; }
+            }
             if (byForm)
             {
                 if (grid.EditMode != DataGridViewEditMode.EditOnEnter) return true;
@@ -224,6 +229,15 @@ namespace MonoWinForms
         {
             Unchanged(__instance, __result);
             if (__result && __instance.Focused) __instance.EditingControl?.Focus();
+        }
+
+        [ThreadStatic] static int endingEdit;
+
+        // A grid that gets the focus while a cell is edited hands it to the editing control, as on Windows (Mono focuses
+        // the grid itself when a click selects it, after the click has begun the edit, and the keys typed next are lost).
+        static void AfterGotFocus(DataGridView __instance)
+        {
+            if (endingEdit == 0 && __instance.EditMode == DataGridViewEditMode.EditOnEnter && __instance.IsCurrentCellInEditMode) __instance.EditingControl?.Focus();
         }
 
         static void AfterEnter(DataGridView __instance)
