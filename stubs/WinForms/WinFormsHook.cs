@@ -3,7 +3,8 @@
 //   on a display without one (Xvfb) they are lost. They go to the form of the focused control and from there to the
 //   control focused when they are read, as on Windows.
 // - A modal dialog that closes gives the focus back to the control that had it, as Windows does when it activates
-//   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost.
+//   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost. A dialog
+//   shown while Tab moves on (from a Leave handler) gives it to the control entered, which Windows had already focused.
 // - DataGridView.EndEdit called by a form on a grid that edits on enter (EditMode EditOnEnter): Windows commits the
 //   value and the cell stays in edit mode, its editing control still the form's ActiveControl; Mono ends editing.
 //   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
@@ -94,6 +95,11 @@ namespace MonoWinForms
 
         static void AfterShowDialog(Control __state)
         {
+            // A dialog shown from a Leave handler while Tab moves on: Mono has made the control entered the active one but
+            // not yet focused it, and Windows gives the focus back to that one.
+            Control active = __state?.FindForm();
+            while (active is ContainerControl c && c.ActiveControl != null) active = c.ActiveControl;
+            if (active != null && active != __state && !active.Contains(__state) && !__state.Contains(active)) __state = active;
             if (__state != null && !__state.IsDisposed && __state.CanFocus && (IntPtr)getActive.Invoke(null, null) == IntPtr.Zero) __state.Focus();
         }
 
