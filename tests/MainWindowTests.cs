@@ -361,7 +361,11 @@ namespace Classic.Tests
             {
                 if (f is frm_add_visitor) { Type(f, "txt_cod=1"); Ui.Click(f, "btn_poorsant_Click"); }
                 if (!(f is frm_add_poorsant)) return;
-                // Leaving the visitor's code for the kind offers every item (answered yes); 5 percent retail on the first.
+                // Enter leaves the visitor's code for the kind, which offers every item (answered yes); the kind is then
+                // clicked and set to percent, and 5 percent retail is set on the first item.
+                Ui.Get<Control>(f, "txt_cod_visitor").Focus();
+                SendKeys.SendWait("{ENTER}");
+                Ui.Pump();
                 Ui.Get<ComboBox>(f, "cmb").Focus();
                 Ui.Get<ComboBox>(f, "cmb").SelectedIndex = 0;
                 Ui.Get<DataGridView>(f, "dg_").Rows[0].Cells["darsad_khordeh"].Value = 5m;
