@@ -5,6 +5,7 @@
 // - A modal dialog that closes gives the focus back to the control that had it, as Windows does when it activates
 //   the owner again; without a window manager Mono leaves no control focused and the keys typed next are lost. Shown
 //   from a Leave handler, the control that had it is the one the user moved to, and no other Leave or Enter is raised.
+//   The forms left behind a modal dialog lose the mouse, as Windows' disabled owner does.
 // - DataGridView.EndEdit called by a form on a grid that edits on enter (EditMode EditOnEnter): Windows commits the
 //   value and the cell stays in edit mode, its editing control still the form's ActiveControl; Mono ends editing.
 //   Mono's own calls (moving the current cell, rebinding, leaving) still end it; ending the edit of the new row without
@@ -112,9 +113,23 @@ namespace MonoWinForms
             if (next != null && !next.Contains(__state) && next != __state) __state = next;
         }
 
+        static void ReleaseMouse(Control control)
+        {
+            if (control.Capture) control.Capture = false;
+            foreach (Control child in control.Controls) ReleaseMouse(child);
+        }
+
         static void AfterShowDialog(Control __state)
         {
             if (__state != null && !__state.IsDisposed && __state.CanFocus && (IntPtr)getActive.Invoke(null, null) == IntPtr.Zero) __state.Focus();
+            // The owner, disabled while the dialog ran, has lost the mouse, as on Windows; Mono gives it to a control
+            // pressed to open the dialog once that click is handled, and the user's next click after the dialog then
+            // goes to that control wherever it is made.
+            var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated && !f.IsDisposed);
+            form?.BeginInvoke((Action)(() =>
+            {
+                if (Control.MouseButtons == MouseButtons.None) foreach (Form owner in Application.OpenForms) ReleaseMouse(owner);
+            }));
         }
 
         static bool BeforeEndEdit(DataGridView __instance, ref DataGridViewDataErrorContexts context, ref bool __result)
