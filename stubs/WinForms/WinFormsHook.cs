@@ -258,6 +258,8 @@ namespace MonoWinForms
         static void AfterEnter(DataGridView __instance)
         {
             var grid = __instance;
+            // Entered by a click: the click makes its cell current and begins editing there.
+            if (Control.MouseButtons != MouseButtons.None) return;
             if (grid.CurrentCell == null)
                 foreach (DataGridViewColumn c in grid.Columns)
                     if (c.Visible && grid.RowCount > 0) { grid.CurrentCell = grid[c.Index, 0]; break; }
