@@ -340,22 +340,6 @@ namespace Classic.Tests
             }
         }
 
-        /// <summary>Runs the handler while a timer waits for the dialog of type T it opens and acts on it.</summary>
-        static void WithDialog<T>(Action open, Action<T> act) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                act(dialog);
-            };
-            timer.Start();
-            try { open(); }
-            finally { timer.Dispose(); }
-        }
-
         [Fact]
         public void A_sale_by_weighbridge_of_goods_made_by_quick_entry_takes_their_price_from_the_rate_list()
         {
@@ -383,7 +367,7 @@ namespace Classic.Tests
             // Leaving the party box for the rate box opens the rate list of the goods; Enter takes its first row, and the
             // focus is on the rate box.
             Ui.Get<Control>(form, "txt_cod_taraf").Focus();
-            WithDialog<frm_nerkh>(() => Ui.Get<Control>(form, "txt_nerkh").Focus(),
+            Ui.WithDialog<frm_nerkh>(() => Ui.Get<Control>(form, "txt_nerkh").Focus(),
                 rates => Ui.Call(rates, "lstnerkh_KeyDown", rates, new KeyEventArgs(Keys.Enter)));
             Assert.Equal("700", Ui.Get<Control>(form, "txt_nerkh").Text);
             Assert.True(Ui.Get<Control>(form, "txt_nerkh").Focused);
@@ -417,7 +401,7 @@ namespace Classic.Tests
             using (var layouts = new frm_factor_print())
             {
                 layouts.Show();
-                WithDialog<frm_add_factor_print>(() => Ui.Click(layouts, "_btn_add_Click"), layout =>
+                Ui.WithDialog<frm_add_factor_print>(() => Ui.Click(layouts, "_btn_add_Click"), layout =>
                 {
                     Set(layout, "txt_noe_factor", "30");
                     Set(layout, "txt_shomare_chap_factor", "baskool");

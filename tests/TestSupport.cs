@@ -207,6 +207,22 @@ namespace Classic.Tests
         /// <summary>Runs a click handler the way the button's Click runs it.</summary>
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
+        /// <summary>Runs the handler while a timer waits for the dialog of type T it opens and acts on it.</summary>
+        public static void WithDialog<T>(Action open, Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                act(dialog);
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Dispose(); }
+        }
+
         public static void Pump(int milliseconds = 200)
         {
             var until = DateTime.Now.AddMilliseconds(milliseconds);

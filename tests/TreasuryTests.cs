@@ -215,17 +215,11 @@ namespace Classic.Tests
             f.Show();
             // The search opens modal; its rows are read while it is open, then it is closed.
             decimal[] listed = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Ui.WithDialog<Frm_Search>(() => Ui.Click(f, "btn_search_daramad_Click"), search =>
             {
-                var search = Application.OpenForms.OfType<Frm_Search>().FirstOrDefault();
-                if (search == null) return;
                 listed = Ui.Get<DataGridView>(search, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)).ToArray();
                 search.Close();
-            };
-            timer.Start();
-            Ui.Click(f, "btn_search_daramad_Click");
-            timer.Dispose();
+            });
             f.Dispose();
             Assert.Equal(new[] { Bank }, listed);
         }
