@@ -62,6 +62,7 @@ namespace MonoWinForms
                 editingRow = typeof(DataGridView).GetField("editing_row", any);
                 prepareEditingRow = typeof(DataGridView).GetMethod("PrepareEditingRow", any);
                 rowsGrid = typeof(DataGridViewRowCollection).GetProperty("DataGridView", any);
+                setIndex = typeof(DataGridViewBand).GetMethod("SetIndex", any);
                 var h = new Harmony("MonoWinForms");
                 h.Patch(typeof(SendKeys).GetMethod("SendInput", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeSendInput)));
                 h.Patch(typeof(Form).GetMethod("ShowDialog", new[] { typeof(IWin32Window) }), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeShowDialog)),
@@ -77,7 +78,6 @@ namespace MonoWinForms
                     postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterCommitEdit)));
                 h.Patch(typeof(CurrencyManager).GetMethod("ListChangedHandler", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforeListChanged)));
                 h.Patch(typeof(DataGridView).GetMethod("OnGotFocus", any), postfix: new HarmonyMethod(typeof(WinFormsPatches), nameof(AfterGotFocus)));
-                setIndex = typeof(DataGridViewBand).GetMethod("SetIndex", any);
                 h.Patch(typeof(DataGridView).GetMethod("OnPaint", any), prefix: new HarmonyMethod(typeof(WinFormsPatches), nameof(BeforePaint)));
             }
         }
