@@ -123,7 +123,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void The_search_narrows_by_name_and_by_phone_and_finds_no_barcode_where_no_item_has_one()
+        public void The_search_narrows_by_name_by_address_by_barcode_and_by_phone()
         {
             TestDb.Fresh();
             decimal year = Session.Login();
@@ -133,8 +133,11 @@ namespace Classic.Tests
                 foreach (var (cod, name, tel) in new[] { (10301001m, "علی رضایی", "02155501"), (10301002m, "حسن کریمی", "02177702"), (10301003m, "رضا احمدی", null) })
                 {
                     db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = 10301000, id_tbl_sale_mali_FK = year });
-                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = cod, tel = tel, id_tbl_sale_mali_FK = year });
+                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = cod, tel = tel, adress = tel == null ? null : "تهران " + cod, id_tbl_sale_mali_FK = year });
                 }
+                // A goods account with a barcode and no address.
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 10501001, name = "برنج", C_closed = false, id_tbl_moien_fk = 10501000, id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 10501001, barcode = 444555, id_tbl_sale_mali_FK = year });
                 db.SaveChanges();
             }
             frm_main.lst_tbl_range = new List<tbl_range>();
@@ -143,13 +146,17 @@ namespace Classic.Tests
             {
                 f.Show();
                 decimal[] Rows() => Ui.Get<DataGridView>(f, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value)).ToArray();
-                Assert.Equal(23, Rows().Length);
+                Assert.Equal(24, Rows().Length);
                 Set(f, "txt_search", "رضا");
                 Assert.Equal(new[] { 10301001m, 10301003m }, Rows());
 
+                Ui.Click(f, "براساسآدرسToolStripMenuItem_Click");
+                Set(f, "txt_search", "10301002");
+                Assert.Equal(new[] { 10301002m }, Rows());
+                // Barcode chosen after address searches the barcodes, not the goods' empty addresses.
                 Ui.Click(f, "براساسبارکدToolStripMenuItem_Click");
-                Set(f, "txt_search", "5");
-                Assert.Empty(Rows());
+                Set(f, "txt_search", "4445");
+                Assert.Equal(new[] { 10501001m }, Rows());
 
                 Ui.Click(f, "براساستلفنToolStripMenuItem_Click");
                 Assert.Equal(new[] { 10301001m, 10301002m }, Rows().OrderBy(n => n));

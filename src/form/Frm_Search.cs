@@ -1368,9 +1368,9 @@ namespace Classic.form
             {
                 dgv_search.Columns["mob1"].Visible = false;
             }
-            if (dgv_search.Columns["tel"].Visible)
+            if (dgv_search.Columns["adress"].Visible)
             {
-                dgv_search.Columns["tel"].Visible = false;
+                dgv_search.Columns["adress"].Visible = false;
             }
             if (dgv_search.Columns["moshakhasat"].Visible)
             {
