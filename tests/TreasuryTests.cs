@@ -70,23 +70,21 @@ namespace Classic.Tests
             }
             Assert.All(Lines(1).Concat(Lines(2)), n => Assert.Equal((0m, "1403/02/10"), (n.noe_sanad, n.date_check)));
 
-            // The list of temporary vouchers; Enter on one hands its number to the voucher form.
+            // The voucher form's «اسناد موقت» lists them; Enter on one loads its lines back, and the main save makes it final.
             frm_show_asnad_movaghat.is_edit_frm_movaghat = false;
-            var list = new frm_show_asnad_movaghat();
-            list.Show();
-            var box = Ui.Get<ListBox>(list, "lst_show_asnad_movaghat");
-            Assert.Equal(new[] { "1", "2" }, box.Items.Cast<object>().Select(n => n.ToString()));
-            box.SelectedIndex = 0;
-            Ui.Call(list, "lst_show_asnad_movaghat_KeyDown", list, new KeyEventArgs(Keys.Enter));
-            Assert.Equal(1m, frm_sanad.ShSanadFrmSanad);
-
-            // Its number in the voucher form loads it back; the main save makes it final.
             var v = Voucher();
+            object[] listed = null;
+            Ui.WithDialog<frm_show_asnad_movaghat>(() => Ui.Click(v, "toolStripMenuItem5_Click"), list =>
+            {
+                var box = Ui.Get<ListBox>(list, "lst_show_asnad_movaghat");
+                listed = box.Items.Cast<object>().ToArray();
+                box.SelectedIndex = 0;
+                Ui.Call(list, "lst_show_asnad_movaghat_KeyDown", list, new KeyEventArgs(Keys.Enter));
+            });
+            Assert.Equal(new[] { "1", "2" }, listed.Select(n => n.ToString()));
             using (new Dialogs())
             {
-                Ui.Get<Control>(v, "txt_sh_sanad").Text = "1";
-                Ui.Call(v, "txt_sh_sanad_Leave", v, EventArgs.Empty);
-                Assert.Equal(3, Ui.Get<DataTable>(v, "dt_f3").Rows.Count); // two lines and the entry row
+                Assert.Equal(3, Ui.Get<DataGridView>(v, "dgv_sanad1").RowCount); // two lines and the entry row
                 Ui.Click(v, "btn_sabt_asli_Click");
                 Ui.Pump(100);
                 v.Dispose();

@@ -368,14 +368,12 @@ namespace Classic.form
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
             new frm_show_asnad_movaghat().ShowDialog();
-            // Temporary vouchers are reloaded only outside edit mode, using the number left in
-            // ShSanadFrmSanad by the list dialog; decimal.Parse throws if that number's text is
-            // not numeric.
+            // Temporary vouchers are reloaded only outside edit mode: the number left in
+            // ShSanadFrmSanad by the list dialog is loaded into the grid as a typed number is.
             if (IsEdit_frm_sanad != true)
             {
                 txt_sh_sanad.Text = ShSanadFrmSanad.ToString();
-                bs_asnad_movaghat.EndEdit ();
-                bs_asnad_movaghat.DataSource = Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(decimal.Parse(txt_sh_sanad.Text));
+                txt_sh_sanad_Leave(null, null);
                 dgv_sanad1.EndEdit();
                 // Debit and credit totals are recalculated from the database after the reload.
                 lbl_sum_bed_and_bes_in_data_base();
