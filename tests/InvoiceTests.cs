@@ -164,6 +164,31 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void An_unknown_goods_code_and_Enter_leave_the_line_on_its_code_cell_to_be_typed_again()
+        {
+            FreshYear();
+            frm_factor.noe_faktor = 21;
+            frm_factor.is_edit = false;
+            frm_factor.sh_factor = 0;
+            var f = new frm_factor();
+            var g = Ui.Get<DataGridView>(f, "dg_factor");
+            var at = (row: -1, column: -1, editing: false);
+            WorkingFormsTests.Type(f, new object[]
+            {
+                (Action)(() =>
+                {
+                    Ui.Get<Control>(f, "txt_date_factor").Text = "1403/02/01";
+                    Ui.Get<Control>(f, "lbl_cod_taraf").Text = Customer.ToString();
+                    Ui.Get<Control>(f, "_btn_search").Focus();
+                }),
+                "{TAB}", Session.TaKala + "{ENTER}", // no goods has this code
+                (Action)(() => at = (g.CurrentCell.RowIndex, g.CurrentCell.ColumnIndex, g.IsCurrentCellInEditMode)),
+            });
+            f.Dispose();
+            Assert.Equal((0, 0, true), at);
+        }
+
+        [Fact]
         public void The_profit_of_a_new_sale_kept_temporary_shows_after_its_discount()
         {
             FreshYear();

@@ -334,9 +334,10 @@ namespace Classic.form
                             // limited by warehouse for this lookup alone. It is cleared again
                             // right after.
                             Frm_Search.mahdodeh_anbar = true;
-                            // The first search hit is used. When nothing is found, mm is null and
-                            // the next line throws.
-                            class_report.rpt_search mm = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault();
+                            // The first search hit is used. When nothing is found, the code becomes
+                            // 0, no item: a long code goes back to the code cell below, and a short
+                            // one opens the picker as an empty code does.
+                            class_report.rpt_search mm = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault() ?? new class_report.rpt_search { id_tbl_tafsil = 0, name = "" };
                             Frm_Search.mahdodeh_anbar = false;
                             dg_factor.CurrentRow.Cells[0].Value = mm.id_tbl_tafsil;
                             dg_factor.CurrentRow.Cells["dg_name_tbl_tafsili_Fk"].Value = mm.name;
