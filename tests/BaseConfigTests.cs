@@ -170,6 +170,7 @@ namespace Classic.Tests
             {
                 var pelvevio = db.tbl_pelvevio.Single(n => n.id_tbl_sale_mali_FK == Session.Year);
                 Assert.True(pelvevio.baskool && pelvevio.tolidi);
+                Assert.Single(db.tbl_company.Where(n => n.id_tbl_sale_mali_FK == Session.Year)); // the company row the weigh slip reads
                 var types = db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.noe_faktor != null).ToList();
                 Assert.Equal(new decimal?[] { 5, 11, 12, 24, 30, 31 }, types.Select(n => n.noe_faktor).Where(n => !Session.InvoiceTypes.ContainsKey(n.Value)).OrderBy(n => n));
                 Assert.All(types.Where(n => n.noe_faktor == 5 || n.noe_faktor == 24), n => Assert.Equal((Session.AzKala, Session.TaKala), (n.id_tbl_tafsili_Fk.Value, n.ta_id_tbl_tafsili_FK.Value)));

@@ -61,9 +61,9 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
-                var co = new tbl_company { co_name = "فروشگاه آزمون", AdressId = "A-test", id_tbl_sale_mali_FK = Session.Year };
+                var co = db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Session.Year);
+                co.co_name = "فروشگاه آزمون"; co.AdressId = "A-test";
                 company?.Invoke(co);
-                db.tbl_company.Add(co);
                 db.SaveChanges();
             }
             TestDb.ClearCaches();

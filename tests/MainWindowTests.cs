@@ -388,7 +388,7 @@ namespace Classic.Tests
             decimal year = Session.Login();
             using (var db = new DatabaseContext())
             {
-                db.tbl_company.Add(new tbl_company { co_name = "فروشگاه", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
+                { var co = db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == year); co.co_name = "فروشگاه"; co.co_mob = "09121234567"; }
                 db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 30010001, name = "برنج", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
                 db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 30010001, vahed1 = "کیلو", zirvahed = 1, id_tbl_sale_mali_FK = year });
                 // A sale to the cash customer of the base configuration, whose details the print reads.
@@ -488,7 +488,7 @@ namespace Classic.Tests
             decimal year = Session.Login();
             using (var db = new DatabaseContext())
             {
-                db.tbl_company.Add(new tbl_company { co_name = "فروشگاه آزمون", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
+                { var co = db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == year); co.co_name = "فروشگاه آزمون"; co.co_mob = "09121234567"; }
                 db.tbl_pelvevio.First(n => n.id_tbl_sale_mali_FK == year).ActiveWeb = true;
                 db.SaveChanges();
             }

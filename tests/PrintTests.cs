@@ -29,7 +29,7 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
-                db.tbl_company.Add(new tbl_company { id_tbl_company = 1, co_name = "بازرگانی نمونه", sh_eghtesadi_or_cod_meli = "14000123456", id_tbl_sale_mali_FK = y });
+                { var co = db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == y); co.co_name = "بازرگانی نمونه"; co.sh_eghtesadi_or_cod_meli = "14000123456"; }
                 db.tbl_factor_print.Add(new tbl_factor_print { noe_factor = 21, shomare_chap_factor = "factor", id_tbl_sale_mali_FK = y });
                 foreach (var (cod, name) in new[] { (Customer, "شرکت پارس کالا"), (Customer2, "فروشگاه مهر"), (Kala1, "برنج هاشمی"), (Kala2, "روغن زیتون") })
                 {

@@ -63,7 +63,7 @@ namespace Classic.Tests
             }
             using (var db = new DatabaseContext())
             {
-                db.tbl_company.Add(new tbl_company { co_name = "فروشنده", sh_eghtesadi_or_cod_meli = "14000123456", id_tbl_sale_mali_FK = Y });
+                { var co = db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Y); co.co_name = "فروشنده"; co.sh_eghtesadi_or_cod_meli = "14000123456"; }
                 db.tbl_moadiyan.Add(new tbl_moadiyan { CLIENT_ID = client, ApiUrl = "http://127.0.0.1:16500/api/", Privatekey = privateKey, publick_key = publicKey, id_tbl_sale_mali_FK = Y });
                 db.tbl_vahed_anbar.Add(new tbl_vahed_anbar { id = 1, name_vahed = "عدد", Mu = "1627", id_tbl_sale_mali_FK = Y });
                 db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Session.AzKala, name = "کالا", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = Y });
@@ -395,7 +395,7 @@ namespace Classic.Tests
             ScaleYear("PU800", false);
             using (var db = new DatabaseContext())
             {
-                db.tbl_company.Add(new tbl_company { co_name = "باسکول نمونه", id_tbl_sale_mali_FK = Y });
+                db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Y).co_name = "باسکول نمونه";
                 db.SaveChanges();
             }
             using (var layouts = new frm_factor_print())

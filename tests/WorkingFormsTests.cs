@@ -289,7 +289,6 @@ namespace Classic.Tests
                 // frm_setting_sood: sales and purchases headings.
                 db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 1, cod_col = 60, tanzimat = 1, id_tbl_sale_mali_FK = Session.Year });
                 db.tbl_setting_soods.Add(new tbl_setting_sood { id_tbl_setting_sood = 2, cod_col = 61, tanzimat = 4, id_tbl_sale_mali_FK = Session.Year });
-                db.tbl_company.Add(new tbl_company { id_tbl_company = 1, co_name = "شرکت نمونه", id_tbl_sale_mali_FK = Session.Year });
                 db.SaveChanges();
             }
             SaveInvoice(1, Supplier, (Kala1, 10, 100000), (Kala2, 5, 40000));

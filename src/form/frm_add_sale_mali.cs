@@ -145,7 +145,9 @@ namespace Classic.form
         /// The rows of the base configuration, by table: the chart (groups, headings, ledgers and
         /// the detail accounts the program posts to), the special ledgers, the invoice types with
         /// their additions and deductions, the profit and loss headings, the cheque accounts, the
-        /// first warehouse and the cash customer's details that an invoice print reads.
+        /// first warehouse, the cash customer's details that an invoice print reads and the
+        /// company row that the reports and prints read (its mobile empty, as the company form
+        /// saves it when none is typed).
         /// </summary>
         class tanzimat_payeh
         {
@@ -159,6 +161,7 @@ namespace Classic.form
             public List<tbl_cod_asnad> tbl_cod_asnad;
             public List<tbl_anbarha> tbl_anbarha;
             public List<tbl_tafsil_end> tbl_tafsil_end;
+            public List<tbl_company> tbl_company;
         }
 
         static void add_tanzimat_payeh(DatabaseContext db, decimal id_sale_mali)
