@@ -313,8 +313,7 @@ namespace Classic.form
             report1["sum_bar_takh_forosh"] = sum_bar_takh_forosh;
 
             report1["forosh_khales"] = forosh_khales;
-            // Requires a tbl_company row for this sale_mali; without one FirstOrDefault returns
-            // null and this line throws.
+            // The year's company row comes with its base configuration (frm_add_sale_mali).
             report1["company_name"] = db.tbl_company.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).FirstOrDefault().co_name;
             report1["az_date"] = txt_az_date.Text;
             report1["ta_date"] = txt_ta_date.Text;
