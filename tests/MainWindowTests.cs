@@ -389,19 +389,35 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
             {
                 db.tbl_company.Add(new tbl_company { co_name = "فروشگاه", co_mob = "09121234567", id_tbl_sale_mali_FK = year });
-                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = 30010001, name = "برنج", id_tbl_moien_fk = 3001, id_tbl_sale_mali_FK = year });
-                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = 30010001, vahed1 = "کیلو", zirvahed = 1, id_tbl_sale_mali_FK = year });
-                // A sale to the cash customer of the base configuration, whose details the print reads.
-                db.tbl_factor.Add(new tbl_factor { id_tbl_factor = 1, sh_factor = 1, noe_faktor_FK = 21, date_factor = "1403/02/11", id_tbl_tafsili_Fk = 10301090, id_tbl_sale_mali_FK = year });
-                db.tbl_factor_item.Add(new tbl_factor_item { id_tbl_faktor_item = 1, id_tbl_factor_FK = 1, id_tbl_tafsili_Fk = 30010001, tedad = 2, tedad_joz = 0, nerkh = 1200000, mab_takh = 0, maliyat = 0, avarez_tolid = 0, id_tbl_anbar_FK = 1, id_tbl_sale_mali_FK = year });
+                Classic._Utils.DatabaseInitializer.EnsureDatabaseObjects(db);
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Session.AzKala, name = "برنج", id_tbl_moien_fk = 10501000, id_tbl_sale_mali_FK = year });
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Session.AzKala, vahed1 = "کیلو", zirvahed = 1, price_khordeh = 1200000, price_omdeh = 0, price_pakhsh = 0, is_Active = true, id_tbl_sale_mali_FK = year });
                 db.SaveChanges();
             }
             var main = OpenMain();
+            // A sale to the cash customer of the base configuration, whose details the print reads, typed into the
+            // invoice form and saved by it (2 of the goods at the retail price it offers; no print on saving).
+            frm_factor.noe_faktor = 21;
+            frm_factor.is_edit = false;
+            frm_factor.sh_factor = 0;
+            var sale = new frm_factor();
+            WorkingFormsTests.Type(sale, new object[] { (Action)(() =>
+            {
+                Ui.Get<Control>(sale, "txt_date_factor").Text = "1403/02/11";
+                Ui.Get<Control>(sale, "lbl_cod_taraf").Text = "10301090";
+                Ui.Get<Control>(sale, "txt_name_sarfasl").Text = "مشتریان نقدی";
+                Ui.Get<Control>(sale, "_btn_search").Focus();
+            }), "{TAB}", Session.AzKala + "{ENTER}", "2{ENTER}", "{ENTER}{ENTER}", "{ENTER}{ENTER}{ENTER}", (Action)(() =>
+            {
+                using (new Dialogs { Answer = DialogResult.No })
+                    Ui.Click(sale, "_btn_save_Click");
+            }) });
             using (var m = new Modals { Drive = f =>
             {
                 if (f is frm_factor_print) Ui.Click(f, "_btn_add_Click");
                 if (f is frm_add_factor_print) { Type(f, "txt_noe_factor=21", "txt_shomare_chap_factor=1994", "txt_namegozaresh=فروش"); Ui.Click(f, "_btn_save_Click"); }
-                if (f is frm_print_Entekhabi) { Type(f, "txt_noe_factor=21"); Ui.Get<CheckBox>(f, "chk_").Checked = true; Ui.Click(f, "_btn_print_Click"); }
+                // What the print throws is kept, and the dialog closed, so the test fails on it instead of waiting.
+                if (f is frm_print_Entekhabi) { Type(f, "txt_noe_factor=21"); Ui.Get<CheckBox>(f, "chk_").Checked = true; try { Ui.Click(f, "_btn_print_Click"); } catch (Exception e) { errors.Add(e.InnerException); } }
             } })
             {
                 Item(main, "menu_factor_print").PerformClick();
@@ -413,10 +429,12 @@ namespace Classic.Tests
                 Ui.Get<ToolStripMenuItem>(factor, "پرینتانتخابیToolStripMenuItem").PerformClick();
                 Assert.Equal(new[] { "frm_factor_print|", "frm_add_factor_print|", "frm_print_Entekhabi|" }, m.Opened);
             }
+            Assert.Empty(errors);
             // The preview is the layout's template (Report\1994.mrt) with the sale's line.
             var preview = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "StiViewerForm");
             Assert.Equal("فاکتور فروش مالیاتی", preview.Text);
-            Assert.Equal("برنج", Ui.Get<DataGridView>(preview, "Grid").Rows[0].Cells["name"].Value);
+            var line = Ui.Get<DataGridView>(preview, "Grid").Rows[0].Cells;
+            Assert.Equal(new[] { "برنج", "2400000" }, new[] { line["name"].Value, line["_mab_khales"].Value });
         }
 
         [Fact]

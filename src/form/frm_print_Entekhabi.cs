@@ -333,7 +333,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                          _mab = ((c.a.fi.tedad.Value * c._z.Value + 0) * c.a.fi.nerkh.Value),
                          mab_takh = c.a.fi.mab_takh.Value,
                          avarez_behdasht = c.a.fi.avarez_behdasht == null ? 0 : c.a.fi.avarez_behdasht.Value,
-                         avarez_tolid = maliyati_sadoogh == false ? 0 : c.a.fi.avarez_tolid.Value,
+                         avarez_tolid = maliyati_sadoogh == false ? 0 : c.a.fi.avarez_tolid ?? 0,
 
                          _mab_bad_az_takh = ((c.a.fi.tedad.Value * c._z.Value) * c.a.fi.nerkh.Value) - c.a.fi.mab_takh.Value,
 
@@ -344,7 +344,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
 
 
 
-                         _mab_khales = ((c.a.fi.tedad.Value * c._z.Value) * c.a.fi.nerkh.Value) - c.a.fi.mab_takh.Value + c.a.fi.maliyat.Value + c.a.fi.avarez_tolid.Value,
+                         _mab_khales = ((c.a.fi.tedad.Value * c._z.Value) * c.a.fi.nerkh.Value) - c.a.fi.mab_takh.Value + c.a.fi.maliyat.Value + (c.a.fi.avarez_tolid ?? 0),
 
                      });
 
