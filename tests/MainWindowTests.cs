@@ -397,21 +397,7 @@ namespace Classic.Tests
             var main = OpenMain();
             // A sale to the cash customer of the base configuration, whose details the print reads, typed into the
             // invoice form and saved by it (2 of the goods at the retail price it offers; no print on saving).
-            frm_factor.noe_faktor = 21;
-            frm_factor.is_edit = false;
-            frm_factor.sh_factor = 0;
-            var sale = new frm_factor();
-            WorkingFormsTests.Type(sale, new object[] { (Action)(() =>
-            {
-                Ui.Get<Control>(sale, "txt_date_factor").Text = "1403/02/11";
-                Ui.Get<Control>(sale, "lbl_cod_taraf").Text = "10301090";
-                Ui.Get<Control>(sale, "txt_name_sarfasl").Text = "مشتریان نقدی";
-                Ui.Get<Control>(sale, "_btn_search").Focus();
-            }), "{TAB}", Session.AzKala + "{ENTER}", "2{ENTER}", "{ENTER}{ENTER}", "{ENTER}{ENTER}{ENTER}", (Action)(() =>
-            {
-                using (new Dialogs { Answer = DialogResult.No })
-                    Ui.Click(sale, "_btn_save_Click");
-            }) });
+            WorkingFormsTests.SaveInvoice(21, 10301090, (Session.AzKala, 2, 0));
             using (var m = new Modals { Drive = f =>
             {
                 if (f is frm_factor_print) Ui.Click(f, "_btn_add_Click");

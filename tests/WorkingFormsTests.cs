@@ -89,7 +89,7 @@ namespace Classic.Tests
         /// each line's goods code, count and (on a purchase) price into the grid; the form fills in the names, and on a
         /// sale offers the goods' prices (frm_nerkh), of which Enter takes the first and puts it in the line.
         /// </summary>
-        static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items)
+        internal static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items)
         {
             frm_factor.noe_faktor = noe;
             frm_factor.is_edit = false;
