@@ -236,10 +236,11 @@ namespace Classic.form
                                                     // year's retail price for the same detail account;
                                                     // for any other type it stays the source rate. For
                                                     // example, source 1000 and target retail 1200 gives
-                                                    // 1200.
+                                                    // 1200. A missing account or retail price keeps the
+                                                    // source rate.
                                                     decimal nerkh_jadid = factorE.noe_faktor_FK != _noe_faktor_forosh
                                                         ? factorItem.nerkh.Value
-                                                        : db.tbl_tafsil_end.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_ekhtettam.id_sale_mali_ekhtettam && n.id_tbl_tafsil_FK == factorItem.id_tbl_tafsili_Fk.Value).price_khordeh.Value;
+                                                        : db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_ekhtettam.id_sale_mali_ekhtettam && n.id_tbl_tafsil_FK == factorItem.id_tbl_tafsili_Fk.Value).Select(n => n.price_khordeh).FirstOrDefault() ?? factorItem.nerkh.Value;
 
                                                     tbl_factor_item factorItemE = new tbl_factor_item()
                                                     {
@@ -336,6 +337,8 @@ namespace Classic.form
                                                 };
                                                 db.tbl_baskool_sabt.Add(baskool_sabt);
                                                 db.SaveChanges();
+                                                factorE.id_baskool_FK = baskool_sabt.id;
+                                                db.SaveChanges();
                                             }
                                         }
                                     }
@@ -363,9 +366,9 @@ namespace Classic.form
                                             }
                                             foreach (var sanadAme in lst_sanad)
                                             {
-                                                // Picks the held items whose source factor has the
-                                                // same number and type as the factor being copied.
-                                                var lst_kalay_bedun_Shenaseh_az_fa_jari = lst_kalay_bedun_shenaseh.Where(n => n.tbl_factor.sh_factor == item.sh_factor && n.tbl_factor.noe_faktor_FK==item.noe_faktor_FK);
+                                                // Picks the held items whose source factor is the
+                                                // factor being copied.
+                                                var lst_kalay_bedun_Shenaseh_az_fa_jari = lst_kalay_bedun_shenaseh.Where(n => n.id_tbl_factor_FK == item.id_tbl_factor);
                                                 // The repricing path runs only when the tax setting
                                                 // is on and this factor had items held back.
                                                 // Otherwise every entry line is copied one to one
@@ -373,7 +376,7 @@ namespace Classic.form
                                                 if (frm_login._pelvevio.FirstOrDefault().maliyatsadugh && lst_kalay_bedun_Shenaseh_az_fa_jari.Any())
                                                 {
                                                     // baraye maliyat sadugh
-                                                    foreach (var factorItem in lst_kalay_bedun_shenaseh)
+                                                    foreach (var factorItem in lst_kalay_bedun_Shenaseh_az_fa_jari)
                                                     {
                                                         //بدست آوردن تفصیلی متناظر 
                                                         var tafsil = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_ekhtettam.id_sale_mali_ekhtettam && n.id_tbl_tafsil_FK == factorItem.id_tbl_tafsili_Fk).FirstOrDefault();
@@ -396,13 +399,13 @@ namespace Classic.form
                                                         if (mabkolBeforTakhfif > 0)
                                                         {
                                                             // With darsad_har_record on, mab_takh is a
-                                                            // percentage and the result is the discount, e.g.
-                                                            // 6000 * 10 / 100 = 600. With it off, the result is
+                                                            // percentage and the result is the amount left after
+                                                            // it, e.g. 6000 - 6000 * 10 / 100 = 5400. With it off, the result is
                                                             // the amount left after a fixed discount, e.g. 6000
                                                             // - 500 = 5500.
                                                             if (frm_login._pelvevio.FirstOrDefault().darsad_har_record)
                                                             {
-                                                                mab_takhfif = (mabkolBeforTakhfif * Convert.ToDecimal(factorItem.mab_takh) / 100);
+                                                                mab_takhfif = mabkolBeforTakhfif - (mabkolBeforTakhfif * Convert.ToDecimal(factorItem.mab_takh) / 100);
                                                             }
                                                             else
                                                             {
@@ -478,10 +481,10 @@ namespace Classic.form
                                                                     db.tbl_hesab.Add(hesabBes);
 
 
-                                                                    var factor = item;
-                                                                    // item is the source factor, tracked by this
+                                                                    var factor = factorE;
+                                                                    // factorE is the new factor, tracked by this
                                                                     // context, so lowering its maliyat is written to the
-                                                                    // source year at the next SaveChanges.
+                                                                    // target year at the next SaveChanges.
                                                                     factor.maliyat -= maliyat;
 
                                                                 }
@@ -518,9 +521,10 @@ namespace Classic.form
                                                                         };
                                                                         db.tbl_hesab.Add(hesab);
                                                                       // factorItem is a tracked source item, so this
-                                                                      // overwrite of avarez_tolid is saved to the source
-                                                                      // year at the next SaveChanges.
+                                                                      // overwrite of avarez_tolid is marked unmodified
+                                                                      // and not saved to the source year.
                                                                       factorItem.avarez_tolid=(mab);
+                                                                      db.Entry(factorItem).Property(p => p.avarez_tolid).IsModified = false;
                                                                     }
                                                                     else
                                                                     {
