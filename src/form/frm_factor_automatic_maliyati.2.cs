@@ -86,12 +86,15 @@ namespace Classic.form
 				select b.reng_moien_FK).FirstOrDefault();
 			if (reng_moien_bed.HasValue)
 			{
-				// If this moien has no tafsil rows, Min and Max below throw.
+				// Min and Max below are taken only when this moien has tafsil rows.
 				List<tbl_tafsil> list3 = (from n in db.tbl_tafsil
 					where n.id_tbl_moien_fk==reng_moien_bed && n.id_tbl_sale_mali_FK==frm_login.id_tbl_sale_mali
 					select n).ToList();
-				az_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Min());
-				ta_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Max());
+				if (list3.Count>0)
+				{
+					az_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Min());
+					ta_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Max());
+				}
 			}
 			txt_tedad_factor.Focus();
 			txt_tedad_factor.SelectAll();
