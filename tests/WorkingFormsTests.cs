@@ -52,7 +52,7 @@ namespace Classic.Tests
         {
             using (var db = new DatabaseContext())
             {
-                foreach (var t in db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year).ToList())
+                foreach (var t in db.tbl_setting.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.noe_faktor != null).ToList())
                     t.system_cod = t.noe_faktor == 21 ? Sales : t.noe_faktor == 1 ? Purchases : (decimal?)null;
                 foreach (var k in new[] { (Kala1, 150000m), (Kala2, 60000m) })
                     db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = k.Item1, price_khordeh = k.Item2, price_omdeh = 0, price_pakhsh = 0, zirvahed = 1, is_Active = true, id_tbl_sale_mali_FK = Session.Year });
@@ -89,7 +89,10 @@ namespace Classic.Tests
         /// each line's goods code, count and (on a purchase) price into the grid; the form fills in the names, and on a
         /// sale offers the goods' prices (frm_nerkh), of which Enter takes the first and puts it in the line.
         /// </summary>
-        internal static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items)
+        internal static List<string> SaveInvoice(decimal noe, decimal party, params (decimal kala, decimal tedad, decimal nerkh)[] items) => SaveInvoice(noe, party, "", items);
+
+        /// <summary>The same, with each line's discount (takh) typed into its cell.</summary>
+        internal static List<string> SaveInvoice(decimal noe, decimal party, string takh, params (decimal kala, decimal tedad, decimal nerkh)[] items)
         {
             frm_factor.noe_faktor = noe;
             frm_factor.is_edit = false;
@@ -109,7 +112,7 @@ namespace Classic.Tests
             };
             foreach (var it in items)
                 steps.AddRange(new[] { it.kala + "{ENTER}", it.tedad + "{ENTER}", noe >= 21 ? "{ENTER}{ENTER}" : it.nerkh + "{ENTER}",
-                    "{ENTER}{ENTER}{ENTER}" }); // (discount, tax, net amount: on to the next line)
+                    takh + "{ENTER}{ENTER}{ENTER}" }); // (discount, tax, net amount: on to the next line)
             steps.Add((Action)(() =>
             {
                 using (var d = new Dialogs { Answer = DialogResult.No }) // no print
@@ -244,6 +247,68 @@ namespace Classic.Tests
             Assert.Equal(-720000m, lines.Where(n => n.id_tbl_tafsili_FK == Sales).Sum(n => (n.mab_bed ?? 0) - (n.mab_bes ?? 0)));
             Assert.Equal(6m, Class_pelvevio.mandeh_tedadi_kala(Kala1));
             Assert.Equal(3m, Class_pelvevio.mandeh_tedadi_kala(Kala2));
+        }
+
+        [Fact]
+        public void frm_enteghal_factor_copies_the_chosen_sales_into_the_picked_year_rebuilding_each_voucher_from_its_own_goods_without_tax_id()
+        {
+            FreshYear();
+            InvoiceSettings();
+            decimal source = Session.Year, target = Session.Login("1404", "1404/01/01", "1404/12/29");
+            using (var db = new DatabaseContext())
+            {
+                // 1403 with maliyatsadugh and per-line percentage discounts, as frm_tanzimat_system stores them (with the
+                // _out6 row it adds, a copy of _out4); rice has a tax id, oil none.
+                var p = db.tbl_pelvevio.Single(n => n.id_tbl_sale_mali_FK == source);
+                p.maliyatsadugh = p.darsad_har_record = true;
+                var out4 = db.tbl_setting.Single(n => n.id_tbl_sale_mali_FK == source && n.name_vorodi_or_khoroji == "_out4");
+                db.tbl_setting.Add(new tbl_setting { name_vorodi_or_khoroji = "_out6", system_cod = out4.system_cod, increase_in_out = out4.increase_in_out, kasr_va_ezafeh = out4.kasr_va_ezafeh, sanad_darad = out4.sanad_darad, id_tbl_sale_mali_FK = source });
+                foreach (var k in db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == source && (n.id_tbl_tafsil_FK == Kala1 || n.id_tbl_tafsil_FK == Kala2)).ToList())
+                    k.shenaseh = k.id_tbl_tafsil_FK == Kala1 ? "2330001234567" : "";
+                // 1404 has oil at 70,000 and 10% tax, and no rice.
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Kala2, price_khordeh = 70000, maliyat = 10, zirvahed = 1, is_Active = true, id_tbl_sale_mali_FK = target });
+                db.SaveChanges();
+            }
+            Session.Login();
+            SaveInvoice(21, Customer, "10", (Kala1, 2, 0), (Kala2, 3, 0)); // 10% off each line
+            SaveInvoice(21, Customer, "10", (Kala2, 2, 0));
+
+            // Sales 1 to 2 listed by number, their vouchers too, 1404 picked in the login it opens (its «ورود», behind
+            // the activation check, leaves the year's id) and the questions answered yes.
+            var f = new frm_enteghal_factor();
+            Type(f, new object[]
+            {
+                (Action)(() =>
+                {
+                    Ui.Get<ComboBox>(f, "comboBoxEx1").SelectedItem = Session.InvoiceTypes[21];
+                    Ui.Get<DevComponents.DotNetBar.Controls.CheckBoxX>(f, "chk_").Checked = true;
+                    Ui.Get<Control>(f, "txt_az_sh_sanad").Text = "1";
+                    Ui.Get<Control>(f, "txt_ta_sh_sanad").Text = "2";
+                    Ui.Get<Control>(f, "txt_ta_sh_sanad").Focus();
+                }),
+                "{ENTER}",
+                (Action)(() =>
+                {
+                    using (new Modals { Drive = d => { if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = target; } })
+                        Ui.Click(f, "_btn_save_Click");
+                }),
+            });
+            f.Dispose();
+
+            using (var db = new DatabaseContext())
+            {
+                var copies = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == target).OrderBy(n => n.sh_factor).ToList();
+                Assert.Equal(new[] { 1m, 2m }, copies.Select(n => n.sh_factor.Value));
+                decimal first = copies[0].id_tbl_factor, second = copies[1].id_tbl_factor;
+                decimal from = db.tbl_factor.Single(n => n.id_tbl_sale_mali_FK == source && n.sh_factor == 2).id_tbl_factor;
+                // Rice, with no price in 1404, keeps its rate; oil, without a tax id, is held back.
+                Assert.Equal(new[] { (Kala1, 150000m) }, db.tbl_factor_item.Where(n => n.id_tbl_factor_FK == first).ToList().Select(n => (n.id_tbl_tafsili_Fk.Value, n.nerkh.Value)));
+                // The second sale's voucher is rebuilt from its own oil only, a line for each of its lines: the customer's
+                // debit is the 1404 tax on 2 × 70,000 less 10%.
+                var lines = db.tbl_hesab.Where(n => n.id_tbl_factor_Fk == second).ToList();
+                Assert.Equal(db.tbl_hesab.Count(n => n.id_tbl_factor_Fk == from), lines.Count);
+                Assert.Equal(12600m, lines.Single(n => n.id_tbl_tafsili_FK == Customer && n.mab_bed > 0).mab_bed);
+            }
         }
 
         [Fact]
