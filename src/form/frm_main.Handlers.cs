@@ -7,7 +7,7 @@ using Classic.DTOs.Learning;
 
 namespace Classic.form
 {
-    /// <summary>Named by frm_main.5.cs's `using static`; frm_main uses none of its members.</summary>
+    /// <summary>Named by frm_main.Load.cs's `using static`; frm_main uses none of its members.</summary>
     public static class frm_main_mashinpas { }
 
     /// <summary>
