@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Classic.Tests
 {
-    // The invoice form (frm_factor) as the main window's items open it (issue 27): numbers per
+    // The invoice form (frm_factor) as the main window's items open it: numbers per
     // type, temporary invoices, edit, and the profit of a new invoice.
     [Collection("db")]
     public class InvoiceTests

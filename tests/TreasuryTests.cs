@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Classic.Tests
 {
-    // Vouchers and treasury (issue 28): temporary vouchers and their finalising, cheques registered
+    // Vouchers and treasury: temporary vouchers and their finalising, cheques registered
     // with their voucher, the manual voucher's edit, the cash receipt's banks.
     [Collection("db")]
     public class TreasuryTests

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Classic.Tests
 {
-    // The main working forms (issue 11) as frm_main opens them: invoices, vouchers, the trial
+    // The main working forms as frm_main opens them: invoices, vouchers, the trial
     // balance, the closing, the account ledger and profit and loss.
     [Collection("db")]
     public class WorkingFormsTests
