@@ -174,7 +174,7 @@ namespace Classic.form
 
             arr Gole = new arr();
             decimal mablagh = 0;
-            decimal tedad_kol = 0;
+            decimal mablagh_kol_jari = 0;
             decimal arzeshe_afzoodeh = 0;
             decimal mablagh_kole_factor = 0;
             decimal karmozd = 0;
@@ -239,10 +239,9 @@ namespace Classic.form
             db.SaveChanges();
 
 
-            // Loop until the running invoice total passes the drawn target. tedad_kol holds money
-            // here, not a count. It grows by each line's full amount, including tax and per-unit
-            // additions.
-            while (tedad_kol <= tedad_az_excel)
+            // Loop until the running invoice total passes the drawn target. It grows by each
+            // line's full amount, including tax and per-unit additions.
+            while (mablagh_kol_jari <= tedad_az_excel)
             {
 
                 if (lstKala.Count > 0)
@@ -332,9 +331,9 @@ namespace Classic.form
                     // additions × quantity. For example, price 1000, quantity 3, tax 9, karmozd
                     // 10, mosalas 5 gives 3000 + 270 + 30 + 15 = 3315.
                     mablagh_kole_factor = mablagh + arzeshe_afzoodeh + (karmozd * tedad) + (mosalas * tedad);
-                    tedad_kol += mablagh_kole_factor;
+                    mablagh_kol_jari += mablagh_kole_factor;
 
-                    if (tedad_kol <= tedad_az_excel)
+                    if (mablagh_kol_jari <= tedad_az_excel)
                     {
                         if (Class_pelvevio.mandeh_tedadi_kala(Gole.cod_kala) > 0)
                         {
@@ -379,7 +378,7 @@ namespace Classic.form
 
             // Items are written only when the invoice reaches the lower bound az. Otherwise the
             // header saved earlier is removed, so no empty invoice stays behind.
-            if (tedad_kol >= az && lstItem_factor.Count > 0)
+            if (mablagh_kol_jari >= az && lstItem_factor.Count > 0)
             {
                 for (int i = 0; i < lstItem_factor.Count; i++)
                 {
