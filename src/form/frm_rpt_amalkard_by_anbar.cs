@@ -442,7 +442,7 @@ namespace Classic.form
                         }
                     }
 
-                    decimal bd = 0, be = 0, cod_hes = 0, mandeh = 0, sum_mandeh = 0, sum_tedad = 0, sum_bes = 0;
+                    decimal bd = 0, be = 0, cod_hes = 0, mandeh = 0, sum_bed = 0, sum_tedad = 0, sum_bes = 0;
                     if (Classic.form.PrintDynamics.DesginForm.ShowDynamicPrint.CurrentDynamicPrint == string.Empty)//اگر چاپ سفارشی برای اینفرم نداشته باشم
                     {
                         report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + "rpt_amalkard_anbar.mrt");
@@ -481,8 +481,8 @@ namespace Classic.form
                     {
                         // Running balance for the first branch. Each row's m is the debits so far
                         // minus the credits so far, with every amount taken as its absolute value.
-                        // sum_mandeh holds the debit total here, not a balance. Example: debits
-                        // 100 then 0 and credits 0 then 30 give m = 100, then m = 70.
+                        // Example: debits 100 then 0 and credits 0 then 30 give m = 100, then
+                        // m = 70.
                         for (int x = 0; x < rpt_amalkard_anbar.Count; x++)
                         {
                             // A negative amount counts as positive in both the totals and the
@@ -490,14 +490,14 @@ namespace Classic.form
                             bd = rpt_amalkard_anbar[x].mab_bed.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].mab_bed.Value.ToString())) : 0;
                             cod_hes = rpt_amalkard_anbar[x].tedad.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].tedad.Value.ToString())) : 0;
                             sum_tedad = sum_tedad + cod_hes;
-                            sum_mandeh = sum_mandeh + bd;
+                            sum_bed = sum_bed + bd;
                             be = rpt_amalkard_anbar[x].mab_bes.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].mab_bes.Value.ToString())) : 0;
                             sum_bes = sum_bes + be;
                             bd = 0;
                             be = 0;
                             cod_hes = 0;
 
-                            mandeh = Math.Abs(sum_mandeh) - Math.Abs(sum_bes);
+                            mandeh = Math.Abs(sum_bed) - Math.Abs(sum_bes);
 
                             dg_amalkard.EndEdit();
                             rpt_amalkard_anbar[x].m = mandeh;
@@ -510,9 +510,9 @@ namespace Classic.form
 
                     // Final balance is debits minus credits. Positive is the sign
                     // fill_lbl_bed_or_bes treats as a debit balance.
-                    mandeh = sum_mandeh - sum_bes;
+                    mandeh = sum_bed - sum_bes;
 
-                    txt_sum_bed.Text = Class_pelvevio.seh_noghteh(sum_mandeh);
+                    txt_sum_bed.Text = Class_pelvevio.seh_noghteh(sum_bed);
                     txt_sum_bes.Text = Class_pelvevio.seh_noghteh(sum_bes);
                     txt_mandeh.Text = Class_pelvevio.seh_noghteh(mandeh);
                     txt_tedad.Text = Class_pelvevio.seh_noghteh(sum_tedad);
