@@ -442,7 +442,7 @@ namespace Classic.form
                         }
                     }
 
-                    decimal bd = 0, be = 0, cod_hes = 0, mandeh = 0, sum_bed = 0, sum_tedad = 0, sum_bes = 0;
+                    decimal bd = 0, be = 0, tedad = 0, mandeh = 0, sum_bed = 0, sum_tedad = 0, sum_bes = 0;
                     if (Classic.form.PrintDynamics.DesginForm.ShowDynamicPrint.CurrentDynamicPrint == string.Empty)//اگر چاپ سفارشی برای اینفرم نداشته باشم
                     {
                         report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + "rpt_amalkard_anbar.mrt");
@@ -488,14 +488,14 @@ namespace Classic.form
                             // A negative amount counts as positive in both the totals and the
                             // balance, because of Math.Abs.
                             bd = rpt_amalkard_anbar[x].mab_bed.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].mab_bed.Value.ToString())) : 0;
-                            cod_hes = rpt_amalkard_anbar[x].tedad.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].tedad.Value.ToString())) : 0;
-                            sum_tedad = sum_tedad + cod_hes;
+                            tedad = rpt_amalkard_anbar[x].tedad.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].tedad.Value.ToString())) : 0;
+                            sum_tedad = sum_tedad + tedad;
                             sum_bed = sum_bed + bd;
                             be = rpt_amalkard_anbar[x].mab_bes.HasValue ? Math.Abs(decimal.Parse(rpt_amalkard_anbar[x].mab_bes.Value.ToString())) : 0;
                             sum_bes = sum_bes + be;
                             bd = 0;
                             be = 0;
-                            cod_hes = 0;
+                            tedad = 0;
 
                             mandeh = Math.Abs(sum_bed) - Math.Abs(sum_bes);
 
