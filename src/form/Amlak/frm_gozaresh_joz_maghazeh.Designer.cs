@@ -1509,7 +1509,7 @@ namespace Classic.form.Amlak
             this.چاپToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.F8;
             this.چاپToolStripMenuItem.Size = new System.Drawing.Size(221, 22);
             this.چاپToolStripMenuItem.Text = "خروج";
-            this.چاپToolStripMenuItem.Click += new System.EventHandler(this.چاپToolStripMenuItem_Click);
+            this.چاپToolStripMenuItem.Click += new System.EventHandler(this.خروجToolStripMenuItem_Click);
             // 
             // frm_gozaresh_joz_maghazeh
             // 

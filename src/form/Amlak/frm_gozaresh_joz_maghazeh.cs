@@ -439,9 +439,10 @@ namespace Classic.form.Amlak
         private List<class_report.rpt_amlak> lst_print;
 
         /// <summary>
-        /// Despite its name, this handler is bound to the exit item (F8) and closes the form.
+        /// Bound to the exit item (F8), whose control is named چاپToolStripMenuItem, and closes
+        /// the form.
         /// </summary>
-        private void چاپToolStripMenuItem_Click(object sender, EventArgs e)
+        private void خروجToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
         }
