@@ -65,13 +65,8 @@ namespace Classic.form
             string Irtaxid
         )
         {
-            // Parameters are copied into locals before they are used in the query, and the query
-            // compares the static noe_factor as text, so it must be formatted the same way when
-            // saved as when matched.
-            var fake_data_class = fake_data;
-            var sh_factor_class = sh_factor;
-            var Ins_class = Ins;
-
+            // The query compares the static noe_factor as text, so it must be formatted the same
+            // way when saved as when matched.
             // The removal and the new row share one SaveChanges call, so both are written
             // together; if the insert fails, the old rows are not deleted either.
             using (var db = new Classic.Models.DatabaseContext())
@@ -82,10 +77,10 @@ namespace Classic.form
                 var exist = db
                     .tbl_result_Moadiyan.Where(n =>
                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                        && n.fakedata == fake_data_class
+                        && n.fakedata == fake_data
                         && n.noe_factor == noe_factor.ToString()
-                        && n.sh_factor == sh_factor_class
-                        && n.Ins == Ins_class
+                        && n.sh_factor == sh_factor
+                        && n.Ins == Ins
                     )
                     .ToList();
                 if (exist.Any())
@@ -100,12 +95,12 @@ namespace Classic.form
                         Status = status,
                         referenceNumber = referenceNumber,
                         uid = uid,
-                        sh_factor = sh_factor_class,
+                        sh_factor = sh_factor,
                         noe_factor = noe_factor.ToString(),
                         randomSerialDecimal = randomSerialDecimal,
                         tax_id = taxid,
-                        Ins = Ins_class,
-                        fakedata = fake_data_class,
+                        Ins = Ins,
+                        fakedata = fake_data,
                         Inno = Inno,
                         now = now,
                         Irtaxid = Irtaxid,
@@ -139,8 +134,6 @@ namespace Classic.form
                 dataJsonString
             );
 
-            var tax_id_class = tax_id;
-
             // Only the first entry of each array is used; the others are ignored.
             var error = dataObject["error"]?.FirstOrDefault();
             var warning = dataObject["warning"]?.FirstOrDefault();
@@ -155,7 +148,7 @@ namespace Classic.form
                     string errorMessage = error["message"]?.ToString() ?? "";
                     var result_messge = db.tbl_result_messge.FirstOrDefault(n =>
                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                        && n.tax_id == tax_id_class
+                        && n.tax_id == tax_id
                         && n.errorCode == errorCode
                     );
                     if (result_messge != null)
@@ -179,7 +172,7 @@ namespace Classic.form
                             new Classic.Models.tbl_result_messge
                             {
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                                tax_id = tax_id_class,
+                                tax_id = tax_id,
                                 Error_msg = errorMessage,
                                 errorCode = errorCode,
                                 status = result.Status,
@@ -198,7 +191,7 @@ namespace Classic.form
                     string warningMessage = warning["message"]?.ToString() ?? "";
                     var result_messge = db.tbl_result_messge.FirstOrDefault(n =>
                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                        && n.tax_id == tax_id_class
+                        && n.tax_id == tax_id
                         && n.errorCode == warningCode
                     );
                     if (result_messge != null)
@@ -219,7 +212,7 @@ namespace Classic.form
                             new Classic.Models.tbl_result_messge
                             {
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                                tax_id = tax_id_class,
+                                tax_id = tax_id,
                                 Error_msg = warningMessage,
                                 errorCode = warningCode,
                                 status = result.Status,
@@ -253,8 +246,6 @@ namespace Classic.form
                 dataJsonString
             );
 
-            var tax_id_class = tax_id;
-
             var error = dataObject["error"]?.FirstOrDefault();
 
             // Leaving early here means no database context is opened when the reply has no error.
@@ -269,7 +260,7 @@ namespace Classic.form
                     string errorMessage = error["message"]?.ToString() ?? "";
                     var result_messge = db.tbl_result_messge.FirstOrDefault(n =>
                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                        && n.tax_id == tax_id_class
+                        && n.tax_id == tax_id
                         && n.errorCode == errorCode
                     );
                     if (result_messge != null)
@@ -289,7 +280,7 @@ namespace Classic.form
                             new Classic.Models.tbl_result_messge
                             {
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                                tax_id = tax_id_class,
+                                tax_id = tax_id,
                                 Error_msg = errorMessage,
                                 errorCode = errorCode,
                                 status = result.Status,
@@ -323,8 +314,6 @@ namespace Classic.form
                 dataJsonString
             );
 
-            var tax_id_class = tax_id;
-
             var warning = dataObject["warning"]?.FirstOrDefault();
 
             if (warning == null)
@@ -341,7 +330,7 @@ namespace Classic.form
                     // code is also empty.
                     var result_messge = db.tbl_result_messge.FirstOrDefault(n =>
                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                        && n.tax_id == tax_id_class
+                        && n.tax_id == tax_id
                         && n.warningCode == warningCode
                     );
                     if (result_messge != null)
@@ -361,7 +350,7 @@ namespace Classic.form
                             new Classic.Models.tbl_result_messge
                             {
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                                tax_id = tax_id_class,
+                                tax_id = tax_id,
                                 Warnnig_msg = warningMessage,
                                 warningCode = warningCode,
                                 status = result.Status,
