@@ -63,12 +63,11 @@ namespace Classic.form
                 is_edit_btn_movaghat = true;
             }
             // Looks up the invoice linked to this voucher number. Zero means the voucher belongs
-            // to no invoice. The out name says fiscal year, but the value is used as an invoice
-            // id.
-            Class_pelvevio.selected_tbl_hesab_by_sh_sanad(ShSanadFrmSanad, out decimal id_tbl_sale_mali_fk_out);
-            if (id_tbl_sale_mali_fk_out != 0m)
+            // to no invoice.
+            Class_pelvevio.selected_tbl_hesab_by_sh_sanad(ShSanadFrmSanad, out decimal id_factor_fk);
+            if (id_factor_fk != 0m)
             {
-                id_tbl_factor_fk_in_tbl_hesab = id_tbl_sale_mali_fk_out;
+                id_tbl_factor_fk_in_tbl_hesab = id_factor_fk;
             }
             else
             {
