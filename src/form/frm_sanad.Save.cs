@@ -133,8 +133,8 @@ namespace Classic.form
                 }
                 else if (frm_login._pelvevio.FirstOrDefault().NewSettings == true)
                 {
-                    decimal id_tbl_hesab;
-                    id_tbl_hesab = 0;
+                    decimal id_factor_sanad;
+                    id_factor_sanad = 0;
                     ShSanadFrmSanad = ((txt_sh_sanad).Text != "0"
                                    && (txt_sh_sanad).Text != string.Empty)
                                    ? decimal.Parse((txt_sh_sanad).Text)
@@ -170,11 +170,11 @@ namespace Classic.form
 
                     // The out value from this call is stored in id_tbl_factor_fk_in_tbl_hesab, the
                     // same field the invoice-ownership check at line 160 reads.
-                    Class_pelvevio.selected_tbl_hesab_by_sh_sanad(ShSanadFrmSanad,out id_tbl_hesab);
+                    Class_pelvevio.selected_tbl_hesab_by_sh_sanad(ShSanadFrmSanad,out id_factor_sanad);
 
-                    if (id_tbl_hesab != 0)
+                    if (id_factor_sanad != 0)
                     {
-                        id_tbl_factor_fk_in_tbl_hesab = id_tbl_hesab;
+                        id_tbl_factor_fk_in_tbl_hesab = id_factor_sanad;
                     }
                     else
                     {
