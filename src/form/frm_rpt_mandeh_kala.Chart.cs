@@ -16,13 +16,13 @@ namespace Classic.form
             // if that setting field is null.
             tbl_setting tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
             decimal? id_tbl_tafsili_Fk = tbl_setting.id_tbl_tafsili_Fk;
-            decimal num = id_tbl_tafsili_Fk.Value;
+            decimal az_cod_setting = id_tbl_tafsili_Fk.Value;
             tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
             decimal? ta_id_tbl_tafsili_FK = tbl_setting.ta_id_tbl_tafsili_FK;
-            decimal num2 = ta_id_tbl_tafsili_FK.Value;
+            decimal ta_cod_setting = ta_id_tbl_tafsili_FK.Value;
             // decimal.Parse throws on non-numeric input in either bound.
-            decimal az_cod_kala = (this.txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_az_cod_kala.Text) : num);
-            decimal ta_cod_kala = (this.txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_ta_cod_kala.Text) : num2);
+            decimal az_cod_kala = (this.txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_az_cod_kala.Text) : az_cod_setting);
+            decimal ta_cod_kala = (this.txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_ta_cod_kala.Text) : ta_cod_setting);
             decimal? nullable;
             // With no warehouse entered, the filter uses 0. It then matches only lines stored with
             // warehouse 0, not all warehouses.
@@ -38,8 +38,8 @@ namespace Classic.form
             decimal? cod_anbar = nullable;
             this.txt_sum_tedad.Clear();
             this.txt_sum_baha.Clear();
-            decimal num3 = 0m;
-            decimal num4 = 0m;
+            decimal sum_tedad = 0m;
+            decimal sum_baha = 0m;
             this.dg_rpt_mandeh_kala.AutoGenerateColumns = false;
             // Dates are compared as strings. This orders correctly only when every date shares one
             // fixed-width format.
@@ -138,11 +138,11 @@ namespace Classic.form
             // Totals are read back from the grid cells, so they match exactly the rows shown.
             for (int i = 0; i < this.dg_rpt_mandeh_kala.ChildRows.Count; i++)
             {
-                num3 += decimal.Parse(this.dg_rpt_mandeh_kala.ChildRows[i].Cells["tedad"].Value.ToString());
-                num4 += decimal.Parse(this.dg_rpt_mandeh_kala.ChildRows[i].Cells["mab_mot"].Value.ToString());
+                sum_tedad += decimal.Parse(this.dg_rpt_mandeh_kala.ChildRows[i].Cells["tedad"].Value.ToString());
+                sum_baha += decimal.Parse(this.dg_rpt_mandeh_kala.ChildRows[i].Cells["mab_mot"].Value.ToString());
             }
-            this.txt_sum_tedad.Text = num3.ToString();
-            this.txt_sum_baha.Text = num4.ToString();
+            this.txt_sum_tedad.Text = sum_tedad.ToString();
+            this.txt_sum_baha.Text = sum_baha.ToString();
             // Commas are stripped and the number reformatted with group separators and no
             // decimals. For example, 1234567.8 shows as 1,234,568.
             this.txt_sum_baha.Text = string.Format("{0:N0}", double.Parse(this.txt_sum_baha.Text.Replace(",", "")));
