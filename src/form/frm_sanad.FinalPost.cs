@@ -91,24 +91,24 @@ namespace Classic.form
                     // changed from the inventory edit menu, so nothing is written here.
                     if (IsEdit_frm_sanad && id_tbl_factor_fk_in_tbl_hesab != 0m)
                     {
-                        var anon = (from a in db.tbl_factor
+                        var factor = (from a in db.tbl_factor
                                     where a.id_tbl_factor == id_tbl_factor_fk_in_tbl_hesab
                                     select a).Select((tbl_factor a) => new
                                     {
                                         noe_faktor_FK = a.noe_faktor_FK,
                                         sh_factor = a.sh_factor
                                     }).FirstOrDefault();
-                        string text = "";
-                        decimal? noe_faktor_FK2 = anon.noe_faktor_FK;
+                        string noeFaktorByType = "";
+                        decimal? noe_faktor_FK2 = factor.noe_faktor_FK;
                         // .Value throws if the invoice is not found or its type is null, because
-                        // anon or the nullable would be null.
+                        // factor or the nullable would be null.
                         if (noe_faktor_FK2.Value != 0m)
                         {
-                            text = " " + Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_faktor_FK2.Value).FirstOrDefault().name_vorodi_or_khoroji + " ";
+                            noeFaktorByType = " " + Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_faktor_FK2.Value).FirstOrDefault().name_vorodi_or_khoroji + " ";
                         }
-                        BehComponents.MessageBoxFarsi.Show(new StringBuilder().Append("شماره سند :").Append(ShSanadFrmSanad).Append(" مربوط به فاکتور شماره :").Append(anon.sh_factor)
+                        BehComponents.MessageBoxFarsi.Show(new StringBuilder().Append("شماره سند :").Append(ShSanadFrmSanad).Append(" مربوط به فاکتور شماره :").Append(factor.sh_factor)
                             .Append(" از نوع ")
-                            .Append(text)
+                            .Append(noeFaktorByType)
                             .Append("میباشد و باید از منوی اصلاح انبار،اصلاح و یا حذف گردد")
                             .ToString(), "پیام سیستم", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
                         sum_bed_and_bes_in_grid();
@@ -520,8 +520,8 @@ namespace Classic.form
                                         {
                                             // The row number is 1-based for the user. Example: i =
                                             // 2 shows row 3.
-                                            int num2 = i + 1;
-                                            Class_pelvevio.msg_mirilor_info("لطقا دقت کنید در  ردیف  " + num2 + "مبالغ بدهکار وبستانکار هر دو صفر وارد شده لطفا آنرا اصلاح و یا حذف کنید");
+                                            int radif = i + 1;
+                                            Class_pelvevio.msg_mirilor_info("لطقا دقت کنید در  ردیف  " + radif + "مبالغ بدهکار وبستانکار هر دو صفر وارد شده لطفا آنرا اصلاح و یا حذف کنید");
                                             dgv_sanad1.Rows[i].Selected = true;
                                             dgv_sanad1.CurrentCell = dgv_sanad1.Rows[i].Cells[0];
                                             dgv_sanad1.BeginEdit(selectAll: true);
@@ -651,8 +651,8 @@ namespace Classic.form
                                 .ToList();
                             if (list8.Count > 0)
                             {
-                                decimal num4 = list8.Sum(n => n.bed - n.bes);
-                                if (num4 != 0m)
+                                decimal tafavot = list8.Sum(n => n.bed - n.bes);
+                                if (tafavot != 0m)
                                 {
                                     deleted_sanad_by_cancel();
                                     Class_pelvevio.msg_mirilor_info("اشکال در ذخیره دیتا \nسند مورد نظر بدلیل وجود تفاوت ذخیره نشد لطفا دقت فرمائید");
@@ -673,23 +673,23 @@ namespace Classic.form
                         // id_tbl_factor_fk_in_tbl_hesab must not be reset by it.
                         if (id_tbl_factor_fk_in_tbl_hesab != 0m)
                         {
-                            var anon2 = (from a in db.tbl_factor
+                            var factor = (from a in db.tbl_factor
                                          where a.id_tbl_factor == id_tbl_factor_fk_in_tbl_hesab
                                          select a).Select((tbl_factor a) => new
                                          {
                                              noe_faktor_FK = a.noe_faktor_FK,
                                              sh_factor = a.sh_factor
                                          }).FirstOrDefault();
-                            string text3 = "";
-                            decimal? noe_faktor_FK3 = anon2.noe_faktor_FK;
+                            string noeFaktorByType = "";
+                            decimal? noe_faktor_FK3 = factor.noe_faktor_FK;
                             // A null type passes this test, and then .Value throws.
                             if (noe_faktor_FK3 != 0m)
                             {
-                                text3 = " " + Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_faktor_FK3.Value).FirstOrDefault().name_vorodi_or_khoroji + " ";
+                                noeFaktorByType = " " + Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_faktor_FK3.Value).FirstOrDefault().name_vorodi_or_khoroji + " ";
                             }
-                            BehComponents.MessageBoxFarsi.Show(new StringBuilder().Append("شماره سند :").Append(ShSanadFrmSanad).Append(" مربوط به فاکتور شماره :").Append(anon2.sh_factor)
+                            BehComponents.MessageBoxFarsi.Show(new StringBuilder().Append("شماره سند :").Append(ShSanadFrmSanad).Append(" مربوط به فاکتور شماره :").Append(factor.sh_factor)
                                 .Append(" از نوع ")
-                                .Append(text3)
+                                .Append(noeFaktorByType)
                                 .Append("میباشد و باید از منوی اصلاح انبار،اصلاح و یا حذف گردد")
                                 .ToString(), "پیام سیستم", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
                         }
@@ -697,8 +697,8 @@ namespace Classic.form
                         {
                             // Reads the voucher box again after ClearSabt, so this depends on what
                             // ClearSabt leaves in it.
-                            decimal num5 = (txt_sh_sanad.Text != "") ? decimal.Parse(txt_sh_sanad.Text) : 0m;
-                            delete_contorol_in_net_by_sanad(num5);
+                            decimal sh_sanad = (txt_sh_sanad.Text != "") ? decimal.Parse(txt_sh_sanad.Text) : 0m;
+                            delete_contorol_in_net_by_sanad(sh_sanad);
                         }
                     }
                 }
