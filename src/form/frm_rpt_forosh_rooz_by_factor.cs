@@ -521,10 +521,10 @@ namespace Classic.form
             var kol = db.tbl_selection.Where(a => a.noe_faktor_FK == 21).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => new { out1 = a.O1, out2 = a.O2, out3 = a.O3, out4 = a.O4 }).FirstOrDefault();
             if (kol != null)
             {
-                out1 = kol.out1 != null ? (string)kol.out1 : "";
-                out2 = kol.out2 != null ? (string)kol.out2 : "";
-                out3 = kol.out3 != null ? (string)kol.out3 : "";
-                out4 = kol.out4 != null ? (string)kol.out4 : "";
+                out1 = kol.out1 != null ? kol.out1 : "";
+                out2 = kol.out2 != null ? kol.out2 : "";
+                out3 = kol.out3 != null ? kol.out3 : "";
+                out4 = kol.out4 != null ? kol.out4 : "";
             }
             else
             {
