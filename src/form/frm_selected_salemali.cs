@@ -346,7 +346,7 @@ namespace Classic.form
                     if (forcastDto is not null && forcastDto.items.Any())
                     {
                         var jsonSales = forcastDto.ToJson();
-                        var jsonCmd = CreateCommand(Builder.ForCastSales, MessageType.Replay, PortType.ForCastSales.ToString(), (string)jsonSales);
+                        var jsonCmd = CreateCommand(Builder.ForCastSales, MessageType.Replay, PortType.ForCastSales.ToString(), jsonSales);
                         var fr = new frm_pishbini_forosh_visualizer();
                         fr.ShowTitr("تجزیه تحلیل پیش بینی فروش");
 
@@ -374,7 +374,7 @@ namespace Classic.form
                 if (lst_rpt_Moghayeseh_dto.Any())
                 {
                     var res = await _bus.RebbitIsExistByOnline().ConfigureAwait(false);
-                    var jsonCmd = res is false ? null : CreateCommand(Builder.Moghayeseh_Foroosh, MessageType.Replay, PortType.Moghayeseh_Foroosh.ToString(), (string)lst_rpt_Moghayeseh_dto.ToJson());
+                    var jsonCmd = res is false ? null : CreateCommand(Builder.Moghayeseh_Foroosh, MessageType.Replay, PortType.Moghayeseh_Foroosh.ToString(), lst_rpt_Moghayeseh_dto.ToJson());
                     await _bus.SendCommand<string>(command: jsonCmd).ContinueWith(task =>
                     {
                         // The comparison reply is expected to be a JSON array of results.
