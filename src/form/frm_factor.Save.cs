@@ -2922,9 +2922,9 @@ namespace Classic.form
                                                 {
                                                     decimal _mab_motevaset_new_ =
                                                       class_report.mab_motevaset_har_sarfasl_ta_tarikh_new(
-                                                          txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value) != 0
+                                                          txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value) != 0
                                                           ? class_report.mab_motevaset_har_sarfasl_ta_tarikh_new(
-                                                              txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value)
+                                                              txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value)
                                                           : 1;
 
                                                     mab_motevaset_mavad = _mab_motevaset_new_;
@@ -2933,16 +2933,16 @@ namespace Classic.form
                                                 {
                                                     decimal _mab_motevaset_new_ =
                                                         class_report.mab_motevaset_har_sarfasl_ta_tarikh(
-                                                            txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value) != 0
+                                                            txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value) != 0
                                                             ? class_report.mab_motevaset_har_sarfasl_ta_tarikh(
-                                                                txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value)
+                                                                txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value)
                                                             : 1;
 
                                                     decimal _mab_motevaset_new_mande =
                                                         class_report.mandeh_akharin_harcod_ta_date(
-                                                            txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value) != 0
+                                                            txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value) != 0
                                                             ? class_report.mandeh_akharin_harcod_ta_date(
-                                                                txt_date_factor.Text, (decimal)item.id_tbl_tafsili_Fk.Value)
+                                                                txt_date_factor.Text, item.id_tbl_tafsili_Fk.Value)
                                                             : 1;
 
                                                     mab_motevaset_mavad = _mab_motevaset_new_;
