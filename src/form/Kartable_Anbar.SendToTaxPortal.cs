@@ -222,7 +222,7 @@ namespace Classic.form
                         //خواندن آخرین شماره سریال ذخیره شده
                         try
                         {
-                            randomSerial = (long)database.tbl_result_Moadiyan.Max(n => n.randomSerialDecimal) + 1;
+                            randomSerial = database.tbl_result_Moadiyan.Max(n => n.randomSerialDecimal) + 1;
                         }
                         catch
                         {
