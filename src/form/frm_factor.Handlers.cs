@@ -10,13 +10,11 @@ namespace Classic.form
         /// </summary>
         private static bool Exists(Classic.Models.tasviyeh_check t)
         {
-            bool b = System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
-            return b;
+            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
         }
         private static bool Existsinfrm_tasveeye(Classic.Models.tasviyeh_check t)
         {
-            bool b = System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)frm_tasveeye.tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
-            return b;
+            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)frm_tasveeye.tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
         }
         private void نرخسریعToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
@@ -207,8 +205,7 @@ namespace Classic.form
             // Only finalised invoices of the current type and financial year are matched; drafts
             // leave the time label empty.
             string i = db.tbl_factor.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_faktor && n.sh_factor == shomareh && n.factor_movaghat == false) ? db.tbl_factor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_faktor && n.sh_factor == shomareh && n.factor_movaghat == false).Time.ToString() : string.Empty;
-            string o = i;
-            lbl_Time_val.Text = o.ToString();
+            lbl_Time_val.Text = i.ToString();
         }
     }
 }
