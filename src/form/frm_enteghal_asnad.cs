@@ -200,8 +200,7 @@ namespace Classic.form
             }
 
             // Keys not consumed above, including Delete, still go to the base handler.
-            bool Ischeck = base.ProcessCmdKey(ref msg, keyData);
-            return Ischeck;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>
