@@ -115,8 +115,7 @@ namespace Classic
             {
                 egv = 0;
             }
-            var ritm = Convert.ToDecimal(Math.Round(egv.Value, 3));
-            return ritm;
+            return Convert.ToDecimal(Math.Round(egv.Value, 3));
         }
         #endregion
     }
