@@ -241,8 +241,7 @@ namespace Classic.form
         private bool sarfalse_chek(decimal id)
         {
             // True if the code has at least one tbl_cod_asnad row in the current fiscal year.
-            var jam_tedad = db.tbl_cod_asnad.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id);
-            return jam_tedad;
+            return db.tbl_cod_asnad.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id);
 
         }
         #endregion
