@@ -133,9 +133,7 @@ namespace Classic.form
             {
                 mab_nerkh = 0;
             }
-            decimal sat = mab_tedad * mab_nerkh;
-
-            return sat;
+            return mab_tedad * mab_nerkh;
         }
         private void ButtonX1_Click(object sender, EventArgs e)
         {
