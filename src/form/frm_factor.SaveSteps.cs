@@ -80,8 +80,7 @@ namespace Classic.form
         /// </summary>
         private string Recover_old_Desfactor()
         {
-            var old_des_factor = db.tbl_factor.FirstOrDefault(n => n.id_tbl_factor == fid)?.DesFactor;
-            return old_des_factor;
+            return db.tbl_factor.FirstOrDefault(n => n.id_tbl_factor == fid)?.DesFactor;
         }
 
         void ChangeID_Yekta_hesab(List<tbl_hesab> lst)
