@@ -252,8 +252,7 @@ namespace Classic.Services.Reports.YesterdayReport
                     name_vorodi_or_khoroji = n.name_vorodi_or_khoroji
                 });
 
-            var result = await q.ToListAsync();
-            return result;
+            return await q.ToListAsync();
         }
 
         // ---------------------- Helper (مشترک) ----------------------
