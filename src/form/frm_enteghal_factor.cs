@@ -481,11 +481,10 @@ namespace Classic.form
                                                                     db.tbl_hesab.Add(hesabBes);
 
 
-                                                                    var factor = factorE;
                                                                     // factorE is the new factor, tracked by this
                                                                     // context, so lowering its maliyat is written to the
                                                                     // target year at the next SaveChanges.
-                                                                    factor.maliyat -= maliyat;
+                                                                    factorE.maliyat -= maliyat;
 
                                                                 }
                                                                 else
