@@ -58,8 +58,7 @@ namespace Classic.form
                             hesab_bes.mandeh = new decimal?(default(decimal));
                             hesab_bes.noe_sanad = decimal.One;
                             hesab_bes.sh_sanad = sh_sanad;
-                            Classic.Models.tbl_hesab entity = hesab_bes;
-                            this.db.tbl_hesab.Add(entity);
+                            this.db.tbl_hesab.Add(hesab_bes);
                         }
                         else
                         {
@@ -77,8 +76,7 @@ namespace Classic.form
                             hesab_bed.mandeh = new decimal?(default(decimal));
                             hesab_bed.noe_sanad = decimal.One;
                             hesab_bed.sh_sanad = sh_sanad;
-                            Classic.Models.tbl_hesab entity2 = hesab_bed;
-                            this.db.tbl_hesab.Add(entity2);
+                            this.db.tbl_hesab.Add(hesab_bed);
                         }
                     }
                     // Saving after every row means each later find_max_id_yekta_in_tbl_hesab call
@@ -127,8 +125,7 @@ namespace Classic.form
                                 hesab_sood.mandeh = new decimal?(default(decimal));
                                 hesab_sood.noe_sanad = decimal.One;
                                 hesab_sood.sh_sanad = sh_sanad;
-                                Classic.Models.tbl_hesab entity3 = hesab_sood;
-                                this.db.tbl_hesab.Add(entity3);
+                                this.db.tbl_hesab.Add(hesab_sood);
                                 this.db.SaveChanges();
                             }
                             else
@@ -146,8 +143,7 @@ namespace Classic.form
                                 hesab_zarar.mandeh = new decimal?(default(decimal));
                                 hesab_zarar.noe_sanad = decimal.One;
                                 hesab_zarar.sh_sanad = sh_sanad;
-                                Classic.Models.tbl_hesab entity4 = hesab_zarar;
-                                this.db.tbl_hesab.Add(entity4);
+                                this.db.tbl_hesab.Add(hesab_zarar);
                                 this.db.SaveChanges();
                             }
                             // The grid is cleared only after the profit-and-loss entry is saved.
