@@ -151,9 +151,7 @@ namespace Classic.form
                             naghsh_tejari = ((lst[i].naghsh_tejari != null && lst[i].naghsh_tejari.ToString().Length <= 11) ? lst[i].naghsh_tejari.ToString() : string.Empty)
                         };
 
-                        tbl_tafsil_end end = tbl_Tafsil_End;
-
-                        db.tbl_tafsil_end.Add(end);
+                        db.tbl_tafsil_end.Add(tbl_Tafsil_End);
 
                         db.SaveChanges();
                     }
