@@ -28,8 +28,7 @@ namespace Classic.form
                 {
                     string App = Application.StartupPath + "\\Report";
                     string link = "https://files.example/reports/Report_sanadNoeTwo.mrt";
-                    string name = open;
-                    class_report.link_file_in_copy_in_root(name, App, link);
+                    class_report.link_file_in_copy_in_root(open, App, link);
                 }
                 else
                 {
