@@ -410,7 +410,7 @@ namespace Classic.form
                                 // with this sh_factor.
                                 tbl_factor factor = new tbl_factor
                                 {
-                                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(21),
+                                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(kh),
                                     noe_faktor_FK = kh,
                                     cod_visitor = 0,
                                     IsFinally = false,
