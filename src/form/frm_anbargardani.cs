@@ -969,7 +969,7 @@ namespace Classic.form
                 if (query100.Count > 0)
                 {
                     decimal sh_factor = 0;
-                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(4);
+                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(fid);
                     tbl_factor fact = new tbl_factor
                     {
                         id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -1021,7 +1021,7 @@ namespace Classic.form
                 if (query11.Count > 0)
                 {
                     decimal sh_factor = 0;
-                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(23);
+                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(frm);
                     tbl_factor fact = new tbl_factor
                     {
                         id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
