@@ -17,25 +17,25 @@ namespace Classic
         {
             try
             {
-                int num = -1;
+                int start_marker = -1;
                 for (int i = 0; i < Str.Length; i++)
                 {
                     if (Str[i] == 0xbb)
                     {
-                        num = i;
+                        start_marker = i;
                         break;
                     }
                 }
 
-                int num2 = -1;
+                int end_marker = -1;
 
-                if ((num >= 0))
+                if ((start_marker >= 0))
                 {
-                    for (int i = num + 1; i < Str.Length; i++)
+                    for (int i = start_marker + 1; i < Str.Length; i++)
                     {
                         if (Str[i] == 0xbb)
                         {
-                            num2 = i;
+                            end_marker = i;
                             break;
                         }
                     }
@@ -44,11 +44,11 @@ namespace Classic
                     {
                         // Two 0xBB markers exactly 6 apart are required. Only the first 3 bytes
                         // after the opening marker are used.
-                        if ((num2 >= 0) && (num2 == num + 6))
+                        if ((end_marker >= 0) && (end_marker == start_marker + 6))
                         {
                             byte[] numArray = new byte[3];
                             for (int i = 0; i < 3; i++)
-                                numArray[i] = Str[num + 1 + i];
+                                numArray[i] = Str[start_marker + 1 + i];
 
                             int[] numArray2 = new int[6];
 
@@ -68,23 +68,23 @@ namespace Classic
                             break;
                         }
 
-                        if (num2 < 0)
+                        if (end_marker < 0)
                             break;
 
                         // If the gap is wrong, the later marker becomes the new start.
-                        num = num2;
-                        num2 = -1;
+                        start_marker = end_marker;
+                        end_marker = -1;
 
-                        for (int i = num + 1; i < Str.Length; i++)
+                        for (int i = start_marker + 1; i < Str.Length; i++)
                         {
                             if (Str[i] == 0xbb)
                             {
-                                num2 = i;
+                                end_marker = i;
                                 break;
                             }
                         }
 
-                        if (num2 == -1)
+                        if (end_marker == -1)
                             break;
                     }
                 }
