@@ -34,15 +34,15 @@ namespace Classic
                         for (int i = 0; i < 4; i++)
                             numArray[i] = System.Convert.ToInt32(Str[i]);
 
-                        int num2 = 0;
+                        int weight_bits = 0;
                         numArray[0] = numArray[0] << 0x15;
-                        num2 |= numArray[0];
+                        weight_bits |= numArray[0];
                         numArray[1] = numArray[1] << 14;
-                        num2 |= numArray[1];
+                        weight_bits |= numArray[1];
                         numArray[2] = numArray[2] << 7;
-                        num2 |= numArray[2];
-                        num2 |= numArray[3];
-                        Weight = num2;
+                        weight_bits |= numArray[2];
+                        weight_bits |= numArray[3];
+                        Weight = weight_bits;
                     }
                 }
             }
@@ -59,8 +59,8 @@ namespace Classic
         {
             for (int i = 0; i < Str.Length; i++)
             {
-                byte num2 = System.Convert.ToByte(Str[i]);
-                if (System.Convert.ToInt16(num2) > 0x7f)
+                byte char_code = System.Convert.ToByte(Str[i]);
+                if (System.Convert.ToInt16(char_code) > 0x7f)
                     return i;
             }
             return -1;
@@ -71,16 +71,16 @@ namespace Classic
         /// </summary>
         private int GetSecondOne(ref string Str)
         {
-            bool flag = false;
+            bool first_found = false;
             for (int i = 0; i < Str.Length; i++)
             {
-                byte num2 = System.Convert.ToByte(Str[i]);
-                if (System.Convert.ToInt16(num2) > 0x7f)
+                byte char_code = System.Convert.ToByte(Str[i]);
+                if (System.Convert.ToInt16(char_code) > 0x7f)
                 {
-                    if (flag)
+                    if (first_found)
                         return i;
 
-                    flag = true;
+                    first_found = true;
                 }
             }
             return -1;

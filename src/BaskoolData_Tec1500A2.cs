@@ -19,18 +19,18 @@ namespace Classic
             {
                 // Looks for 'P' first and falls back to 'p'. The closing marker must be the same
                 // character.
-                int num = 0x50;
+                int marker = 0x50;
                 int n = Str.IndexOf(System.Convert.ToChar(0x50));
                 if (n == -1)
                 {
                     n = Str.IndexOf(System.Convert.ToChar(0x70));
-                    num = 0x70;
+                    marker = 0x70;
                 }
                 int n2 = -1;
                 if (n >= 0)
                 {
                     // The closing marker may be at any position at least 8 after the opening one.
-                    n2 = Str.IndexOf(System.Convert.ToChar(num), n + 8);
+                    n2 = Str.IndexOf(System.Convert.ToChar(marker), n + 8);
                     if (n2 >= 0)
                     {
                         // The first character is the sign and the next 6 are the magnitude. Only

@@ -15,7 +15,7 @@ namespace Classic
 
         public void RenderData(byte[] Str)
         {
-            int num = 0;
+            int weight_bits = 0;
             try
             {
                 int[] numArray = new int[4];
@@ -25,20 +25,20 @@ namespace Classic
                 numArray[3] = System.Convert.ToInt32(Str[4]);
 
                 numArray[0] = numArray[0] << 0x15;
-                num |= numArray[0];
+                weight_bits |= numArray[0];
 
                 numArray[1] = numArray[1] << 14;
-                num |= numArray[1];
+                weight_bits |= numArray[1];
                 numArray[2] = numArray[2] << 7;
-                num |= numArray[2];
-                num |= numArray[3];
+                weight_bits |= numArray[2];
+                weight_bits |= numArray[3];
             }
             catch
             {
             }
             // This is set even on failure. An input with fewer than 5 bytes throws before any bits
             // are joined, so Weight becomes 0.
-            Weight = num;
+            Weight = weight_bits;
         }
     }
 }
