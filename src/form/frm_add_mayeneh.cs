@@ -161,17 +161,17 @@ namespace Classic.form
                 _btn_save.Focus();
             }
 
-            decimal num = 0;
-            num = txt_document.Text != string.Empty ? decimal.Parse(txt_document.Text) : 0;
+            decimal sh_parvandeh = 0;
+            sh_parvandeh = txt_document.Text != string.Empty ? decimal.Parse(txt_document.Text) : 0;
 
             // An empty file number counts as 0 and is refused.
-            if (num != 0)
+            if (sh_parvandeh != 0)
             {
                 // An existing file is edited by removing the stored row and adding a new one with
                 // the same id, so the file number stays the key.
-                if (db.tbl_mayeneh.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == num))
+                if (db.tbl_mayeneh.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == sh_parvandeh))
                 {
-                    var dat = db.tbl_mayeneh.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.id == num).FirstOrDefault();
+                    var dat = db.tbl_mayeneh.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.id == sh_parvandeh).FirstOrDefault();
                     if (dat != null)
                     {
                         db.tbl_mayeneh.Remove(dat);
@@ -195,17 +195,17 @@ namespace Classic.form
                         time = analogClockControl1.Value.ToShortTimeString(),
                         vip = chk_.Checked,
                         date_peygiri = txt_date_peygiri.Text,
-                        id = num,
+                        id = sh_parvandeh,
                     };
                     db.tbl_mayeneh.Add(m);
                     db.SaveChanges();
                     Class_pelvevio.msg_mirilor_info("تاریخ پیگیری" + strToday + "\nاطلاعات با موفقیت ذخیره شد");
                     // The next file number is the saved number plus one, not the highest stored id
                     // plus one. For example, after saving 7 while 12 exists, the field shows 8.
-                    decimal num2 = 0;
-                    num2 = txt_document.Text != string.Empty ? decimal.Parse(txt_document.Text) : 0;
+                    decimal sh_parvandeh_sabt_shodeh = 0;
+                    sh_parvandeh_sabt_shodeh = txt_document.Text != string.Empty ? decimal.Parse(txt_document.Text) : 0;
                     txt_document.Text = "";
-                    txt_document.Text = (num2 + 1).ToString();
+                    txt_document.Text = (sh_parvandeh_sabt_shodeh + 1).ToString();
                     cmb_.SelectedIndex = 2;
                     chk_.Checked = false;
                     chk_CNG.Checked = false;
