@@ -10,14 +10,14 @@ namespace Classic.form
     {
         private void _btn_save_Click(object sender, EventArgs e)
         {
-            string text;
+            string tarikh;
             // The date text is normalised first. Only a 10-character result counts as a valid
             // date; anything else returns with focus on the field.
-            Class_pelvevio.contorol_format_tarikh_new(txt_date.Text, out text);
-            txt_date.Text = text;
+            Class_pelvevio.contorol_format_tarikh_new(txt_date.Text, out tarikh);
+            txt_date.Text = tarikh;
             if (txt_date.Text.Length == 10)
             {
-                txt_date.Text = text;
+                txt_date.Text = tarikh;
             }
             else
             {
@@ -49,24 +49,24 @@ namespace Classic.form
                 txt_cod_taraf.Focus();
                 return;
             }
-            string text2;
-            text2 = string.Empty;
+            string sharh;
+            sharh = string.Empty;
             // A summary line of plate, driver, weights, product, rate, time, serial and type. It
             // becomes the description of the ticket, the invoice and the ledger rows.
-            text2 = "پلاک[" + txt_shomareh_mashin.Text + "]راننده[" + txt__name_ranandeh.Text + "]پر[ " + wazn_por.Text + "]خالص[ " + khales + "]بار[" + txt_name.Text + "]نرخ[ " + Class_pelvevio.seh_noghteh(nerkh_sarfasl) + "]ساعت[" + lbl_time.Text + "]سریال[" + txt_sh_factor.Text + "]نوع[" + noe_baskool + "]";
-            // text2 was just assigned a non-empty string, so this block always runs.
-            if (text2 != string.Empty)
+            sharh = "پلاک[" + txt_shomareh_mashin.Text + "]راننده[" + txt__name_ranandeh.Text + "]پر[ " + wazn_por.Text + "]خالص[ " + khales + "]بار[" + txt_name.Text + "]نرخ[ " + Class_pelvevio.seh_noghteh(nerkh_sarfasl) + "]ساعت[" + lbl_time.Text + "]سریال[" + txt_sh_factor.Text + "]نوع[" + noe_baskool + "]";
+            // sharh was just assigned a non-empty string, so this block always runs.
+            if (sharh != string.Empty)
             {
                 // When the description box is visible, the user's text replaces the summary, and
-                // an empty box leaves text2 empty. When it is hidden, the summary is written into
+                // an empty box leaves sharh empty. When it is hidden, the summary is written into
                 // the box.
                 if (txt_sharh.Visible)
                 {
-                    text2 = txt_sharh.Text != string.Empty ? txt_sharh.Text : string.Empty;
+                    sharh = txt_sharh.Text != string.Empty ? txt_sharh.Text : string.Empty;
                 }
                 else
                 {
-                    txt_sharh.Text = text2;
+                    txt_sharh.Text = sharh;
                 }
             }
 
@@ -251,7 +251,7 @@ namespace Classic.form
                                     baskool.wazn_por = decimal.Parse(wazn_por.Text);
                                     baskool.wazn_khales = decimal.Parse(txt_wazn_khales.Text);
                                     baskool.nerkh = decimal.Parse(txt_nerkh.Text);
-                                    baskool.adress = text2;
+                                    baskool.adress = sharh;
                                     baskool.cod_kala = decimal.Parse(txt_cod.Text);
                                     baskool.mablagh_khales = decimal.Parse(mab_kol.Text);
                                     baskool.noe_tasfieh = cmb_tasvieh.SelectedIndex != 0;
@@ -344,9 +344,9 @@ namespace Classic.form
                                         karmozd = decimal.Zero,
                                         maliyat = decimal.Zero,
                                         cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                        des_kol = text2,
-                                        des_movaghat = text2,
-                                        des_factor_bedun_sanad = text2,
+                                        des_kol = sharh,
+                                        des_movaghat = sharh,
+                                        des_factor_bedun_sanad = sharh,
                                         id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                         factor_movaghat = false,
                                         id_baskool_FK = baskool.id
@@ -421,7 +421,7 @@ namespace Classic.form
                                 // 18000.
                                 tbl_baskool_sabt baskool = new tbl_baskool_sabt
                                 {
-                                    adress = text2,
+                                    adress = sharh,
                                     cod_meli = decimal.Parse(txt_cod_meli.Text),
                                     cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -468,9 +468,9 @@ namespace Classic.form
                                     karmozd = decimal.Zero,
                                     maliyat = decimal.Zero,
                                     cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                    des_kol = text2,
-                                    des_movaghat = text2,
-                                    des_factor_bedun_sanad = text2,
+                                    des_kol = sharh,
+                                    des_movaghat = sharh,
+                                    des_factor_bedun_sanad = sharh,
                                     id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                     factor_movaghat = false,
                                     id_baskool_FK = baskool.id
@@ -558,7 +558,7 @@ namespace Classic.form
                                 baskool.wazn_por = decimal.Parse(wazn_por.Text);
                                 baskool.wazn_khales = decimal.Parse(txt_wazn_khales.Text);
                                 baskool.nerkh = decimal.Parse(txt_nerkh.Text);
-                                baskool.adress = text2;
+                                baskool.adress = sharh;
                                 baskool.cod_kala = decimal.Parse(txt_cod.Text);
                                 baskool.mablagh_khales = decimal.Parse(mab_kol.Text);
                                 baskool.noe_tasfieh = cmb_tasvieh.SelectedIndex != 0;
@@ -637,9 +637,9 @@ namespace Classic.form
                                     karmozd = decimal.Zero,
                                     maliyat = decimal.Zero,
                                     cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                    des_kol = text2,
-                                    des_movaghat = text2,
-                                    des_factor_bedun_sanad = text2,
+                                    des_kol = sharh,
+                                    des_movaghat = sharh,
+                                    des_factor_bedun_sanad = sharh,
                                     id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                     factor_movaghat = false,
                                     id_baskool_FK = baskool.id
@@ -694,7 +694,7 @@ namespace Classic.form
                             // second weighing, and time_kh "0" marks that no exit time exists yet.
                             tbl_temp_baskool temp = new tbl_temp_baskool
                             {
-                                adress = text2,
+                                adress = sharh,
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 name_ranandeh = txt__name_ranandeh.Text,
@@ -757,7 +757,7 @@ namespace Classic.form
                             // and the exit time is the current label.
                             tbl_baskool_sabt baskool = new tbl_baskool_sabt
                             {
-                                adress = text2,
+                                adress = sharh,
                                 cod_meli = decimal.Parse(txt_cod_meli.Text),
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -803,9 +803,9 @@ namespace Classic.form
                                 karmozd = decimal.Zero,
                                 maliyat = decimal.Zero,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                des_kol = text2,
-                                des_movaghat = text2,
-                                des_factor_bedun_sanad = text2,
+                                des_kol = sharh,
+                                des_movaghat = sharh,
+                                des_factor_bedun_sanad = sharh,
                                 id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                 factor_movaghat = false,
                                 id_baskool_FK = baskool.id
@@ -889,7 +889,7 @@ namespace Classic.form
                                 baskool.wazn_por = decimal.Parse(wazn_por.Text);
                                 baskool.wazn_khales = decimal.Parse(txt_wazn_khales.Text);
                                 baskool.nerkh = decimal.Parse(txt_nerkh.Text);
-                                baskool.adress = text2;
+                                baskool.adress = sharh;
                                 baskool.cod_kala = decimal.Parse(txt_cod.Text);
                                 baskool.mablagh_khales = decimal.Parse(mab_kol.Text);
                                 baskool.noe_tasfieh = cmb_tasvieh.SelectedIndex != 0;
@@ -972,9 +972,9 @@ namespace Classic.form
                                     karmozd = decimal.Zero,
                                     maliyat = decimal.Zero,
                                     cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                    des_kol = text2,
-                                    des_movaghat = text2,
-                                    des_factor_bedun_sanad = text2,
+                                    des_kol = sharh,
+                                    des_movaghat = sharh,
+                                    des_factor_bedun_sanad = sharh,
                                     id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                     factor_movaghat = false,
                                     id_baskool_FK = baskool.id,
@@ -1038,7 +1038,7 @@ namespace Classic.form
                             // for the second weighing.
                             tbl_temp_baskool temp = new tbl_temp_baskool
                             {
-                                adress = text2,
+                                adress = sharh,
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 name_ranandeh = txt__name_ranandeh.Text,
@@ -1096,7 +1096,7 @@ namespace Classic.form
                             baskool.wazn_por = decimal.Parse(wazn_por.Text);
                             baskool.wazn_khales = decimal.Parse(txt_wazn_khales.Text);
                             baskool.nerkh = decimal.Parse(txt_nerkh.Text);
-                            baskool.adress = text2;
+                            baskool.adress = sharh;
                             baskool.cod_kala = decimal.Parse(txt_cod.Text);
                             baskool.mablagh_khales = decimal.Parse(mab_kol.Text);
                             baskool.noe_tasfieh = cmb_tasvieh.SelectedIndex != 0;
@@ -1176,9 +1176,9 @@ namespace Classic.form
                                 karmozd = decimal.Zero,
                                 maliyat = decimal.Zero,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                                des_kol = text2,
-                                des_movaghat = text2,
-                                des_factor_bedun_sanad = text2,
+                                des_kol = sharh,
+                                des_movaghat = sharh,
+                                des_factor_bedun_sanad = sharh,
                                 id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                                 factor_movaghat = false,
                                 id_baskool_FK = baskool.id,
@@ -1239,13 +1239,13 @@ namespace Classic.form
                     {
                         // For a new single-weighing ticket, an empty user description falls back
                         // to the generated summary.
-                        if (txt_sharh.Visible && text2 == string.Empty)
+                        if (txt_sharh.Visible && sharh == string.Empty)
                         {
-                            text2 = "پلاک[" + txt_shomareh_mashin.Text + "]راننده[" + txt__name_ranandeh.Text + "]پر[ " + wazn_por.Text + "]خالص[ " + khales + "]بار[" + txt_name.Text + "]نرخ[ " + Class_pelvevio.seh_noghteh(nerkh_sarfasl) + "]ساعت[" + lbl_time.Text + "]سریال[" + txt_sh_factor.Text + "]نوع[" + noe_baskool + "]";
+                            sharh = "پلاک[" + txt_shomareh_mashin.Text + "]راننده[" + txt__name_ranandeh.Text + "]پر[ " + wazn_por.Text + "]خالص[ " + khales + "]بار[" + txt_name.Text + "]نرخ[ " + Class_pelvevio.seh_noghteh(nerkh_sarfasl) + "]ساعت[" + lbl_time.Text + "]سریال[" + txt_sh_factor.Text + "]نوع[" + noe_baskool + "]";
                         }
                         tbl_baskool_sabt baskool = new tbl_baskool_sabt
                         {
-                            adress = text2,
+                            adress = sharh,
                             cod_meli = decimal.Parse(txt_cod_meli.Text),
                             cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -1283,9 +1283,9 @@ namespace Classic.form
                             karmozd = decimal.Zero,
                             maliyat = decimal.Zero,
                             cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
-                            des_kol = text2,
-                            des_movaghat = text2,
-                            des_factor_bedun_sanad = text2,
+                            des_kol = sharh,
+                            des_movaghat = sharh,
+                            des_factor_bedun_sanad = sharh,
                             id_tbl_sale_mali_FK = baskool.id_tbl_sale_mali_FK,
                             factor_movaghat = false,
                             id_baskool_FK = baskool.id,
