@@ -236,7 +236,7 @@ namespace Classic.form
                                             // voucher and no exit voucher.
                                             if (own == 0m)
                                             {
-                                                tbl_khazaneh item2 = new tbl_khazaneh
+                                                tbl_khazaneh khazaneh_jadid = new tbl_khazaneh
                                                 {
                                                     id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
                                                     id_yekta_tbl_hesab_FK = id_yekta_jadid,
@@ -248,7 +248,7 @@ namespace Classic.form
                                                     cod_tar = cod_taraf,
                                                     vosol_shodeh = false
                                                 };
-                                                db.tbl_khazaneh.Add(item2);
+                                                db.tbl_khazaneh.Add(khazaneh_jadid);
                                                 db.SaveChanges();
                                             }
                                         }
@@ -288,15 +288,15 @@ namespace Classic.form
                                                 {
                                                     BehComponents.MessageBoxFarsi.Show("چک بشماره : " + shomare_check + "از قبل در سیستم خزانه و در شماره سند  " + gr + " ثبت گردید  ", "پیام سیستم", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
                                                     dgv_sanad1.CurrentCell = dgv_sanad1.Rows[i].Cells[4];
-                                                    List<tbl_hesab> list2 = (from d in db.tbl_hesab
+                                                    List<tbl_hesab> satrha_check = (from d in db.tbl_hesab
                                                                              where d.shomare_check == shomare_check
                                                                              select d).Where((tbl_hesab d) => d.sh_sanad == ShSanadFrmSanad).Where((tbl_hesab d) => d.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                                                         .ToList();
-                                                    if (list2.Count > 0)
+                                                    if (satrha_check.Count > 0)
                                                     {
-                                                        foreach (tbl_hesab item3 in list2)
+                                                        foreach (tbl_hesab satr in satrha_check)
                                                         {
-                                                            db.tbl_hesab.Remove(item3);
+                                                            db.tbl_hesab.Remove(satr);
                                                             // SaveChanges runs after each removal, so a failure
                                                             // partway leaves the earlier deletions in place.
                                                             db.SaveChanges();
@@ -308,15 +308,15 @@ namespace Classic.form
                                                 {
                                                     BehComponents.MessageBoxFarsi.Show("چک بشماره : " + shomare_check + "از قبل در سیستم خزانه و در شماره سند  " + gr + " ثبت گردید  ", "پیام سیستم", BehComponents.MessageBoxFarsiButtons.OK, BehComponents.MessageBoxFarsiIcon.Warning, BehComponents.MessageBoxFarsiDefaultButton.Button1);
                                                     dgv_sanad1.CurrentCell = dgv_sanad1.Rows[i].Cells[5];
-                                                    List<tbl_hesab> list3 = (from d in db.tbl_hesab
+                                                    List<tbl_hesab> satrha_check = (from d in db.tbl_hesab
                                                                              where d.shomare_check == shomare_check
                                                                              select d).Where((tbl_hesab d) => d.sh_sanad == ShSanadFrmSanad).Where((tbl_hesab d) => d.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                                                         .ToList();
-                                                    if (list3.Count > 0)
+                                                    if (satrha_check.Count > 0)
                                                     {
-                                                        foreach (tbl_hesab item4 in list3)
+                                                        foreach (tbl_hesab satr in satrha_check)
                                                         {
-                                                            db.tbl_hesab.Remove(item4);
+                                                            db.tbl_hesab.Remove(satr);
                                                             db.SaveChanges();
                                                         }
                                                     }
@@ -364,15 +364,15 @@ namespace Classic.form
                                                     // refreshed. Amounts and code are left unchanged.
                                                     if (!IsDelete_frm_sanad && IsEdit_frm_sanad)
                                                     {
-                                                        List<tbl_hesab> list4 = (from a in db.tbl_hesab
+                                                        List<tbl_hesab> satrha_id_yekta = (from a in db.tbl_hesab
                                                                                  where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                                                                                  select a).Where((tbl_hesab a) => a.id_yekta_tbl_hesab == idYektaTblHesab).ToList();
-                                                        if (list4.Count > 0)
+                                                        if (satrha_id_yekta.Count > 0)
                                                         {
-                                                            foreach (tbl_hesab item5 in list4)
+                                                            foreach (tbl_hesab satr in satrha_id_yekta)
                                                             {
-                                                                item5.des = des;
-                                                                item5.date_sanad = txt_tarikh.Text;
+                                                                satr.des = des;
+                                                                satr.date_sanad = txt_tarikh.Text;
                                                                 db.SaveChanges();
                                                             }
                                                         }
@@ -402,27 +402,27 @@ namespace Classic.form
                                                 {
                                                     if (!is_edit_btn_movaghat && IsEdit_frm_sanad)
                                                     {
-                                                        List<tbl_hesab> list5 = (from a in db.tbl_hesab
+                                                        List<tbl_hesab> satrha_id_yekta = (from a in db.tbl_hesab
                                                                                  where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                                                                                  select a).Where((tbl_hesab a) => a.id_yekta_tbl_hesab == idYektaTblHesab).ToList();
                                                         // ToList never returns null, so this check always
                                                         // passes. An empty list simply does nothing.
-                                                        if (list5 != null)
+                                                        if (satrha_id_yekta != null)
                                                         {
-                                                            foreach (tbl_hesab item6 in list5)
+                                                            foreach (tbl_hesab satr in satrha_id_yekta)
                                                             {
-                                                                item6.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
-                                                                item6.date_check = date_check;
-                                                                item6.shomare_check = shomare_check;
-                                                                item6.des = des;
-                                                                item6.mab_bed = mab_bed;
-                                                                item6.mab_bes = mab_bes;
-                                                                item6.date_sanad = txt_tarikh.Text;
-                                                                item6.sh_sanad = ShSanadFrmSanad;
-                                                                item6.cod_shobeh = cod_shobeh;
-                                                                item6.name_shobeh = name_shobeh;
-                                                                item6.des_shobeh = des_shobeh;
-                                                                item6.dar_vajhe_shobeh = dar_vajhe_shobeh;
+                                                                satr.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
+                                                                satr.date_check = date_check;
+                                                                satr.shomare_check = shomare_check;
+                                                                satr.des = des;
+                                                                satr.mab_bed = mab_bed;
+                                                                satr.mab_bes = mab_bes;
+                                                                satr.date_sanad = txt_tarikh.Text;
+                                                                satr.sh_sanad = ShSanadFrmSanad;
+                                                                satr.cod_shobeh = cod_shobeh;
+                                                                satr.name_shobeh = name_shobeh;
+                                                                satr.des_shobeh = des_shobeh;
+                                                                satr.dar_vajhe_shobeh = dar_vajhe_shobeh;
                                                                 db.SaveChanges();
                                                                 // While editing, the treasury row is relinked and
                                                                 // reset to uncollected, with this voucher as its
@@ -432,8 +432,8 @@ namespace Classic.form
                                                                                    select a).FirstOrDefault();
                                                                 if (a2 != null)
                                                                 {
-                                                                    a2.id_yekta_tbl_hesab_FK = item6.id_yekta_tbl_hesab;
-                                                                    a2.shomare_check = item6.shomare_check;
+                                                                    a2.id_yekta_tbl_hesab_FK = satr.id_yekta_tbl_hesab;
+                                                                    a2.shomare_check = satr.shomare_check;
                                                                     a2.mahiyat_hesab_FK = mahiyat_id_tafsili;
                                                                     a2.sanad_vorodi = ShSanadFrmSanad;
                                                                     a2.sanad_khoroji = decimal.Zero;
@@ -535,21 +535,21 @@ namespace Classic.form
                                                 {
                                                     // Unlike the other lookups, this one does not filter
                                                     // by fiscal year.
-                                                    List<tbl_hesab> list6 = db.tbl_hesab.Where((tbl_hesab a) => a.id_yekta_tbl_hesab == idYektaTblHesab).ToList();
-                                                    if (list6 != null)
+                                                    List<tbl_hesab> satrha_id_yekta = db.tbl_hesab.Where((tbl_hesab a) => a.id_yekta_tbl_hesab == idYektaTblHesab).ToList();
+                                                    if (satrha_id_yekta != null)
                                                     {
-                                                        foreach (tbl_hesab item7 in list6)
+                                                        foreach (tbl_hesab satr in satrha_id_yekta)
                                                         {
-                                                            item7.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
-                                                            item7.date_check = date_check;
-                                                            item7.shomare_check = shomare_check;
-                                                            item7.des = des;
-                                                            item7.mab_bed = mab_bed;
-                                                            item7.mab_bes = mab_bes;
-                                                            item7.date_sanad = txt_tarikh.Text;
-                                                            item7.sh_sanad = ShSanadFrmSanad;
-                                                            item7.cod_taraf = cod_taraf;
-                                                            item7.cod_karbar = frm_login.cod_karbar_tbl_sale_mali;
+                                                            satr.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
+                                                            satr.date_check = date_check;
+                                                            satr.shomare_check = shomare_check;
+                                                            satr.des = des;
+                                                            satr.mab_bed = mab_bed;
+                                                            satr.mab_bes = mab_bes;
+                                                            satr.date_sanad = txt_tarikh.Text;
+                                                            satr.sh_sanad = ShSanadFrmSanad;
+                                                            satr.cod_taraf = cod_taraf;
+                                                            satr.cod_karbar = frm_login.cod_karbar_tbl_sale_mali;
                                                             db.SaveChanges();
                                                         }
                                                     }
@@ -573,7 +573,7 @@ namespace Classic.form
                                                 {
                                                     max_id += 1;
                                                 }
-                                                tbl_hesab item8 = new tbl_hesab
+                                                tbl_hesab hesab_jadid = new tbl_hesab
                                                 {
                                                     id_yekta_tbl_hesab = max_id,
                                                     sh_sanad = ShSanadFrmSanad,
@@ -592,11 +592,11 @@ namespace Classic.form
                                                     noe_sanad = 1m,
                                                     in_active = false
                                                 };
-                                                db.tbl_hesab.Add(item8);
+                                                db.tbl_hesab.Add(hesab_jadid);
                                                 db.SaveChanges();
                                                 // Writes back the invoice id instead of the new line
                                                 // id max_id.
-                                                dt_f3.Rows[i]["id_yekta_tbl_hesab"] = item8.id_tbl_factor_Fk;
+                                                dt_f3.Rows[i]["id_yekta_tbl_hesab"] = hesab_jadid.id_tbl_factor_Fk;
                                             }
                                         }
                                         id_tafsili_dgv_sanad = default(decimal);
@@ -604,14 +604,14 @@ namespace Classic.form
                                         continue;
                                     }
                                     Class_pelvevio.alarm_matn("deleted By sanad", "حذف سند " + ShSanadFrmSanad);
-                                    List<tbl_hesab> list7 = (from n in db.tbl_hesab
+                                    List<tbl_hesab> satrha_sanad = (from n in db.tbl_hesab
                                                              where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == ShSanadFrmSanad
                                                              select n).ToList();
-                                    if (list7.Count != 0)
+                                    if (satrha_sanad.Count != 0)
                                     {
-                                        foreach (tbl_hesab item9 in list7)
+                                        foreach (tbl_hesab satr in satrha_sanad)
                                         {
-                                            db.tbl_hesab.Remove(item9);
+                                            db.tbl_hesab.Remove(satr);
                                         }
                                         db.SaveChanges();
                                     }
@@ -641,7 +641,7 @@ namespace Classic.form
                         // would throw on .Value.
                         if (!IsEdit_frm_sanad)
                         {
-                            var list8 = (from a in db.tbl_hesab
+                            var bed_bes_sanad = (from a in db.tbl_hesab
                                          where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                                          select a).Where((tbl_hesab a) => a.sh_sanad == ShSanadFrmSanad).Select((tbl_hesab a) => new
                                          {
@@ -649,9 +649,9 @@ namespace Classic.form
                                              bes = a.mab_bes.Value
                                          })
                                 .ToList();
-                            if (list8.Count > 0)
+                            if (bed_bes_sanad.Count > 0)
                             {
-                                decimal tafavot = list8.Sum(n => n.bed - n.bes);
+                                decimal tafavot = bed_bes_sanad.Sum(n => n.bed - n.bes);
                                 if (tafavot != 0m)
                                 {
                                     deleted_sanad_by_cancel();
