@@ -38,12 +38,12 @@ namespace Classic.form
                 stiReport.Load(Application.StartupPath + "\\Report\\Report_sanad.mrt");
                 stiReport.Compile();
                 // SingleOrDefault throws if more than one company row exists for the fiscal year.
-                var text = (from n in db.tbl_company
+                var des_company = (from n in db.tbl_company
                     where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                     select n.des_4).SingleOrDefault();
-                if (!string.IsNullOrEmpty(text))
+                if (!string.IsNullOrEmpty(des_company))
                 {
-                    stiReport["deteal"] = text;
+                    stiReport["deteal"] = des_company;
                 }
 
                 stiReport["shomare_sanad"] = sh_sanad.ToString();
