@@ -744,12 +744,12 @@ namespace Classic.form
                 {
                     if (rpt_serch_List != null)
                     {
-                        string text = txt_search.Text.Trim().ToLower();
-                        if (text == "")
+                        string search_text = txt_search.Text.Trim().ToLower();
+                        if (search_text == "")
                             return;
                         // Every word must match, in any order. For example, "ali reza" keeps only
                         // names that contain both "ali" and "reza".
-                        var words = text.Split(' ');
+                        var words = search_text.Split(' ');
 
 
                         List<class_report.rpt_search> searchrpt = new List<class_report.rpt_search>();
@@ -757,7 +757,7 @@ namespace Classic.form
                         {
                             // RemoveEmptyEntries drops the empty words that repeated spaces would
                             // otherwise produce.
-                            words = text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                            words = search_text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
 
                             searchrpt = words.Aggregate(rpt_serch_List.AsEnumerable(), (currentResults, word) =>
