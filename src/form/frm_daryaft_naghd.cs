@@ -504,32 +504,32 @@ namespace Classic.form
                 }
                 if (sanad != 0)
                 {
-                    var list1 = db.tbl_hesab.Where(n => n.sh_sanad == sanad && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
+                    var lst_sanad = db.tbl_hesab.Where(n => n.sh_sanad == sanad && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
                     // Only a document of exactly two lines is treated as a receipt. Its first line
                     // must be on the cash or bank moien range and carry the debit.
-                    if (list1.Count == 2)
+                    if (lst_sanad.Count == 2)
                     {
                         // The tbl_mirilor rows 5 and 6 must both exist for the current fiscal year.
                         // If either is missing, SingleOrDefault gives null and reading
                         // reng_moien_FK throws.
                         decimal? banks = db.tbl_mirilor.SingleOrDefault(n => n.id_tbl_mirilor == 5 && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).reng_moien_FK;
                         decimal? sanduq = db.tbl_mirilor.SingleOrDefault(n => n.id_tbl_mirilor == 6 && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).reng_moien_FK;
-                        decimal sh_moien = Class_pelvevio.find_moien_id(list1.FirstOrDefault().id_tbl_tafsili_FK.Value);
+                        decimal sh_moien = Class_pelvevio.find_moien_id(lst_sanad.FirstOrDefault().id_tbl_tafsili_FK.Value);
                         if (sh_moien == sanduq || sh_moien == banks)
                         {
-                            if (list1.FirstOrDefault().mab_bed.Value > 0)
+                            if (lst_sanad.FirstOrDefault().mab_bed.Value > 0)
                             {
-                                txt_number.Text = list1.FirstOrDefault().mab_bed.Value.ToString();
-                                txt_cod_daramad.Text = list1.FirstOrDefault().id_tbl_tafsili_FK.Value.ToString();
-                                lbl_name_daramad.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(list1.FirstOrDefault().id_tbl_tafsili_FK.Value);
-                                txt_date_sanad.Text = list1.FirstOrDefault().date_sanad;
-                                txt_sharh.Text = list1.FirstOrDefault().des;
-                                id_yekta_cod = list1.FirstOrDefault().id_yekta_tbl_hesab;
+                                txt_number.Text = lst_sanad.FirstOrDefault().mab_bed.Value.ToString();
+                                txt_cod_daramad.Text = lst_sanad.FirstOrDefault().id_tbl_tafsili_FK.Value.ToString();
+                                lbl_name_daramad.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(lst_sanad.FirstOrDefault().id_tbl_tafsili_FK.Value);
+                                txt_date_sanad.Text = lst_sanad.FirstOrDefault().date_sanad;
+                                txt_sharh.Text = lst_sanad.FirstOrDefault().des;
+                                id_yekta_cod = lst_sanad.FirstOrDefault().id_yekta_tbl_hesab;
                                 // The counter line is taken to be the row whose id is one above
                                 // the debit line's. This matches only when the two lines of the
                                 // document received adjacent ids.
-                                id_yekta_cod_taraf = list1.FirstOrDefault().id_yekta_tbl_hesab + 1;
-                                foreach (var item in list1)
+                                id_yekta_cod_taraf = lst_sanad.FirstOrDefault().id_yekta_tbl_hesab + 1;
+                                foreach (var item in lst_sanad)
                                 {
                                     if (item.id_yekta_tbl_hesab == id_yekta_cod_taraf)
                                     {
