@@ -25,19 +25,19 @@ namespace Classic.form
                 // If the fiscal year is not found the name is null, and the descriptions then hold
                 // only their fixed text.
                 string name_sal = this.db.tbl_sale_mali.Where((Classic.Models.tbl_sale_mali n) => n.id_tbl_sale_mali == frm_login.id_tbl_sale_mali).Select((Classic.Models.tbl_sale_mali n) => n.name_sale_mali).FirstOrDefault<string>();
-                int num = 0;
-                while (num < this.dg_mandeh_movaghat.Rows.Count - 1)
+                int radif = 0;
+                while (radif < this.dg_mandeh_movaghat.Rows.Count - 1)
                 {
                     // Column 0 holds the detail-account id; an empty cell becomes 0 and the row is
                     // skipped, while text that is not an integer makes int.Parse throw.
-                    int id_tafsil = (this.dg_mandeh_movaghat[0, this.dg_mandeh_movaghat.Rows[num].Index].Value != null) ? int.Parse(this.dg_mandeh_movaghat[0, this.dg_mandeh_movaghat.Rows[num].Index].Value.ToString()) : 0;
+                    int id_tafsil = (this.dg_mandeh_movaghat[0, this.dg_mandeh_movaghat.Rows[radif].Index].Value != null) ? int.Parse(this.dg_mandeh_movaghat[0, this.dg_mandeh_movaghat.Rows[radif].Index].Value.ToString()) : 0;
                     if (id_tafsil != 0)
                     {
-                        decimal mablagh = (this.dg_mandeh_movaghat[2, this.dg_mandeh_movaghat.Rows[num].Index].Value != null) ? decimal.Parse(this.dg_mandeh_movaghat[2, this.dg_mandeh_movaghat.Rows[num].Index].Value.ToString()) : decimal.Zero;
+                        decimal mablagh = (this.dg_mandeh_movaghat[2, this.dg_mandeh_movaghat.Rows[radif].Index].Value != null) ? decimal.Parse(this.dg_mandeh_movaghat[2, this.dg_mandeh_movaghat.Rows[radif].Index].Value.ToString()) : decimal.Zero;
                         // A zero balance needs no closing entry.
                         if (mablagh == decimal.Zero)
                         {
-                            num++;
+                            radif++;
                             continue;
                         }
                         // Each entry carries the absolute amount on one side only, with 0 on the
@@ -83,7 +83,7 @@ namespace Classic.form
                     // runs only after the previous entry is stored.
                     this.db.SaveChanges();
 
-                    num++;
+                    radif++;
                 }
                 // Positive balances were credited and negative ones debited, so this is debits
                 // minus credits. With credits of 500 and debits of 800 it gives 300, which the

@@ -182,13 +182,13 @@ namespace Classic.form
 
             // This uses the same account list as the settlement grid, but keeps type 1 accounts
             // with a balance of either sign.
-            var list2 = (from n in db.tbl_hesab where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali select n.id_tbl_tafsili_FK).Distinct().ToList();
+            var lst_id_tafsil = (from n in db.tbl_hesab where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali select n.id_tbl_tafsili_FK).Distinct().ToList();
 
-            if (list2.Count > 0)
+            if (lst_id_tafsil.Count > 0)
             {
                 dg_mandeh_movaghat.AutoGenerateColumns = false;
                 dg_mandeh_movaghat.Rows.Clear();
-                foreach (var item in list2)
+                foreach (var item in lst_id_tafsil)
                 {
                     if (Class_pelvevio.noe_hesab(decimal.Parse(item.ToString())) == 1)
                     {
