@@ -427,17 +427,17 @@ namespace Classic.form
                                                                 // While editing, the treasury row is relinked and
                                                                 // reset to uncollected, with this voucher as its
                                                                 // entry voucher.
-                                                                tbl_khazaneh a2 = (from a in db.tbl_khazaneh
+                                                                tbl_khazaneh khazaneh_check = (from a in db.tbl_khazaneh
                                                                                    where a.id_yekta_tbl_hesab_FK == idYektaTblHesab
                                                                                    select a).FirstOrDefault();
-                                                                if (a2 != null)
+                                                                if (khazaneh_check != null)
                                                                 {
-                                                                    a2.id_yekta_tbl_hesab_FK = satr.id_yekta_tbl_hesab;
-                                                                    a2.shomare_check = satr.shomare_check;
-                                                                    a2.mahiyat_hesab_FK = mahiyat_id_tafsili;
-                                                                    a2.sanad_vorodi = ShSanadFrmSanad;
-                                                                    a2.sanad_khoroji = decimal.Zero;
-                                                                    a2.vosol_shodeh = false;
+                                                                    khazaneh_check.id_yekta_tbl_hesab_FK = satr.id_yekta_tbl_hesab;
+                                                                    khazaneh_check.shomare_check = satr.shomare_check;
+                                                                    khazaneh_check.mahiyat_hesab_FK = mahiyat_id_tafsili;
+                                                                    khazaneh_check.sanad_vorodi = ShSanadFrmSanad;
+                                                                    khazaneh_check.sanad_khoroji = decimal.Zero;
+                                                                    khazaneh_check.vosol_shodeh = false;
                                                                     db.SaveChanges();
                                                                 }
                                                             }
@@ -445,15 +445,15 @@ namespace Classic.form
                                                     }
                                                     else
                                                     {
-                                                        tbl_khazaneh tbl_khazaneh2 = (from a in db.tbl_khazaneh
+                                                        tbl_khazaneh khazaneh_check = (from a in db.tbl_khazaneh
                                                                                       where a.id_yekta_tbl_hesab_FK == idYektaHesabKhazaneh
                                                                                       select a).FirstOrDefault();
-                                                        if (tbl_khazaneh2 != null)
+                                                        if (khazaneh_check != null)
                                                         {
                                                             // Marks the cheque collected, with this voucher as
                                                             // its exit voucher.
-                                                            tbl_khazaneh2.vosol_shodeh = true;
-                                                            tbl_khazaneh2.sanad_khoroji = ShSanadFrmSanad;
+                                                            khazaneh_check.vosol_shodeh = true;
+                                                            khazaneh_check.sanad_khoroji = ShSanadFrmSanad;
                                                             db.SaveChanges();
                                                         }
                                                     }
@@ -463,13 +463,13 @@ namespace Classic.form
                                                     // The line has no unique id yet, so it is saved
                                                     // before the treasury row is marked collected.
                                                     zakhireh_dar_tbl_hesab(idYektaTblHesab);
-                                                    tbl_khazaneh tbl_khazaneh3 = (from a in db.tbl_khazaneh
+                                                    tbl_khazaneh khazaneh_check = (from a in db.tbl_khazaneh
                                                                                   where a.id_yekta_tbl_hesab_FK == idYektaHesabKhazaneh
                                                                                   select a).FirstOrDefault();
-                                                    if (tbl_khazaneh3 != null)
+                                                    if (khazaneh_check != null)
                                                     {
-                                                        tbl_khazaneh3.vosol_shodeh = true;
-                                                        tbl_khazaneh3.sanad_khoroji = ShSanadFrmSanad;
+                                                        khazaneh_check.vosol_shodeh = true;
+                                                        khazaneh_check.sanad_khoroji = ShSanadFrmSanad;
                                                         db.SaveChanges();
                                                     }
                                                 }
