@@ -76,16 +76,16 @@ namespace Classic.form
 
     private void sum_dg()
     {
-      // num1 to num3 sum quantities (sold, returned, net), num4 to num6 sum amounts (sales,
-      // returns, net) and num7 sums commission; the assignments below map each one to its text
-      // box.
-      decimal num1 = 0M;
-      decimal num2 = 0M;
-      decimal num3 = 0M;
-      decimal num4 = 0M;
-      decimal num5 = 0M;
-      decimal num6 = 0M;
-      decimal num7 = 0M;
+      // sum_tedad_forosh to sum_tedad_khales sum quantities (sold, returned, net), sum_mab_forosh
+      // to sum_mab_khales sum amounts (sales, returns, net) and sum_mab_poorsant sums commission;
+      // the assignments below map each one to its text box.
+      decimal sum_tedad_forosh = 0M;
+      decimal sum_tedad_bargashti = 0M;
+      decimal sum_tedad_khales = 0M;
+      decimal sum_mab_forosh = 0M;
+      decimal sum_mab_bargashti = 0M;
+      decimal sum_mab_khales = 0M;
+      decimal sum_mab_poorsant = 0M;
       if (dg_rpt_sood_kala.Rows.Count > 0)
       {
         // Loops over ChildRows, the rows left after the grid's filtering and grouping, so the
@@ -95,24 +95,24 @@ namespace Classic.form
         {
           // Null cells count as zero, but any non-null value must parse as a decimal under the
           // current culture, or decimal.Parse throws and none of the total boxes get updated.
-          num4 += dg_rpt_sood_kala.ChildRows[index].Cells["mab_forosh"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_forosh"].Value.ToString()) : 0M;
-          num5 += dg_rpt_sood_kala.ChildRows[index].Cells["mab_bargashti"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_bargashti"].Value.ToString()) : 0M;
-          num6 += dg_rpt_sood_kala.ChildRows[index].Cells["mab_khales"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_khales"].Value.ToString()) : 0M;
-          num1 += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_forosh"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_forosh"].Value.ToString()) : 0M;
-          num2 += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_barghashti"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_barghashti"].Value.ToString()) : 0M;
-          num3 += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_khales"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_khales"].Value.ToString()) : 0M;
-          num7 += dg_rpt_sood_kala.ChildRows[index].Cells["mab_poorsant"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_poorsant"].Value.ToString()) : 0M;
+          sum_mab_forosh += dg_rpt_sood_kala.ChildRows[index].Cells["mab_forosh"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_forosh"].Value.ToString()) : 0M;
+          sum_mab_bargashti += dg_rpt_sood_kala.ChildRows[index].Cells["mab_bargashti"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_bargashti"].Value.ToString()) : 0M;
+          sum_mab_khales += dg_rpt_sood_kala.ChildRows[index].Cells["mab_khales"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_khales"].Value.ToString()) : 0M;
+          sum_tedad_forosh += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_forosh"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_forosh"].Value.ToString()) : 0M;
+          sum_tedad_bargashti += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_barghashti"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_barghashti"].Value.ToString()) : 0M;
+          sum_tedad_khales += dg_rpt_sood_kala.ChildRows[index].Cells["tedad_khales"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["tedad_khales"].Value.ToString()) : 0M;
+          sum_mab_poorsant += dg_rpt_sood_kala.ChildRows[index].Cells["mab_poorsant"].Value != null ? decimal.Parse(dg_rpt_sood_kala.ChildRows[index].Cells["mab_poorsant"].Value.ToString()) : 0M;
         }
       }
       // Totals are turned into strings before seh_noghteh_str formats them, so each box shows the
       // figure as that helper formats it, not as the raw decimal.
-      txt_sum_mab_forosh_nakhales.Text = Classic.Class_pelvevio.seh_noghteh_str(num4.ToString());
-      txt_sum_mab_forosh_khales.Text = Classic.Class_pelvevio.seh_noghteh_str(num6.ToString());
-      txt_sum_mab_bargashti.Text = Classic.Class_pelvevio.seh_noghteh_str(num5.ToString());
-      txt_sum_tedad_nakhales.Text = Classic.Class_pelvevio.seh_noghteh_str(num1.ToString());
-      txt_sum_tedad_bargasht.Text = Classic.Class_pelvevio.seh_noghteh_str(num2.ToString());
-      txt_sum_tedad_khales.Text = Classic.Class_pelvevio.seh_noghteh_str(num3.ToString());
-      txt_sum_pursant.Text = Classic.Class_pelvevio.seh_noghteh_str(num7.ToString());
+      txt_sum_mab_forosh_nakhales.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_mab_forosh.ToString());
+      txt_sum_mab_forosh_khales.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_mab_khales.ToString());
+      txt_sum_mab_bargashti.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_mab_bargashti.ToString());
+      txt_sum_tedad_nakhales.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_tedad_forosh.ToString());
+      txt_sum_tedad_bargasht.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_tedad_bargashti.ToString());
+      txt_sum_tedad_khales.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_tedad_khales.ToString());
+      txt_sum_pursant.Text = Classic.Class_pelvevio.seh_noghteh_str(sum_mab_poorsant.ToString());
     }
 
     private void ButtonX1_Click(object sender, System.EventArgs e)
