@@ -41,8 +41,8 @@ namespace Classic.form
                     // dialog opens, and the picked code and name are read from its static fields
                     // after it closes.
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_forosh.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     // A null name means no account came back. The label then shows the not-found
                     // text, while the box still takes the returned code.
@@ -72,8 +72,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_bargasht_az_forosh.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -101,8 +101,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_takhfif_forosh.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -130,8 +130,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_kharid.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -159,8 +159,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_bargasht_az_kharid.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -189,8 +189,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_takhfifat_kharid.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -219,8 +219,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_haml.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -249,8 +249,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_mojodi_kala.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -280,8 +280,8 @@ namespace Classic.form
                 if (e.KeyData == Keys.Return)
                 {
                     Frm_Search.id_tbl_mirilor = 1000;
-                    Frm_Search obj1 = new Frm_Search();
-                    obj1.ShowDialog();
+                    Frm_Search frm_search = new Frm_Search();
+                    frm_search.ShowDialog();
                     txt_sood_va_zian.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     if (Frm_Search.NameSarfaslDgvFrmSearch != null)
                     {
@@ -324,8 +324,8 @@ namespace Classic.form
             if (e.KeyData == Keys.Return)
             {
                 Frm_Search.id_tbl_mirilor = 1000;
-                Frm_Search obj1 = new Frm_Search();
-                obj1.ShowDialog();
+                Frm_Search frm_search = new Frm_Search();
+                frm_search.ShowDialog();
                 // The static table id goes back to 0 after this dialog. The fixed-field handlers
                 // leave it at 1000.
                 Frm_Search.id_tbl_mirilor = 0;
