@@ -65,37 +65,37 @@ namespace Classic.form
             var q2 = items.GroupBy(a => a.id_tbl_faktor_item).Select(res =>
             {
                 decimal? first = res.Select(n => n.cod_kala).FirstOrDefault<decimal?>();
-                string text2 = res.Select(n => n.name_kala).FirstOrDefault<string>();
+                string name_kala = res.Select(n => n.name_kala).FirstOrDefault<string>();
                 // Quantities are in sub-units: whole units times zirvahed plus tedad_joz. For
                 // example, 3 units with zirvahed 12 and 5 loose gives 41. A missing tbl_tafsil_end
                 // row makes zirvahed null, and Sum skips that line.
                 decimal? val = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? num8 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? num12 = val - num8;
+                decimal? khoroji = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? tedad_mandeh = val - khoroji;
                 // The rate comes only from lines of type 1, 3 or 22. On any other line it is null,
                 // so the value below is null.
-                decimal? num9 = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
+                decimal? nerkh = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
                 decimal? x = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? num10 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? num13 = x - num10;
-                decimal? num14 = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
-                decimal? mAB_mOT = num13 * num14;
+                decimal? khoroji_2 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? tedad_mandeh_2 = x - khoroji_2;
+                decimal? nerkh_2 = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
+                decimal? mab_mot = tedad_mandeh_2 * nerkh_2;
                 decimal? mabaghtar;
                 // A null value becomes 0, so the line is dropped by the mandeh > 0 filter below.
-                if (mAB_mOT == null)
+                if (mab_mot == null)
                 {
                     mabaghtar = new decimal?(0m);
                 }
                 else
                 {
-                    mabaghtar = mAB_mOT;
+                    mabaghtar = mab_mot;
                 }
                 return new
                 {
                     cod_kala = first,
-                    name_kala = text2,
-                    tedad_kala = num12,
-                    nerkh = num9,
+                    name_kala = name_kala,
+                    tedad_kala = tedad_mandeh,
+                    nerkh = nerkh,
                     mandeh = mabaghtar
                 };
             }).ToList();
