@@ -178,33 +178,33 @@ namespace Classic.form
             // lst is reset on every load, so an empty file leaves nothing to save.
             lst = new List<Add_Data>();
             dg_add_sarfasl.AutoGenerateColumns = false;
-            List<Add_Data> List1 = File.ReadAllLines(Application.StartupPath + "\\Excell_Import\\sarfasl_hesab.txt").Select(delegate (string c)
+            List<Add_Data> sarfasl_az_file = File.ReadAllLines(Application.StartupPath + "\\Excell_Import\\sarfasl_hesab.txt").Select(delegate (string c)
             {
-                // Each line must hold at least 12 comma-separated fields. With fewer, array[11]
+                // Each line must hold at least 12 comma-separated fields. With fewer, fields[11]
                 // throws. A comma inside a name or address shifts every later field.
-                string[] array = c.Split(',');
+                string[] fields = c.Split(',');
 
                 return new Add_Data
                 {
-                    id_tbl_tafsil = Decimal.Parse(array[0]),
-                    name = array[1],
-                    id_tbl_moien_fk = Decimal.Parse(array[2]),
-                    tel = array[3],
-                    adress = array[4],
-                    mob1 = array[5],
-                    etebar = Decimal.Parse(array[6]),
-                    sh_meli_or_eghtesadi = array[7],
-                    id_tbl_sale_mali_FK = Decimal.Parse(array[8]),
-                    CodePosti = array[9],
-                    tob = Int32.Parse(array[10]),
-                    naghsh_tejari = ((array[11] != null) ? array[11] : "0")
+                    id_tbl_tafsil = Decimal.Parse(fields[0]),
+                    name = fields[1],
+                    id_tbl_moien_fk = Decimal.Parse(fields[2]),
+                    tel = fields[3],
+                    adress = fields[4],
+                    mob1 = fields[5],
+                    etebar = Decimal.Parse(fields[6]),
+                    sh_meli_or_eghtesadi = fields[7],
+                    id_tbl_sale_mali_FK = Decimal.Parse(fields[8]),
+                    CodePosti = fields[9],
+                    tob = Int32.Parse(fields[10]),
+                    naghsh_tejari = ((fields[11] != null) ? fields[11] : "0")
                 };
 
             }).ToList();
-            if (List1.Any())
+            if (sarfasl_az_file.Any())
             {
-                dg_add_sarfasl.DataSource = List1;
-                lst.AddRange(List1);
+                dg_add_sarfasl.DataSource = sarfasl_az_file;
+                lst.AddRange(sarfasl_az_file);
             }
         }
 
