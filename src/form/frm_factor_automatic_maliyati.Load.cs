@@ -70,9 +70,9 @@ namespace Classic.form
 				select new { a.id_tbl_tafsil, a.name }).Distinct().ToList();
 			if (list.Count>0)
 			{
-				var list2 = (from a in list
+				var kala_mandeh = (from a in list
 					select new { cod = a.id_tbl_tafsil, mandeh = Class_pelvevio.mandeh_tedadi_kala(a.id_tbl_tafsil) }).ToList();
-				foreach (var item in list2)
+				foreach (var item in kala_mandeh)
 				{
 					if (item.mandeh>0m)
 					{
@@ -87,13 +87,13 @@ namespace Classic.form
 			if (reng_moien_bed.HasValue)
 			{
 				// Min and Max below are taken only when this moien has tafsil rows.
-				List<tbl_tafsil> list3 = (from n in db.tbl_tafsil
+				List<tbl_tafsil> tafsil_moshtari = (from n in db.tbl_tafsil
 					where n.id_tbl_moien_fk==reng_moien_bed && n.id_tbl_sale_mali_FK==frm_login.id_tbl_sale_mali
 					select n).ToList();
-				if (list3.Count>0)
+				if (tafsil_moshtari.Count>0)
 				{
-					az_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Min());
-					ta_cod_moshtari = Convert.ToInt32(list3.Select((tbl_tafsil n) => n.id_tbl_tafsil).Max());
+					az_cod_moshtari = Convert.ToInt32(tafsil_moshtari.Select((tbl_tafsil n) => n.id_tbl_tafsil).Min());
+					ta_cod_moshtari = Convert.ToInt32(tafsil_moshtari.Select((tbl_tafsil n) => n.id_tbl_tafsil).Max());
 				}
 			}
 			txt_tedad_factor.Focus();

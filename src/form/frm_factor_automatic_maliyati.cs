@@ -246,11 +246,11 @@ namespace Classic.form
 
                 if (lstKala.Count > 0)
                 {
-                    var array = lstKala.Select(a => a).ToArray();
-                    if (array.Length > 0)
+                    var cod_kala_ha = lstKala.Select(a => a).ToArray();
+                    if (cod_kala_ha.Length > 0)
                     {
-                        int index = TedadRndom.Next(0, array.Length - 1);
-                        Gole.cod_kala = array[index];
+                        int index = TedadRndom.Next(0, cod_kala_ha.Length - 1);
+                        Gole.cod_kala = cod_kala_ha[index];
                     }
                 }
 
@@ -287,12 +287,12 @@ namespace Classic.form
                     if (lstKala.Count == 0)
                         break;
 
-                    var array = lstKala.Select(a => a).ToArray();
+                    var cod_kala_ha = lstKala.Select(a => a).ToArray();
 
-                    if (array.Length > 0)
+                    if (cod_kala_ha.Length > 0)
                     {
-                        int index = TedadRndom.Next(0, array.Length - 1);
-                        Gole.cod_kala = array[index];
+                        int index = TedadRndom.Next(0, cod_kala_ha.Length - 1);
+                        Gole.cod_kala = cod_kala_ha[index];
                     }
 
 
