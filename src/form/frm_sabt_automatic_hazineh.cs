@@ -403,13 +403,13 @@ namespace Classic.form
                     var id_taraf_daramad = db.tbl_hesab.Where(a => a.id_yekta_tbl_hesab == find_id_taraf_daramad).Select(a => a.id_tbl_tafsili_FK).FirstOrDefault();
 
                     txt_cod_taraf_daramad.Text = id_taraf_daramad.ToString();
-                    var list2 = db.tbl_hesab.Where(n => n.sh_sanad == fz.sh_sanad && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_sanad == 1).ToList();
+                    var hesab_list = db.tbl_hesab.Where(n => n.sh_sanad == fz.sh_sanad && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_sanad == 1).ToList();
 
-                    if (list2.Count > 0)
+                    if (hesab_list.Count > 0)
                     {
                         // An expense voucher has exactly two rows. More rows means it was built
                         // elsewhere, so this form will not open it.
-                        if (list2.Count > 2)
+                        if (hesab_list.Count > 2)
                         {
                             Class_pelvevio.msg_mirilor_info("این شماره سند در قسمت اصلاح سند بایستی اصلاح شود");
                             lbl_name_taraf_daramad.Text = string.Empty;
@@ -419,7 +419,7 @@ namespace Classic.form
                             return;
                         }
 
-                        var b = new { id = list2.FirstOrDefault() };
+                        var b = new { id = hesab_list.FirstOrDefault() };
 
                         var reng_moien_daramad_in_tbl_mirilor = Class_pelvevio.find_reng_moien_in_tbl_mirilor(13, frm_login.id_tbl_sale_mali);
 
@@ -427,10 +427,10 @@ namespace Classic.form
                         // The first row's account counts as an expense only if its moien is at or
                         // above the range start for code 13, the same code the expense search
                         // uses. A result of zero means it is not one.
-                        var num = db.tbl_tafsil.Where(n => n.id_tbl_tafsil == b.id.id_tbl_tafsili_FK && n.id_tbl_moien_fk >= reng_moien_daramad_in_tbl_mirilor).Select(n => n.id_tbl_moien_fk).ToList().FirstOrDefault();
+                        var moien_hazineh = db.tbl_tafsil.Where(n => n.id_tbl_tafsil == b.id.id_tbl_tafsili_FK && n.id_tbl_moien_fk >= reng_moien_daramad_in_tbl_mirilor).Select(n => n.id_tbl_moien_fk).ToList().FirstOrDefault();
 
 
-                        if (num > 0)
+                        if (moien_hazineh > 0)
                         {
                             bs_daramad.EndEdit();
 
