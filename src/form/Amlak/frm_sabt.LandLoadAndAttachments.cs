@@ -168,9 +168,9 @@ namespace Classic.form.Amlak
                 clear_zamin();
             }
         }
-        private void search_noe_faktor_fk(int num)
+        private void search_noe_faktor_fk(int noe_faktor_fk)
         {
-            switch (num)
+            switch (noe_faktor_fk)
             {
                 case 1000:
                     Class_pelvevio.msg_mirilor_info("شماره فاکتور وارد شده قبلا در قسمت ساختمان ثبت شده است  ");
