@@ -306,7 +306,7 @@ namespace Classic.form
         /// <summary>
         /// تابع رنگ پس زمینه
         /// </summary>
-        void color_background(string number, TextBox text)
+        void color_background(string number, TextBox text_box)
         {
             // This colours a text box by the sign of the number in it. Empty text counts as zero.
             // Null, or text that decimal.Parse rejects under the current culture, throws. For
@@ -318,15 +318,15 @@ namespace Classic.form
 
             if (d > 0)
             {
-                text.BackColor = System.Drawing.Color.DarkSeaGreen;
+                text_box.BackColor = System.Drawing.Color.DarkSeaGreen;
             }
             else if (d < 0)
             {
-                text.BackColor = System.Drawing.Color.LightPink;
+                text_box.BackColor = System.Drawing.Color.LightPink;
             }
             else
             {
-                text.BackColor = System.Drawing.Color.LightGoldenrodYellow;
+                text_box.BackColor = System.Drawing.Color.LightGoldenrodYellow;
             }
 
         }

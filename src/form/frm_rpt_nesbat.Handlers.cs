@@ -134,7 +134,7 @@ namespace Classic.form
         }
 
         #region seccond for
-        private void fill_grid2(decimal num, decimal num_col)
+        private void fill_grid2(decimal id_group, decimal num_col)
         {
 
 
@@ -144,7 +144,7 @@ namespace Classic.form
             {
                 if (sum_by_id_col2 != null)
                 {
-                    List<class_report.rpt_nesbat_data> col_filter = sum_by_id_col2.Where(a => a.id_tbl_group == num).Select(n => new class_report.rpt_nesbat_data
+                    List<class_report.rpt_nesbat_data> col_filter = sum_by_id_col2.Where(a => a.id_tbl_group == id_group).Select(n => new class_report.rpt_nesbat_data
                     {
                         cod = n.id_tbl_col_fk,
                         name = n.name_tbl_col_fk,
@@ -162,7 +162,7 @@ namespace Classic.form
             {
                 if (sum_by_id_moien2 != null)
                 {
-                    List<class_report.rpt_nesbat_data> moein_filter = sum_by_id_moien2.Where(a => a.id_tbl_group == num).Select(n => new class_report.rpt_nesbat_data
+                    List<class_report.rpt_nesbat_data> moein_filter = sum_by_id_moien2.Where(a => a.id_tbl_group == id_group).Select(n => new class_report.rpt_nesbat_data
                     {
                         cod = n.id_tbl_moien_fk,
                         name = n.name_id_tbl_moien,
@@ -179,7 +179,7 @@ namespace Classic.form
             {
                 if (sum_by_id_tafsil2 != null)
                 {
-                    List<class_report.rpt_nesbat_data> tafsil_filter = sum_by_id_tafsil2.Where(a => a.id_tbl_group == num).Select(n => new class_report.rpt_nesbat_data
+                    List<class_report.rpt_nesbat_data> tafsil_filter = sum_by_id_tafsil2.Where(a => a.id_tbl_group == id_group).Select(n => new class_report.rpt_nesbat_data
                     {
                         cod = n.id_tbl_tafsili_FK,
                         name = n.name_id_tbl_tafsili,

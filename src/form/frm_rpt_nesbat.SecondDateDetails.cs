@@ -13,11 +13,11 @@ namespace Classic.form
     public partial class frm_rpt_nesbat : Form
     {
         /// <summary>
-        /// Binds radGridView1 to the rows of group id num from dataset 1 or 2, chosen by num_col,
+        /// Binds radGridView1 to the rows of group id_group from dataset 1 or 2, chosen by num_col,
         /// at the level picked by the radio buttons. Each call builds a new list, so the grid never
         /// holds rows from an earlier call.
         /// </summary>
-        void fill_grid(decimal num, decimal num_col)
+        void fill_grid(decimal id_group, decimal num_col)
         {
             var list = new List<rpt_nesbat_data>();
             // num_col values other than 1 or 2 match no branch and leave the grid as it was.
@@ -33,7 +33,7 @@ namespace Classic.form
                     {
                         // Every row of the group is kept, with no filter on mandeh. A group with
                         // no rows binds an empty list, which clears the grid.
-                        var two = sum_by_id_col1.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_col1.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_col_fk,
                             name = n.name_tbl_col_fk,
@@ -51,7 +51,7 @@ namespace Classic.form
                 {
                     if (sum_by_id_moien1 != null)
                     {
-                        var two = sum_by_id_moien1.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_moien1.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_moien_fk,
                             name = n.name_id_tbl_moien,
@@ -69,7 +69,7 @@ namespace Classic.form
                 {
                     if (sum_by_id_tafsil1 != null)
                     {
-                        var two = sum_by_id_tafsil1.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_tafsil1.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_tafsili_FK,
                             name = n.name_id_tbl_tafsili,
@@ -91,7 +91,7 @@ namespace Classic.form
                 {
                     if (sum_by_id_col2 != null)
                     {
-                        var two = sum_by_id_col2.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_col2.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_col_fk,
                             name = n.name_tbl_col_fk,
@@ -109,7 +109,7 @@ namespace Classic.form
                 {
                     if (sum_by_id_moien2 != null)
                     {
-                        var two = sum_by_id_moien2.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_moien2.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_moien_fk,
                             name = n.name_id_tbl_moien,
@@ -127,7 +127,7 @@ namespace Classic.form
                 {
                     if (sum_by_id_tafsil2 != null)
                     {
-                        var two = sum_by_id_tafsil2.Where(a => a.id_tbl_group == num).Select(n => new rpt_nesbat_data()
+                        var two = sum_by_id_tafsil2.Where(a => a.id_tbl_group == id_group).Select(n => new rpt_nesbat_data()
                         {
                             cod = n.id_tbl_tafsili_FK,
                             name = n.name_id_tbl_tafsili,
