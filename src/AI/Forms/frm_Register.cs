@@ -194,7 +194,7 @@ namespace Classic.AI.Forms
                       }
                       else
                       {
-                          _bus.Nack(deliveryTag, true);
+                          _bus.Ack(deliveryTag);
                       }
 
                   });
