@@ -57,6 +57,12 @@ namespace Classic.BackGroundServices.RegistersCompanies
                         var Company = await dbContext.tbl_company
                             .SingleOrDefaultAsync(n => n.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali, stoppingToken);
 
+                        if (Company == null)
+                        {
+                            await Task.Delay(TimeSpan.FromSeconds(5), stoppingToken);
+                            continue;
+                        }
+
                         if (string.IsNullOrEmpty(Company?.CompanyId))
                         {
                             // درخواست CompanyId جدید از سرور آریان
