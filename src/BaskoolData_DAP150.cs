@@ -39,16 +39,16 @@ namespace Classic
                     End = Str.IndexOf(Convert.ToChar(87), Start + 8);
                     if ((End >= 0) && (End == (Start + 36)))
                     {
-                        // The weight is the eight characters right after the start marker, parsed
-                        // as one number.
+                        // The weight is the eight characters right after the start marker; a net
+                        // marker among them is dropped before they are parsed as one number.
                         Str = Str.Substring(Start + 1, 8);
-                        Weight = Convert.ToDecimal(Str.Substring(0, 8));
                         switch (Str[6])
                         {
                             case 'M':
                                 Net = true;
                                 break;
                         }
+                        Weight = Convert.ToDecimal(Str[6] == 'M' ? Str.Remove(6, 1) : Str.Substring(0, 8));
                     }
                 }
             }
