@@ -55,6 +55,9 @@ namespace Classic
                             case 'M':
                                 Net = true;
                                 break;
+                            default:
+                                Net = false;
+                                break;
                         }
                         switch (Str[7])
                         {
