@@ -43,16 +43,16 @@ namespace Classic
                 // This first block casts the first character of each stored text field. The named
                 // parsing in the second block runs afterwards and overwrites these values, so the
                 // second block decides the final settings.
-                StopBits = (StopBits)conn.Stop_Bit.FirstOrDefault();
-                BaudRate = conn.Baud_Rate.FirstOrDefault();
-                DataBits = conn.Data_Bit.FirstOrDefault();
-                DelayTime = conn.Delay_time.FirstOrDefault();
+                if (conn.Stop_Bit.Any()) StopBits = (StopBits)conn.Stop_Bit.FirstOrDefault();
+                if (conn.Baud_Rate.Any()) BaudRate = conn.Baud_Rate.FirstOrDefault();
+                if (conn.Data_Bit.Any()) DataBits = conn.Data_Bit.FirstOrDefault();
+                if (conn.Delay_time.Any()) DelayTime = conn.Delay_time.FirstOrDefault();
                 Parity = (Parity)conn.Parity.FirstOrDefault();
                 // A null port name keeps the default COM1.
                 PortName = conn.Port_Name != null ? conn.Port_Name : "COM1";
 
                 BaskoolType = (BaskoolType)conn.Name_baskul.FirstOrDefault();
-                StopBits = (StopBits)conn.Stop_Bit.FirstOrDefault();
+                if (conn.Stop_Bit.Any()) StopBits = (StopBits)conn.Stop_Bit.FirstOrDefault();
             }
 
             if (conn != null)
@@ -157,7 +157,7 @@ namespace Classic
                 }
 
                 // A port name that is only blanks is ignored and the earlier value stays.
-                if (conn.Port_Name.Any()) if (conn.Port_Name.ToString().Trim().Length > 0) this.PortName = conn.Port_Name;
+                if (conn.Port_Name != null && conn.Port_Name.Any()) if (conn.Port_Name.ToString().Trim().Length > 0) this.PortName = conn.Port_Name;
 
                 // Baud rate, data bits and delay must be numeric text. A value of zero or less
                 // keeps the earlier value.
