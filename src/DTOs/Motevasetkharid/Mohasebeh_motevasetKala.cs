@@ -69,6 +69,7 @@ namespace Classic.DTOs.Motevasetkharid
 
         static decimal MandehRialiAnbar(List<Mohasebeh> ListMohasebeh, int k, DataInTbl_FactorItem item)
         {
+            if (item.noe_factor == 0) return ListMohasebeh[k - 1].MandehRiali;
             if (item.noe_factor < 20) return ListMohasebeh[k - 1].MandehRiali + (item.tedad * nerkh(ListMohasebeh, k, item)); else return ListMohasebeh[k - 1].MandehRiali - (item.tedad * nerkh(ListMohasebeh, k, item));
         }
         /// <summary>
@@ -80,7 +81,7 @@ namespace Classic.DTOs.Motevasetkharid
             if (item.noe_factor == 1) return item.nerkh; else return ListMohasebeh[k - 1].motevasetkharid;
         }
         /// <summary>
-        /// Type 0 keeps the quantity, yet MandehRialiAnbar still adds its value; below 20 adds, 20
+        /// Type 0 keeps the quantity, and MandehRialiAnbar keeps its value too; below 20 adds, 20
         /// and up subtracts.
         /// </summary>
         static decimal MandehTadate(List<Mohasebeh> ListMohasebeh, int k, DataInTbl_FactorItem item)
