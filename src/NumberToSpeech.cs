@@ -106,6 +106,8 @@ namespace Classic
 
             waveOut.PlaybackStopped += (object sender, StoppedEventArgs evn) =>
             {
+                waveOut.Dispose();
+                audioFileReader.Dispose();
                 Play();
             };
             waveOut.Play();
