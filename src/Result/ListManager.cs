@@ -21,7 +21,10 @@ namespace Classic.Result
         public ManagedList<T> RegisterList<T>(List<T> list)
         {
             var managedList = new ManagedList<T>(list, _getCurrentTime);
-            _managedLists.Add(managedList);
+            lock (_managedLists)
+            {
+                _managedLists.Add(managedList);
+            }
             return managedList;
         }
 
@@ -29,7 +32,10 @@ namespace Classic.Result
         {
             // Expired lists are only dropped from tracking. Callers that still hold a ManagedList
             // can keep using it.
-            _managedLists.RemoveAll(managedList => managedList.IsExpired());
+            lock (_managedLists)
+            {
+                _managedLists.RemoveAll(managedList => managedList.IsExpired());
+            }
         }
     }
 }
