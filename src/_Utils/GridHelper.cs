@@ -95,8 +95,8 @@ namespace Classic._Utils
         }
 
         /// <summary>
-        /// The displayed text is still taken from the row's Index, not from the value
-        /// UpdateRowNumbers stores.
+        /// The displayed text is taken from the value UpdateRowNumbers stores, falling back to
+        /// the row's Index when no value has been stored yet.
         /// </summary>
         private static void GridHelper_Grid_ViewCellFormatting(object sender, CellFormattingEventArgs e)
         {
@@ -104,7 +104,7 @@ namespace Classic._Utils
             {
                 if (e.CellElement.RowInfo is Telerik.WinControls.UI.GridViewDataRowInfo dataRow)
                 {
-                    e.CellElement.Text = (e.CellElement.RowInfo.Index + 1).ToString();
+                    e.CellElement.Text = dataRow.Cells["RowNumber"].Value?.ToString() ?? (dataRow.Index + 1).ToString();
                     e.CellElement.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
                 }
             }
