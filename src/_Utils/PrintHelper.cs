@@ -23,11 +23,11 @@ namespace Classic._Utils
 
 				// اجرای گزارش
 				report.Render();
-				// A bare file name yields an empty directory, which Directory.Exists reports as
-				// missing and CreateDirectory rejects.
+				// A bare file name yields an empty directory; nothing is created and the file
+				// goes to the current folder.
 				string dirPath = Path.GetDirectoryName(outputPath);
 
-				if (!Directory.Exists(dirPath))
+				if (!string.IsNullOrEmpty(dirPath) && !Directory.Exists(dirPath))
 					Directory.CreateDirectory(dirPath);
 
 				// خروجی PDF
