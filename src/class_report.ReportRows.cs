@@ -331,9 +331,10 @@ namespace Classic
                 using (var _db = new Models.DatabaseContext())
                 {
                     // Takes the first detail row for this year and code. If none matches, _taf is
-                    // null, and the next line throws NullReferenceException when it reads
-                    // _taf.id_tbl_moien_fk.
+                    // null and the method returns null.
                     var _taf = _db.tbl_tafsil.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil == _Id_Tafsil).Select(n => new{n.id_tbl_tafsil,n.id_tbl_moien_fk,name_tafsil = n.name,}).FirstOrDefault();
+                    if (_taf == null)
+                    { return null; }
                     // The parent account is found through the moien key stored on the detail row,
                     // in the same fiscal year. If no row matches, _GetMoin is null and the
                     // top-level lookup below throws.
