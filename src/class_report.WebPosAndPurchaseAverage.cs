@@ -77,12 +77,19 @@ namespace Classic
                     {
                         // Reached when the first copy threw; the same copy loop is tried again
                         // before the failure alert is shown.
-                        while (!File.Exists(masir + "\\" + file_name))
+                        try
                         {
-                            File.Copy(fname, Path.Combine(DestinationPath, Path.GetFileName(file_name)));
+                            while (!File.Exists(masir + "\\" + file_name))
+                            {
+                                File.Copy(fname, Path.Combine(DestinationPath, Path.GetFileName(file_name)));
 
+                            }
+                        }
+                        catch
+                        {
                         }
                         Class_pelvevio.rad_alert("عملیات انجام نشد لطفا دوباره تلاش کنید");
+                        return;
                     }
                 }
 
@@ -100,10 +107,14 @@ namespace Classic
                         foreach (FileInfo file in Files)
                         {
 
-                            // Any Downloads file whose name contains file_name minus its last four
-                            // characters is deleted, so browser copies like "name (1).ext" go too;
-                            // file_name shorter than four characters throws here.
-                            if (file.Name.Contains(file_name.Substring(0, file_name.Length - 4)))
+                            // The Downloads file named file_name is deleted, and browser copies
+                            // like "name (1).ext" go too.
+                            string onlyName = Path.GetFileName(file_name);
+                            string stem = Path.GetFileNameWithoutExtension(onlyName);
+                            string ext = Path.GetExtension(onlyName);
+                            if (file.Name.Equals(onlyName, StringComparison.OrdinalIgnoreCase) ||
+                                (file.Name.StartsWith(stem + " (", StringComparison.OrdinalIgnoreCase) &&
+                                 file.Name.EndsWith(")" + ext, StringComparison.OrdinalIgnoreCase)))
                             { File.Delete(SourcePath + file.Name); }
                         }
                     }
