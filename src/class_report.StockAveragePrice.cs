@@ -37,7 +37,7 @@ namespace Classic
                            && n.id_tbl_tafsil_FK==fi.id_tbl_tafsili_Fk).FirstOrDefault().zirvahed
                        }).ToList();
             // Grouping happens in memory after ToList, one group per invoice line. The in-range
-            // types add to the balance and the types from 19 up subtract from it.
+            // types up to 19 add to the balance and the types above 19 subtract from it.
             var q2 = (from row in q111
                       group row by row.id_tbl_faktor_item into res
                       select new
@@ -47,20 +47,20 @@ namespace Classic
                           cod_kala = res.Select(n => n.cod_kala).FirstOrDefault(),
                           mandeh = res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19)
                                          .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum()
-                                   - res.Where(n => n.noe_faktor_FK >= 19)
+                                   - res.Where(n => n.noe_faktor_FK > 19)
                                          .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum(),
                           nerkh = res.Where(n => n.noe_faktor_FK == 1 || n.noe_faktor_FK == 3 || n.noe_faktor_FK == 22)
                                          .Select(n => n.nerkh).FirstOrDefault(),
                           mablagh_mandeh = ((res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19)
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum()
-                                           - res.Where(n => n.noe_faktor_FK >= 19)
+                                           - res.Where(n => n.noe_faktor_FK > 19)
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum())
                                            * res.Where(n => n.noe_faktor_FK == 1 || n.noe_faktor_FK == 3 || n.noe_faktor_FK == 22)
                                                 .Select(n => n.nerkh).FirstOrDefault() == null)
                                            ? (decimal?)0
                                            : (res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19)
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum()
-                                           - res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK >= 19)
+                                           - res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK > 19)
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum())
                                            * res.Where(n => n.noe_faktor_FK == 1 || n.noe_faktor_FK == 3 || n.noe_faktor_FK == 22)
                                                 .Select(n => n.nerkh).FirstOrDefault(),
