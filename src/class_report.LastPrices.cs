@@ -49,8 +49,8 @@ namespace Classic
                     var fi = (from a in tofrosh select new { mot = a.nerkh }).FirstOrDefault();
                     if (fi != null)
                     {
-                        // .Value throws if the newest matching row has a null nerkh.
-                        va = fi.mot.Value;
+                        // A null nerkh on the newest matching row gives 0.
+                        va = fi.mot ?? 0;
                     }
 
                 }
