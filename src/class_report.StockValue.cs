@@ -45,7 +45,7 @@ namespace Classic
                             tedad_joz = fi.tedad_joz ?? 0,
                             nerkh = fi.nerkh ?? 0,
                             noe = fi.tbl_factor.noe_faktor_FK,
-                            z = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(n => n.zirvahed ?? 1).FirstOrDefault()
+                            z = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(n => n.zirvahed).FirstOrDefault() ?? 1
                         }
                     );
 
