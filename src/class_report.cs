@@ -215,6 +215,8 @@ namespace Classic
                     rest_client = tbl_sms.RestClient;
                 }
                 var client = new RestClient(rest_client);
+                foreach (string mob in _to)
+                {
                 var request = new RestRequest();
                 request.Method = Method.Post;
                 request.AddHeader("apikey", tbl_sms.apikey.ToString());
@@ -222,8 +224,6 @@ namespace Classic
                 request.AddParameter("sender", tbl_sms.number_from);
                 request.AddParameter("template", template);
                 string[] body_item = body.Split('*').ToArray();
-                foreach (string mob in _to)
-                {
 
 
                 request.AddParameter("receptor", mob);
@@ -240,19 +240,19 @@ namespace Classic
                     string msg = string.Empty;
                     if (response.StatusCode == HttpStatusCode.OK)
                     {
-                        if (!show_notify) return;
                         foreach (char item in response.Content.Skip(33).Take(10).ToArray())
                         {
                             msg += item;
                         }
                         msg += "\n" + response.ResponseStatus.ToString();
-                        Class_pelvevio.rad_alert("وضعیت پیامک\nبا موفقیت به شماره " + mob + " ارسال شد\nکد پیگیری:\n" + msg);
+                        if (show_notify)
+                            Class_pelvevio.rad_alert("وضعیت پیامک\nبا موفقیت به شماره " + mob + " ارسال شد\nکد پیگیری:\n" + msg);
                     }
                     else
                     {
-                        if (!show_notify) return;
                         msg = response.StatusCode.ToString();
-                        MessageBox.Show("خطا در ارسال  به موبایل " + mob);
+                        if (show_notify)
+                            MessageBox.Show("خطا در ارسال  به موبایل " + mob);
                     }
                     // Overwritten on each pass, so after the loop it holds the result for the last
                     // number handled.
