@@ -52,15 +52,15 @@ namespace Classic.form.Amlak
             {
                
                 int i = 0;
-                // i matches the row just added only because fill clears the grid first.
+                // row is the row just added, whatever sorting or filtering the grid shows.
                 foreach (var _Receipt_Tend in lst)
                 {
-                    dg.Rows.Add(1);
-                    dg.ChildRows[i].Cells["sh_file"].Value = Convert.ToDecimal(_Receipt_Tend.sh_file);
-                    dg.ChildRows[i].Cells["name_malek"].Value = _Receipt_Tend.name_malek;
-                    dg.ChildRows[i].Cells["mob_malek"].Value = _Receipt_Tend.mob_malek;
-                    dg.ChildRows[i].Cells["noe_moameleh"].Value = _Receipt_Tend.noe_moameleh;
-                    dg.ChildRows[i].Cells["adress_noe_factor"].Value = _Receipt_Tend.adress_noe_factor;
+                    var row = dg.Rows.Add(1);
+                    row.Cells["sh_file"].Value = Convert.ToDecimal(_Receipt_Tend.sh_file);
+                    row.Cells["name_malek"].Value = _Receipt_Tend.name_malek;
+                    row.Cells["mob_malek"].Value = _Receipt_Tend.mob_malek;
+                    row.Cells["noe_moameleh"].Value = _Receipt_Tend.noe_moameleh;
+                    row.Cells["adress_noe_factor"].Value = _Receipt_Tend.adress_noe_factor;
                     i++;
                 }
             }
