@@ -354,6 +354,7 @@ namespace Classic.form.Amlak
             }
             else
             {
+                lst = null;
                 frm_example.message_empty_data();
             }
 
