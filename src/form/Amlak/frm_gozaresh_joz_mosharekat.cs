@@ -50,8 +50,8 @@ namespace Classic.form.Amlak
             string name_karbar = "";
             bool b = false;
             tanzim_konandeh = txt_k_tanzimkonandeh.Text;
-            noe_zamin = cmb_k_noe_zamin.Text != "مهم نیست" ? cmb_k_noe_zamin.Text : "مهم نیست";
-            noe_melk = cmb_k_noe_melk.Text != "مهم نیست" ? cmb_k_noe_melk.Text : "مهم نیست";
+            noe_zamin = cmb_k_noe_zamin.Text != "مهم نیست" ? cmb_k_noe_zamin.Text : "";
+            noe_melk = cmb_k_noe_melk.Text != "مهم نیست" ? cmb_k_noe_melk.Text : "";
             // Blank or whitespace text becomes 0, and 0 turns the matching filter off. These boxes
             // are set to numeric-only input, and any other text would make Convert.ToDecimal
             // throw.
@@ -146,11 +146,11 @@ namespace Classic.form.Amlak
                 }
                 if (az_metrazh_mazad_tarakom > 0)
                 {
-                    lst = (from n in lst where Convert.ToDecimal(n.metrazh_mazad_tarakom) >= az_metrazh_mazad_tarakom select n).ToList();
+                    lst = (from n in lst where (!string.IsNullOrEmpty(n.metrazh_mazad_tarakom) ? Convert.ToDecimal(n.metrazh_mazad_tarakom) : 0) >= az_metrazh_mazad_tarakom select n).ToList();
                 }
                 if (ta_metrazh_mazad_tarakom > 0)
                 {
-                    lst = (from n in lst where Convert.ToDecimal(n.metrazh_mazad_tarakom) <= ta_metrazh_mazad_tarakom select n).ToList();
+                    lst = (from n in lst where (!string.IsNullOrEmpty(n.metrazh_mazad_tarakom) ? Convert.ToDecimal(n.metrazh_mazad_tarakom) : 0) <= ta_metrazh_mazad_tarakom select n).ToList();
                 }
                 if (masahat_zamin != null && masahat_zamin.Length > 0)
                 {
@@ -167,6 +167,7 @@ namespace Classic.form.Amlak
                 // fill_dg still runs after this message, so the grid is rebuilt from whatever lst
                 // holds.
                 frm_example.message_empty_data();
+                lst = new List<class_report.rpt_amlak>();
             }
             fill_dg();
         }
