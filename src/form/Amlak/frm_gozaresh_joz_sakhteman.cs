@@ -132,25 +132,25 @@ namespace Classic.form.Amlak
             kafpoosh = cmb_s_kafpush.Text;
             sharh = txt_z_des.Text.Trim().Length > 0 ? txt_z_des.Text : "";
             address_melk = txt_s_adress_melk.Text.Trim().Length > 0 ? txt_s_adress_melk.Text : "";
-            name_karbar = txt_cod_karbar.Text;
+            name_karbar = "";
 
             // Blank or whitespace-only input becomes 0, which turns the filter off.
-            // Convert.ToDecimal throws on any other text it cannot parse.
-            masahate_zamin = (string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? 0 : Convert.ToDecimal(txt_z_masahate_zamin.Text);
-            az_mab_metrazh = (string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? 0 : Convert.ToDecimal(txt_z_az_mab_metrazh.Text);
-            ta_mab_metrazh = (string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? 0 : Convert.ToDecimal(txt_z_ta_mab_metrazh.Text);
-            az_mab_rahn = (string.IsNullOrEmpty(txt_s_az_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_rahn.Text)) ? 0 : Convert.ToDecimal(txt_s_az_mab_rahn.Text);
-            ta_mab_rahn = (string.IsNullOrEmpty(txt_s_ta_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_rahn.Text)) ? 0 : Convert.ToDecimal(txt_s_ta_mab_rahn.Text);
-            az_mab_ejareh = (string.IsNullOrEmpty(txt_s_az_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_ejareh.Text)) ? 0 : Convert.ToDecimal(txt_s_az_mab_ejareh.Text);
-            ta_mab_ejareh = (string.IsNullOrEmpty(txt_s_ta_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_ejareh.Text)) ? 0 : Convert.ToDecimal(txt_s_ta_mab_ejareh.Text);
-            zirbana = (string.IsNullOrEmpty(txt_s_zirbana.Text) || string.IsNullOrWhiteSpace(txt_s_zirbana.Text)) ? 0 : Convert.ToDecimal(txt_s_zirbana.Text);
-            sen_bana = (string.IsNullOrEmpty(txt_s_sen_bana.Text) || string.IsNullOrWhiteSpace(txt_s_sen_bana.Text)) ? 0 : Convert.ToDecimal(txt_s_sen_bana.Text);
-            metrazh_teras = (string.IsNullOrEmpty(txt_s_metrazh_taras.Text) || string.IsNullOrWhiteSpace(txt_s_metrazh_taras.Text)) ? 0 : Convert.ToDecimal(txt_s_metrazh_taras.Text);
-            tedad_khab = (string.IsNullOrEmpty(txt_s_tedad_khab.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_khab.Text)) ? 0 : Convert.ToDecimal(txt_s_tedad_khab.Text);
-            tedad_tabaghat = (string.IsNullOrEmpty(txt_s_tedad_tabaghat.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_tabaghat.Text)) ? 0 : Convert.ToDecimal(txt_s_tedad_tabaghat.Text);
-            tabaghe = (string.IsNullOrEmpty(txt_s_tabagheh.Text) || string.IsNullOrWhiteSpace(txt_s_tabagheh.Text)) ? 0 : Convert.ToDecimal(txt_s_tabagheh.Text);
-            tedad_vahed = (string.IsNullOrEmpty(txt_s_tedad_vahedha.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_vahedha.Text)) ? 0 : Convert.ToDecimal(txt_s_tedad_vahedha.Text);
-            vahed = (string.IsNullOrEmpty(txt_s_vahed.Text) || string.IsNullOrWhiteSpace(txt_s_vahed.Text)) ? 0 : Convert.ToDecimal(txt_s_vahed.Text);
+            // Any other text that cannot be parsed also becomes 0.
+            masahate_zamin = (string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? 0 : to_decimal(txt_z_masahate_zamin.Text);
+            az_mab_metrazh = (string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? 0 : to_decimal(txt_z_az_mab_metrazh.Text);
+            ta_mab_metrazh = (string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? 0 : to_decimal(txt_z_ta_mab_metrazh.Text);
+            az_mab_rahn = (string.IsNullOrEmpty(txt_s_az_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_rahn.Text)) ? 0 : to_decimal(txt_s_az_mab_rahn.Text);
+            ta_mab_rahn = (string.IsNullOrEmpty(txt_s_ta_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_rahn.Text)) ? 0 : to_decimal(txt_s_ta_mab_rahn.Text);
+            az_mab_ejareh = (string.IsNullOrEmpty(txt_s_az_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_ejareh.Text)) ? 0 : to_decimal(txt_s_az_mab_ejareh.Text);
+            ta_mab_ejareh = (string.IsNullOrEmpty(txt_s_ta_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_ejareh.Text)) ? 0 : to_decimal(txt_s_ta_mab_ejareh.Text);
+            zirbana = (string.IsNullOrEmpty(txt_s_zirbana.Text) || string.IsNullOrWhiteSpace(txt_s_zirbana.Text)) ? 0 : to_decimal(txt_s_zirbana.Text);
+            sen_bana = (string.IsNullOrEmpty(txt_s_sen_bana.Text) || string.IsNullOrWhiteSpace(txt_s_sen_bana.Text)) ? 0 : to_decimal(txt_s_sen_bana.Text);
+            metrazh_teras = (string.IsNullOrEmpty(txt_s_metrazh_taras.Text) || string.IsNullOrWhiteSpace(txt_s_metrazh_taras.Text)) ? 0 : to_decimal(txt_s_metrazh_taras.Text);
+            tedad_khab = (string.IsNullOrEmpty(txt_s_tedad_khab.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_khab.Text)) ? 0 : to_decimal(txt_s_tedad_khab.Text);
+            tedad_tabaghat = (string.IsNullOrEmpty(txt_s_tedad_tabaghat.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_tabaghat.Text)) ? 0 : to_decimal(txt_s_tedad_tabaghat.Text);
+            tabaghe = (string.IsNullOrEmpty(txt_s_tabagheh.Text) || string.IsNullOrWhiteSpace(txt_s_tabagheh.Text)) ? 0 : to_decimal(txt_s_tabagheh.Text);
+            tedad_vahed = (string.IsNullOrEmpty(txt_s_tedad_vahedha.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_vahedha.Text)) ? 0 : to_decimal(txt_s_tedad_vahedha.Text);
+            vahed = (string.IsNullOrEmpty(txt_s_vahed.Text) || string.IsNullOrWhiteSpace(txt_s_vahed.Text)) ? 0 : to_decimal(txt_s_vahed.Text);
             baft = chk_s_baft.Checked;
             ab = chk_s_ab.Checked;
             bargh = chk_s_bargh.Checked;
@@ -204,7 +204,7 @@ namespace Classic.form.Amlak
                     tedad_khab = a.tedad_khab,
                     tedad_tabaghat = a.tedad_tabaghat,
                     tabagheh = a.tabagheh,
-                    tedad_vahedha = a.vahed,
+                    tedad_vahedha = a.tedad_vahedha,
                     vahed = a.vahed,
                     mab_rahn = a.mab_rahn,
                     mab_ejareh = a.mab_ejareh,
@@ -245,8 +245,8 @@ namespace Classic.form.Amlak
                 // When the box is unchecked, only files whose _close is false are kept. When it is
                 // checked, no filter applies, so open and closed files both appear.
                 if (!chk_close.Checked) { lst = lst.Where(n => n._close == chk_close.Checked).ToList(); }
-                // The same text box feeds both this cod_karbar filter and the name_karbar filter
-                // below, so a row must equal the typed text in both fields.
+                // The code text box feeds only this cod_karbar filter. The name_karbar filter
+                // below stays off while name_karbar is empty.
                 if (!string.IsNullOrEmpty(txt_cod_karbar.Text) && !string.IsNullOrWhiteSpace(txt_cod_karbar.Text)) { lst = lst.Where(n => n.cod_karbar == txt_cod_karbar.Text).ToList(); }
                 if (name_karbar != null && name_karbar.Length > 0) { lst = lst.Where(n => n.name_karbar == name_karbar).ToList(); }
 
@@ -336,6 +336,12 @@ namespace Classic.form.Amlak
 
             fill_dg();
 
+        }
+
+        private static decimal to_decimal(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, out d) ? d : 0;
         }
 
         /// <summary>
