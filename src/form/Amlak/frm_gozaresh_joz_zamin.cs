@@ -34,6 +34,10 @@ namespace Classic.form.Amlak
         {
             fill();
         }
+        private static string combo_filter(string text)
+        {
+            return text == "مهم نیست" ? "" : text;
+        }
         private void fill()
         {
             dg.Rows.Clear();
@@ -53,23 +57,23 @@ namespace Classic.form.Amlak
             bool z_bargh_takfaz = false, baft = false;
             string sharh = "";
             string address_zamin = "";
-            noe_moameleh = cmb_z_noe_moameleh.Text;
-            karbari_zamin = cmb_z_karbari.Text;
-            noe_zamin = cmb_z_noe_zamin.Text;
-            vaziat_sanad = cmb_z_vaziat_sanad.Text;
+            noe_moameleh = combo_filter(cmb_z_noe_moameleh.Text);
+            karbari_zamin = combo_filter(cmb_z_karbari.Text);
+            noe_zamin = combo_filter(cmb_z_noe_zamin.Text);
+            vaziat_sanad = combo_filter(cmb_z_vaziat_sanad.Text);
             // A blank or whitespace box gives 0, and 0 disables that filter. Other text goes
             // through Convert.ToDecimal with the current culture and throws if it is not a number.
             masahate_zamin = !(string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? Convert.ToDecimal(txt_z_masahate_zamin.Text) : 0;
-            jahate_joghrafiaei = cmb_z_jahat_joghrafiaei.Text;
+            jahate_joghrafiaei = combo_filter(cmb_z_jahat_joghrafiaei.Text);
             az_mab_metrazh = !(string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? Convert.ToDecimal(txt_z_az_mab_metrazh.Text) : 0;
             ta_mab_metrazh = !(string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? Convert.ToDecimal(txt_z_ta_mab_metrazh.Text) : 0;
-            javaz_sakht = cmb_z_javaz_sakht.Text;
+            javaz_sakht = combo_filter(cmb_z_javaz_sakht.Text);
             az_mab_kol = !(string.IsNullOrEmpty(txt_z_az_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_kol.Text)) ? Convert.ToDecimal(txt_z_az_mab_kol.Text) : 0;
             ta_mab_kol = !(string.IsNullOrEmpty(txt_z_ta_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_kol.Text)) ? Convert.ToDecimal(txt_z_ta_mab_kol.Text) : 0;
             name_karbar = txt_cod_karbar.Text;
-            bargeh_omran = cmb_z_barge_omran.Text;
-            divarkeshi = cmb_z_divarkeshi.Text;
-            ab = cmb_z_ab.Text;
+            bargeh_omran = combo_filter(cmb_z_barge_omran.Text);
+            divarkeshi = combo_filter(cmb_z_divarkeshi.Text);
+            ab = combo_filter(cmb_z_ab.Text);
             z_bargh_takfaz = chk_z_bargh_takfaz.Checked;
             baft = chk_baft.Checked;
             // The text is trimmed only to test for emptiness. The untrimmed text is what gets
@@ -124,8 +128,8 @@ namespace Classic.form.Amlak
                 {
                     lst = lst.Where(n => n.cod_karbar == txt_cod_karbar.Text).ToList();
                 }
-                // Combo filters compare the box's Text exactly and are skipped only when the Text
-                // is empty.
+                // Combo filters compare the box's Text exactly and are skipped when the Text
+                // is empty or is the "مهم نیست" entry.
                 if (noe_moameleh != null && noe_moameleh.Length > 0)
                 {
                     lst = lst.Where(n => n.noe_moameleh == noe_moameleh).ToList();
@@ -235,6 +239,7 @@ namespace Classic.form.Amlak
                     dg.Rows[i].Cells["mob_malek"].Value = lst[i].mob_malek;
                     dg.Rows[i].Cells["noe_moameleh"].Value = lst[i].noe_moameleh;
                     dg.Rows[i].Cells["adress_noe_factor"].Value = lst[i].adress_noe_factor;
+                    dg.Rows[i].Cells["mab_kol"].Value = lst[i].mab_kol;
                 }
                 // lst_print is a new list holding the same items, so later filtering of lst does
                 // not change it.
@@ -282,6 +287,8 @@ namespace Classic.form.Amlak
         private void show_file()
         {
             decimal sh_file = 0;
+            if (dg.CurrentRow == null)
+                return;
             // A null sh_file cell opens file number 0.
             sh_file = dg.CurrentRow.Cells["sh_file"].Value != null ? Convert.ToDecimal(dg.CurrentRow.Cells["sh_file"].Value) : 0;
             form.Amlak.frm_sabt.is_edit = true;
