@@ -68,11 +68,19 @@ namespace Classic.form.Amlak
                         Class_pelvevio.msg_mirilor_info("سیستم   " + sh_net.FirstOrDefault().mashin + " و کاربر با نام " + sh_net.FirstOrDefault().karbar + " در حال کار با سند  " + sh_file_z + "میباشــــد");
                         // For a new entry, the number is bumped past every claimed number in this
                         // fiscal year, this machine's claims included. For example, if 15 and 16
-                        // are claimed, 15 becomes 17. No tbl_net row is added for the new number.
+                        // are claimed, 15 becomes 17. A tbl_net row is added for the new number.
                         while (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z))
                         {
                             sh_file_z++;
                         }
+                        db.tbl_net.Add(new tbl_net()
+                        {
+                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                            mashin = Environment.MachineName,
+                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
+                            sh_sanad = sh_file_z
+                        });
+                        db.SaveChanges();
                         txt_m_sh_file.Text = sh_file_z.ToString();
                     }
                     else
@@ -145,10 +153,10 @@ namespace Classic.form.Amlak
                     foreach (var q_s in lst_file_maghazeh)
                     {
                         lst_file.Add(q_s);
-                        dg_ax.Rows.Add(1);
-                        dg_ax.Rows[row].Cells["id"].Value = row + 1;
-                        dg_ax.Rows[row].Cells["name_file"].Value = q_s.name_file;
-                        dg_ax.Rows[row].Cells["noe_file_name"].Value = q_s.noe_file_name;
+                        dg_m_ax.Rows.Add(1);
+                        dg_m_ax.Rows[row].Cells[0].Value = row + 1;
+                        dg_m_ax.Rows[row].Cells[1].Value = q_s.name_file;
+                        dg_m_ax.Rows[row].Cells[2].Value = q_s.noe_file_name;
                         row++;
                     }
                 }
@@ -265,7 +273,7 @@ namespace Classic.form.Amlak
         /// </summary>
         private void buttonX14_Click(object sender, EventArgs e)
         {
-            if (dg_m_ax.Rows[dg_m_ax.CurrentRow.Index].Cells["noe_file_name_s"].Value.ToString() != "فایل")
+            if (dg_m_ax.Rows[dg_m_ax.CurrentRow.Index].Cells["noe_file_name_m"].Value.ToString() != "فایل")
             {
                 pic_m_ax.Image = null;
             }
@@ -285,7 +293,7 @@ namespace Classic.form.Amlak
                     byte[] _image = file.binery_data.ToArray();
                     // Every file goes to the same fixed path with its own extension, replacing the
                     // previous one. It is then opened with the shell's default program.
-                    string path = @"c:\a\1" + file.pasvand_file;
+                    string path = Path.Combine(Path.GetTempPath(), "1" + file.pasvand_file);
                     System.IO.File.WriteAllBytes(path, _image);
                     System.Diagnostics.Process.Start(path);
                 }
