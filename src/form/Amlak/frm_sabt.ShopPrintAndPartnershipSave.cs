@@ -202,7 +202,7 @@ namespace Classic.form.Amlak
                     shomareh_file = !(string.IsNullOrEmpty(txt_k_sh_file.Text) || string.IsNullOrWhiteSpace(txt_k_sh_file.Text)) ? Convert.ToDecimal(txt_k_sh_file.Text) : 0;
                     // Follow-up notes are tied to a file by file number and fiscal year, not by a
                     // row id.
-                    var get_all_items = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_amlak_FK == shomareh_file).ToList();
+                    var get_all_items = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_amlak_FK == z_sh_file).ToList();
                     if (get_all_items.Count>0)
                     {
                         // Old notes are deleted and committed before the grid rows are added. The
