@@ -389,8 +389,15 @@ namespace Classic.form.Amlak
             {
                 if (txt_z_sh_file.Text != string.Empty)
                 {
-                    // Non-numeric text throws here, before the blank check below.
-                    if (Convert.ToDecimal(txt_z_sh_file.Text) != 0)
+                    // Blank or non-numeric text is reported here, before the zero check.
+                    decimal parsed_sh_file;
+                    if (txt_z_sh_file.Text.Trim() == "" || !decimal.TryParse(txt_z_sh_file.Text, out parsed_sh_file))
+                    {
+                        Class_pelvevio.msg_mirilor_info("لطفا شماره فایل را مشخص نمائید");
+                        txt_z_sh_file.Focus();
+                        txt_z_sh_file.SelectAll();
+                    }
+                    else if (parsed_sh_file != 0)
                     {
                         if (txt_z_sh_file.Text.Trim() != "")
                         {
