@@ -200,7 +200,7 @@ namespace Classic.form.Amlak
                 txt_z_pic.Text = ofd.SafeFileName;
 
                 pic_z_ax.ImageLocation = ofd.FileName;
-                var extentaion = Path.GetExtension(ofd.FileName);
+                var extentaion = Path.GetExtension(ofd.FileName).ToLowerInvariant();
                 if (extentaion.Contains("jpg") || extentaion.Contains("jpeg") || extentaion.Contains("bmp")
                     || extentaion.Contains("png"))
                 {
@@ -255,6 +255,7 @@ namespace Classic.form.Amlak
                     var file_name = fileinfo.Name.Substring(0, fileinfo.Name.Length - 4);
                     var file_name_extension = fileinfo.Extension;
                     System.IO.FileStream fs1 = new System.IO.FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    fs1.Close();
 
                     dc = ofd.FileName;
                     byte[] buffer = System.IO.File.ReadAllBytes(ofd.FileName);
@@ -345,8 +346,8 @@ namespace Classic.form.Amlak
                 {
                    var bb = binary_value.binery_data.ToArray();
 
-                    System.IO.File.WriteAllBytes(@"c:\a\1" + binary_value.pasvand_file, bb);
-                    System.Diagnostics.Process.Start(@"c:\a\1" + binary_value.pasvand_file);
+                    System.IO.File.WriteAllBytes(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file), bb);
+                    System.Diagnostics.Process.Start(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file));
                 }
                 catch (Exception)
                 {
@@ -370,8 +371,8 @@ namespace Classic.form.Amlak
                 {
                     var bb = binary_value.binery_data.ToArray();
 
-                    System.IO.File.WriteAllBytes(@"c:\a\1" + binary_value.pasvand_file, bb);
-                    System.Diagnostics.Process.Start(@"c:\a\1" + binary_value.pasvand_file);
+                    System.IO.File.WriteAllBytes(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file), bb);
+                    System.Diagnostics.Process.Start(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file));
                 }
                 catch (Exception)
                 {
