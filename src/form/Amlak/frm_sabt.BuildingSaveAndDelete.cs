@@ -141,13 +141,14 @@ namespace Classic.form.Amlak
             }
             else
             {
-                // The checks run in a fixed order: empty text, then zero, then whitespace. Empty
-                // text and zero both give the same "cannot be zero" alert.
+                // The checks run in a fixed order: empty text, then zero, then a readable number.
+                // Empty text and zero both give the same "cannot be zero" alert.
+                decimal sh_file_num;
                 if (txt_s_sh_file.Text != string.Empty)
                 {
-                    if (Convert.ToDecimal(txt_s_sh_file.Text) != 0)
+                    if (!decimal.TryParse(txt_s_sh_file.Text, out sh_file_num) || sh_file_num != 0)
                     {
-                        if (!(string.IsNullOrWhiteSpace(txt_s_sh_file.Text)))
+                        if (decimal.TryParse(txt_s_sh_file.Text, out sh_file_num))
                         {
                             tbl_Amlak tbl_Amlak = new tbl_Amlak()
                             {
@@ -241,8 +242,7 @@ namespace Classic.form.Amlak
                         }
                         else
                         {
-                            // This is reached when the number converted and is non-zero but the
-                            // text is whitespace.
+                            // This is reached when the text is whitespace or is not a number.
                             Class_pelvevio.msg_mirilor_info("لطفا شماره فایل را مشخص نمائید");
                             txt_s_sh_file.Focus();
                         }
