@@ -77,7 +77,7 @@ namespace Classic.form.Amlak
             report["vahed"] = txt_s_vahed.Text;
             report["tedad_khab"] = txt_s_tedad_khab.Text;
             report["gaz"] = chk_s_gaz.Checked;
-            report["ab_home"] = chk_s_ab.Text;
+            report["ab_home"] = chk_s_ab.Checked;
             report["bargh_home"] = chk_s_bargh.Checked;
             report["tel"] = chk_s_tel.Checked;
             report["shofazh"] = chk_s_shofazh.Checked;
@@ -184,7 +184,7 @@ namespace Classic.form.Amlak
 
                 pic_s_ax.ImageLocation = dlg.FileName;
 
-                string path_image = Path.GetExtension(dlg.FileName);
+                string path_image = Path.GetExtension(dlg.FileName).ToLowerInvariant();
 
                 if ((path_image.Contains("jpg") || path_image.Contains("jpeg") || path_image.Contains("bmp") || path_image.Contains("png")))
                 {
@@ -286,6 +286,11 @@ namespace Classic.form.Amlak
 
         private void buttonX8_Click(object sender, EventArgs e)
         {
+            if (dg_s_ax.CurrentRow == null)
+            {
+                return;
+            }
+
             // The type column tells documents ("فایل") apart from photos. Documents are opened,
             // while for photos the preview is only cleared.
             if (dg_s_ax.Rows[dg_s_ax.CurrentRow.Index].Cells["noe_file_name_s"].Value.ToString() == "فایل")
