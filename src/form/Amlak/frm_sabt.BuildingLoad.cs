@@ -73,11 +73,22 @@ namespace Classic.form.Amlak
 
                         // Moves to the first number with no tbl_net row in this fiscal year. For
                         // example, if 5 and 6 are held, 5 becomes 7. Each step is a separate
-                        // database query, and no lock row is added for the new number here.
+                        // database query, and a lock row is then added for the new number.
                         while (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z))
                         { sh_file_z++; }
 
                         txt_s_sh_file.Text = sh_file_z.ToString();
+
+                        var ins_net_new = new tbl_net()
+                        {
+                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                            mashin = Environment.MachineName,
+                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
+                            sh_sanad = sh_file_z
+                        };
+
+                        db.tbl_net.Add(ins_net_new);
+                        db.SaveChanges();
                     }
 
                     else
