@@ -88,9 +88,10 @@ namespace Classic.form
 
                 long currentBytesReceived = e.BytesReceived;
                 long bytesSinceLastUpdate = currentBytesReceived - lastBytesReceived;
-                // The stopwatch is started once and never restarted, so this is the time since
-                // StartDownload, not since the previous event.
+                // The stopwatch is restarted at each such event, so this is the time since the
+                // previous event.
                 double secondsSinceLastUpdate = stopwatch.Elapsed.TotalSeconds;
+                stopwatch.Restart();
 
                 double bytesPerSecond = 0;
                 if (secondsSinceLastUpdate > 0 && bytesSinceLastUpdate > 0)
