@@ -182,7 +182,7 @@ namespace Classic.form
 
         private void txt_ta_code_moshtari_Leave(object sender, EventArgs e)
         {
-            txt_az_code_moshtari.Text = Class_pelvevio.return_az_cod(txt_az_code_moshtari.Text);
+            txt_ta_code_moshtari.Text = Class_pelvevio.return_ta_cod(txt_ta_code_moshtari.Text);
         }
 
         private void txt_az_date_KeyDown(object sender, KeyEventArgs e)
