@@ -73,9 +73,9 @@ namespace Classic.form
                 using (DatabaseContext db = new DatabaseContext())
                 {
                     // FirstOrDefault returns null when no company row matches this fiscal year,
-                    // and the next line then dereferences it.
+                    // and that case is treated like a missing economic code.
                     var company = db.tbl_company.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali);
-                    if (company.sh_eghtesadi_or_cod_meli is null)
+                    if (company?.sh_eghtesadi_or_cod_meli is null)
                     {
                         Class_pelvevio.msg_mirilor_info("شماره اقتصادی  خود را وارد کنید\nشماره اقتصادی فروشنده");
                         return;
@@ -97,11 +97,17 @@ namespace Classic.form
                     Class_pelvevio.msg_mirilor_info("جدول مربوط به تنظیمات سامانه را تنظیم کنید");
                     return;
                 }
-                // Convert.ToInt32 throws on non-numeric text. The blank checks above do not catch
-                // that, so a letter in these boxes ends the handler with an exception.
-                int inty = Convert.ToInt32(txt_Inty.Text);
-                int inp = Convert.ToInt32(txt_Inp.Text);
-                int Setm = Convert.ToInt32(txt_Setm.Text);
+                // Non-numeric text in the type or pattern box reads as 0 and is refused by the
+                // range checks below; in the settlement box it is refused here.
+                int.TryParse(txt_Inty.Text, out int inty);
+                int.TryParse(txt_Inp.Text, out int inp);
+                if (!int.TryParse(txt_Setm.Text, out int Setm))
+                {
+                    Class_pelvevio.msg_mirilor_info(" لطفا نوع تسویه (نقد یا نسیه ) خود را مشخص کنید\n");
+                    txt_Setm.Focus();
+                    txt_Setm.SelectAll();
+                    return;
+                }
                 // Only 1 to 3 is accepted for the invoice type and 1 to 7 for the pattern. The
                 // settlement method is passed through without a range check.
                 if (inty <= 0 || inty > 3)
@@ -239,9 +245,8 @@ namespace Classic.form
                             randomSerial++;
                         }
                     }
-                    // The check tests the cell object, not its value. A present cell with a null
-                    // value therefore throws on Value.ToString().
-                    TimeSpan Time = dg.ChildRows[i].Cells["Time"] != null ? TimeSpan.Parse(dg.ChildRows[i].Cells["Time"].Value.ToString()) : TimeSpan.Parse(DateTime.Now.ToString("HH:mm:ss"));
+                    // A time cell without a value falls back to the current time.
+                    TimeSpan Time = dg.ChildRows[i].Cells["Time"]?.Value != null ? TimeSpan.Parse(dg.ChildRows[i].Cells["Time"].Value.ToString()) : TimeSpan.Parse(DateTime.Now.ToString("HH:mm:ss"));
                     DateTime? DateYM = Class_pelvevio.ConvertShamsiToMiladi_new_ctrl(dg.ChildRows[i].Cells["date_factor"].Value.ToString(), Time);
                     if (!DateYM.HasValue)
                     {
@@ -303,9 +308,9 @@ namespace Classic.form
                                 if (ins == 4)
                                 {
                                     decimal sh_bargashti = 0;
-                                    // FirstOrDefault(). and .Value both throw when the invoice row
-                                    // or its old-invoice number is missing.
-                                    sh_bargashti = databaseContext.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK.Value == noe_factor && n.sh_factor == sh_factor).FirstOrDefault().old_factor_forosh_by_bargashti.Value;
+                                    // A missing invoice row or old-invoice number leaves
+                                    // sh_bargashti at 0.
+                                    sh_bargashti = databaseContext.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK.Value == noe_factor && n.sh_factor == sh_factor).FirstOrDefault()?.old_factor_forosh_by_bargashti ?? 0;
 
                                     // For a return, each line's quantity becomes the quantity on
                                     // the type-21 invoice minus the quantity on this row's
@@ -404,7 +409,7 @@ namespace Classic.form
                         // shenaseh and Bid stays null.
                         if (eintity_tafsil.tob == 1)
                         {
-                            Nationalcode = eintity_tafsil.sh_meli_or_eghtesadi == "" ? eintity_tafsil.shenaseh : eintity_tafsil.sh_meli_or_eghtesadi;
+                            Nationalcode = string.IsNullOrEmpty(eintity_tafsil.sh_meli_or_eghtesadi) ? eintity_tafsil.shenaseh : eintity_tafsil.sh_meli_or_eghtesadi;
                             inb = (!string.IsNullOrEmpty(eintity_tafsil.BBc) && eintity_tafsil.BBc != "0") ? eintity_tafsil.BBc : null;
                             if (Nationalcode.Length > 10)
                             {
@@ -469,6 +474,7 @@ namespace Classic.form
                                     else
                                         da = Math.Round(ta, 0, MidpointRounding.AwayFromZero);
                                 }
+                                tdis += da;
 
                                 decimal? cg = null;
                                 decimal? sp = null;
