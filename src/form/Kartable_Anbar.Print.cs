@@ -444,8 +444,8 @@ namespace Classic.form
                                     maliyat = a.a.a.arzesh_afzudeh,
                                     maliyat_sum = lst_tbl_factorbodyDto.Sum(n => n.arzesh_afzudeh),
                                     name = a.a._name,
-                                    vahed1 = a._taf_end.vahed1 ?? "عدد",
-                                    zirvahed = a._taf_end.zirvahed ?? 1,
+                                    vahed1 = a._taf_end?.vahed1 ?? "عدد",
+                                    zirvahed = a._taf_end?.zirvahed ?? 1,
                                     tedad_joz = 0
                                 }).ToList();
                             // The report is compiled again for each invoice before this invoice's
@@ -498,16 +498,16 @@ namespace Classic.form
                             // A missing discount total is sent as an empty string, not 0, so the
                             // layout receives text in that case.
                             report["_sum_takhfifat"] = Factor.takhfifat != null ? (object)Factor.takhfifat.Value : "";
-                            report["_hazineh"] = Factor.haml_kala.Value;
-                            report["_karmozd"] = Factor.karmozd.Value;
-                            report["_maliyat"] = Factor.maliyat.Value;
+                            report["_hazineh"] = Factor.haml_kala ?? 0;
+                            report["_karmozd"] = Factor.karmozd ?? 0;
+                            report["_maliyat"] = Factor.maliyat ?? 0;
                             report["_sum_khales"] = 0m;
                             // Visitor fields are only set when commission (poorsant) is enabled. A
                             // visitor code of 0 prints as "بدون ویزیتور".
                             if (frm_login._pelvevio.Any(n => n.poorsant))
                             {
                                 report["cod_visitor"] = Factor.cod_visitor == 0m ? 0m : Factor.cod_visitor;
-                                if (Factor.cod_visitor != 0m)
+                                if (Factor.cod_visitor != null && Factor.cod_visitor != 0m)
                                     report["name_visitor"] = Class_pelvevio.name_visitor(Factor.cod_visitor.Value);
                                 else report["name_visitor"] = "بدون ویزیتور";
                             }
