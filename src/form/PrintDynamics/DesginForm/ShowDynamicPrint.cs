@@ -30,6 +30,7 @@ namespace Classic.form.PrintDynamics.DesginForm
         }
         private void ShowDynamicPrint_Load(object sender, EventArgs e)
         {
+            CurrentDynamicPrint = string.Empty;
             if (FillData.Count > 0)
             {
                 listBox1.Items.Clear();
