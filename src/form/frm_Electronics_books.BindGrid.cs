@@ -153,15 +153,16 @@ namespace Classic.form
                     // The factor list is limited by the document-date boxes, not the factor's own
                     // range. The date strings are compared the same way as the in-memory date
                     // filters.
+                    var azFactorDate = txt_az_date_sanad.Text == EmptyDateMask ? null : txt_az_date_sanad.Text;
+                    var taFactorDate = txt_ta_date_sanad.Text == EmptyDateMask ? null : txt_ta_date_sanad.Text;
                     var factorIds = context.tbl_factor
-                        .Where(a => a.noe_faktor_FK == noeFactor && string.Compare(a.date_factor, txt_az_date_sanad.Text) >= 0 && string.Compare(a.date_factor, txt_ta_date_sanad.Text) <= 0)
+                        .Where(a => a.noe_faktor_FK == noeFactor && (azFactorDate == null || string.Compare(a.date_factor, azFactorDate) >= 0) && (taFactorDate == null || string.Compare(a.date_factor, taFactorDate) <= 0))
                         .Select(a => a.id_tbl_factor)
                         .ToList();
 
-                    // Only entries whose factor id is in factorIds remain. The cast reads
-                    // id_tbl_factor_Fk as a value, so an entry with a null factor id throws here
-                    // instead of being dropped.
-                    itemsDto = itemsDto.Where(a => factorIds.Contains((decimal)a.id_tbl_factor_Fk!)).ToList();
+                    // Only entries whose factor id is in factorIds remain. An entry with a null
+                    // factor id is dropped.
+                    itemsDto = itemsDto.Where(a => a.id_tbl_factor_Fk != null && factorIds.Contains((decimal)a.id_tbl_factor_Fk!)).ToList();
                 }
 
                 // Filtering and sorting (in memory)
@@ -170,18 +171,18 @@ namespace Classic.form
                 // Additional filters
                 if (txt_az_date_sanad.Text != EmptyDateMask || txt_ta_date_sanad.Text != EmptyDateMask)
                     items = items.Where(a =>
-                        string.Compare(a.date_sanad, txt_az_date_sanad.Text) >= 0 &&
-                        string.Compare(a.date_sanad, txt_ta_date_sanad.Text) <= 0);
+                        (txt_az_date_sanad.Text == EmptyDateMask || string.Compare(a.date_sanad, txt_az_date_sanad.Text) >= 0) &&
+                        (txt_ta_date_sanad.Text == EmptyDateMask || string.Compare(a.date_sanad, txt_ta_date_sanad.Text) <= 0));
 
                 if (txt_az_date_rooz.Text != EmptyDateMask || txt_ta_date_rooz.Text != EmptyDateMask)
                     items = items.Where(a =>
-                        string.Compare(a.date_rooz_jari, txt_az_date_rooz.Text) >= 0 &&
-                        string.Compare(a.date_rooz_jari, txt_ta_date_rooz.Text) <= 0);
+                        (txt_az_date_rooz.Text == EmptyDateMask || string.Compare(a.date_rooz_jari, txt_az_date_rooz.Text) >= 0) &&
+                        (txt_ta_date_rooz.Text == EmptyDateMask || string.Compare(a.date_rooz_jari, txt_ta_date_rooz.Text) <= 0));
 
                 if (txt_az_date_check.Text != EmptyDateMask || txt_ta_date_check.Text != EmptyDateMask)
                     items = items.Where(a =>
-                        string.Compare(a.date_check, txt_az_date_check.Text) >= 0 &&
-                        string.Compare(a.date_check, txt_ta_date_check.Text) <= 0);
+                        (txt_az_date_check.Text == EmptyDateMask || string.Compare(a.date_check, txt_az_date_check.Text) >= 0) &&
+                        (txt_ta_date_check.Text == EmptyDateMask || string.Compare(a.date_check, txt_ta_date_check.Text) <= 0));
 
                 // The group filter applies only when both bounds are given. One bound alone is
                 // ignored.
