@@ -85,8 +85,22 @@ namespace Classic.form
                                              id_tbl_anbar       = id_anbar,         name_anbar         = txt_des.Text,
                                              id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali
                                          };
-                    db.tbl_anbarha.Add(my_otg);
-                    db.SaveChanges();
+                    try
+                    {
+                        db.tbl_anbarha.Add(my_otg);
+                        db.SaveChanges();
+                    }
+                    catch (Exception)
+                    {
+                        if (db.tbl_anbarha.Local.Contains(my_otg))
+                        {
+                            db.tbl_anbarha.Remove(my_otg);
+                        }
+                        Class_pelvevio.rad_alert("انبار با این شماره ذخیره نشد، شماره انبار تکراری است");
+                        txt_id.Focus();
+                        txt_id.SelectAll();
+                        return;
+                    }
                     frm_example.message_save();
                     // Refilling after SaveChanges lets the proposed number take the new row into
                     // account.
