@@ -170,6 +170,11 @@ namespace Classic.form
             Get_tblSettings = new tbl_setting();
 
             Get_tblSettings = Get.tbl_setting(get__noe_factor);
+            if (Get_tblSettings == null)
+            {
+                Class_pelvevio.msg_mirilor_info("لطفا نوع فاکتور را مشخص کنید و بعد دکمه ذخیره را بزنید");
+                return;
+            }
 
             // Each distinct invoice number in the file becomes one factor, in first-appearance
             // order. Lines with the same number are grouped even if they are not adjacent.
@@ -590,6 +595,7 @@ namespace Classic.form
                                 }
                                 return;
                             }
+                            return;
                         }
                         catch (Exception ex)
                         {
