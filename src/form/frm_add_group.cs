@@ -46,6 +46,7 @@ namespace Classic.form
                    ? Decimal.Parse(this.txt_cod.Text.TrimEnd()) + 1 : 1;
             decimal number_any = 0; number_any = (this.txt_cod.Text) != (String.Empty)
                 ? Decimal.Parse(this.txt_cod.Text.TrimEnd()) : 0;
+            is_edit = false;
             if (number_any != 0 )
             {
                 if (db.group_asli.Any(a => a.cod == number_any && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali))
@@ -87,6 +88,7 @@ namespace Classic.form
                     frm_example.message_save();
                     this.txt_name.ResetText();this.txt_cod.ResetText();
 
+                    max_code = (db.group_asli.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Max(n => n.cod)) + 1;
                     this.txt_cod.Text = max_code.ToString();
                     txt_name.Focus();
                 }
