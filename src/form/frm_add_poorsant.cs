@@ -175,6 +175,7 @@ namespace Classic.form
                     dg_.AutoGenerateColumns = false;
                     if (rpt_add_poorsant.Any())
                     {
+                        dg_.Rows.Clear();
                         dg_.EndEdit();
                         for (var i = 0; i < rpt_add_poorsant.Count; i++)
                         {
@@ -228,6 +229,7 @@ namespace Classic.form
                                 dg_.AutoGenerateColumns = false;
                                 if (rpt_add_poorsant.Any())
                                 {
+                                    dg_.Rows.Clear();
                                     dg_.EndEdit();
                                     for (var i = 0; i < rpt_add_poorsant.Count; i++)
                                     {
@@ -374,8 +376,9 @@ namespace Classic.form
                     // The warehouse code range comes from the setting selected by noe_factor 21.
                     // The lower bound is id_tbl_tafsili_Fk and the upper bound is
                     // ta_id_tbl_tafsili_FK.
-                    azcod = Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(21).FirstOrDefault().id_tbl_tafsili_Fk.Value;
-                    tacod = Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(21).FirstOrDefault().ta_id_tbl_tafsili_FK.Value;
+                    var setting = Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(21).FirstOrDefault();
+                    azcod = setting != null ? setting.id_tbl_tafsili_Fk.GetValueOrDefault() : decimal.Zero;
+                    tacod = setting != null ? setting.ta_id_tbl_tafsili_FK.GetValueOrDefault() : decimal.Zero;
                     // The grid must have no DataSource before rows are added one by one.
                     // DataGridView refuses Rows.Add while it is data-bound.
                     if (is_edit)
@@ -500,7 +503,7 @@ namespace Classic.form
             {
                 if (dg_.Rows[i].Cells["id_tafsil"].Value == null || dg_.Rows[i].Cells["id_tafsil"].Value.ToString() == "0")
                 {
-                    dg_.Rows.Clear();
+                    continue;
                 }
                 else
                 {
@@ -512,7 +515,8 @@ namespace Classic.form
                     {
                         if (dg_.Rows[j].Cells["id_tafsil"].Value == null) continue;
                         if (i == j) continue;
-                        if ((decimal)dg_.Rows[j].Cells["id_tafsil"].Value != fstr) continue;
+                        decimal other;
+                        if (!decimal.TryParse(dg_.Rows[j].Cells["id_tafsil"].Value.ToString(), out other) || other != fstr) continue;
                         string result = "";
                         result = dg_.Rows[j].Cells["name_kala"].Value.ToString();
                         Class_pelvevio.msg_mirilor_info("سرفصل زیر بیشتر از یکبار تعریف شده آنرا اصلاح کنید" + "\n" + fstr + " " + result);
@@ -544,8 +548,8 @@ namespace Classic.form
             // Save works on a new context rather than the one created with the form.
             db = new DatabaseContext();
             {
-                // In edit mode all saved rows for this visitor and fiscal year are deleted and
-                // saved first. The whole grid is then inserted as new rows, so the values in the
+                // In edit mode all saved rows for this visitor and fiscal year are removed, and the
+                // removal is saved together with the new rows. The whole grid is then inserted as new rows, so the values in the
                 // hidden id column are not carried over to the saved rows.
                 if (is_edit)
                 {
@@ -555,7 +559,6 @@ namespace Classic.form
                     if (lst_porsant.Any())
                     {
                         db.tbl_add_poorsant.RemoveRange(lst_porsant);
-                        db.SaveChanges();
                     }
                     // This loop runs to RowCount, which includes the grid's blank new row. Its
                     // null cells read as zero here.
@@ -624,8 +627,8 @@ namespace Classic.form
                     if (_lst_porsant.Any())
                     {
                         db.tbl_add_poorsant.AddRange(_lst_porsant);
-                        db.SaveChanges();
                     }
+                    db.SaveChanges();
 
                     // After an update the form keeps the visitor and the grid as they are. Only
                     // the insert path below resets the screen.
@@ -719,17 +722,10 @@ namespace Classic.form
         /// </summary>
         private void _btn_delete_Click(object sender, EventArgs e)
         {
-            for (var i = 0; i < dg_.RowCount - 1; i++)
-            {
-                if (dg_.Rows[i].Cells["id_tafsil"].Value == null || dg_.Rows[i].Cells["id_tafsil"].Value.ToString() == "0")
-                {
-                    dg_.Rows.Clear();
-                }
-            }
             dg_.DataSource = null;
             dg_.AutoGenerateColumns = false;
             dg_.EndEdit();
-            if (dg_.Rows.Count > 0)
+            if (dg_.CurrentRow != null && !dg_.CurrentRow.IsNewRow)
             {
                 dg_.EndEdit();
                 dg_.Rows.Remove(dg_.CurrentRow);
