@@ -105,7 +105,7 @@ namespace Classic.form
                 We.cod_meli = txt_cod_meli.Text != string.Empty ? decimal.Parse(txt_cod_meli.Text) : 0;
                 We.wazn_khali = txt_wazn_khali.Text != string.Empty ? decimal.Parse(txt_wazn_khali.Text) : 0;
                 We.name_ranandeh = txt_name_ranandeh.Text;
-                We.shomareh_mashin = decimal.Parse(txt_sh_mashin.Text);
+                We.shomareh_mashin = id;
                 We.mob = txt_mob.Text;
                 We.adress = txt_adress.Text;
                 We.cod_taraf = TRAF;
