@@ -96,6 +96,7 @@ namespace Classic.form
         }
         private void _btn_save_Click(object sender, EventArgs e)
         {
+            if (lst == null) return;
             if (lst.Count > 0)
             {
 
@@ -212,6 +213,7 @@ namespace Classic.form
 
             dg_add_sarfasl.DataSource = null;
             dg_add_sarfasl.Rows.Clear();
+            lst = null;
         }
         protected override void Dispose(bool disposing)
         {
