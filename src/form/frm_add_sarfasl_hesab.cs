@@ -58,7 +58,7 @@ namespace Classic.form
 
         private void _btn_save_Click(object sender, EventArgs e)
         {
-            if (lst.Any())
+            if (lst != null && lst.Any())
             {
 
                 decimal id = 0;
@@ -97,7 +97,7 @@ namespace Classic.form
 
 
 
-            if (dg_add_sarfasl.RowCount > 0)
+            if (lst != null && lst.Any() && dg_add_sarfasl.RowCount > 0)
             {
                 // The loop counts grid rows but reads lst by index. This relies on the grid being
                 // bound to exactly the rows that were loaded into lst.
@@ -170,6 +170,7 @@ namespace Classic.form
             // data-bound.
             dg_add_sarfasl.DataSource = null;
             dg_add_sarfasl.Rows.Clear();
+            lst = null;
         }
 
         private void _btn_add_sarfasl_Click(object sender, EventArgs e)
