@@ -50,6 +50,7 @@ namespace Classic.form
                 var u = (from c in db.tbl_vahed_anbar where c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && c.id == id select c).FirstOrDefault();
                 txt_cod_vahed.Text = u.id.ToString();
                 txt_name_vahed.Text = u.name_vahed;
+                txt_Mu.Text = u.Mu;
             }
             else
             {
@@ -73,8 +74,8 @@ namespace Classic.form
         }
         private void _btn_save_Click(object sender, EventArgs e)
         {
-            // Any exception, whether from parsing or the database, is swallowed. The dialog then
-            // stays open and shows no message.
+            // Any exception, whether from parsing or the database, is shown in a message. The dialog
+            // then stays open.
             try
             {
                 // Cleared first so an icon from an earlier failed save does not linger.
@@ -102,9 +103,9 @@ namespace Classic.form
                 }
                 else
                 {
-                    // This local id hides the static field. The row is found by the code shown in
-                    // the textbox.
-                    int id = Convert.ToInt32(txt_cod_vahed.Text);
+                    // This local id hides the static field. The row is found by the id the dialog
+                    // was opened with.
+                    int id = frm_add_vahed.id;
                     var v = (from a in db.tbl_vahed_anbar where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && a.id == id select a).SingleOrDefault();
                     v.name_vahed = txt_name_vahed.Text;
                     v.Mu = txt_Mu.Text;
@@ -113,8 +114,9 @@ namespace Classic.form
                     this.Close();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
