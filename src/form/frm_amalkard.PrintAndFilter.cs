@@ -207,10 +207,9 @@ namespace Classic.form
                 }
                 var _rpt_amalkard = _tblHesab
                     .Select(h => new { hesab = h, _sh_factor = h.id_tbl_factor_Fk ?? decimal.Zero })
-                    .Select(x => new { row = x, _tik = lst_TikAmalKard.All(n => n.IdYekta_tbl_hesab != x.hesab.id_yekta_tbl_hesab) })
+                    .Select(x => new { row = x, _tik = true })
                     .OrderBy(a => a.row.hesab.date_sanad)
                     .ThenBy(a => a.row.hesab.sh_sanad)
-                    .Where(a => lst_TikAmalKard.All(n => n.IdYekta_tbl_hesab != a.row.hesab.id_yekta_tbl_hesab))
                     .Select(a => new
                     #region
                     {
