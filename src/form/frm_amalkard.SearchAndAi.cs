@@ -25,7 +25,7 @@ namespace Classic.form
         private void txt_search_TextChanged(object sender, EventArgs e)
         {
             string searchTxt = txt_search.Text.Trim().ToLower();
-            if (searchTxt == "") { return; }
+            if (searchTxt == "") { dg_amalkard.DataSource = rpt_amalkard; mohasebeh_mandeh(rpt_amalkard); return; }
             String[] strlist = searchTxt.Split(' ');
 
             strlist = searchTxt.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
