@@ -43,9 +43,10 @@ namespace Classic.form
             }
             else
             {
-                // decimal.Parse throws on non-numeric text. Only a non-empty value reaches this
-                // line.
-                var ve = Class_pelvevio.vojood_darad(decimal.Parse(txt_cod.Text));
+                // Non-numeric text is treated like a missing code. Only a non-empty value reaches
+                // this line.
+                decimal cod_value;
+                var ve = decimal.TryParse(txt_cod.Text, out cod_value) && Class_pelvevio.vojood_darad(cod_value);
                 if (ve.Equals(false))
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا کد سرفصل را انتخاب کنید");
@@ -170,8 +171,13 @@ namespace Classic.form
             // The lookup matches by displayed name, so if two accounts share a name, the first one
             // wins.
             var kol = db.tbl_col.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.name == lbl_kol.Text).Select(n => new { cod_grouh = n.id_tbl_group_FK, cod_kol = n.id_tbl_col, mahiyat = n.mahiyat_hesab == 0 ? "بدهکار" : n.mahiyat_hesab == 1 ? "بستانکار" : "هم بدهکار و هم بستانکار" }).FirstOrDefault();
-            // If no matching col row was found, kol is null here and this line throws. The button
-            // stays disabled in that case.
+            // If no matching col row was found, the analysis stops and the button is re-enabled.
+            if (kol == null)
+            {
+                Class_pelvevio.rad_alert("کل این سرفصل یافت نشد");
+                تحلیلرفتارسرفصلبوسیلههوشمصنوعیToolStripMenuItem.Enabled = true;
+                return;
+            }
             var name_grouh = db.tblgroups.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_group == kol.cod_grouh).Select(n => new { name_grouh = n.name }).FirstOrDefault();
 
                 
