@@ -224,8 +224,11 @@ namespace Classic.form
 
                     // FirstOrDefault can return null when nothing matches, and id_tbl_tafsil is
                     // read with .Value, so the matching record must carry a non-null detail id.
-                    txt_cod.Text = f.id_tbl_tafsil.Value.ToString();
-                    lbl_name.Text = f.name;
+                    if (f != null)
+                    {
+                        txt_cod.Text = f.id_tbl_tafsil.Value.ToString();
+                        lbl_name.Text = f.name;
+                    }
                 }
 
                 // The end date is reset to the default on every Enter, even after a code is picked
@@ -432,9 +435,9 @@ namespace Classic.form
             // frm_sanad reads these statics while it is built, so the edit flag is raised only
             // around its construction and lowered as soon as Show returns.
             frm_main.IsEdit_frm_sanad = true;
-            // CurrentRow is used without a row-count check, so an empty grid throws here, unlike
-            // the invoice handlers.
-            if (dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value != null)
+            // With no current row (an empty grid) this is treated like a row without a voucher
+            // number.
+            if (dg_amalkard.CurrentRow?.Cells["dg_sh_sanad"].Value != null)
             {
                 frm_sanad.ShSanadFrmSanad = decimal.Parse(dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value.ToString());
                 // cod_tbl_hesab is set only when the row has a voucher number; otherwise it keeps
@@ -519,11 +522,12 @@ namespace Classic.form
         #region ماشینحسابToolStripMenuItem_____________________________________________________________________*
 
         /// <summary>
-        /// Same as the invoice menu handler but with no access check. The invoice opens for any row
+        /// Same as the invoice menu handler. The invoice opens for any row
         /// with an invoice number.
         /// </summary>
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
+            if (!Class_pelvevio.dastresi(frm_factor.factor_name)) return;
             if (Ctrl_chk_sum_sanad()) return;
             frm_factor.is_edit = true;
 
@@ -582,7 +586,7 @@ namespace Classic.form
             if (Ctrl_chk_sum_sanad()) return;
             if (!Class_pelvevio.dastresi("اصلاح سند")) return;
             frm_main.IsEdit_frm_sanad = true;
-            if (dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value != null)
+            if (dg_amalkard.CurrentRow?.Cells["dg_sh_sanad"].Value != null)
             {
                 frm_sanad.ShSanadFrmSanad = decimal.Parse(dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value.ToString());
                 cod_tbl_hesab = !string.IsNullOrEmpty(txt_cod.Text)
