@@ -270,6 +270,18 @@ namespace Classic.form
                                     // and focus then moves to the counted column.
                                     if (Class_pelvevio.vojood_darad(id))
                                     {
+                                        dg_[1, dg_.CurrentRow.Index].Value =
+                                            Class_pelvevio.name_by_id_in_tbl_tafsili(id);
+                                        dg_["mandeh_system", dg_.CurrentRow.Index].Value = !anbar
+                                            ? Class_pelvevio.mandeh_tedadi_kala_ta_date(txt_date.Text, id)
+                                            : Class_pelvevio.mandeh_tedadi_kala_ta_date_by_anbar(txt_date.Text, id,
+                                                id_anbar);
+                                        dg_["nerkh_mot", dg_.CurrentRow.Index].Value =
+                                            class_report.mab_motevaset_har_sarfasl_ta_tarikh(txt_date.Text, id) !=
+                                            0
+                                                ? class_report.mab_motevaset_har_sarfasl_ta_tarikh(
+                                                    txt_date.Text, id)
+                                                : 1;
                                         dg_.CurrentRow.Selected = true;
                                         dg_.CurrentCell = dg_.CurrentRow.Cells[3];
                                         dg_.BeginEdit(true);
@@ -302,10 +314,10 @@ namespace Classic.form
                         // with a count of 1 and moves on to the next row in a single key press.
                         if (dg_.CurrentCell.ColumnIndex == 3)
                         {
-                            // The direct (decimal) casts need these cells to hold boxed decimals.
+                            // The direct (decimal) cast on the book balance needs a boxed decimal.
                             // Any other value type throws, and the outer catch then returns false.
                             cod_sarfasl = dg_.CurrentRow.Cells[0] != null
-                                ? (decimal) dg_.CurrentRow.Cells[0].Value
+                                ? Convert.ToDecimal(dg_.CurrentRow.Cells[0].Value)
                                 : 0;
                             if (cod_sarfasl != 0)
                             {
@@ -428,7 +440,8 @@ namespace Classic.form
                                     kasr_va_ezafat = a.kasr_va_ezafat,
                                     mandeh_v = a.tedad_v,
                                     tarikh = a.tarikh,
-                                    id_tbl_anbar = a.id_tbl_anbar
+                                    id_tbl_anbar = a.id_tbl_anbar,
+                                    nerkh_mot = a.nerkh_mot
                                 }).ToList();
                             if (query.Count > 0)
                             {
@@ -441,6 +454,7 @@ namespace Classic.form
                                         kasr_va_ezafat = res.Sum(n => n.kasr_va_ezafat),
                                         mandeh_system = res.Sum(n => n.mandeh_system),
                                         mandeh_v = res.Sum(n => n.mandeh_v),
+                                        nerkh_mot = res.Select(n => n.nerkh_mot).FirstOrDefault(),
                                         name = Class_pelvevio.name_by_id_in_tbl_tafsili(res.Key)
                                     })
                                     .ToList();
@@ -456,6 +470,7 @@ namespace Classic.form
                                         list[j].kasr_va_ezafat;
                                     dg_.Rows[j].Cells["mandeh_v"].Value = list[j].mandeh_v;
                                     dg_.Rows[j].Cells["name"].Value = list[j].name;
+                                    dg_.Rows[j].Cells["nerkh_mot"].Value = list[j].nerkh_mot;
                                     dg_.EndEdit();
                                 }
 
@@ -579,9 +594,10 @@ namespace Classic.form
                     dg_.EndEdit();
                     for (int i = 0; i < dg_.Rows.Count; i++)
                     {
-                        for (int j = 0; j < dg_.Rows.Count; j++)
+                        for (int j = dg_.Rows.Count - 1; j >= 0; j--)
                         {
-                            dg_.Rows.RemoveAt(j);
+                            if (!dg_.Rows[j].IsNewRow)
+                                dg_.Rows.RemoveAt(j);
                         }
                     }
                 }
@@ -800,11 +816,9 @@ namespace Classic.form
                             else
                             {
                                 // This local hides the sh_factor field. Posting in _btn_save_Click
-                                // reads the field, which changes only on load and when Enter is
-                                // pressed in txt_factor. So posting uses the number last confirmed
-                                // with Enter, or the one proposed on load, not necessarily the one
-                                // saved here.
+                                // reads the field, which is set here to the number being saved.
                                 decimal sh_factor = decimal.Parse(txt_factor.Text);
+                                this.sh_factor = sh_factor;
 
                                 // Any existing draft with this number is removed first, so saving
                                 // again replaces it instead of adding duplicate rows.
