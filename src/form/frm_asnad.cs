@@ -570,18 +570,13 @@ namespace Classic.form
             {
                 if (MessageBoxFarsi.Show("آیا حاضر به حذف رکورد انتخاب شده هستید ؟", "آرین", MessageBoxFarsiButtons.YesNo, MessageBoxFarsiIcon.Question, MessageBoxFarsiDefaultButton.Button1) == DialogResult.Yes)
                 {
-                    for (int i = 1; i < dg_asnad.RowCount; i++)
-                    {
-                        dg_asnad.Rows.RemoveAt(i);
-                    }
+                    dg_asnad.Rows.RemoveAt(dg_asnad.CurrentRow.Index);
                 }
             }
             else
             {
                 Class_pelvevio.rad_alert("لطفــا سـطـر مورد نــظـر بــرای حـذف را انتخـــاب نمائـــید");
             }
-
-            dg_asnad.DataSource = Class_pelvevio.return_tbl_login_by_id_tbl_sale_mali();
         }
 
         protected override void Dispose(bool disposing)
