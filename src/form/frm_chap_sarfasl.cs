@@ -58,7 +58,7 @@ namespace Classic.form
             _tbl_tafsil = new List<tbl_tafsil>();
             _tbl_tafsil_end = new List<tbl_tafsil_end>();
 
-            // Loaded once per form opening. Selecting filters these in memory, so rows changed
+            // Loaded once per form opening, and the end rows again after each save. Selecting filters these in memory, so rows changed
             // elsewhere show up only after the form is reopened.
             _tbl_tafsil.AddRange(db.tbl_tafsil.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali));
             _tbl_tafsil_end.AddRange(db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali));
@@ -387,6 +387,7 @@ namespace Classic.form
                         // A new context is created after saving so the next reads do not come from
                         // this one's cache.
                         db = new DatabaseContext();
+                        _tbl_tafsil_end = db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
                         frm_example.message_update();
                     }
                 }
