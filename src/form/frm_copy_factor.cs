@@ -154,11 +154,12 @@ namespace Classic.form
                         decimal Find_max_id_tbl_factor = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor();
 
                         // This steps past numbers that already have a tbl_net row in this fiscal
-                        // year, whatever their type. For example, if the box says 120 and tbl_net
-                        // holds 120 and 121, the copy gets 122. The box is then updated so the
-                        // user sees the final number.
+                        // year, whatever their type, or an invoice of the target type. For
+                        // example, if the box says 120 and tbl_net holds 120 and 121, the copy
+                        // gets 122. The box is then updated so the user sees the final number.
                         decimal newnumberfactor = Convert.ToDecimal(txt_shomareh_maghsad.Text);
-                        while ((from n in db.tbl_net where n.sh_factor == newnumberfactor && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali select n).Any())
+                        while ((from n in db.tbl_net where n.sh_factor == newnumberfactor && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali select n).Any()
+                            || db.tbl_factor.Any(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && a.noe_faktor_FK == noe_factor_maghsad && a.sh_factor == newnumberfactor))
                         {
                             newnumberfactor++;
                         }
@@ -213,7 +214,7 @@ namespace Classic.form
                                 avarez_tolid = item.avarez_tolid,
                                 des_record = item.des_record,
                                 id_tbl_anbar_FK = item.id_tbl_anbar_FK,
-                                id_tbl_factor_FK = item.id_tbl_factor_FK,
+                                id_tbl_factor_FK = Add_factor.id_tbl_factor,
                                 id_tbl_faktor_item = Find_max_id_tbl_factor_item,
                                 mab_takh = item.mab_takh,
                                 nerkh = item.nerkh,
