@@ -168,8 +168,14 @@ namespace Classic.form
 
                         // Empty boxes count as 0. From 10 with an empty "to" gives the range
                         // 10..0, which adds nothing.
-                        az_sanad = (!string.IsNullOrEmpty(txt_az_sh_sanad.Text)) ? decimal.Parse(txt_az_sh_sanad.Text) : 0;
-                        ta_sanad = (!string.IsNullOrEmpty(txt_ta_sh_sanad.Text)) ? decimal.Parse(txt_ta_sh_sanad.Text) : 0;
+                        decimal az_val = 0, ta_val = 0;
+                        if ((!string.IsNullOrEmpty(txt_az_sh_sanad.Text) && !decimal.TryParse(txt_az_sh_sanad.Text, out az_val)) ||
+                            (!string.IsNullOrEmpty(txt_ta_sh_sanad.Text) && !decimal.TryParse(txt_ta_sh_sanad.Text, out ta_val)))
+                        {
+                            return true;
+                        }
+                        az_sanad = az_val;
+                        ta_sanad = ta_val;
                         var Table1 = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
                             n.noe_faktor_FK == noe_factor && n.sh_factor >= az_sanad && n.sh_factor <= ta_sanad).Select(m => m.sh_factor).Distinct().ToList();
                         if (Table1.Count > 0)
@@ -252,7 +258,11 @@ namespace Classic.form
                     {
                         decimal sh_sanad = 0;
                         // An empty box searches for invoice number 0.
-                        sh_sanad = (!string.IsNullOrEmpty(txt_entekhabi.Text)) ? decimal.Parse(txt_entekhabi.Text) : 0;
+                        if (!string.IsNullOrEmpty(txt_entekhabi.Text) && !decimal.TryParse(txt_entekhabi.Text, out sh_sanad))
+                        {
+                            txt_entekhabi.SelectAll();
+                            return true;
+                        }
                         var Table1 = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
                             n.noe_faktor_FK == noe_factor && n.sh_factor == sh_sanad).Select(m => m.sh_factor).Distinct().ToList();
                         if (Table1.Count > 0)
