@@ -536,13 +536,14 @@ namespace Classic.form
                 if (!dg.ChildRows[rowIndex].IsSelected)
                     continue;
                 decimal cod_kala = (decimal)dg.ChildRows[rowIndex].Cells["cod_kala"].Value;
+                lst_rpt_factor_by_cod_taraf_dto = new List<rpt_factor_by_cod_taraf_dto>();
 
                 var filteredItems = lst_factor_item_dto.Where(n => n.id_tbl_tafsili_Fk == cod_kala);
 
                 if (!filteredItems.Any())
                 {
                     frm_example.message_empty_data();
-                    return;
+                    continue;
                 }
 
                 foreach (var factorItemDto in filteredItems)
