@@ -71,11 +71,11 @@ namespace Classic.form
                         sh.name_ranandeh = txt_name_ranandeh.Text;
                         sh.time_kh = txt_time_kh.Text;
                         sh.time_v = txt_time_v.Text;
-                        sh.wazn_khali = decimal.Parse(txt_wazn_khali.Text);
-                        sh.wazn_por = decimal.Parse(txt_wazn_por.Text);
+                        sh.wazn_khali = Class_pelvevio.contorl_null_text(txt_wazn_khali.Text) == true ? decimal.Parse(txt_wazn_khali.Text) : 0;
+                        sh.wazn_por = Class_pelvevio.contorl_null_text(txt_wazn_por.Text) == true ? decimal.Parse(txt_wazn_por.Text) : 0;
                         // The net weight is saved as shown in its box, not recomputed here.
-                        sh.wazn_khales = decimal.Parse(txt_wazn_khales.Text);
-                        sh.nerkh = decimal.Parse(txt_nerkh.Text);
+                        sh.wazn_khales = Class_pelvevio.contorl_null_text(txt_wazn_khales.Text) == true ? decimal.Parse(txt_wazn_khales.Text) : 0;
+                        sh.nerkh = Class_pelvevio.contorl_null_text(txt_nerkh.Text) == true ? decimal.Parse(txt_nerkh.Text) : 0;
                         sh.Adress_takhlieh = txt_Adress_takhlieh.Text;
                         sh.old_factor_forosh_by_bargashti = frm_sh_factor.sh_factor_bagashti_old;
                         db.SaveChanges();
