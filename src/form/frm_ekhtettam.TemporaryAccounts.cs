@@ -92,15 +92,16 @@ namespace Classic.form
                 decimal? sarfasl_col_sood_or_ziyan = (from n in this.db.tbl_setting_soods
                                                       where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.tanzimat == 9
                                                       select n.cod_col).FirstOrDefault<decimal?>();
-                // When no setting row exists the lookup yields null, and null does not equal zero,
-                // so that case takes this branch rather than the removal branch.
-                if (!(sarfasl_col_sood_or_ziyan == decimal.Zero))
+                // When no setting row exists the lookup yields null, which is treated as zero,
+                // so that case takes the removal branch.
+                bool sabt_shod = false;
+                if (sarfasl_col_sood_or_ziyan.GetValueOrDefault() != decimal.Zero)
                 {
                     decimal moien = (from n in this.db.tbl_moien
                                      where n.id_tbl_col_fk == sarfasl_col_sood_or_ziyan && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                                      select n.id_tbl_moien).FirstOrDefault<decimal>();
-                    // When no ledger or detail account is found, the closing entries saved in the
-                    // loop stay in place, no profit-and-loss entry is added, and the grid is kept.
+                    // When no ledger or detail account is found, no profit-and-loss entry is added,
+                    // the grid is kept, and the removal branch below deletes the closing entries.
                     if (moien != decimal.Zero)
                     {
                         decimal id_tafsil_sood = (from n in this.db.tbl_tafsil
@@ -148,10 +149,11 @@ namespace Classic.form
                             }
                             // The grid is cleared only after the profit-and-loss entry is saved.
                             this.dg_mandeh_movaghat.Rows.Clear();
+                            sabt_shod = true;
                         }
                     }
                 }
-                else
+                if (!sabt_shod)
                 {
                     // This removes every entry saved in the loop, since they all carry this
                     // voucher number and fiscal year.
