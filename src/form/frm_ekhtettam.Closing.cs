@@ -104,6 +104,8 @@ namespace Classic.form
                     // Answering No returns before any row is written.
                     if (BehComponents.MessageBoxFarsi.Show("آیا اطمینان به انجام این کار را دارید ؟", "هشدار", BehComponents.MessageBoxFarsiButtons.YesNo, BehComponents.MessageBoxFarsiIcon.Warning) != DialogResult.Yes)
                     {
+                        frm_main.start_date = MemoryStartDate;
+                        id_sale_mali_ekhtettam = 0;
                         return;
                     }
 
@@ -367,7 +369,7 @@ namespace Classic.form
                                 tbl_add_rannandeh newAddRannandeh = new tbl_add_rannandeh
                                 {
                                     id_tbl_sale_mali_FK = id_sale_mali_ekhtettam,
-                                    adress = item.adress.ToString(),
+                                    adress = item.adress,
                                     cod_taraf = item.cod_taraf,
                                     mob = item.mob,
                                     name_ranandeh = item.name_ranandeh,
@@ -1610,7 +1612,7 @@ namespace Classic.form
                             // is posted with that code as its id_tbl_tafsili_FK.
                             class_report.cod_sood_or_ziyan(out cod_sood_or_ziyans);
 
-                            if (meghdar != 0)
+                            if (cod_sood_or_ziyans != 0)
                             {
                                 if (meghdar > 0)
                                 {
@@ -1664,6 +1666,8 @@ namespace Classic.form
                             {
                                 Class_pelvevio.msg_mirilor_info("لطفا با کمک تیم پشتیبانی ، در جدول تنظیمات کد سود و زیان خود را تنظیم کنید ");
                                 Class_pelvevio.msg_mirilor_info("هنگام انتقال اطلاعات خطا بوجود آمده است ");
+                                frm_main.start_date = MemoryStartDate;
+                                id_sale_mali_ekhtettam = 0;
                                 return;
 
                             }
@@ -1923,6 +1927,8 @@ namespace Classic.form
 لطفا کد مشخص شده را ابتدا در سال مالی مقصد ایجاد کنید و بعد عملیات انتقال را انجام دهید");
 
                                 Class_pelvevio.msg_mirilor_info("عملیات لغو گردید");
+                                frm_main.start_date = MemoryStartDate;
+                                id_sale_mali_ekhtettam = 0;
                                 return;
 
 
@@ -2199,7 +2205,7 @@ namespace Classic.form
                             class_report.cod_sood_or_ziyan(out cod_sood_or_ziyans);
 
 
-                            if (meghdar != 0)
+                            if (cod_sood_or_ziyans != 0)
                             {
                                 if (meghdar > 0)
                                 {
@@ -2248,8 +2254,11 @@ namespace Classic.form
                             }
                             else
                             {
+                                WaitingDialog.CloseDialog();
                                 Class_pelvevio.msg_mirilor_info("لطفا با کمک تیم پشتیبانی ، در جدول تنظیمات کد سود و زیان خود را تنظیم کنید ");
                                 Class_pelvevio.msg_mirilor_info("هنگام انتقال اطلاعات خطا بوجود آمده است ");
+                                frm_main.start_date = MemoryStartDate;
+                                id_sale_mali_ekhtettam = 0;
                                 return;
 
                             }
@@ -2277,8 +2286,8 @@ namespace Classic.form
 
 
 
-                // Puts back the start date captured before the swap. The early returns above do
-                // not reach this line.
+                // Puts back the start date captured before the swap. The early returns above put
+                // it back themselves.
                 frm_main.start_date = MemoryStartDate;
 
 
