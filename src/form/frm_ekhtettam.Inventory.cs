@@ -186,7 +186,7 @@ namespace Classic.form
                         {
                             id_tbl_factor = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor(),
                             id_tbl_tafsili_Fk = cod_sood_or_ziyan,
-                            system_cod = cod_mogodi_kala,
+                            system_cod = system_cod,
                             sh_factor = sh_factor,
                             noe_faktor_FK = noe_factor,
                             date_factor = frm_main.start_date,
