@@ -407,9 +407,10 @@ namespace Classic.form
                 return;
             }
 
-            if (string.IsNullOrEmpty(txt_sh_factor.Text) && string.IsNullOrWhiteSpace(txt_sh_factor.Text) && txt_sh_factor.Text == "0")
+            if (string.IsNullOrEmpty(txt_sh_factor.Text) || string.IsNullOrWhiteSpace(txt_sh_factor.Text) || txt_sh_factor.Text == "0")
             {
                 sh_factor = Convert.ToDecimal(find_MaxShFactor());
+                txt_sh_factor.Text = Convert.ToInt32(sh_factor).ToString();
             }
 
             //_________________________________________________________________
@@ -419,6 +420,30 @@ namespace Classic.form
             // The number in the text box is what gets saved, whether it was proposed by
             // find_MaxShFactor or typed in to reopen an earlier transfer.
             sh_factor = Convert.ToDecimal(txt_sh_factor.Text);
+
+            //  بررسی خالی نبودن عددی کالا که ان موجوداست
+            for (var w = 0; w < dg_.Rows.Count; w++)
+            {
+                // This pass only checks quantities, and it runs over all rows before any pair is
+                // added. A row with a known item and a blank or 0 quantity stops the save with the
+                // caret in that quantity cell.
+                decimal kala = 0;
+
+                kala = dg_.Rows[w].Cells["cod_kala"].Value != DBNull.Value && dg_.Rows[w].Cells["cod_kala"].Value != null &&
+                    dg_.Rows[w].Cells["cod_kala"].Value.ToString() != "0" ? Convert.ToDecimal(dg_.Rows[w].Cells["cod_kala"].Value.ToString()) : 0;
+
+                if (Class_pelvevio.vojood_darad(kala) == true)
+                {
+                    if (dg_.Rows[w].Cells["tedad"].Value == null || dg_.Rows[w].Cells["tedad"].Value == DBNull.Value || dg_.Rows[w].Cells["tedad"].Value.ToString() == "0")
+                    {
+                        dg_.Rows[w].Selected = true;
+                        dg_.CurrentCell = dg_.Rows[w].Cells["tedad"];
+                        dg_.BeginEdit(true);
+                        Class_pelvevio.rad_alert("لطفا تعدادی را وارد نمائید");
+                        return;
+                    }
+                }
+            }
 
             //حذف های مروبط به فرم انبار
 
@@ -452,30 +477,6 @@ namespace Classic.form
             }
 
             //__________________________________________________________________
-
-            //  بررسی خالی نبودن عددی کالا که ان موجوداست
-            for (var w = 0; w < dg_.Rows.Count; w++)
-            {
-                // This pass only checks quantities, and it runs over all rows before any pair is
-                // added. A row with a known item and a blank or 0 quantity stops the save with the
-                // caret in that quantity cell.
-                decimal kala = 0;
-
-                kala = dg_.Rows[w].Cells["cod_kala"].Value != DBNull.Value && dg_.Rows[w].Cells["cod_kala"].Value != null &&
-                    dg_.Rows[w].Cells["cod_kala"].Value.ToString() != "0" ? Convert.ToDecimal(dg_.Rows[w].Cells["cod_kala"].Value.ToString()) : 0;
-
-                if (Class_pelvevio.vojood_darad(kala) == true)
-                {
-                    if (dg_.Rows[w].Cells["tedad"].Value == null || dg_.Rows[w].Cells["tedad"].Value == DBNull.Value || dg_.Rows[w].Cells["tedad"].Value.ToString() == "0")
-                    {
-                        dg_.Rows[w].Selected = true;
-                        dg_.CurrentCell = dg_.Rows[w].Cells["tedad"];
-                        dg_.BeginEdit(true);
-                        Class_pelvevio.rad_alert("لطفا تعدادی را وارد نمائید");
-                        return;
-                    }
-                }
-            }
 
             //****ثبت فاکتور جدید
             for (var w = 0; w < dg_.RowCount; w++)
@@ -672,6 +673,7 @@ namespace Classic.form
             db.SaveChanges();
             frm_example.message_save();
             dt.Rows.Clear();
+            dt.Rows.Add(dt.NewRow());
             dg_.DataSource = dt;
             // Proposes the next number after a save, so 42 becomes 43. The value is not checked
             // against the database here.
@@ -747,7 +749,7 @@ namespace Classic.form
         /// </summary>
         private void کاردکسکالاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            decimal cod_kala = this.dg_.CurrentRow.Cells[0].Value != DBNull.Value && this.dg_.CurrentRow.Cells[0].Value != null ?
+            decimal cod_kala = this.dg_.CurrentRow != null && this.dg_.CurrentRow.Cells[0].Value != DBNull.Value && this.dg_.CurrentRow.Cells[0].Value != null ?
                 Convert.ToDecimal(this.dg_.CurrentRow.Cells[0].Value.ToString()) : 0;
 
             if (this.dg_.Rows.Count > 0)
@@ -790,6 +792,7 @@ namespace Classic.form
             if (MessageBoxFarsi.Show("آیا اطمینان به انجام این کار را دارید ؟", "هشدار", MessageBoxFarsiButtons.YesNo, MessageBoxFarsiIcon.Warning, MessageBoxFarsiDefaultButton.Button1) == DialogResult.Yes)
             {
                 dt.Rows.Clear();
+                dt.Rows.Add(dt.NewRow());
                 dg_.DataSource = dt;
                 dg_.AutoGenerateColumns = false;
             }
@@ -900,6 +903,7 @@ namespace Classic.form
                         {
                             cod_mabda = Convert.ToDecimal(lbl_cod_mabda.Text),
                         };
+                        anbar_mabda = cod_mabda.cod_mabda;
 
                         if (db.tbl_anbarha.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_anbar == cod_mabda.cod_mabda))
                             txt_mabda.Text = db.tbl_anbarha.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
@@ -916,6 +920,7 @@ namespace Classic.form
                         {
                             cod_maghsad = Convert.ToDecimal(lbl_cod_maghsad.Text),
                         };
+                        anbar_maghsad = cod_maghsad.cod_maghsad;
 
                         if (db.tbl_anbarha.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_anbar == cod_maghsad.cod_maghsad))
                             txt_maghsad.Text = db.tbl_anbarha.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
