@@ -64,8 +64,8 @@ namespace Classic.form
                     // An empty box counts as 0. If "from" is greater than "to", nothing is found.
                     // For example, 10 to 12 loads whichever of 10, 11 and 12 exist in the current
                     // year.
-                    az_sanad = !string.IsNullOrEmpty(this.txt_az_sh_sanad.Text) ? decimal.Parse(this.txt_az_sh_sanad.Text) : 0;
-                    ta_sanad = !string.IsNullOrEmpty(this.txt_ta_sh_sanad.Text) ? decimal.Parse(this.txt_ta_sh_sanad.Text) : 0;
+                    decimal.TryParse(this.txt_az_sh_sanad.Text, out az_sanad);
+                    decimal.TryParse(this.txt_ta_sh_sanad.Text, out ta_sanad);
 
                     // Distinct is needed because one voucher has several tbl_hesab rows. Contains
                     // at 75 keeps numbers already listed from repeating.
@@ -156,7 +156,7 @@ namespace Classic.form
                 {
                     decimal sh_sanad = 0;
                     // An empty box searches for number 0.
-                    sh_sanad = !string.IsNullOrEmpty(this.txt_entekhabi.Text) ? decimal.Parse(this.txt_entekhabi.Text) : 0;
+                    decimal.TryParse(this.txt_entekhabi.Text, out sh_sanad);
 
                     List<decimal> lst = db.tbl_hesab
                         .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_sanad)
