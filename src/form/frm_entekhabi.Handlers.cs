@@ -438,14 +438,19 @@ namespace Classic.form
         }
         /// <summary>
         /// Checks the typed invoice type against the settings table and shows its name;
-        /// decimal.Parse throws on text that is not a number.
+        /// text that is not a number is treated as an unknown type.
         /// </summary>
         private void Txt_noe_factor_Leave(object sender, EventArgs e)
         {
             if (txt_noe_factor.Text != string.Empty)
             {
                 decimal a = 0;
-                a = decimal.Parse(txt_noe_factor.Text);
+                if (!decimal.TryParse(txt_noe_factor.Text, out a))
+                {
+                    lbl.Text = string.Empty;
+                    btn_noe_factor.Focus();
+                    return;
+                }
                 List<tbl_setting> list = Class_pelvevio.select_tbl_setting(a);
                 if (list.Any())
                 {
@@ -519,7 +524,7 @@ namespace Classic.form
                             }
                             else
                             {
-                                dg.Rows.Clear();
+                                dg.DataSource = null;
                                 Class_pelvevio.msg_mirilor_info("فاقد اطلاعات");
                                 dg.Focus();
                             }
@@ -704,10 +709,10 @@ namespace Classic.form
                         // The value goes through ToString and back to double, so it uses the
                         // current culture in both directions.
                         double value = System.Convert.ToDouble(e.CellElement.Value.ToString());
-                        // Convert.ToInt64 rounds to the nearest whole number, so the difference
-                        // can be negative: for 2.7 it is 2.7 - 3 = -0.3, so the value is shown
-                        // with no decimals.
-                        double nahayi = value - System.Convert.ToInt64(value);
+                        // Math.Truncate drops the fractional part, so the difference is the
+                        // fraction itself: for 2.7 it is 2.7 - 2 = 0.7, so the value is shown
+                        // with decimals.
+                        double nahayi = value - Math.Truncate(value);
                         if (nahayi > 0)
                         {
                             e.CellElement.FormatString = "{0:N2}";
@@ -720,7 +725,7 @@ namespace Classic.form
                     if (dg.Columns[e.ColumnIndex].Name == "mablagh")
                     {
                         double value = System.Convert.ToDouble(e.CellElement.Value.ToString());
-                        double nahayi = value - System.Convert.ToInt64(value);
+                        double nahayi = value - Math.Truncate(value);
                         if (nahayi > 0)
                         {
                             e.CellElement.FormatString = "{0:N2}";
