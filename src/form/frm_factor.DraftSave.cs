@@ -115,7 +115,7 @@ namespace Classic.form
                         decimal tedad = 0;
                         decimal sum_friem = 0;
                         decimal nerkh = 0;
-                        tedad = dg_factor.Rows[i].Cells["dg_tedad"].Value != null ? decimal.Parse(dg_factor.Rows[i].Cells["dg_tedad"].Value.ToString()) : decimal.Zero;
+                        tedad = dg_factor.Rows[i].Cells["dg_tedad"].Value != null && dg_factor.Rows[i].Cells["dg_tedad"].Value != DBNull.Value ? decimal.Parse(dg_factor.Rows[i].Cells["dg_tedad"].Value.ToString()) : decimal.Zero;
                         if (tedad != decimal.Zero)
                         {
                             //در فاکتور فروش تعدادی از کالای خریداری شده توسط مشتری باز خرید شده است
@@ -536,6 +536,10 @@ namespace Classic.form
                         }
                         catch
                         {
+                            foreach (var en in db.ChangeTracker.Entries().Where(x => x.State == EntityState.Added).ToList())
+                            {
+                                en.State = EntityState.Detached;
+                            }
                             var sh_factor4 = txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
                             var vvv = db.tbl_factor
                                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
