@@ -408,9 +408,9 @@ namespace Classic.form
                 {
                     this.txt_darsad_maliyat.Text = "0";
                 }
-                // The new tax adds the percentage of CalculateAll() to the tax already in the
-                // field, e.g. 1000 at 9% adds 90; leaving the field again adds it once more.
-                maliyat = (decimal.Parse(this.txt_maliyat.Text) + (this.CalculateAll() * decimal.Parse(this.txt_darsad_maliyat.Text) / 100));
+                // The new tax is the percentage of CalculateAll(), e.g. 1000 at 9% gives 90;
+                // leaving the field again gives the same value.
+                maliyat = (this.CalculateAll() * decimal.Parse(this.txt_darsad_maliyat.Text) / 100);
             }
             else
             {
