@@ -81,7 +81,7 @@ namespace Classic.form
                 {
                     if (anbar_firstFactor)
                     {
-                        lbl_mandeh_by_anbar.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala_seleted_by_anbar(id, (decimal)id_anbar));
+                        lbl_mandeh_by_anbar.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala_seleted_by_anbar(cod_kala, (decimal)id_anbar));
                     }
                     else
                     {
@@ -90,7 +90,7 @@ namespace Classic.form
                         decimal anbar_fk = dg_factor.Rows[dg_factor.CurrentRow.Index].Cells["dg_id_anbar_fk"].Value != DBNull.Value && dg_factor.Rows[dg_factor.CurrentRow.Index].Cells["dg_id_anbar_fk"].Value != null ? Convert.ToDecimal(dg_factor.Rows[dg_factor.CurrentRow.Index].Cells["dg_id_anbar_fk"].Value.ToString()) : 0;
                         if (anbar_fk != decimal.Zero)
                         {
-                            lbl_mandeh_by_anbar.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala_seleted_by_anbar(id, anbar_fk));
+                            lbl_mandeh_by_anbar.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala_seleted_by_anbar(cod_kala, anbar_fk));
                         }
                         else
                         {
@@ -139,8 +139,8 @@ namespace Classic.form
 
                 lbl_zirvahed.Text = Class_pelvevio.select_zirvahed(id).ToString();
                 // This overwrites the value set on the line above, so the shown sub-unit comes
-                // from the item record; a null zirvahed throws here.
-                lbl_zirvahed.Text = Class_pelvevio.select_tbl_tafsili_end_by_id(id).zirvahed.Value.ToString();
+                // from the item record; a null zirvahed keeps the value set above.
+                lbl_zirvahed.Text = Class_pelvevio.select_tbl_tafsili_end_by_id(id).zirvahed?.ToString() ?? lbl_zirvahed.Text;
                 cal_mu();
             }
         }
