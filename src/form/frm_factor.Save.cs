@@ -1729,9 +1729,9 @@ namespace Classic.form
                                     }
                                     else
                                     {
-                                        bed = 0;
-                                        _bed = _forosh1;
-                                        _bes = 0;
+                                        bed = _forosh1;
+                                        _bed = 0;
+                                        _bes = _forosh1;
                                     }
                                 }
                                 else
@@ -2125,14 +2125,14 @@ namespace Classic.form
 
                                     temp_outPut = "_in6";
 
-                                    // Sums des_record over items whose text is exactly ",".
+                                    // Sums avarez_tolid over the items in this batch.
                                     var mjav =
                                         data_factor.FactorItems.Any(
-                                            n => n.des_record == ",")
+                                            n => n.avarez_tolid != null)
                                             ?
                                           (data_factor.FactorItems.Where(
-                                            n => n.des_record == "," )
-                                            .Sum(n => Convert.ToDecimal(n.des_record)))
+                                            n => n.avarez_tolid != null )
+                                            .Sum(n => n.avarez_tolid.Value))
                                             : 0;
 
                                     _forosh1 = mjav; 
@@ -2400,8 +2400,9 @@ namespace Classic.form
                                 }
                                 else
                                 {
-                                    ChangeID_Yekta_hesab(c.ToList());
-                                    db.tbl_hesab.AddRange(c);
+                                    var hesab_grouped = c.ToList();
+                                    ChangeID_Yekta_hesab(hesab_grouped);
+                                    db.tbl_hesab.AddRange(hesab_grouped);
                                 }
                             }
 
