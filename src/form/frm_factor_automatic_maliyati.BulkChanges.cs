@@ -18,7 +18,7 @@ namespace Classic.form
             // The default button is No, so pressing Enter cancels the renumbering.
             if (MessageBoxFarsi.Show(" و آیا تاریخ را ثبت کرده اید  ، آیا اطمینان به انجام این کار را دارید ؟", "هشدار", MessageBoxFarsiButtons.YesNo, MessageBoxFarsiIcon.Question, MessageBoxFarsiDefaultButton.Button2) == DialogResult.Yes)
             {
-                List<tbl_factor> s = db.tbl_factor.Where(n => n.noe_faktor_FK == 21).ToList();
+                List<tbl_factor> s = db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == 21).ToList();
                 if (s.Count > 0)
                 {
                     // Dates are compared as strings, so this is date order only when every date
