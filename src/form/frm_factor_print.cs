@@ -41,12 +41,8 @@ namespace Classic.form
             dg_.AutoGenerateColumns = false;
             // Only settings of the fiscal year chosen at login are listed.
             var q1 = db.tbl_factor_print.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
-            // When the year has no settings the grid keeps its previous rows rather than going
-            // empty.
-            if (q1.Count != 0)
-            {
-                dg_.DataSource = q1;
-            }
+            // When the year has no settings the grid is emptied.
+            dg_.DataSource = q1;
         }
         private void frm_factor_print_Load(object sender, EventArgs e)
         {
@@ -69,12 +65,12 @@ namespace Classic.form
             string shomare_chap_f = "";
             // The heading prefers the invoice print number and falls back to the report print
             // number when that cell is null or empty.
-            shomare_chap_f = dg_.CurrentRow.Cells["shomare_chap_factor"].Value == null || dg_.CurrentRow.Cells["shomare_chap_factor"].Value.ToString() == "" ?  dg_.CurrentRow.Cells["shomarehgozaresh"].Value.ToString() :  dg_.CurrentRow.Cells["shomare_chap_factor"].Value.ToString();
+            shomare_chap_f = dg_.CurrentRow == null ? "" : Convert.ToString(dg_.CurrentRow.Cells["shomare_chap_factor"].Value) == "" ?  Convert.ToString(dg_.CurrentRow.Cells["shomarehgozaresh"].Value) :  Convert.ToString(dg_.CurrentRow.Cells["shomare_chap_factor"].Value);
             frm_add_factor_print.header = "اصلاحییه " +  shomare_chap_f;
             frm_add_factor_print.is_edit = true;
             // Settings are passed to the editor through static fields, so header, is_edit and id
             // must all be set before the editor is opened.
-            frm_add_factor_print.id = dg_.CurrentRow.Cells["id"].Value != null ? int.Parse(dg_.CurrentRow.Cells["id"].Value.ToString()) : 0;
+            frm_add_factor_print.id = dg_.CurrentRow != null && dg_.CurrentRow.Cells["id"].Value != null ? int.Parse(dg_.CurrentRow.Cells["id"].Value.ToString()) : 0;
             if (frm_add_factor_print.id != 0)
             {
                 new frm_add_factor_print().ShowDialog();
@@ -92,7 +88,7 @@ namespace Classic.form
         private void _btn_delete_Click(object sender, EventArgs e)
         {
             // A missing id is taken as 0, which skips the confirmation and the delete.
-            frm_add_factor_print.id = dg_.CurrentRow.Cells["id"].Value != null ? int.Parse(dg_.CurrentRow.Cells["id"].Value.ToString()) : 0;
+            frm_add_factor_print.id = dg_.CurrentRow != null && dg_.CurrentRow.Cells["id"].Value != null ? int.Parse(dg_.CurrentRow.Cells["id"].Value.ToString()) : 0;
             if (frm_add_factor_print.id != 0)
             {
                 if (BehComponents.MessageBoxFarsi.Show("آیا مطمئن به حــذف این رکورد میباشید ؟",
