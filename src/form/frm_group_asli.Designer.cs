@@ -206,7 +206,7 @@ namespace Classic.form
             gridViewTextBoxColumn2.Name = "name";
             gridViewTextBoxColumn2.Width = 155;
             gridViewTextBoxColumn3.EnableExpressionEditor = false;
-            gridViewTextBoxColumn3.FieldName = "name_group_asli";
+            gridViewTextBoxColumn3.FieldName = "cod_group_asli";
             gridViewTextBoxColumn3.HeaderText = "کد گروه اصلی";
             gridViewTextBoxColumn3.IsVisible = false;
             gridViewTextBoxColumn3.Name = "cod_group_asli";
