@@ -100,11 +100,20 @@ namespace Classic.form
                     }
                     else
                     {
-                        // The row is found again by the code in the grid's current row, not by
-                        // `id`. The main-grid selection must stay on the edited row until save.
+                        // The row is found again by `id`, which was stored when editing started.
                         decimal selected = dg_group_asli.CurrentRow.Cells[0].Value != null ? decimal.Parse(dg_group_asli.CurrentRow.Cells[0].Value.ToString()) : 0;
-                        tbl_group_asli query = db.group_asli.Where(n => n.cod == selected).FirstOrDefault();
-                        query.cod = decimal.Parse(txt_cod_group_asli.Text);
+                        tbl_group_asli query = db.group_asli.Where(n => n.id_tbl_group_asli == id).FirstOrDefault();
+                        decimal old_cod = query.cod;
+                        decimal new_cod = decimal.Parse(txt_cod_group_asli.Text);
+                        foreach (tbl_tafkik_group faree in db.tbl_tafkik_group.Where(g => g.cod == old_cod).Where(g => g.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList())
+                        {
+                            faree.cod = new_cod;
+                        }
+                        foreach (tbl_tafsil_end kala in db.tbl_tafsil_end.Where(g => g.id_group_asli == old_cod).Where(g => g.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList())
+                        {
+                            kala.id_group_asli = new_cod;
+                        }
+                        query.cod = new_cod;
                         query.name = txt_name_group_asli.Text;
                         db.SaveChanges();
                         frm_example.message_update();
@@ -136,7 +145,7 @@ namespace Classic.form
                 if (Class_pelvevio.msg_mirilor_warning("آیا میخواهید سرفصل انتخاب شده از سیستم پاک شود ؟", true) == true)
                 {
                     decimal selected = dg_group_asli.CurrentRow.Cells[0].Value != null ? decimal.Parse(dg_group_asli.CurrentRow.Cells[0].Value.ToString()) : 0;
-                    List<tbl_group_asli> query = db.group_asli.Where(n => n.cod == selected).ToList();
+                    List<tbl_group_asli> query = db.group_asli.Where(n => n.cod == selected).Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
                     foreach (tbl_group_asli tbl_group_asli in query)
                     {
                         db.group_asli.Remove(tbl_group_asli);
@@ -156,7 +165,7 @@ namespace Classic.form
         private void _btn_edit_Click(object sender, EventArgs e)
         {
             decimal selected = dg_group_asli.CurrentRow.Cells[0].Value != null ? decimal.Parse(dg_group_asli.CurrentRow.Cells[0].Value.ToString()) : 0;
-            tbl_group_asli query = db.group_asli.Where(n => n.cod == selected).FirstOrDefault();
+            tbl_group_asli query = db.group_asli.Where(n => n.cod == selected).Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).FirstOrDefault();
             id = query.id_tbl_group_asli;
             txt_cod_group_asli.Text = query.cod.ToString();
             txt_name_group_asli.Text = query.name;
@@ -207,9 +216,14 @@ namespace Classic.form
             List<dynamic> query = db.tbl_tafkik_group.Join(db.group_asli, t => t.cod, g => g.cod, (t, g) => new { t, g })
                 .Where(t => t.t.cod == cod_asli)
                 .Where(t => t.t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                .Select(t => new { id_tbl_tafkiki_group = t.t.id_tbl_tafkiki_group, name = t.t.name, name_group_asli = t.g.name }).ToList<dynamic>();
-            // On an empty result the grid keeps whatever it showed before.
+                .Where(t => t.g.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
+                .Select(t => new { id_tbl_tafkiki_group = t.t.id_tbl_tafkiki_group, name = t.t.name, cod_group_asli = t.g.cod, name_group_asli = t.g.name }).ToList<dynamic>();
+            // An empty result clears the grid.
             if (query.Count != 0)
+            {
+                dg_group_faree.DataSource = query;
+            }
+            else
             {
                 dg_group_faree.DataSource = query;
             }
@@ -270,12 +284,11 @@ namespace Classic.form
         }
         private void btn_delete_faree_Click(object sender, EventArgs e)
         {
-            if (dg_group_asli.SelectedRows != null)
+            if (dg_group_faree.CurrentRow != null)
             {
                 if (Class_pelvevio.msg_mirilor_warning("آیا میخواهید سرفصل انتخاب شده از سیستم پاک شود ؟", true) == true)
                 {
-                    // Reads the sub-grid's current row, though the check above tests the main
-                    // grid's selection.
+                    // Reads the sub-grid's current row, which the check above tests.
                     decimal selected_id_faree = dg_group_faree.CurrentRow.Cells[0].Value != null ? decimal.Parse(dg_group_faree.CurrentRow.Cells[0].Value.ToString()) : 0;
                     cod_asli = dg_group_asli.CurrentRow.Cells[0].Value != null ? decimal.Parse(dg_group_asli.CurrentRow.Cells[0].Value.ToString()) : 0;
                     List<tbl_tafkik_group> query = db.tbl_tafkik_group.Where(n => n.id_tbl_tafkiki_group == selected_id_faree).Where(n => n.cod == cod_asli).Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
