@@ -151,7 +151,7 @@ namespace Classic.form
                              };
 
 
-                var aa1 = query2.Distinct().ToList();
+                var aa1 = query2.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
                 if (aa1.Count > 0)
 
                 {
@@ -196,7 +196,7 @@ namespace Classic.form
                                  id_group_asli = a.id_group_asli,
                              };
 
-                var aa2 = query1.Distinct().ToList();
+                var aa2 = query1.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
                 if (aa2.Count > 0)
 
                 {
@@ -245,6 +245,8 @@ namespace Classic.form
                 Class_pelvevio.msg_mirilor_info("لطفا گروه مربوطه مشخص شود");
                 return;
             }
+            if (_group == null)
+                return;
             // Walks a copy of _group so items can be removed inside the loop. Index b follows the
             // grid rows, which relies on row order equalling list order.
             if (_group.Count > 0)
@@ -402,7 +404,7 @@ namespace Classic.form
             }
             else
             {
-                if (_group2.Count > 0)
+                if (_group2 != null && _group2.Count > 0)
                 {
                     bool bbb = false;
                     // Stops at the first ticked row. With none ticked, the user is warned and
@@ -449,6 +451,7 @@ namespace Classic.form
                         dg_ba_group.Rows.Clear();
                         foreach (var item in _group2)
                         {
+                            item.entekhab = false;
                             dg_ba_group.Rows.Add(item.id_tbl_tafsil, item.name, item.entekhab);
 
                         }
