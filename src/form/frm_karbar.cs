@@ -82,8 +82,8 @@ namespace Classic.form
 
             else
             {
-                rowindex = dg_karbaran.CurrentRow.Cells["username"] != null ? int.Parse(dg_karbaran.CurrentRow.Cells["username"].RowIndex.ToString()) : 0;
-                if (rowindex != 0)
+                rowindex = dg_karbaran.CurrentRow.Cells["username"] != null ? int.Parse(dg_karbaran.CurrentRow.Cells["username"].RowIndex.ToString()) : -1;
+                if (rowindex >= 0)
                 {
                     string nam = (dg_karbaran.CurrentRow.Cells["username"].Value.ToString());
 
