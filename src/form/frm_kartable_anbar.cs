@@ -174,7 +174,7 @@ namespace Classic.form
                     name_kala = res.Select(x => x.name_kala).FirstOrDefault(),
                     shenaseh= res.Select(x=>x.shenaseh).FirstOrDefault(),
                     akharin_kharid = (this.chk_AkharinNerkh.Checked ? class_report.mandeh_akharin_harcod(res.Key) : 0) ,
-                    barcode = res.Select(x => x.barcode.Value).FirstOrDefault(),
+                    barcode = res.Select(x => x.barcode.GetValueOrDefault()).FirstOrDefault(),
                     grouh = res.Select(x => x.grouh).FirstOrDefault(),
                     fani = res.Select(x => x.fani).FirstOrDefault(),
                     sefaresh = res.Select(x => x.sefaresh).FirstOrDefault(),
@@ -309,6 +309,14 @@ namespace Classic.form
                                     a.name = name_kala;
                                 }
                                 db.SaveChanges();
+                                if (a != null)
+                                {
+                                    var cached = this.lst_tafsil.FirstOrDefault(n => n.id_tbl_tafsil == cod_sarfasl);
+                                    if (cached != null)
+                                    {
+                                        cached.name = name_kala;
+                                    }
+                                }
                             }
                         }
                     }
@@ -466,7 +474,7 @@ namespace Classic.form
                                     // The amount is the base price plus its base percentage. For
                                     // example, a base of 1000 with a darsad_Payeh of 20 gives 200
                                     // + 1000 = 1200. On increase, a khordeh of 5000 becomes 6200.
-                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.Value) / 100;
+                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 }
                                 chek = one_percent;
                                 // The last purchase price is 0 unless the last-price checkbox was
@@ -502,9 +510,9 @@ namespace Classic.form
                                 // The daily price is the base here, and the same rule applies as
                                 // with the last purchase price: base plus its percentage, added or
                                 // subtracted.
-                                decimal one_percent = item.price_ruz == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.Value) / 100;
+                                decimal one_percent = item.price_ruz.GetValueOrDefault() == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 chek = one_percent;
-                                chek += item.price_ruz.Value;
+                                chek += item.price_ruz.GetValueOrDefault();
                                 if (!string.IsNullOrWhiteSpace(txt_gerd.Text))
                                 {
                                     chek = Class_pelvevio.round_number(chek, int.Parse(txt_gerd.Text));
@@ -535,7 +543,7 @@ namespace Classic.form
                             {
                                 decimal one_percent;
                                 {
-                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.Value) / 100;
+                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 }
                                 chek = one_percent;
                                 chek += item.akharin_kharid;
@@ -565,9 +573,9 @@ namespace Classic.form
                         {
                             foreach (class_report.rpt_kartable_anbar item in rpt_Kartable_anbar)
                             {
-                                decimal one_percent = item.price_ruz == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.Value) / 100;
+                                decimal one_percent = item.price_ruz.GetValueOrDefault() == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 chek = one_percent;
-                                chek += item.price_ruz.Value;
+                                chek += item.price_ruz.GetValueOrDefault();
                                 if (!string.IsNullOrWhiteSpace(txt_gerd.Text))
                                 {
                                     chek = Class_pelvevio.round_number(chek, int.Parse(txt_gerd.Text));
@@ -602,7 +610,7 @@ namespace Classic.form
                             {
                                 decimal one_percent;
                                 {
-                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.Value) / 100;
+                                    one_percent = item.akharin_kharid == 0 ? 0 : (item.akharin_kharid * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 }
                                 chek = one_percent;
                                 chek += item.akharin_kharid;
@@ -633,9 +641,9 @@ namespace Classic.form
                         {
                             foreach (class_report.rpt_kartable_anbar item in rpt_Kartable_anbar)
                             {
-                                decimal one_percent = item.price_ruz == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.Value) / 100;
+                                decimal one_percent = item.price_ruz.GetValueOrDefault() == 0 ? 0 : (item.price_ruz.Value * item.darsad_Payeh.GetValueOrDefault()) / 100;
                                 chek = one_percent;
-                                chek += item.price_ruz.Value;
+                                chek += item.price_ruz.GetValueOrDefault();
                                 if (!string.IsNullOrWhiteSpace(txt_gerd.Text))
                                 {
                                     chek = Class_pelvevio.round_number(chek, int.Parse(txt_gerd.Text));
