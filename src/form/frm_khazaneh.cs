@@ -82,10 +82,10 @@ namespace Classic.form
             txt_shomareh_check.Focus();
             txt_shomareh_check.SelectAll();
 
-            // Min and Max are separate queries over a non-nullable column, so the current year
-            // needs at least one tbl_cod_asnad row.
-            decimal minTafsilMali = db.tbl_cod_asnad.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => t.id_tbl_tafsil_FK).Min();
-            decimal maxTafsilMali = db.tbl_cod_asnad.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => t.id_tbl_tafsil_FK).Max();
+            // Min and Max are separate queries, and a year with no tbl_cod_asnad rows
+            // gives zero for both.
+            decimal minTafsilMali = db.tbl_cod_asnad.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => (decimal?)t.id_tbl_tafsil_FK).Min() ?? 0;
+            decimal maxTafsilMali = db.tbl_cod_asnad.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => (decimal?)t.id_tbl_tafsil_FK).Max() ?? 0;
 
             if (minTafsilMali != 0)
             {
