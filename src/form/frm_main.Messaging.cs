@@ -51,7 +51,7 @@ namespace Classic.form
             await _bus.SubscribeWithAck<RabbitOnlineDto>("Mirilor.Exchange", frm_login.CurrentUserId, async (message, deliveryTag) =>
             {
                 // Only messages with an empty TypeMessage are shown. Any other type is nacked with
-                // requeue set to true.
+                // requeue set to false.
                 if (string.IsNullOrWhiteSpace(message.TypeMessage))
                 {
                     //مدل پیام
@@ -59,7 +59,7 @@ namespace Classic.form
                 }
                 else
                 {
-                    await _bus.Nack(deliveryTag, true);
+                    await _bus.Nack(deliveryTag, false);
                 }
             });
         }
