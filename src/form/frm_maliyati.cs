@@ -55,8 +55,8 @@ namespace Classic.form
                     decimal ta_sh_sanad;
                     az_sh_sanad = 0;
                     ta_sh_sanad = 0;
-                    az_sh_sanad = !string.IsNullOrEmpty(txt_az_sh_sanad.Text) ? decimal.Parse(txt_az_sh_sanad.Text) : 0;
-                    ta_sh_sanad = !string.IsNullOrEmpty(txt_ta_sh_sanad.Text) ? decimal.Parse(txt_ta_sh_sanad.Text) : 0;
+                    decimal.TryParse(txt_az_sh_sanad.Text, out az_sh_sanad);
+                    decimal.TryParse(txt_ta_sh_sanad.Text, out ta_sh_sanad);
                     // An empty box parses as 0 and counts as no bound; with from 5 and to empty,
                     // only vouchers 5 and up stay in the list.
                     if (az_sh_sanad != 0 && ta_sh_sanad != 0)
@@ -81,7 +81,7 @@ namespace Classic.form
                         Class_pelvevio.rad_alert("لطفا تا شماره سند را پر کنید یا نوع حذف اسناد را تغییر دهید");
                         return;
                     }
-                    delete_data(list, name_sale_mali_enteghsli);
+                    delete_data(list, name_sale_mali_enteghsli, " AND (@az = 0 OR sh_sanad >= @az) AND (@ta = 0 OR sh_sanad <= @ta)", az_sh_sanad, ta_sh_sanad);
                 }
                 else if (rd_bazeh.Checked == true)
                 {
@@ -90,15 +90,20 @@ namespace Classic.form
                     // "1402/11/01"; a shorter form such as "1402/3/5" would fall out of order.
                     list = list.Where(a => string.Compare(a.date_sanad, txt_az_sh_sanad.Text) >= 0 &&
                                   string.Compare(a.date_sanad, txt_ta_sh_sanad.Text) <= 0).Distinct().ToList();
-                    delete_data(list, name_sale_mali_enteghsli);
+                    delete_data(list, name_sale_mali_enteghsli, " AND date_sanad >= @az AND date_sanad <= @ta", txt_az_sh_sanad.Text, txt_ta_sh_sanad.Text);
                 }
                 else if (rd_selected.Checked == true)
                 {
                     // This mode reads only txt_az_sh_sanad, since Rd_selected_CheckedChanged hides
                     // txt_ta_sh_sanad.
-                    decimal sh_sanad = decimal.Parse(txt_az_sh_sanad.Text);
+                    decimal sh_sanad;
+                    if (!decimal.TryParse(txt_az_sh_sanad.Text, out sh_sanad))
+                    {
+                        Class_pelvevio.rad_alert("لطفا از شماره سند را پر کنید یا نوع حذف اسناد را تغییر دهید");
+                        return;
+                    }
                     list = list.Where(n => n.sh_sanad == sh_sanad).ToList();
-                    delete_data(list, name_sale_mali_enteghsli);
+                    delete_data(list, name_sale_mali_enteghsli, " AND sh_sanad = @az", sh_sanad, sh_sanad);
                 }
             }
             else
@@ -108,10 +113,11 @@ namespace Classic.form
         }
 
         /// <summary>
-        /// Deletes the vouchers of the fiscal year taken from the first row of q and replays
-        /// progress; q must not be empty, or nothing happens.
+        /// Deletes the vouchers of the fiscal year taken from the first row of q that pass filter
+        /// (the mode's condition on @az and @ta, as q was narrowed), and replays progress; q must
+        /// not be empty, or nothing happens.
         /// </summary>
-        private void delete_data(List<tbl_hesab> q, string name_sale_mali_enteghsli)
+        private void delete_data(List<tbl_hesab> q, string name_sale_mali_enteghsli, string filter = "", object az = null, object ta = null)
         {
             // Raw ADO.NET on EF's connection string sends the count and delete straight to SQL,
             // without loading the rows through the context.
@@ -131,10 +137,12 @@ namespace Classic.form
 
                 // محاسبه تعداد کل رکوردهای حذف شده
                 using (var countCommand = new System.Data.SqlClient.SqlCommand(
-                    "SELECT COUNT(*) FROM tbl_hesab WHERE id_tbl_sale_mali_FK = @id",
+                    "SELECT COUNT(*) FROM tbl_hesab WHERE id_tbl_sale_mali_FK = @id" + filter,
                     connection))
                 {
                     countCommand.Parameters.AddWithValue("@id", id_tbl_sale_mali_FK);
+                    countCommand.Parameters.AddWithValue("@az", az ?? 0);
+                    countCommand.Parameters.AddWithValue("@ta", ta ?? 0);
                      total_count = (int)countCommand.ExecuteScalar();
                 }
 
@@ -153,10 +161,12 @@ namespace Classic.form
                 prog.Maximum = total_count;
                 // شروع عملیات حذف
                 using (var command = new System.Data.SqlClient.SqlCommand(
-                    "DELETE FROM tbl_hesab WHERE id_tbl_sale_mali_FK = @id",
+                    "DELETE FROM tbl_hesab WHERE id_tbl_sale_mali_FK = @id" + filter,
                     connection))
                 {
                     command.Parameters.AddWithValue("@id", id_tbl_sale_mali_FK);
+                    command.Parameters.AddWithValue("@az", az ?? 0);
+                    command.Parameters.AddWithValue("@ta", ta ?? 0);
                     int totalRows = command.ExecuteNonQuery();
 
                     int chunkSize = 1000;
