@@ -49,12 +49,12 @@ namespace Classic.form
         /// </summary>
         private bool tala_daste_do_isExist()
         {
-            if (cmn_noet_ala.SelectedText.Contains("طلای نو "))
+            if (cmn_noet_ala.Text.Contains("طلای نو"))
             {
                 tala_dastedo = false;
                 return false;
             }
-            else if (cmn_noet_ala.SelectedText.Contains("طلای دست دو"))
+            else if (cmn_noet_ala.Text.Contains("طلای دست دو"))
             {
                 tala_dastedo = true;
                 return true;
