@@ -82,9 +82,9 @@ namespace Classic.form
                 var tafsilab_nerkh = db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id).Where(a=>a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                     .Select(a => new
                     {
-                        price_khordeh = (a.price_khordeh != 0 ? a.price_khordeh.Value : 0),
-                        price_omdeh = (a.price_omdeh != 0 ? a.price_omdeh.Value : 0),
-                        price_pakhsh = (a.price_pakhsh != 0 ? a.price_pakhsh.Value : 0),
+                        price_khordeh = (a.price_khordeh != null ? a.price_khordeh.Value : 0),
+                        price_omdeh = (a.price_omdeh != null ? a.price_omdeh.Value : 0),
+                        price_pakhsh = (a.price_pakhsh != null ? a.price_pakhsh.Value : 0),
                     }).FirstOrDefault();
                 // With no price row for this fiscal year lstnerkh stays empty, so Enter yields 0.
                 if (tafsilab_nerkh != null)
@@ -143,7 +143,8 @@ namespace Classic.form
         private void listBox1_SelectedValueChanged(object sender, EventArgs e)
         {
             // Mirrors the selection so the label and its price stay on the same row.
-            lstnerkh.SelectedIndex = listBox1.SelectedIndex;
+            if (listBox1.SelectedIndex < lstnerkh.Items.Count)
+                lstnerkh.SelectedIndex = listBox1.SelectedIndex;
         }
 
         private void lstnerkh_SelectedValueChanged(object sender, EventArgs e)
