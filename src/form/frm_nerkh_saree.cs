@@ -133,10 +133,10 @@ namespace Classic.form
             var NewBarcod = txt_barcod.Text != string.Empty ? decimal.Parse(txt_barcod.Text) : 0;
             // Compares against the barcode stored for this item. A null stored barcode counts as
             // 0.
-            var NewBarcodFind = db.tbl_tafsil_end.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && a.id_tbl_tafsil_FK == id).FirstOrDefault().barcode ?? 0;
+            var NewBarcodFind = db.tbl_tafsil_end.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && a.id_tbl_tafsil_FK == id).Select(a => a.barcode).FirstOrDefault() ?? 0;
             // The duplicate lookup runs only when the entered barcode differs from the stored one
-            // and the stored one is nonzero.
-            if (NewBarcod != NewBarcodFind && NewBarcodFind != 0)
+            // and the entered one is nonzero.
+            if (NewBarcod != NewBarcodFind && NewBarcod != 0)
             {
                 if (Class_pelvevio.barcod_is_exist(NewBarcod))
                 {
@@ -166,6 +166,11 @@ namespace Classic.form
             var id = Class_pelvevio.contorl_null_text(txt_cod_sarfasl.Text) ? Decimal.Parse(txt_cod_sarfasl.Text.Trim()) : 0;
 
             var row = db.tbl_tafsil_end.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.id_tbl_tafsil_FK == id).FirstOrDefault();
+            if (row == null)
+            {
+                Class_pelvevio.msg_mirilor_info("ردیابی خطا را بزنید\nدرست کردن زیر واحد کالا بصورت پیشفرض یک شود");
+                return;
+            }
             // An empty numeric field is stored as 0, which loads back as "0".
             row.barcode = txt_barcod.Text != string.Empty ? decimal.Parse(txt_barcod.Text) : 0;
             row.price_khordeh = txt_nerkh_khordeh.Text != string.Empty ? decimal.Parse(txt_nerkh_khordeh.Text) : 0;
