@@ -47,6 +47,10 @@ namespace Classic.form
 
         void Txt_cod_Leave(object sender, EventArgs e)
         {
+            if (string.IsNullOrWhiteSpace(txt_cod.Text))
+            {
+                return;
+            }
             cod = decimal.Parse(txt_cod.Text.Trim());
             // Codes are unique only within the current fiscal year, so every lookup filters on
             // frm_login.id_tbl_sale_mali as well as the code.
@@ -128,6 +132,11 @@ namespace Classic.form
 
         private void _btn_delete_Click(object sender, EventArgs e)
         {
+            if (Class_pelvevio.contorl_null_text(txt_cod.Text) == false)
+            {
+                txt_cod.Focus();
+                return;
+            }
             cod = decimal.Parse(txt_cod.Text.Trim());
             var exist = db.tbl_noe_khodro.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.cod == cod).FirstOrDefault();
             if (exist != null)
