@@ -110,8 +110,11 @@ namespace Classic.form
                             ____adad = new decimal();
                             ____adad = ____id;
                             var ___ = Class_pelvevio.search_filtering_by_adad(____adad, true).FirstOrDefault();
-                            dg_["cod_kala", dg_.CurrentRow.Index].Value = ___.id_tbl_tafsil.Value.ToString();
-                            dg_["name_kala", dg_.CurrentRow.Index].Value = ___.name;
+                            if (___ != null)
+                            {
+                                dg_["cod_kala", dg_.CurrentRow.Index].Value = ___.id_tbl_tafsil.Value.ToString();
+                                dg_["name_kala", dg_.CurrentRow.Index].Value = ___.name;
+                            }
                         }
                         // Two tabs move the editor from the code column, over the read-only name
                         // column, to the quantity column.
@@ -203,11 +206,13 @@ namespace Classic.form
 
                     if (is_edit)
                     {
+                        using (var ___tx = db.Database.BeginTransaction())
+                        {
                         foreach (var ___ in _kala_part)
                         {
                             db.tbl_part.Remove(___);
-                            // Each removal is committed on its own. If a later step fails, the
-                            // earlier removals stay saved.
+                            // Each removal is saved inside the transaction. If a later step fails,
+                            // the earlier removals are rolled back.
                             db.SaveChanges();
                         }
 
@@ -239,6 +244,8 @@ namespace Classic.form
                                     db.SaveChanges();
                                 }
                             }
+                        }
+                        ___tx.Commit();
                         }
 
                         frm_example.message_update();
@@ -323,8 +330,11 @@ namespace Classic.form
                 Frm_Search.mahdodeh_anbar = false;
                 //masraf
 
-                txt_cod_kala.Text = __.id_tbl_tafsil.Value.ToString();
-                lbl_mahsool.Text = __.name;
+                if (__ != null)
+                {
+                    txt_cod_kala.Text = __.id_tbl_tafsil.Value.ToString();
+                    lbl_mahsool.Text = __.name;
+                }
             }
             cod_mahsool = Convert.ToDecimal(txt_cod_kala.Text.Trim());
             if (!Class_pelvevio.vojood_darad(cod_mahsool)) { Class_pelvevio.msg_mirilor_info("لطفا کد مربوطه را مشخص نمائید"); txt_cod_kala.Focus(); }
@@ -370,6 +380,7 @@ namespace Classic.form
                         };
                         part_.Add(__part);
                     }
+                    part_.Add(new tbl_part_list_Dto(0));
 
                     dg_.DataSource = part_;
                 }
