@@ -63,9 +63,9 @@ namespace Classic.form
                         if (query12.ToList().Count > 1)
                         {
                             WaitingDialog.ShowDialog("در حالت بهینه سازی و اصلاح سرفصل " + deleted.id_tbl_tafsil_FK.ToString());
-                            // This covers every row with this code in the current year, so all
-                            // copies are removed, not only the extras.
-                            foreach (var cod_del in query12.ToList())
+                            // The first row with this code in the current year is kept and only
+                            // the extras are removed.
+                            foreach (var cod_del in query12.ToList().Skip(1))
                             {
                                 var em = db.tbl_tafsil_end.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == cod_del);
                                 if (em != null)
