@@ -305,8 +305,8 @@ namespace Classic.form
 
 
                                                                 // Saves only when a counter entry was found.
-                                                                // Otherwise the item and credit changes stay pending
-                                                                // until a later save in the same context.
+                                                                // Otherwise the item and credit changes are undone
+                                                                // in this context.
                                                                 db.SaveChanges();
 
 
@@ -318,6 +318,12 @@ namespace Classic.form
 
 
 
+
+                                                            else
+                                                            {
+                                                                db.Entry(updateRecordtbl_hesab_Mavad).Reload();
+                                                                db.Entry(factoritem).State = EntityState.Detached;
+                                                            }
 
                                                             // CloseDialog is called twice around Refresh. The
                                                             // dialog is also shown once per changed item.
@@ -475,8 +481,13 @@ namespace Classic.form
                                                                 .Where(a => a.id_tbl_faktor_item_FK == null)
                                                                 .SingleOrDefault();
 
-                                                            // Without an expense row nothing is saved or
-                                                            // counted, and the waiting dialog is left open.
+                                                            // Without an expense row the item change is undone
+                                                            // and nothing is saved or counted.
+                                                            if (updateRecordtbl_hesab_Masraf == null)
+                                                            {
+                                                                db.Entry(updateRecordtbl_hesab_Kala).Reload();
+                                                                WaitingDialog.CloseDialog();
+                                                            }
                                                             if (updateRecordtbl_hesab_Masraf != null)
                                                             {
 
@@ -639,6 +650,11 @@ namespace Classic.form
                                                                 .Where(a => a.id_tbl_faktor_item_FK == null)
                                                                 .SingleOrDefault();
 
+                                                            if (updateRecordtbl_hesab_Masraf == null)
+                                                            {
+                                                                db.Entry(updateRecordtbl_hesab_Kala).Reload();
+                                                                WaitingDialog.CloseDialog();
+                                                            }
                                                             if (updateRecordtbl_hesab_Masraf != null)
                                                             {
 
