@@ -133,7 +133,7 @@ namespace Classic.form
 
                     foreach (var cod_sabt_shodeh in list_factor_item_cod_tafsil)
                     {
-                        if (!(list_serfasl_opration.Any(n => n.id_tbl_tafsil == cod_sabt_shodeh.Value)))
+                        if (!(list_serfasl_opration.Any(n => n.id_tbl_tafsil == cod_sabt_shodeh)))
                         {
                             Class_pelvevio.msg_mirilor_info("سرفصل " + cod_sabt_shodeh + " در لیست سرفصل ها وجود ندارد" + $"{(char)10}" + "لطفا آنرا یادداشت کرده و اصلاح نمایید");
                         }
@@ -174,7 +174,7 @@ namespace Classic.form
                     var list_serfasl_opration = cntx.tbl_tafsil.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Distinct().ToList();
                     foreach (var cod_sabt_shodeh in list_acc_cod_tafsil)
                     {
-                        if (!(list_serfasl_opration.Any(n => n.id_tbl_tafsil == cod_sabt_shodeh.Value)))
+                        if (!(list_serfasl_opration.Any(n => n.id_tbl_tafsil == cod_sabt_shodeh)))
                         {
                             Class_pelvevio.msg_mirilor_info("سرفصل " + cod_sabt_shodeh + " در لیست سرفصل ها وجود ندارد" + $"{(char)10}" + "لطفا آنرا یادداشت کرده و اصلاح نمایید");
                         }
