@@ -12,6 +12,7 @@ namespace Classic.form
     public partial class frm_remove_sarfasl_bedun_test : Form
     {
         DatabaseContext db = new DatabaseContext();
+        private string lbl_name_cod = string.Empty;
 
 
         public frm_remove_sarfasl_bedun_test()
@@ -42,6 +43,7 @@ namespace Classic.form
                 new Frm_Search().ShowDialog();
                 this.txt_cod.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                 this.lbl_name.Text = Frm_Search.NameSarfaslDgvFrmSearch;
+                this.lbl_name_cod = this.txt_cod.Text;
             }
         }
 
@@ -54,9 +56,10 @@ namespace Classic.form
                 decimal cod = decimal.Parse(this.txt_cod.Text);
                 // The search dialog may already have filled the name. Otherwise it is looked up
                 // here, because the delete query below also matches on this label's text.
-                if (string.IsNullOrEmpty(this.lbl_name.Text))
+                if (string.IsNullOrEmpty(this.lbl_name.Text) || this.lbl_name_cod != this.txt_cod.Text)
                 {
                     this.lbl_name.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(cod);
+                    this.lbl_name_cod = this.txt_cod.Text;
                 }
                 // rd_taf starts checked and is the only radio button visible on the form.
                 if (this.rd_taf.IsChecked)
@@ -90,10 +93,10 @@ namespace Classic.form
                                 }
 
                                 db.SaveChanges();
+                                frm_example.message_delete();
                             }
 
 
-                            frm_example.message_delete();
                             this.txt_cod.Focus();
                             this.txt_cod.SelectAll();
                             // The name is cleared so the next code gets its own lookup.
