@@ -124,7 +124,7 @@ namespace Classic.form
                                          n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                                     .Select(m => m.id_group_asli).FirstOrDefault() ?? 0
                             }).ToListAsync();
-                if (QU.Count > 0)
+                if (QU != null)
                 {
                     // The group range applies only when both bounds are filled; a single bound is
                     // ignored.
@@ -176,9 +176,10 @@ namespace Classic.form
                                     continue;
                             string name_kala = lst_tbl_Tafsil.FirstOrDefault(n => n.id_tbl_tafsil == codKala).name ?? "";
 
-                            decimal cod_gr = QU.FirstOrDefault(a => a.cod_kala == codKala) != null
-                                ? QU.FirstOrDefault(a => a.cod_kala == codKala).cod_grouh
-                                : 0;
+                            decimal cod_gr = db.tbl_tafsil_end.Where(
+                                    n => n.id_tbl_tafsil_FK == codKala &&
+                                         n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
+                                .Select(m => m.id_group_asli).FirstOrDefault() ?? 0;
                             // Items without a group code show this fixed label.
                             string name_gr = "بدون گروه";
                             if (cod_gr != 0)
