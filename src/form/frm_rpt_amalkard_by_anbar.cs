@@ -65,11 +65,14 @@ namespace Classic.form
                     cod = id;
                     // A code shorter than 8 digits is a short number and is replaced by the full
                     // id_tbl_tafsil of the first match. Example: "0125" parses to 125, which has
-                    // length 3 and is looked up; 10010001 has 8 digits and is used as typed. A
-                    // match must exist, since com is dereferenced.
+                    // length 3 and is looked up; 10010001 has 8 digits and is used as typed.
+                    // Without a match the code stays as typed.
                     class_report.rpt_search com = Class_pelvevio.search_filtering_by_adad(cod, true).FirstOrDefault();
-                    txt_cod.Text = com.id_tbl_tafsil.Value.ToString();
-                    lbl_name.Text = com.name;
+                    if (com != null)
+                    {
+                        txt_cod.Text = com.id_tbl_tafsil.Value.ToString();
+                        lbl_name.Text = com.name;
+                    }
                 }
                 // Every Enter here resets the end date to frm_main.start_date, overwriting what
                 // the user typed.
@@ -205,7 +208,7 @@ namespace Classic.form
                 return;
             }
             frm_main.IsEdit_frm_sanad = true;
-            if (dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value != null)
+            if (dg_amalkard.CurrentRow != null && dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value != null)
             {
                 // A row without a voucher number opens frm_sanad with number 0.
                 frm_sanad.ShSanadFrmSanad = decimal.Parse(dg_amalkard.CurrentRow.Cells["dg_sh_sanad"].Value.ToString());
@@ -277,10 +280,10 @@ namespace Classic.form
                     if (id_tbl_factor_ == 0)
                     {
                         // Falls back to the bound list, indexed by the grid row. This holds only
-                        // while the grid is bound to rpt_amalkard_anbar in the same order. Calling
-                        // .Value requires that row's id_tbl_factor_Fk to have a value.
+                        // while the grid is bound to rpt_amalkard_anbar in the same order. A row
+                        // without id_tbl_factor_Fk gives 0.
                         int cosdgg = dg_amalkard.CurrentRow.Index;
-                        decimal cosg = rpt_amalkard_anbar[cosdgg].id_tbl_factor_Fk.Value;
+                        decimal cosg = rpt_amalkard_anbar[cosdgg].id_tbl_factor_Fk.GetValueOrDefault();
                         id_tbl_factor_ = cosg;
                     }
                     if (txt_cod.Text != string.Empty)
@@ -707,12 +710,12 @@ namespace Classic.form
                 {
 
                     // The value comes from the row cell rather than e.Value. Convert.ToInt64
-                    // rounds to the nearest whole number, so diff is positive only when rounding
-                    // went down. Example: 2.25 gives diff 0.25 and shows "2.250", while 4 shows
+                    // rounds to the nearest whole number, so any fraction leaves a nonzero
+                    // diff. Example: 2.25 gives diff 0.25 and shows "2.250", while 4 shows
                     // "4".
                     double val = Convert.ToDouble(dg_amalkard.Rows[e.RowIndex].Cells["tedad"].Value.ToString());
                     double diff = val - Convert.ToInt64(val);
-                    if (diff > 0)
+                    if (diff != 0)
                     {
                         e.CellStyle.Format = "#,0.000";
                     }
@@ -727,7 +730,7 @@ namespace Classic.form
 
                     double val = Convert.ToDouble(dg_amalkard.Rows[e.RowIndex].Cells["nerkh"].Value.ToString());
                     double diff = val - Convert.ToInt64(val);
-                    if (diff > 0)
+                    if (diff != 0)
                     {
                         e.CellStyle.Format = "#,0.000";
                     }
