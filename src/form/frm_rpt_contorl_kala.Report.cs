@@ -44,9 +44,10 @@ namespace Classic.form
             decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
             decimal az_cod_kala = txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(txt_az_cod_kala.Text) : _code_min;
             decimal ta_cod_kala = txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(txt_ta_cod_kala.Text) : _code_max;
-            // The warehouse code defaults to 0, and the query compares it with equality. So an
-            // empty box matches only lines whose warehouse is 0, not every warehouse.
+            // The warehouse code defaults to 0, and the query compares it with equality. An
+            // empty box skips that comparison and matches every warehouse.
             decimal cod_anbar = txt_code_anbar.Text.Length > 0 ? decimal.Parse(txt_code_anbar.Text) : 0;
+            bool all_anbar = txt_code_anbar.Text.Length == 0;
             // Dates are compared with string.Compare, which works only while every date_factor and
             // both date boxes use the same fixed-width, zero-padded format. Both the line and its
             // invoice must belong to the current fiscal year.
@@ -63,7 +64,7 @@ namespace Classic.form
                                  && f.id_tbl_tafsili_Fk <= ta_cod_moshtari
                                         && string.Compare(f.date_factor, txt_az_date.Text.Trim()) >= 0 &&
                                         string.Compare(f.date_factor, txt_ta_date.Text.Trim()) <= 0
-                                        && fi.id_tbl_anbar_FK == cod_anbar
+                                        && (all_anbar || fi.id_tbl_anbar_FK == cod_anbar)
                            select new
                            {
                                // Product name and sub-unit count come from per-row subqueries. A
@@ -85,8 +86,8 @@ namespace Classic.form
                            }).ToList();
 
             // An empty result after the database filter shows the "nothing found" message. If only
-            // the agent filter below empties the list, no message appears, and the grid keeps its
-            // previous data.
+            // the agent filter below empties the list, the grid is cleared and the same message
+            // appears.
             if (_select.Count > 0)
             {
 
@@ -96,6 +97,13 @@ namespace Classic.form
                 {
                     decimal cod = decimal.Parse(txt_code_visitor.Text);
                     _select = _select.Where(n => n._visitor == cod).ToList();
+                    if (_select.Count == 0)
+                    {
+                        dg.DataSource = null;
+                        dg.Rows.Clear();
+                        Class_pelvevio.msg_mirilor_info("چیزی یافت نشد");
+                        return;
+                    }
                 }
                     // Grouping by the invoice line id gives one row per line. tedad_kol is the
                     // quantity in sub-units: whole units times zirvahed plus the loose sub-units.
