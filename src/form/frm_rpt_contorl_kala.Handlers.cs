@@ -161,7 +161,7 @@ namespace Classic.form
 
         private void کاردکسکالاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dg.CurrentRow.Cells["cod_kala"].Value != null)
+            if (dg.CurrentRow != null && dg.CurrentRow.Cells["cod_kala"].Value != null)
             {
                 // An empty code cell passes 0 to the stock card.
                 frm_rpt_kardex.id = Decimal.Parse(dg.CurrentRow.Cells["cod_kala"].Value.ToString());
@@ -254,7 +254,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
@@ -269,7 +269,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
@@ -284,7 +284,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
@@ -299,7 +299,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
@@ -314,7 +314,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
@@ -329,7 +329,7 @@ namespace Classic.form
                     double d = Convert.ToDouble(e.CellElement.Value.ToString());
                     double y = d - Convert.ToInt64(d);
 
-                    if (y > 0)
+                    if (y != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
