@@ -157,7 +157,7 @@ namespace Classic.form
             }
             else
             {
-                dg_rpt.Rows.Clear();
+                dg_rpt.DataSource = null;
                 Class_pelvevio.msg_mirilor_info("اطلاعاتی برای پرینت پافت نشد !!!...");
                 dg_rpt.Focus();
             }
