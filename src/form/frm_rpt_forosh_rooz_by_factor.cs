@@ -243,10 +243,11 @@ namespace Classic.form
 
             // The dates are compared as strings. This matches calendar order only while every date
             // has the same fixed-width, zero-padded year/month/day layout as the date boxes.
+            string azDate = txt_az_date.Text.Trim(), taDate = txt_ta_date.Text.Trim();
             var query = source
                 .Where(f => f.id_tbl_tafsili_Fk >= az_cod_moshtari && f.id_tbl_tafsili_Fk <= ta_cod_moshtari
-                    && string.Compare(f.date_factor, txt_az_date.Text.Trim()) >= 0
-                    && string.Compare(f.date_factor, txt_ta_date.Text.Trim()) <= 0)
+                    && string.Compare(f.date_factor, azDate) >= 0
+                    && string.Compare(f.date_factor, taDate) <= 0)
                 .Select(f =>
                 {
                     // The tuple order must match the GroupBy key above (invoice id first, then
@@ -466,7 +467,9 @@ namespace Classic.form
             txt_ta_date.Text = Class_pelvevio.ta_date();
 
             // The four flags set here are used only to pick the sign of each charge in mab_khales.
-            // increase_in_out.Value throws if a matching row has it null.
+            // increase_in_out.Value throws if a matching row has it null. Any existing row keeps
+            // increase_in_out as the sign, as the invoice's own net total does; kasr_va_ezafeh
+            // only picks the voucher sides.
             var out_ = db.tbl_setting.Where(a => a.name_vorodi_or_khoroji.Contains("out")).Select(a => new { a.increase_in_out, a.name_vorodi_or_khoroji, a.kasr_va_ezafeh }).ToList();
             if (out_.Count > 0)
             {
