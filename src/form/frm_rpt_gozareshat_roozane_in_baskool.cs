@@ -393,6 +393,7 @@ namespace Classic.form
                 }).ToList();
 
                 dg.DataSource = lst_rpt_gozaresh_roozaneh_in_baskool;
+                this.noe_factor = noe_factor;
                 // These are raw sums of the whole list. sum_filter later overwrites them with
                 // formatted sums of the filtered rows.
                 txt_sum_tedad.Text = lst_rpt_gozaresh_roozaneh_in_baskool.Sum(n => n.wazn_khales).ToString();
@@ -402,6 +403,7 @@ namespace Classic.form
             {
                 // An empty result clears the grid and reports no data.
                 dg.DataSource = null;
+                lst_rpt_gozaresh_roozaneh_in_baskool = new List<class_report.rpt_gozaresh_roozaneh_in_baskool>();
                 frm_example.message_empty_data();
             }
 
@@ -726,7 +728,7 @@ namespace Classic.form
                     st_r["sum_mablagh_khales"] = txt_mablagh_khales.Text;
                     st_r["company"] = Class_pelvevio.Co();
 
-                    Class_pelvevio.print(st_r, lst_rpt_gozaresh_roozaneh_in_baskool.AsQueryable(), null);
+                    Class_pelvevio.print(st_r, dg.ChildRows.Select(r => (class_report.rpt_gozaresh_roozaneh_in_baskool)r.DataBoundItem).ToList().AsQueryable(), null);
                 }
                 else
                 {
@@ -911,7 +913,7 @@ namespace Classic.form
 
 
 
-            rpt_noe_baskool = int.Parse(txt_noe_factor.Text);
+            rpt_noe_baskool = this.noe_factor;
 
 
 
@@ -923,7 +925,7 @@ namespace Classic.form
                 MessageBoxFarsiIcon.Exclamation,
                 MessageBoxFarsiDefaultButton.Button2) == DialogResult.Yes)
             {
-                decimal noe_baskool = txt_noe_factor.Text != string.Empty ? decimal.Parse(txt_noe_factor.Text) : 0;
+                decimal noe_baskool = rpt_noe_baskool;
 
                 if (noe_baskool == 0)
                 {
