@@ -251,8 +251,11 @@ namespace Classic.form
                         adad = cod;
                         class_report.rpt_search rpt = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
 
-                        txt_cod_kala.Text = rpt.id_tbl_tafsil.Value.ToString();
-                        lbl_name.Text = rpt.name;
+                        if (rpt != null)
+                        {
+                            txt_cod_kala.Text = rpt.id_tbl_tafsil.Value.ToString();
+                            lbl_name.Text = rpt.name;
+                        }
                     }
 
                 }
@@ -305,6 +308,9 @@ namespace Classic.form
         private void ورودبهفاکتورToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int setting_faktor_kharid = 20;
+
+            if (dg_rpt_kardex.CurrentRow == null)
+            { return; }
 
             frm_factor.is_edit = true;
             if (dg_rpt_kardex.CurrentRow.Cells["sh_factor"].Value != null)
@@ -370,12 +376,17 @@ namespace Classic.form
                             {
                                 noe_factor = item.Value;
                                 frm_factor.noe_faktor = noe_factor;
-                                frm_factor.factor_name = Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_factor).ToString();
+                                frm_factor.factor_name = "اصلاح فاکتور " + Class_pelvevio.select_name_by_tbl_setting_by_noe_factor(noe_factor)
+                                    .FirstOrDefault()
+                                    .name_vorodi_or_khoroji;
                             }
 
                         }
 
                     }
+
+                    if (noe_factor != 0 && !Class_pelvevio.dastresi(frm_factor.factor_name))
+                    { return; }
                 }
                 else
                 {
