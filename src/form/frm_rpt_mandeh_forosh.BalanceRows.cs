@@ -60,8 +60,8 @@ namespace Classic.form
         /// </summary>
         private static MandehForoshRow BuildMandehRow(IGrouping<decimal, MandehForoshItem> res)
         {
-            // mandeh is the units from lines of type 1 to 19 minus the units from lines of type 19
-            // and above, so a type of exactly 19 falls in both sums and nets to zero. Each line
+            // mandeh is the units from lines of type 1 to 19 minus the units from lines of type
+            // above 19. Each line
             // counts packs times units per pack plus single units, e.g. 3 packs of 12 plus 5
             // singles gives 41. A null tedad_kala, _z or tedad_joz on a counted line throws. The
             // difference is rounded to a whole number by Convert.ToInt64. nerkh_forosh is nerkh
@@ -75,7 +75,7 @@ namespace Classic.form
                 mandeh = Convert.ToInt64(
                     res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19)
                        .Select(m => m.tedad_kala.Value * m._z.Value + m.tedad_joz.Value).Sum()
-                    - res.Where(n => n.noe_faktor_FK >= 19)
+                    - res.Where(n => n.noe_faktor_FK > 19)
                        .Select(m => m.tedad_kala.Value * m._z.Value + m.tedad_joz.Value).Sum()),
                 nerkh_forosh = res.Where(n => n.noe_faktor_FK >= 1 && n.noe_faktor_FK <= 19)
                                   .OrderByDescending(n => n.sh_factor)
