@@ -48,9 +48,9 @@ public partial class frm_rpt_mandeh_forosh : Form
 
             int packs = 0;
             decimal singles = decimal.Zero;
-            // Packages are split only when the total is nonzero and the _z values summed over the
-            // group exceed 1; otherwise packs stays 0 and singles stays 0.
-            if (res.Sum(n => n.tedad) != 0L && res.Sum(n => n._z) > tr)
+            // Packages are split only when the total is nonzero and the first row's _z value
+            // exceeds 1; otherwise packs stays 0 and singles stays 0.
+            if (res.Sum(n => n.tedad) != 0L && res.Select(n => n._z).FirstOrDefault() > tr)
             {
                 // The package size is taken from the first row of the group; the other rows' _z
                 // values are not read here.
