@@ -60,9 +60,9 @@ namespace Classic.form
                              id_tbl_faktor_item = fi.id_tbl_faktor_item,
                              zirvahed = this.db.tbl_tafsil_end.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).zirvahed
                          }).ToList();
-            // Each group is a single invoice line, because id_tbl_faktor_item is grouped on. So
-            // these sums and rates are per line; they are combined per item later.
-            var q2 = items.GroupBy(a => a.id_tbl_faktor_item).Select(res =>
+            // Each group holds all invoice lines of one item code, because cod_kala is grouped on.
+            // So these sums and rates are per item; they are combined per item later.
+            var q2 = items.GroupBy(a => a.cod_kala).Select(res =>
             {
                 decimal? first = res.Select(n => n.cod_kala).FirstOrDefault<decimal?>();
                 string name_kala = res.Select(n => n.name_kala).FirstOrDefault<string>();
@@ -70,13 +70,13 @@ namespace Classic.form
                 // example, 3 units with zirvahed 12 and 5 loose gives 41. A missing tbl_tafsil_end
                 // row makes zirvahed null, and Sum skips that line.
                 decimal? val = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? khoroji = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? khoroji = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
                 decimal? tedad_mandeh = val - khoroji;
                 // The rate comes only from lines of type 1, 3 or 22. On any other line it is null,
                 // so the value below is null.
                 decimal? nerkh = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
                 decimal? x = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? khoroji_2 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? khoroji_2 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
                 decimal? tedad_mandeh_2 = x - khoroji_2;
                 decimal? nerkh_2 = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
                 decimal? mab_mot = tedad_mandeh_2 * nerkh_2;
@@ -128,7 +128,7 @@ namespace Classic.form
                 // series.
                 if (tedad != num19)
                 {
-                    Series series = frm_chart.chart1.Series.Add(hn.name_kala);
+                    Series series = frm_chart.chart1.Series.Add(Convert.ToString(hn.cod_kala) + " " + hn.name_kala);
                     series.Points.Add(new double[] { Convert.ToDouble((object)hn.tedad) });
                 }
             }
