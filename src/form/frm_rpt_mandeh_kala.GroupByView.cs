@@ -48,14 +48,14 @@ namespace Classic.form
             }
             //***********************************************************************************************************
             dgv_tafsil.Rows.Clear();
-            // Takes only the first row of each item group for its per-row values. The item's other
-            // rows are not carried into the detail grid.
+            // Takes the item's balance over all its rows, and the first row for its code, name and
+            // group.
             var rptChileTafsil = arr1.ToList().Where(p => p.res.Sum(res => (res.add - res.diff)) != decimal.Zero)
                 .Select(c => new KalaPriceItem<decimal, decimal, string, decimal, decimal, string>(
                     c.res.First().cod_kala,
-                    c.res.First().diff,
+                    c.price,
                     c.res.First().name_kala,
-                    c.res.First().add,
+                    c.res.Sum(res => res.add - res.diff),
                     c.price,
                     c.res.First().groh_name));
 
@@ -91,7 +91,7 @@ namespace Classic.form
              
             // Sum over decimal? skips nulls and returns 0 when every value is null, so a missing
             // movement counts as zero.
-            var rptChile = arr1.ToList().Where(res => res.res.Sum(a => a.add) - res.res.Sum(a => a.sell) - res.res.Sum(a => a.req) + res.res.Sum(a => a.pish) + res.res.Sum(a => a.zayeatad) + res.res.Sum(a => a.zayeatco) + res.res.Sum(a => a.barkaret) != decimal.Zero)
+            var rptChile = arr1.ToList().Where(res => res.res.Sum(a => a.add) - res.res.Sum(a => a.sell) - res.res.Sum(a => a.req) - res.res.Sum(a => a.pish) + res.res.Sum(a => a.zayeatad) + res.res.Sum(a => a.zayeatco) + res.res.Sum(a => a.barkaret) != decimal.Zero)
                 .Select(a => new KalaBalance<decimal?, string, decimal?, decimal?, string>(
                     a.res.First().cod_kala,
                     a.res.First().name_kala,
@@ -123,7 +123,7 @@ namespace Classic.form
             var rptChileTafsil = arr.GroupBy(arr => arr.cod_kala).Select(res => new
             {
                 res
-            }).ToList().Where(res => res.res.Sum(a => a.add) - res.res.Sum(a => a.sell) - res.res.Sum(a => a.req) + res.res.Sum(a => a.pish) + res.res.Sum(a => a.zayeatad) + res.res.Sum(a => a.zayeatco) + res.res.Sum(a => a.barkaret) != decimal.Zero)
+            }).ToList().Where(res => res.res.Sum(a => a.add) - res.res.Sum(a => a.sell) - res.res.Sum(a => a.req) - res.res.Sum(a => a.pish) + res.res.Sum(a => a.zayeatad) + res.res.Sum(a => a.zayeatco) + res.res.Sum(a => a.barkaret) != decimal.Zero)
                 .Select(a => new KalaTafsil<decimal?, string, decimal?, decimal?, decimal?, decimal?,
                     decimal, decimal?>(
                     a.res.First().cod_kala,
@@ -167,7 +167,8 @@ namespace Classic.form
                     nerkh_akharin = res.First().nerkh_akharin
                 });
 
-            // dgv_view_name is not cleared here, so its rows add to any already present.
+            // dgv_view_name is cleared here, so it holds only this run's rows.
+            dgv_view_name.Rows.Clear();
             i = 0;
             foreach (var row in rptChileName)
             {
