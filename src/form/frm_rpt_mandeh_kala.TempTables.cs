@@ -75,10 +75,12 @@ namespace Classic.form
         {
             // The table is dropped only when it exists, so the first run with no table left over
             // does not raise an error.
-            String query = "IF OBJECT_ID('tempdb..TempIranMgListData','U') IS NOT NULL DROP Table tempdb..TempIranMgListData";
+            try
+            {
+            String query = "IF OBJECT_ID('dbo.TempIranMgListData','U') IS NOT NULL DROP Table dbo.TempIranMgListData";
             // Must complete before the SELECT INTO below, which cannot create a table that is
             // already there.
-            await Program.entity.Database.ExecuteSqlCommandAsync(query);
+            Program.entity.Database.ExecuteSqlCommand(query);
             // Builds one row per invoice or proforma line in the date range and fiscal year. The
             // group column cod takes the kol3 name if that lookup matched, otherwise kol2,
             // otherwise kol1. If none matched, cod is null.
@@ -144,7 +146,12 @@ namespace Classic.form
                                       ", pDayStart.SelectedDate, pDayEnd.SelectedDate, ConstantVariables.idSalMali);
             // Runs as a single command. If any joined table or column is missing, the whole insert
             // fails and the table stays absent.
-            await Program.entity.Database.ExecuteSqlCommandAsync(Sel);
+            Program.entity.Database.ExecuteSqlCommand(Sel);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -155,15 +162,17 @@ namespace Classic.form
         {
             // Same guard as in fill_table_temp. SELECT INTO below needs TempIranMgListData2 to be
             // absent.
-            String query = "IF OBJECT_ID('tempdb..TempIranMgListData2','U') IS NOT NULL DROP Table tempdb..TempIranMgListData2";
+            try
+            {
+            String query = "IF OBJECT_ID('dbo.TempIranMgListData2','U') IS NOT NULL DROP Table dbo.TempIranMgListData2";
             // Must finish before Sel3 runs, or the INTO target already exists and the statement
             // errors.
-            await Program.entity.Database.ExecuteSqlCommandAsync(query);
+            Program.entity.Database.ExecuteSqlCommand(query);
 
             // Builds TempIranMgListData2 entirely from TempIranMgListData. That table has to be
             // filled already, otherwise this query fails or returns rows for the previous range.
             string  Sel3 = string.Format(@"  
-                                          SELECT cod,cod_kala, name_kala,01/1/5000 as tarikh,tedad_mojodi as tedad_kala,zirvahed,tedad_joz,0 as noe_faktor_FK,0 as nerkh 
+                                          SELECT cod,cod_kala, name_kala,01/1/5000 as tarikh,tedad_kala as tedad_kala,zirvahed,tedad_joz,0 as noe_faktor_FK,0 as nerkh 
                                           into TempIranMgListData2 FROM  dbo.TempIranMgListData
                                           where   tarikh not between '{0}' and '{1}'   AND noe_faktor_FK =19
                                           UNION ALL
@@ -270,7 +279,12 @@ namespace Classic.form
                                            )", pDayStart.SelectedDate, pDayEnd.SelectedDate);
             // The statement's result is not read. The only effect is the filled
             // TempIranMgListData2 table.
-            await Program.entity.Database.ExecuteSqlCommandAsync(Sel3);
+            Program.entity.Database.ExecuteSqlCommand(Sel3);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
       
 
