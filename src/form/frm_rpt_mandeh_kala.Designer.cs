@@ -40,13 +40,13 @@ namespace Classic.form
                 decimal? mandeh = (from n in res
                                    where n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m
                                    select n).Sum((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> m) => m.tedad_kala * m.zirvahed + m.tedad_joz) - (from n in res
-                                                                                                                                                                                  where n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m
+                                                                                                                                                                                  where n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m
                                                                                                                                                                                   select n).Sum((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> m) => m.tedad_kala * m.zirvahed + m.tedad_joz);
                 decimal? nerkh = res.Where((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> n) => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> n) => n.nerkh).FirstOrDefault<decimal?>();
                 decimal? quantity = (from n in res
                                      where n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m
                                      select n).Sum((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> m) => m.tedad_kala * m.zirvahed + m.tedad_joz) - (from n in res
-                                                                                                                                                                                    where n.noe_faktor_FK > 0m && n.noe_faktor_FK >= 19m
+                                                                                                                                                                                    where n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m
                                                                                                                                                                                     select n).Sum((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> m) => m.tedad_kala * m.zirvahed + m.tedad_joz);
                 decimal? mablagh = quantity * res.Where((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> n) => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select((hl<decimal?, string, decimal?, decimal?, decimal?, decimal?, decimal, decimal?> n) => n.nerkh).FirstOrDefault<decimal?>() ?? 0m;
                 return new hm<decimal?, string, decimal?, decimal?, decimal?>(codKala, nameKala, mandeh, nerkh, mablagh);
