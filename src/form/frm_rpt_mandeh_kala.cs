@@ -150,9 +150,8 @@ namespace Classic.form
         }
         private void کاردکسکالاToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // CurrentRow is read without a null check, so this needs a selected row; an empty
-            // cod_kala sends id 0 to the ledger card.
-            if (dg_rpt_mandeh_kala.CurrentRow.Cells["cod_kala"].Value != null)
+            // With no selected row or an empty cod_kala, id 0 is sent to the ledger card.
+            if (dg_rpt_mandeh_kala.CurrentRow != null && dg_rpt_mandeh_kala.CurrentRow.Cells["cod_kala"].Value != null)
             {
                 // The item code is handed over through a static field on frm_rpt_kardex before the
                 // new form is created.
