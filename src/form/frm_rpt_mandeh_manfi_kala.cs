@@ -245,7 +245,7 @@ namespace Classic.form
 
                 else
                 {
-                    dg_rpt.Rows.Clear();
+                    dg_rpt.DataSource = null;
                     Class_pelvevio.msg_mirilor_info("اطلاعاتی برای پرینت پافت نشد !!!...");
                     dg_rpt.Focus();
                     return;
@@ -269,7 +269,7 @@ namespace Classic.form
 
         private void کاردکسToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (dg_rpt.CurrentRow.Cells["cod_kala"].Value != null)
+            if (dg_rpt.CurrentRow != null && dg_rpt.CurrentRow.Cells["cod_kala"].Value != null)
             {
                 // The code goes to the stock card through a static field before Show. A null code
                 // sends 0.
@@ -292,11 +292,11 @@ namespace Classic.form
                 if (dg_rpt.Columns[e.ColumnIndex].Name == "mandeh_kala")
                 {
                     decimal val = Convert.ToDecimal(e.CellElement.Value.ToString());
-                    // This is the fractional part, and only a positive one switches to two
+                    // This is the fractional part, and any nonzero one switches to two
                     // decimals. For example, 12.5 gives 0.5 and shows as "12.50", while 7 gives 0
                     // and shows as "7".
                     decimal val_2 = val - (int)val;
-                    if (val_2 > 0)
+                    if (val_2 != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
