@@ -50,8 +50,8 @@ namespace Classic.form
         private void frm_rpt_mandeh_sarfasl_Load(object sender, EventArgs e)
         {
             Class_pelvevio.DgDeActive(dg_mandeh_sarfasl);
-            decimal min_id = db.tbl_tafsil.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => t.id_tbl_tafsil).Min();
-            decimal max_id = db.tbl_tafsil.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => t.id_tbl_tafsil).Max();
+            decimal min_id = db.tbl_tafsil.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => (decimal?)t.id_tbl_tafsil).Min() ?? 0;
+            decimal max_id = db.tbl_tafsil.Where(t => t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(t => (decimal?)t.id_tbl_tafsil).Max() ?? 0;
             if (min_id != 0)
             {
                 min_id_tafsili = min_id;
@@ -295,7 +295,7 @@ namespace Classic.form
                             if ((bool)dg_mandeh_sarfasl.ChildRows[i].Cells["selected_row"].Value && mandeh_hesab != 0)
                             {
                                 string namehesab = dg_mandeh_sarfasl.ChildRows[i].Cells["dg_name_sarfasl"].Value != null ? dg_mandeh_sarfasl.ChildRows[i].Cells["dg_name_sarfasl"].Value.ToString() : string.Empty;
-                                string matn = namehesab + "*" + Class_pelvevio.seh_noghteh_str((Convert.ToInt32(mandeh_hesab)).ToString());
+                                string matn = namehesab + "*" + Class_pelvevio.seh_noghteh(mandeh_hesab);
 
                                 string mob1 = dg_mandeh_sarfasl.ChildRows[i].Cells["mob1"].Value != null ? dg_mandeh_sarfasl.ChildRows[i].Cells["mob1"].Value.ToString() : "";
                                 string error = string.Empty;
