@@ -119,9 +119,9 @@ namespace Classic.form
                 ax = new List<Classic.DTOs.rpt.moshahed_asnad.tbl_moshahedeh_asnad_Dto>();
                 ax = lst;
                 ax = lst;
-                // The date-range filters below restart from the full list rather than narrowing
-                // the current result, so the register-date filter replaces the document-date
-                // filter when both are set; later filters chain onto whatever this leaves.
+                // The date-range filters below narrow the current result, so the document-date
+                // and register-date filters combine when both are set; later filters chain onto
+                // whatever this leaves.
                 // "13__/__/__" is the empty mask of a date box, and a filter applies when either
                 // end is filled.
                 if (txt_az_date_sanad.Text != "13__/__/__" || txt_ta_date_sanad.Text != "13__/__/__")
@@ -133,7 +133,7 @@ namespace Classic.form
                 }
                 if (txt_az_date_rooz.Text != "13__/__/__" || txt_ta_date_rooz.Text != "13__/__/__")
                 {
-                    ax = lst.Where(a => String.Compare(a.date_rooz_jari, txt_az_date_rooz.Text.Trim()) >= 0 && String.Compare(a.date_rooz_jari, txt_ta_date_rooz.Text.Trim()) <= 0);
+                    ax = ax.Where(a => String.Compare(a.date_rooz_jari, txt_az_date_rooz.Text.Trim()) >= 0 && String.Compare(a.date_rooz_jari, txt_ta_date_rooz.Text.Trim()) <= 0);
                 }
                 if (txt_az_grouh.Text != string.Empty && txt_ta_grouh.Text != string.Empty)
                 {
@@ -275,7 +275,7 @@ namespace Classic.form
 
             frm_main.IsEdit_frm_sanad = true;
             // A row with no document number opens the document form with number 0.
-            if (dg_.CurrentRow.Cells["sh_sanad"].Value != null)
+            if (dg_.CurrentRow != null && dg_.CurrentRow.Cells["sh_sanad"].Value != null)
             {
                 frm_sanad.ShSanadFrmSanad = decimal.Parse(dg_.CurrentRow.Cells["sh_sanad"].Value.ToString());
             }
