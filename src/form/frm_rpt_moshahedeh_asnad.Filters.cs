@@ -335,7 +335,7 @@ namespace Classic.form
                             // The sh_sanad column must hold a decimal; unboxing any other numeric
                             // type throws.
                             he.sh_sanad = (decimal)item["sh_sanad"];
-                            lst_cheq_entghal.Add(lst_asnad.Where(n => n.sh_sanad == he.sh_sanad).FirstOrDefault());
+                            lst_cheq_entghal.AddRange(lst_asnad.Where(n => n.sh_sanad == he.sh_sanad).Take(1));
                         }
                         lst_cheq_entghal = lst_cheq_entghal.Distinct().ToList();
                         // گمرک آزاد
@@ -447,6 +447,8 @@ namespace Classic.form
                     tbl_tafsil ta = new tbl_tafsil();
                     foreach (var item in lst_azad)
                     {
+                        he = new tbl_hesab();
+                        ta = new tbl_tafsil();
                         ta.id_tbl_tafsil = item.cod_tafsilii;
                         ta.id_tbl_tafsil = item.cod_tafsilii;
                         lst_moshahed.Add(ta);
@@ -476,9 +478,9 @@ namespace Classic.form
                     }
                     // Matching is on the string form of tafsili_end in both lists.
                     lst_hs = lst_hs.Where(n => ste.Contains(n.tafsili_end.ToString())).ToList();
-                    foreach (var _item in lst_hs)
+                    if (lst_hs.Count > 0)
                     {
-                        lst_asnad = lst_asnad.Where(n => n.id_tbl_tafsili_FK == _item.id_tbl_tafsili_FK).ToList();
+                        lst_asnad = lst_asnad.Where(n => lst_hs.Any(_item => n.id_tbl_tafsili_FK == _item.id_tbl_tafsili_FK)).ToList();
                     }
                 }
                 // اگر تفصیل گروه باشد
@@ -495,6 +497,8 @@ namespace Classic.form
                     tbl_tafsil ta = new tbl_tafsil();
                     foreach (var item in lst_azad)
                     {
+                        he = new tbl_hesab();
+                        ta = new tbl_tafsil();
                         ta.id_tbl_tafsil = item.cod_tafsilii;
                         ta.id_tbl_tafsil = item.cod_tafsilii;
                         lst_moshahed.Add(ta);
@@ -524,7 +528,7 @@ namespace Classic.form
                         if (ListFactor_taek.Count > 0)
                         {
                             _index_no_factor = lst_mosh.IndexOf(lst_mosh.Where(n => n.noe_sanad.In(23, 27)).FirstOrDefault());
-                            lst_mosh.InsertRange(_index_no_factor + 2, ListFactor_taek);
+                            lst_mosh.InsertRange(Math.Min(_index_no_factor + 2, lst_mosh.Count), ListFactor_taek);
                         }
                     }
                     if (noe_factor == 12)
@@ -560,7 +564,7 @@ namespace Classic.form
                             lst_mosh.InsertRange(_index_no_factor + 2, ListFactor_foroshgah_sanad);
                         }
                     }
-                    if (ListFactor_taek.Count > 0)
+                    if (!noe_factor.In(23, 27) && ListFactor_taek.Count > 0)
                     {
                         _index_no_factor = lst_mosh.IndexOf(lst_mosh.Where(n => n.noe_sanad.In(23, 27)).FirstOrDefault());
                         lst_mosh.InsertRange(_index_no_factor + 2, ListFactor_taek);
