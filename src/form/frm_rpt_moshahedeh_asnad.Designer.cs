@@ -172,7 +172,12 @@ namespace Classic.form
             if (txt_noe_factor.Text != String.Empty)
             {
                 decimal sh = 0;
-                sh = decimal.Parse(txt_noe_factor.Text);
+                if (!decimal.TryParse(txt_noe_factor.Text, out sh))
+                {
+                    lbl_name_noe_factor.Text = string.Empty;
+                    btn_noe_factor.Focus();
+                    return;
+                }
                 var cc = Class_pelvevio.select_tbl_setting(sh);
                 if (cc.Any())
                 {
