@@ -17,8 +17,8 @@ namespace Classic.form
             string state_title = string.Empty;
             if (rd_col.Checked)
             {
-                // Only accounts in group 90000000 set the bounds. The grid itself is filtered by
-                // code range alone, not by group.
+                // Only accounts in group 90000000 set the bounds. The grid also keeps only rows in
+                // the group of the lowest code.
                 var q1 = sum_by_id_col1.Where(n => n.id_tbl_group == 90000000).ToList();
                 // Min and Max throw on an empty sequence, so an empty group falls back to 0..0.
                 // Then only rows with code 0 could be listed. A null id_tbl_col_fk in the group
@@ -50,8 +50,8 @@ namespace Classic.form
                 state_title = rd_taf.Text;
             }
             // For example, group codes 1101, 1105 and 1120 give bounds 1101..1120. Every nonzero
-            // balance with a code in that span is then listed, including codes such as 1110 that
-            // are outside the group.
+            // balance of that group with a code in that span is then listed; codes such as 1110
+            // that are outside the group are left out.
             fill_grid_res(num_min, num_max);
             // The title uses the level radio's text and the first report date, so it must be set
             // after the level branch has chosen state_title.
@@ -130,7 +130,7 @@ namespace Classic.form
         }
         /// <summary>
         /// Lists nonzero balances from the first set of lists whose code lies within
-        /// num_min..num_max inclusive, at the checked level.
+        /// num_min..num_max inclusive and whose group is that of code num_min, at the checked level.
         /// </summary>
         void fill_grid_res(decimal num_min, decimal num_max)
         {
@@ -143,7 +143,7 @@ namespace Classic.form
                     // The ids are nullable, so a row with a null code fails both comparisons and
                     // is dropped. Zero balances are excluded because the report lists only
                     // accounts with a balance.
-                    var lst1 = sum_by_id_col1.Where(a => a.id_tbl_col_fk >= num_min && a.id_tbl_col_fk <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_col1.Where(a => a.id_tbl_col_fk >= num_min && a.id_tbl_col_fk <= num_max).Where(a => sum_by_id_col1.Any(b => b.id_tbl_col_fk == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_col_fk,
                         name = a.name_tbl_col_fk,
@@ -157,7 +157,7 @@ namespace Classic.form
                 }
                 else if (rd_moein.Checked)
                 {
-                    var lst1 = sum_by_id_moien1.Where(a => a.id_tbl_moien_fk >= num_min && a.id_tbl_moien_fk <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_moien1.Where(a => a.id_tbl_moien_fk >= num_min && a.id_tbl_moien_fk <= num_max).Where(a => sum_by_id_moien1.Any(b => b.id_tbl_moien_fk == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_moien_fk,
                         name = a.name_id_tbl_moien,
@@ -171,7 +171,7 @@ namespace Classic.form
                 }
                 else if (rd_taf.Checked)
                 {
-                    var lst1 = sum_by_id_tafsil1.Where(a => a.id_tbl_tafsili_FK >= num_min && a.id_tbl_tafsili_FK <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_tafsil1.Where(a => a.id_tbl_tafsili_FK >= num_min && a.id_tbl_tafsili_FK <= num_max).Where(a => sum_by_id_tafsil1.Any(b => b.id_tbl_tafsili_FK == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_tafsili_FK,
                         name = a.name_id_tbl_tafsili,
@@ -195,7 +195,7 @@ namespace Classic.form
             {
                 if (rd_col.Checked)
                 {
-                    var lst1 = sum_by_id_col2.Where(a => a.id_tbl_col_fk >= num_min && a.id_tbl_col_fk <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_col2.Where(a => a.id_tbl_col_fk >= num_min && a.id_tbl_col_fk <= num_max).Where(a => sum_by_id_col2.Any(b => b.id_tbl_col_fk == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_col_fk,
                         name = a.name_tbl_col_fk,
@@ -209,7 +209,7 @@ namespace Classic.form
                 }
                 else if (rd_moein.Checked)
                 {
-                    var lst1 = sum_by_id_moien2.Where(a => a.id_tbl_moien_fk >= num_min && a.id_tbl_moien_fk <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_moien2.Where(a => a.id_tbl_moien_fk >= num_min && a.id_tbl_moien_fk <= num_max).Where(a => sum_by_id_moien2.Any(b => b.id_tbl_moien_fk == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_moien_fk,
                         name = a.name_id_tbl_moien,
@@ -223,7 +223,7 @@ namespace Classic.form
                 }
                 else if (rd_taf.Checked)
                 {
-                    var lst1 = sum_by_id_tafsil2.Where(a => a.id_tbl_tafsili_FK >= num_min && a.id_tbl_tafsili_FK <= num_max).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
+                    var lst1 = sum_by_id_tafsil2.Where(a => a.id_tbl_tafsili_FK >= num_min && a.id_tbl_tafsili_FK <= num_max).Where(a => sum_by_id_tafsil2.Any(b => b.id_tbl_tafsili_FK == num_min && b.id_tbl_group == a.id_tbl_group)).Where(a => a.mandeh != 0).Select(a => new rpt_nesbat_data
                     {
                         cod = a.id_tbl_tafsili_FK,
                         name = a.name_id_tbl_tafsili,
