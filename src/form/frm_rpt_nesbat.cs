@@ -145,7 +145,7 @@ namespace Classic.form
                                             ctrl_mandeh_anbar = "system"
                                         };
                                         lst_result.Add(l);
-                                        while (Form.ActiveForm != null)
+                                        if (Form.ActiveForm != null)
                                         {
 
                                         }
