@@ -11,8 +11,8 @@ namespace Classic.form
 
         private void ItemPanel3_Click(object sender, EventArgs e) {
             // Rows with zero tedad_forosh are dropped before grouping, so a product with only
-            // returns never appears. mablagh_poorsant multiplies the two group totals, not each
-            // row's product, so rows at 2 and 3 rates give 100 * 5 rather than 40*2 + 60*3.
+            // returns never appears. mablagh_poorsant sums each row's product, so rows at 2 and
+            // 3 rates give 40*2 + 60*3.
             var result = list_satr.Where(n => n.tedad_forosh != 0).GroupBy(n => n.cod_kala).OrderBy(res => res.Key).Select(res => new {
                 cod_kala = res.Key,
                 name_kala = res.Select(n => n.name_kala).FirstOrDefault(),
@@ -24,7 +24,7 @@ namespace Classic.form
                 mab_bargashti = res.Sum(n => n.mab_bargashti),
                 mab_khales = res.Sum(n => n.mab_khales),
                 poorsant = res.Sum(n => n.poorsant),
-                mablagh_poorsant = res.Sum(n => n.mab_khales) * res.Sum(n => n.poorsant)
+                mablagh_poorsant = res.Sum(n => n.mab_khales * n.poorsant)
             });
         }
     }
