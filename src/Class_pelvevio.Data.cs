@@ -279,8 +279,8 @@ namespace Classic
         }
 
         /// <summary>
-        /// Stock balance of an item: invoice types 1-18 bring in, types above 19 take out (19 both,
-        /// as the stock reports count it); optionally up to a date and in one warehouse.
+        /// Stock balance of an item: invoice types 1-19 bring in, types above 19 take out;
+        /// optionally up to a date and in one warehouse.
         /// </summary>
         static decimal mandeh_kala(decimal cod, string ta_tarikh, decimal? anbar)
         {
@@ -293,7 +293,7 @@ namespace Classic
                 if (ta_tarikh != null) q = q.Where(n => string.Compare(n.date_factor, ta_tarikh) <= 0);
                 if (anbar.HasValue) { decimal a = anbar.Value; q = q.Where(n => n.id_tbl_anbar_FK == a); }
                 decimal vorodi = q.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Sum(n => (decimal?)n.tedad) ?? 0m;
-                decimal khoroji = q.Where(n => n.noe_faktor_FK >= 19m).Sum(n => (decimal?)n.tedad) ?? 0m;
+                decimal khoroji = q.Where(n => n.noe_faktor_FK > 19m).Sum(n => (decimal?)n.tedad) ?? 0m;
                 return sadeh(vorodi - khoroji);
             });
         }

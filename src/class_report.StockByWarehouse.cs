@@ -29,8 +29,8 @@ namespace Classic
 
                 // Each invoice row becomes single units: tedad packs times zirvahed plus tedad_joz
                 // loose units, e.g. 3 packs of 12 plus 5 gives 41. Types 1 to 19 add to stock and
-                // types from 19 up subtract.
-                var r2 = r.GroupBy(a => a.id_tbl_faktor_item).Select(res => { var kala = res.Select(n => n.cod_kala).FirstOrDefault(); var a = res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19).Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum(); var b = res.Where(n => n.noe_faktor_FK >= 19).Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum(); return new { cod_kala = kala, tedad = a - b }; }).ToList();
+                // types above 19 subtract.
+                var r2 = r.GroupBy(a => a.id_tbl_faktor_item).Select(res => { var kala = res.Select(n => n.cod_kala).FirstOrDefault(); var a = res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19).Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum(); var b = res.Where(n => n.noe_faktor_FK > 19).Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum(); return new { cod_kala = kala, tedad = a - b }; }).ToList();
 
                 var tedad2 = r2.GroupBy(a => a.cod_kala).OrderBy(a => a.Key).Select(res => new { cod_kala = res.Key, tedad = r2.Where(n => n.cod_kala == res.Key).Sum(n => n.tedad) }).ToList();
 

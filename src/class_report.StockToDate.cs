@@ -42,7 +42,7 @@ namespace Classic
 					 select new 
 					 { cod_kala= res.Select(n=> n.cod_kala).FirstOrDefault() ,
 						tedad=	res.Where(n=> n.noe_faktor_FK > 0 && n.noe_faktor_FK<=19).Sum(m=>m.tedad_kala * m.zirvahed+ m.tedad_joz)
-						- res.Where(n=> n.noe_faktor_FK >=19).Sum(m=>m.tedad_kala * m.zirvahed+ m.tedad_joz)
+						- res.Where(n=> n.noe_faktor_FK >19).Sum(m=>m.tedad_kala * m.zirvahed+ m.tedad_joz)
 					}).ToList();
 
 

@@ -7,7 +7,7 @@ namespace Classic.form
     /// <summary>
     /// Invoice lines of the fiscal year as stock movements, for the stock reports. Quantities are
     /// in single units (packs times zirvahed plus loose units); invoice types 1 to 19 bring stock
-    /// in and types from 19 up take it out, as the program's other stock balances count them.
+    /// in and types above 19 take it out, as the program's other stock balances count them.
     /// </summary>
     internal class KalaGardesh
     {
@@ -51,7 +51,7 @@ namespace Classic.form
                     des = string.IsNullOrEmpty(n.fi.des_record) ? n.f.DesFactor : n.fi.des_record,
                     nerkh = n.fi.nerkh ?? 0,
                     vorodi = noe > 0 && noe <= 19 ? tedad : 0,
-                    khoroji = noe >= 19 ? tedad : 0
+                    khoroji = noe > 19 ? tedad : 0
                 };
             }).ToList();
         }
