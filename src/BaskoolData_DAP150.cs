@@ -47,6 +47,9 @@ namespace Classic
                             case 'M':
                                 Net = true;
                                 break;
+                            default:
+                                Net = false;
+                                break;
                         }
                         Weight = Convert.ToDecimal(Str[6] == 'M' ? Str.Remove(6, 1) : Str.Substring(0, 8));
                     }

@@ -54,6 +54,9 @@ namespace Classic
                             case 'M':
                                 Net = true;
                                 break;
+                            default:
+                                Net = false;
+                                break;
                         }
                         switch (Str[7])
                         {
