@@ -218,7 +218,7 @@ namespace Classic.form
                     value = Math.Round(value, 5);
                     double mod = value - Convert.ToInt64(value);
 
-                    if (mod > 0)
+                    if (mod != 0)
                     {
                         e.CellElement.FormatString = "{0:N2}";
                     }
