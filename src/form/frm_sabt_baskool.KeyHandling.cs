@@ -52,15 +52,18 @@ namespace Classic.form
                             cod = Convert.ToInt32(this.txt_cod_taraf.Text);                            
                       
                             // A code shorter than 8 digits is treated as a filter number and
-                            // replaced by the first matching ledger code; a null result from
-                            // FirstOrDefault throws here.
+                            // replaced by the first matching ledger code; with no match the code
+                            // stays unresolved.
                             if (cod.ToString().Length < 8)
                             {
                                 
                                 var c = Class_pelvevio.search_filtering_by_adad(cod, true).FirstOrDefault();
-                                this.txt_cod_taraf.Text = c.id_tbl_tafsil.Value.ToString();                                
-                                this.txt_name_taraf.Text = c.name;
-                                filtering_cod_taraf = true;
+                                if (c != null)
+                                {
+                                    this.txt_cod_taraf.Text = c.id_tbl_tafsil.Value.ToString();
+                                    this.txt_name_taraf.Text = c.name;
+                                    filtering_cod_taraf = true;
+                                }
                             }
 
                             // An 8-digit code is used as typed, but only skips the search dialog

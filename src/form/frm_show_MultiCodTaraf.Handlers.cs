@@ -15,8 +15,9 @@ namespace Classic.form
         /// Enter on a code box. An empty box or "0" means no code. With no code but an amount above
         /// zero, the search dialog opens to pick the account. A nonzero code shorter than eight
         /// characters is looked up through search_filtering_by_adad and replaced by the id of the
-        /// first match. Codes of eight characters or more are left as typed, so "1234567" is looked
-        /// up and "12345678" is kept. The same steps repeat for rows 2, 3, 4, 7, 8 and 9.
+        /// first match; with no match it stays as typed. Codes of eight characters or more are left
+        /// as typed, so "1234567" is looked up and "12345678" is kept. The same steps repeat for rows
+        /// 2, 3, 4, 7, 8 and 9.
         /// </summary>
         private void txt_cod_1_KeyDown(object sender, KeyEventArgs e)
         {
@@ -48,6 +49,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         // The order is the same as on the search path: the code is written first,
                         // its TextChanged sets the label, and the name from the lookup then
                         // replaces it.
@@ -77,6 +79,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_2.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_2.Text = _tafsil_haie_adad.name;
                     }
@@ -103,6 +106,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_3.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_3.Text = _tafsil_haie_adad.name;
                     }
@@ -129,6 +133,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_4.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_4.Text = _tafsil_haie_adad.name;
                     }
@@ -395,6 +400,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_tarafOne.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_cod_taraf_One.Text = _tafsil_haie_adad.name;
                     }
@@ -430,6 +436,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_tarafTwo.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_cod_taraf_Two.Text = _tafsil_haie_adad.name;
                     }
@@ -509,6 +516,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_7.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_7.Text = _tafsil_haie_adad.name;
                     }
@@ -535,6 +543,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_8.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_8.Text = _tafsil_haie_adad.name;
                     }
@@ -561,6 +570,7 @@ namespace Classic.form
                         var adad = default(decimal);
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
+                        if (_tafsil_haie_adad == null) return;
                         txt_cod_9.Text = _tafsil_haie_adad.id_tbl_tafsil.Value.ToString();
                         lbl_name_tar_9.Text = _tafsil_haie_adad.name;
                     }
