@@ -147,14 +147,14 @@ namespace Classic.form.Amlak
             }
             else
             {
+                decimal sh_file_num;
                 if (txt_t_sh_file.Text != string.Empty)
                 {
-                    // Convert.ToDecimal throws FormatException on non-numeric text, so such input
-                    // leaves the method before any message is shown. A value that parses to zero,
-                    // such as "0" or "0.00", is refused below.
-                    if (Convert.ToDecimal(txt_t_sh_file.Text) != 0)
+                    // Blank or non-numeric text gets the message below. A value that parses to
+                    // zero, such as "0" or "0.00", is refused below.
+                    if (!decimal.TryParse(txt_t_sh_file.Text, out sh_file_num) || sh_file_num != 0)
                     {
-                        if (!string.IsNullOrWhiteSpace(txt_t_sh_file.Text))
+                        if (decimal.TryParse(txt_t_sh_file.Text, out sh_file_num))
                         {
                             // This branch differs from the edit branch. An empty property-type
                             // combo is stored as the sentinel text, noe_faktor_FK is fixed at

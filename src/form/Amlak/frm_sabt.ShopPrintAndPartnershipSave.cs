@@ -238,13 +238,14 @@ namespace Classic.form.Amlak
                 // Edit mode always ends here and never falls through to the insert path.
                 return;
             }
-            // An insert needs a non-empty, non-zero file number. Text that is not a number throws
-            // at the conversion below.
+            // An insert needs a non-empty, non-zero file number. Text that is not a number gets
+            // the message below.
+            decimal sh_file_num;
             if (txt_k_sh_file.Text != string.Empty)
             {
-                if (Convert.ToDecimal(txt_k_sh_file.Text) != 0)
+                if (!decimal.TryParse(txt_k_sh_file.Text, out sh_file_num) || sh_file_num != 0)
                 {
-                    if (!string.IsNullOrWhiteSpace(txt_k_sh_file.Text))
+                    if (decimal.TryParse(txt_k_sh_file.Text, out sh_file_num))
                     {
                         // A blank combo box is stored as "مهم نیست" on insert. The noe_faktor_FK
                         // value is fixed for partnership files.

@@ -153,13 +153,13 @@ namespace Classic.form.Amlak
             else
             {
 
+                decimal sh_file_num;
                 if (txt_m_sh_file.Text != string.Empty)
                 {
-                    // Convert.ToDecimal reads the text with the current culture and throws on
-                    // non-numeric input. Zero is refused as a file number.
-                    if (Convert.ToDecimal(txt_m_sh_file.Text) != decimal.Zero)
+                    // Non-numeric text gets the message below. Zero is refused as a file number.
+                    if (!decimal.TryParse(txt_m_sh_file.Text, out sh_file_num) || sh_file_num != decimal.Zero)
                     {
-                        if (!string.IsNullOrWhiteSpace(txt_m_sh_file.Text))
+                        if (decimal.TryParse(txt_m_sh_file.Text, out sh_file_num))
                         {
                             // In this path an empty combo box is stored as "مهم نیست", the same
                             // text clear_maghazeh puts back into the combos.
