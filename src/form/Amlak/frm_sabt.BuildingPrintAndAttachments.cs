@@ -254,6 +254,7 @@ namespace Classic.form.Amlak
 
                     //باز کردن فایل
                     FileStream fs = new FileStream(dlg.FileName, FileMode.Open, FileAccess.Read);
+                    fs.Close();
 
                     dc = dlg.FileName;
 

@@ -283,6 +283,8 @@ namespace Classic.form.Amlak
 
         private void buttonX5_Click_2(object sender, EventArgs e)
         {
+            if (dg_ax.CurrentRow == null)
+                return;
             if (dg_ax.Rows[dg_ax.CurrentRow.Index].Cells["noe_file_name"].Value.ToString() != "فایل")
             {
                 pic_z_ax.Image = null;

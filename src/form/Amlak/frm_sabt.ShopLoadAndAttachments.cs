@@ -195,9 +195,9 @@ namespace Classic.form.Amlak
                 txt_m_pic.Text = open.SafeFileName;
                 pic_m_ax.ImageLocation = open.FileName;
                 string img;
-                img = Path.GetExtension(open.FileName);
-                // The test is a case-sensitive substring match on the extension including its dot.
-                // Because of this, ".JPG" goes to the else branch.
+                img = Path.GetExtension(open.FileName).ToLowerInvariant();
+                // The test is a substring match on the lower-cased extension including its dot,
+                // so ".JPG" is accepted as ".jpg".
                 if ((img.Contains("jpg")) || (img.Contains("jpeg")) || (img.Contains("bmp")) || (img.Contains("png")))
                 {
                     pic_m_ax.Image = new Bitmap(open.FileName);
@@ -248,6 +248,7 @@ namespace Classic.form.Amlak
                     img = Path.GetExtension(open.FileName);
 
                     var fs = new FileStream(open.FileName, FileMode.Open, FileAccess.Read);
+                    fs.Close();
                     dc = open.FileName;
                     byte[] t_1001_k_photo = File.ReadAllBytes(open.FileName);
                     var t_f = new tbl_file()
@@ -273,6 +274,8 @@ namespace Classic.form.Amlak
         /// </summary>
         private void buttonX14_Click(object sender, EventArgs e)
         {
+            if (dg_m_ax.CurrentRow == null)
+                return;
             if (dg_m_ax.Rows[dg_m_ax.CurrentRow.Index].Cells["noe_file_name_m"].Value.ToString() != "فایل")
             {
                 pic_m_ax.Image = null;
