@@ -72,15 +72,15 @@ namespace Classic.form.Amlak
 
             #region
 
-            noe_moameleh = (cmb_m_noe_moameleh as ComboBoxEx).Text;
-            pakhor = (cmb_m_pakhor as ComboBoxEx).Text;
-            vaziat_sanad = (cmb_m_vaziat_sanad as ComboBoxEx).Text;
-            jahate_joghrafiaei = (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text;
-            mogheiate_makani = (cmb_m_mogheiate_makani as ComboBoxEx).Text;
-            dekor_vitrin = (cmb_m_dekor as ComboBoxEx).Text;
+            noe_moameleh = (cmb_m_noe_moameleh as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_noe_moameleh as ComboBoxEx).Text : "";
+            pakhor = (cmb_m_pakhor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_pakhor as ComboBoxEx).Text : "";
+            vaziat_sanad = (cmb_m_vaziat_sanad as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_vaziat_sanad as ComboBoxEx).Text : "";
+            jahate_joghrafiaei = (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text : "";
+            mogheiate_makani = (cmb_m_mogheiate_makani as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_mogheiate_makani as ComboBoxEx).Text : "";
+            dekor_vitrin = (cmb_m_dekor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_dekor as ComboBoxEx).Text : "";
 
-            divarpush = (cmb_m_divarpush as ComboBoxEx).Text;
-            kafpush = (cmb_m_kafpush as ComboBoxEx).Text;
+            divarpush = (cmb_m_divarpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_divarpush as ComboBoxEx).Text : "";
+            kafpush = (cmb_m_kafpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_kafpush as ComboBoxEx).Text : "";
 
             sharh = (txt_m_des as TextBoxtest.TxtProNet).Text;
 

@@ -123,13 +123,13 @@ namespace Classic.form.Amlak
              
             #region value
 
-            noe_moameleh = cmb_z_noe_moameleh.Text;
-            karbari_zamin = cmb_s_karbari_melk.Text;
-            vaziat_sanad = cmb_s_vaziat_sanad.Text;
-            jahate_joghrafiaei = cmb_s_jahat_joghrafiaei.Text;
-            noe_melk = cmb_s_noe_melk.Text;
-            nama = cmb_s_nama.Text;
-            kafpoosh = cmb_s_kafpush.Text;
+            noe_moameleh = cmb_z_noe_moameleh.Text != "مهم نیست" ? cmb_z_noe_moameleh.Text : "";
+            karbari_zamin = cmb_s_karbari_melk.Text != "مهم نیست" ? cmb_s_karbari_melk.Text : "";
+            vaziat_sanad = cmb_s_vaziat_sanad.Text != "مهم نیست" ? cmb_s_vaziat_sanad.Text : "";
+            jahate_joghrafiaei = cmb_s_jahat_joghrafiaei.Text != "مهم نیست" ? cmb_s_jahat_joghrafiaei.Text : "";
+            noe_melk = cmb_s_noe_melk.Text != "مهم نیست" ? cmb_s_noe_melk.Text : "";
+            nama = cmb_s_nama.Text != "مهم نیست" ? cmb_s_nama.Text : "";
+            kafpoosh = cmb_s_kafpush.Text != "مهم نیست" ? cmb_s_kafpush.Text : "";
             sharh = txt_z_des.Text.Trim().Length > 0 ? txt_z_des.Text : "";
             address_melk = txt_s_adress_melk.Text.Trim().Length > 0 ? txt_s_adress_melk.Text : "";
             name_karbar = "";
