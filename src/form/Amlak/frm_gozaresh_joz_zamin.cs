@@ -70,7 +70,7 @@ namespace Classic.form.Amlak
             javaz_sakht = combo_filter(cmb_z_javaz_sakht.Text);
             az_mab_kol = !(string.IsNullOrEmpty(txt_z_az_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_kol.Text)) ? Convert.ToDecimal(txt_z_az_mab_kol.Text) : 0;
             ta_mab_kol = !(string.IsNullOrEmpty(txt_z_ta_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_kol.Text)) ? Convert.ToDecimal(txt_z_ta_mab_kol.Text) : 0;
-            name_karbar = txt_cod_karbar.Text;
+            name_karbar = "";
             bargeh_omran = combo_filter(cmb_z_barge_omran.Text);
             divarkeshi = combo_filter(cmb_z_divarkeshi.Text);
             ab = combo_filter(cmb_z_ab.Text);
@@ -118,8 +118,8 @@ namespace Classic.form.Amlak
                 // and closed files both appear.
                 if (chk_close.Checked == false)
                     lst = lst.Where(n => n._close == chk_close.Checked).ToList();                
-                // name_karbar is read from txt_cod_karbar, as is the next filter. A filled box
-                // therefore requires both name_karbar and cod_karbar to equal the same text.
+                // The code text box feeds only the cod_karbar filter below. This name_karbar
+                // filter stays off while name_karbar is empty.
                 if (name_karbar != null && name_karbar.Length > 0)
                 {
                     lst = lst.Where(n => n.name_karbar == name_karbar).ToList();
