@@ -144,6 +144,10 @@ namespace Classic.form.Amlak
                          cod_karbar = name_karbar.ToString(),
                          name_karbar = frm_login.alert_selected_name_karbar,
 
+                         sh_file = a.sh_file,
+                         name_malek = a.name_malek,
+                         tel_malek = a.tel_malek,
+                         mob_malek = a.mob_malek,
                          _close = a._close,
 
                          noe_moameleh = a.noe_moameleh,
