@@ -150,6 +150,33 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_main_group_given_a_new_code_keeps_its_sub_groups()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                db.group_asli.Add(new tbl_group_asli { cod = 101, name = "خوراکی", id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_tafkik_group.Add(new tbl_tafkik_group { id_tbl_tafkiki_group = 1, cod = 101, name = "برنج ها", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            var f = new frm_group_asli();
+            using (new Dialogs())
+            {
+                f.Show();
+                Ui.Click(f, "_btn_edit_Click");
+                Ui.Get<Control>(f, "txt_cod_group_asli").Text = "102";
+                Ui.Click(f, "_btn_save_Click");
+            }
+            f.Dispose();
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(102m, db.group_asli.Single().cod);
+                Assert.Equal(102m, db.tbl_tafkik_group.Single().cod);
+            }
+        }
+
+        [Fact]
         public void The_weighbridge_and_production_options_turn_on_and_make_their_invoice_types()
         {
             TestDb.Fresh();
