@@ -164,6 +164,34 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_commission_set_to_be_deducted_from_a_sale_is_credited_to_the_customer()
+        {
+            FreshYear();
+            using (var db = new DatabaseContext())
+            {
+                // The commission row (_out3) set to deduct instead of add, as frm_tanzimat_system stores it.
+                db.tbl_setting.Single(n => n.id_tbl_sale_mali_FK == Session.Year && n.name_vorodi_or_khoroji == "_out3").increase_in_out = false;
+                db.SaveChanges();
+            }
+            TestDb.ClearCaches();
+            using (new Dialogs { Answer = DialogResult.No }) // no print
+            {
+                var f = Open(21);
+                Fill(f, Customer, 1, 300000);
+                Ui.Get<Control>(f, "txt_karmozd").Text = "10000";
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+            }
+            decimal id = Invoice(21, 1).id_tbl_factor;
+            using (var db = new DatabaseContext())
+            {
+                var lines = db.tbl_hesab.Where(n => n.id_tbl_factor_Fk == id).ToList();
+                Assert.Equal(lines.Sum(n => n.mab_bed ?? 0), lines.Sum(n => n.mab_bes ?? 0));
+                Assert.Equal(290000m, lines.Where(n => n.id_tbl_tafsili_FK == Customer).Sum(n => (n.mab_bed ?? 0) - (n.mab_bes ?? 0)));
+            }
+        }
+
+        [Fact]
         public void An_unknown_goods_code_and_Enter_leave_the_line_on_its_code_cell_to_be_typed_again()
         {
             FreshYear();
