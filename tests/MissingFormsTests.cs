@@ -299,6 +299,26 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void Correcting_the_goods_accounts_keeps_one_closing_row_of_a_code_entered_twice()
+        {
+            FreshYear();
+            const decimal Goods = Session.AzKala; // inside the year's warehouse range
+            Add(new tbl_tafsil { id_tbl_tafsil = Goods, name = "شکر", id_tbl_moien_fk = 10501000, id_tbl_sale_mali_FK = Session.Year });
+            foreach (var price in new[] { 1500m, 1600m })
+                Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Goods, zirvahed = 1, id_group_asli = 1, price_khordeh = price, id_tbl_sale_mali_FK = Session.Year });
+
+            var form = new frm_radyabi();
+            form.Show();
+            using (new Modal<Form>())
+                Ui.Click(form, "ButtonX2_Click");
+            form.Dispose();
+            Toasts();
+
+            using (var db = new DatabaseContext())
+                Assert.Single(db.tbl_tafsil_end.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.id_tbl_tafsil_FK == Goods).ToList());
+        }
+
+        [Fact]
         public void The_pyramid_report_loads_each_period_basket_from_final_invoices_of_the_chosen_type()
         {
             FreshYear();
