@@ -16,7 +16,7 @@ namespace Classic.Tests
     {
         static void Set(Control owner, string name, string text) => Ui.Get<Control>(owner, name).Text = text;
 
-        /// <summary>A year with land file 1 (Ali) and building file 2 (Reza), saved through frm_sabt as «ثبت فایل» opens it.</summary>
+        /// <summary>A year with land file 1 (Ali, sold for cash) and building file 2 (Reza), saved through frm_sabt as «ثبت فایل» opens it.</summary>
         static void Files()
         {
             TestDb.Fresh();
@@ -29,6 +29,7 @@ namespace Classic.Tests
                 form.Show();
                 Set(form, "txt_z_name_malek", "علی");
                 Set(form, "txt_z_address_zamin", "خیابان اول");
+                Set(form, "cmb_z_noe_moameleh", "فروش نقد");
                 Ui.Click(form, "_btn_z_save_Click");
                 form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_sakhteman");
                 Set(form, "txt_s_name_malek", "رضا");
@@ -143,6 +144,71 @@ namespace Classic.Tests
             Assert.StartsWith("مشخصات ملک (ساختمان)", print.Text);
             foreach (var field in new[] { "شماره فایل: 2", "نام مالک: رضا", "زیربنا: 120", "نشانی ملک: خیابان دوم" })
                 Assert.Contains(field, text);
+        }
+
+        [Fact]
+        public void A_saved_shop_file_opens_with_its_attached_file_listed()
+        {
+            Files();
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
+                Set(form, "txt_m_name_malek", "حسن");
+                // As the file button adds a chosen file.
+                Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file
+                {
+                    id_tbl_sale_mali_FK = Session.Year,
+                    noe_faktor_FK = 1002,
+                    binery_data = new byte[] { 1, 2, 3 },
+                    name_file = "نقشه",
+                    noe_file_name = "فایل",
+                    pasvand_file = ".pdf"
+                });
+                Ui.Click(form, "buttonX3_Click");
+            }
+
+            OpenFile(new frm_gozaresh_joz_maghazeh(), file =>
+            {
+                Assert.Equal(new[] { "3", "حسن" }, new[] { "txt_m_sh_file", "txt_m_name_malek" }.Select(n => Ui.Get<Control>(file, n).Text));
+                var row = Assert.Single(Ui.Get<DataGridView>(file, "dg_m_ax").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(new object[] { "نقشه", "فایل" }, new[] { row.Cells[1].Value, row.Cells[2].Value });
+            });
+        }
+
+        [Fact]
+        public void The_land_search_with_its_does_not_matter_entry_chosen_and_letters_in_a_number_box_lists_the_land_file()
+        {
+            Files();
+            using (new Dialogs())
+            using (var search = new frm_gozaresh_joz_zamin())
+            {
+                search.Show();
+                var deal = Ui.Get<ComboBox>(search, "cmb_z_noe_moameleh");
+                deal.SelectedIndex = 0;
+                Assert.Equal("مهم نیست", deal.Text);
+                // Letters pasted into a number box count as an empty box.
+                Set(search, "txt_z_masahate_zamin", "abc");
+                Ui.Click(search, "_btn_select_Click");
+                var row = Assert.Single(Ui.Get<RadGridView>(search, "dg").Rows);
+                Assert.Equal(1m, Convert.ToDecimal(row.Cells["sh_file"].Value));
+            }
+        }
+
+        [Fact]
+        public void The_building_search_by_the_users_code_lists_the_users_building_file()
+        {
+            Files();
+            using (new Dialogs())
+            using (var search = new frm_gozaresh_joz_sakhteman())
+            {
+                search.Show();
+                Set(search, "txt_cod_karbar", Classic.form.frm_login.cod_karbar_tbl_sale_mali);
+                Ui.Click(search, "_btn_select_Click");
+                var row = Assert.Single(Ui.Get<RadGridView>(search, "dg").Rows);
+                Assert.Equal(2m, Convert.ToDecimal(row.Cells["sh_file"].Value));
+            }
         }
     }
 }
