@@ -116,6 +116,20 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_goods_price_card_lists_the_goods_of_the_range_though_they_have_no_barcode()
+        {
+            Year(); // neither good has a barcode
+            using (var f = Open<frm_kartable_anbar>())
+            using (new Dialogs())
+            {
+                Ui.Click(f, "_btn_select_Click");
+                var rows = Rows(f, "dg");
+                Assert.Equal(new[] { Kala1, Kala2 }, rows.Select(r => D(r, "cod_kala")));
+                Assert.Equal(new[] { 1500m, 800m }, rows.Select(r => D(r, "khordeh")));
+            }
+        }
+
+        [Fact]
         public void The_selective_report_lists_the_lines_of_the_chosen_invoice_type_with_totals()
         {
             Year();
@@ -166,6 +180,25 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void Renumbering_the_sales_by_date_renumbers_those_of_the_current_year_alone()
+        {
+            Year();
+            Invoice(21, 5, "1403/03/01", 1, (Kala1, 1, 1500));
+            Invoice(21, 3, "1403/02/01", 1, (Kala1, 1, 1500));
+            decimal y1403 = Session.Year, y1404 = Session.Login("1404", "1404/01/01", "1404/12/29");
+            Invoice(21, 7, "1404/01/15", 1, (Kala1, 1, 1500));
+            frm_main.start_date = "1404/01/15";
+            using (var d = new Dialogs()) // yes: renumber
+            using (var f = Open<frm_factor_automatic_maliyati>())
+                Ui.Click(f, "buttonX3_Click");
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new[] { 3m, 5m }, db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == y1403).OrderBy(n => n.date_factor).Select(n => n.sh_factor.Value).ToArray());
+                Assert.Equal(new[] { 1m }, db.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == y1404).Select(n => n.sh_factor.Value).ToArray());
+            }
+        }
+
+        [Fact]
         public void Stock_control_splits_each_item_into_opening_in_and_out_with_a_total_row()
         {
             Year();
@@ -187,6 +220,23 @@ namespace Classic.Tests
                     Ui.Click(f, "_btn_select_Click");
                     Assert.Contains(d.Texts, t => t.Contains("چیزی یافت نشد"));
                 }
+            }
+        }
+
+        [Fact]
+        public void Stock_control_without_a_warehouse_counts_every_warehouse()
+        {
+            Year();
+            Stock();
+            Invoice(1, 2, "1403/04/01", 2, (Kala2, 7, 700));
+            using (var f = Open<frm_rpt_contorl_kala>())
+            using (var d = new Dialogs())
+            {
+                Ui.Click(f, "_btn_select_Click");
+                Assert.Empty(d.Texts);
+                var rows = Rows(f, "dg");
+                Assert.Equal(new[] { 9m, 1m, 8m }, D(Row(rows, "cod_kala", Kala2), "tedad_varedeh_tey_doreh", "tedad_sadereh_tey_doreh", "mandeh"));
+                Assert.Equal(19m, D(Row(rows, "cod_kala", 99999999), "mandeh"));
             }
         }
 
@@ -232,6 +282,21 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_stock_chart_nets_the_sales_against_the_purchases_of_each_item()
+        {
+            Year();
+            Stock();
+            using (var f = Open<frm_rpt_mandeh_kala>())
+            {
+                Set(f, "txt_code_anbar", "1");
+                using (new Dialogs())
+                    Ui.Click(f, "btn_chart_Click"); // the chart window is closed by the dialog answerer
+                Assert.Equal(new[] { 11m, 1m }, Rows(f, "dg_rpt_mandeh_kala").Select(r => D(r, "tedad")));
+                Assert.Equal(new[] { 12m }, Num(f, "txt_sum_tedad"));
+            }
+        }
+
+        [Fact]
         public void The_voucher_browser_lists_the_lines_of_the_year_and_narrows_to_a_voucher_range()
         {
             Year();
@@ -252,6 +317,23 @@ namespace Classic.Tests
                 var rows = Rows(f, "dg_");
                 Assert.Equal(new[] { 2m, 2m }, rows.Select(r => D(r, "sh_sanad")));
                 Assert.Equal(new[] { 200000m }, Num(f, "txt_sum_asnad_bed"));
+            }
+        }
+
+        [Fact]
+        public void The_voucher_browser_keeps_the_voucher_dates_when_register_dates_are_given_too()
+        {
+            Year();
+            Voucher(1, "1403/02/01", Cash, Customer, 500000);
+            Voucher(2, "1403/03/01", Customer, Cash, 200000);
+            using (var f = Open<frm_rpt_moshahedeh_asnad>())
+            using (new Dialogs())
+            {
+                Set(f, "txt_ta_date_sanad", "1403/02/31");
+                Set(f, "txt_az_date_rooz", "1403/01/01");
+                Set(f, "txt_ta_date_rooz", "1403/12/29");
+                Ui.Click(f, "_btn_select_Click");
+                Assert.Equal(new[] { 1m, 1m }, Rows(f, "dg_").Select(r => D(r, "sh_sanad")));
             }
         }
 
@@ -357,6 +439,31 @@ namespace Classic.Tests
                     Assert.Equal(new[] { Kala2 }, rows.Select(r => D(r, "cod_kala")));
                     Assert.Equal((1m, "روغن"), (D(rows[0], "mandeh"), (string)Val(rows[0], "name_kala")));
                 }
+                Assert.Empty(d.Texts);
+            }
+        }
+
+        [Fact]
+        public void Items_without_movement_are_all_listed_when_the_dates_hold_no_invoice()
+        {
+            Year();
+            Stock();
+            using (var db = new DatabaseContext())
+            {
+                foreach (var t in db.tbl_tafsil) t.C_closed = false;
+                db.SaveChanges();
+            }
+            using (var f = Open<frm_rpt_aghlam_bedun_gardesh>())
+            using (var d = new Dialogs())
+            {
+                Set(f, "txt_az_date", "1403/06/01");
+                Set(f, "txt_ta_date", "1403/12/29");
+                Ui.Click(f, "_btn_select_Click");
+                var button = Ui.Get<Control>(f, "_btn_select");
+                for (var until = DateTime.Now.AddSeconds(10); !button.Enabled && DateTime.Now < until;)
+                    Ui.Pump(20);
+                var rows = Rows(f, "dg");
+                Assert.Equal(new[] { (Kala1, 11m, 1m), (Kala2, 1m, 1m) }, rows.Select(r => (D(r, "cod_kala"), D(r, "mandeh"), D(r, "cod_grouh"))).OrderBy(r => r));
                 Assert.Empty(d.Texts);
             }
         }
