@@ -147,6 +147,24 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_sale_with_a_line_discount_is_sent_with_that_discount_as_its_total_discount()
+        {
+            TaxYear();
+            Sale(1, 1, "1234567890");
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_factor_item.Single(n => n.id_tbl_sale_mali_FK == Y).mab_takh = 100;
+                db.SaveChanges();
+            }
+
+            SendSales();
+
+            Assert.Equal("SUCCESS", Assert.Single(Results()).Status);
+            using (var db = new DatabaseContext())
+                Assert.Empty(db.tbl_result_messge);
+        }
+
+        [Fact]
         public void A_later_inquiry_by_reference_number_updates_a_pending_state()
         {
             TaxYear(pendingSeconds: 4);
@@ -390,6 +408,39 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_ticket_edited_with_its_empty_weight_cleared_is_saved_with_an_empty_weight_of_zero()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_baskool_sabt.Add(new tbl_baskool_sabt { sh_factor = 1, noe_factor = 11, cod_kala = Goods, cod_taraf = Party, shomareh_mashin = Truck, date = "1403/05/01", wazn_por = 12340, wazn_khali = 4340, wazn_khales = 8000, nerkh = 500, mablagh_khales = 4000000, time_v = "10:00", time_kh = "10:30", id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            frm_sabt_baskool.noe_baskool = 11;
+            frm_sabt_baskool.is_edit = true;
+            frm_edit_baskool_sabt.sh_factor = 1;
+            try
+            {
+                using (new Dialogs())
+                using (var form = new frm_edit_baskool_sabt())
+                {
+                    form.Show();
+                    Set(form, "txt_wazn_khali", "");
+                    Ui.Click(form, "_btn_edit_Click");
+                }
+            }
+            finally
+            {
+                frm_sabt_baskool.is_edit = false;
+            }
+            using (var db = new DatabaseContext())
+            {
+                var ticket = db.tbl_baskool_sabt.Single();
+                Assert.Equal(new decimal?[] { 12340, 0, 12340 }, new[] { ticket.wazn_por, ticket.wazn_khali, ticket.wazn_khales });
+            }
+        }
+
+        [Fact]
         public void The_weigh_slip_prints_the_tickets_figures_with_the_print_layout_defined_for_its_type()
         {
             ScaleYear("PU800", false);
@@ -451,6 +502,32 @@ namespace Classic.Tests
                 Assert.Equal(14000m, decimal.Parse(Ui.Get<Control>(form, "txt_sum_tedad").Text.Replace(",", "")));
                 form.Dispose();
             }
+        }
+
+        [Fact]
+        public void A_ticket_deleted_from_the_daily_weighbridge_report_is_the_one_of_the_type_the_report_was_run_for()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                foreach (var (sh, noe) in new[] { (1m, 11m), (1m, 30m) })
+                    db.tbl_baskool_sabt.Add(new tbl_baskool_sabt { sh_factor = sh, noe_factor = noe, cod_kala = Goods, cod_taraf = Party, shomareh_mashin = Truck, date = "1403/05/01", wazn_por = 12340, wazn_khali = 4340, wazn_khales = 8000, nerkh = 500, mablagh_khales = 4000000, time_v = "10:00", time_kh = "10:30", id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+
+            var form = new frm_rpt_gozareshat_roozane_in_baskool();
+            using (new Dialogs())
+            {
+                form.Show();
+                Set(form, "txt_noe_factor", "11");
+                Ui.Click(form, "_btn_select_Click");
+                // The type box is changed after the report ran; the row deleted is still ticket 1 of type 11.
+                Set(form, "txt_noe_factor", "30");
+                Ui.Click(form, "_btn_delete_Click");
+                form.Dispose();
+            }
+            using (var db = new DatabaseContext())
+                Assert.Equal(30m, db.tbl_baskool_sabt.Single().noe_factor);
         }
     }
 }
