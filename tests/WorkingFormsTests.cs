@@ -345,6 +345,40 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_stored_bill_of_materials_reopened_in_frm_part_list_takes_another_part()
+        {
+            FreshYear();
+            const decimal Product = 30010003;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Product, name = "شکر", id_tbl_moien_fk = 3001, C_closed = false, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_part.Add(new tbl_part { cod_mavad = Kala1, cod_mahool = Product, tedad = 3, sh_sanad = 1, date = "1403/02/10", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            var f = new frm_part_list();
+            var grid = Ui.Get<DataGridView>(f, "dg_");
+            Type(f, new object[]
+            {
+                (Action)(() => Ui.Get<Control>(f, "txt_cod_kala").Focus()),
+                Product + "{ENTER}",                                               // the stored list is bound
+                (Action)(() => { grid.Focus(); grid.CurrentCell = grid[0, 1]; }), // a click on the code cell below it
+                Kala2 + "{ENTER}", "2{ENTER}",
+                (Action)(() =>
+                {
+                    using (new Dialogs { Answer = DialogResult.No }) // no print
+                        Ui.Click(f, "_btn_save_Click");
+                }),
+            });
+            f.Dispose();
+
+            using (var db = new DatabaseContext())
+            {
+                var parts = db.tbl_part.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.cod_mahool == Product).ToList();
+                Assert.Equal(new[] { (Kala1, 3m), (Kala2, 2m) }, parts.OrderBy(n => n.cod_mavad).Select(n => (n.cod_mavad.Value, n.tedad.Value)));
+            }
+        }
+
+        [Fact]
         public void frm_sood_va_ziyan_shows_the_gross_profit_of_a_sale_against_its_purchase()
         {
             FreshYear();
@@ -403,6 +437,71 @@ namespace Classic.Tests
             var closing = Lines(n => n.sh_sanad == 3);
             Assert.Equal(3, closing.Count);
             Assert.Equal(closing.Sum(n => n.mab_bed), closing.Sum(n => n.mab_bes));
+        }
+
+        [Fact]
+        public void A_warehouse_transfer_shown_again_and_confirmed_with_a_line_missing_its_count_stays_as_saved()
+        {
+            FreshYear();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_anbarha.Add(new tbl_anbarha { id_tbl_anbar = 2, name_anbar = "انبار فروشگاه", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            var f = new frm_enteghal_anbar();
+            using (new Dialogs()) // yes: show the saved transfer
+            {
+                f.Show();
+                var dt = Ui.Get<DataTable>(f, "dt");
+                // The warehouses by name, each resolved to its code, and one line of goods with its count.
+                Ui.Get<Control>(f, "txt_mabda").Text = "انبار مرکزی";
+                Ui.Get<Control>(f, "txt_maghsad").Text = "انبار فروشگاه";
+                dt.Rows[0]["cod_kala"] = Kala1;
+                dt.Rows[0]["tedad"] = 5;
+                Ui.Click(f, "Btn_ok_Click");
+                Assert.Equal("2", Ui.Get<Control>(f, "txt_sh_factor").Text);
+
+                // Number 1 typed into the box and shown; a new line gets its goods and no count.
+                Ui.Get<Control>(f, "txt_sh_factor").Text = "1";
+                Ui.Call(f, "Txt_sh_factor_Leave", f, EventArgs.Empty);
+                Assert.Equal(1, dt.Rows.Count);
+                dt.Rows.Add(dt.NewRow());
+                dt.Rows[1]["cod_kala"] = Kala2;
+                Ui.Click(f, "Btn_ok_Click");
+                f.Dispose();
+            }
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(2, db.tbl_sefaresh.Count(n => n.id_tbl_sale_mali_FK == Session.Year && n.sh_factor == 1));
+                Assert.Equal(2, db.tbl_factor.Count(n => n.id_tbl_sale_mali_FK == Session.Year && (n.noe_faktor_FK == 4 || n.noe_faktor_FK == 23)));
+            }
+        }
+
+        [Fact]
+        public void frm_ekhtettam_leaves_no_closing_voucher_while_no_profit_and_loss_is_set()
+        {
+            FreshYear();
+            SaveVoucher((Cash, 500000, 0), (Sales, 0, 500000));
+            SaveVoucher((Expense, 120000, 0), (Cash, 0, 120000));
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_setting_soods.RemoveRange(db.tbl_setting_soods.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.tanzimat == 9));
+                db.SaveChanges();
+            }
+
+            var f = new frm_ekhtettam();
+            using (var d = new Dialogs())
+            {
+                f.Show();
+                Ui.Click(f, "buttonX1_Click_1");
+                Ui.Click(f, "buttonX3_Click");
+                Ui.Pump(100);
+                f.Dispose();
+                Assert.DoesNotContain(d.Texts, t => t.Contains("ذخیره شد"));
+            }
+
+            Assert.Empty(Lines(n => n.sh_sanad == 3));
+            Assert.Equal(-500000m, Class_pelvevio.mandeh_hesab(Sales));
         }
     }
 }
