@@ -245,15 +245,14 @@ namespace Classic.form.Amlak
                 switch (i)
                 {
                     case 2:
-                        // Empty or whitespace text counts as file number 0. Any other text must
-                        // parse as a decimal, or Convert.ToDecimal throws FormatException.
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text)) ? Convert.ToDecimal(txt_s_sh_file.Text) : 0;
+                        // Empty, whitespace or non-numeric text counts as file number 0.
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text)) ? to_decimal(txt_s_sh_file.Text) : 0;
                         break;
                     case 0:
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_z_sh_file.Text) || string.IsNullOrWhiteSpace(txt_z_sh_file.Text)) ? Convert.ToDecimal(txt_z_sh_file.Text) : 0;
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_z_sh_file.Text) || string.IsNullOrWhiteSpace(txt_z_sh_file.Text)) ? to_decimal(txt_z_sh_file.Text) : 0;
                         break;
                     case 1:
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? Convert.ToDecimal(txt_m_sh_file.Text) : 0;
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? to_decimal(txt_m_sh_file.Text) : 0;
                         break;
                     default:
                         break;
