@@ -178,6 +178,26 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_partnership_file_number_holding_letters_is_left_for_the_next_free_number_and_the_file_saves_under_it()
+        {
+            Files();
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = form.tab_mosharekat;
+                // Pasted, as the box takes no typed letters; then the owner's box is filled.
+                Set(form, "txt_k_sh_file", "abc");
+                Ui.Click(form, "txt_k_sh_file_Leave");
+                Assert.Equal("3", Ui.Get<Control>(form, "txt_k_sh_file").Text);
+                Set(form, "txt_k_name_malek", "حسن");
+                Ui.Click(form, "buttonX20_Click");
+            }
+            using (var db = new DatabaseContext())
+                Assert.Equal("حسن", db.tbl_amlak.Single(n => n.noe_faktor_FK == 1003 && n.sh_file == 3).name_malek);
+        }
+
+        [Fact]
         public void The_land_search_with_its_does_not_matter_entry_chosen_and_letters_in_a_number_box_lists_the_land_file()
         {
             Files();
