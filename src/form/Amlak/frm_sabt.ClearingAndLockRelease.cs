@@ -51,8 +51,8 @@ namespace Classic.form.Amlak
             txt_z_des.Clear();
             txt_z_address_zamin.Clear();
             dg_ax.Rows.Clear();
-            // Drops the attached file list so it is not carried over to the next entry.
-            lst_file = null;
+            // Starts an empty attached file list so the last one is not carried over to the next entry.
+            lst_file = new List<tbl_file>();
             txt_z_pic.Clear();
             txt_z_film.Clear();
             pic_z_ax.Image = null;
@@ -169,7 +169,7 @@ namespace Classic.form.Amlak
             txt_k_metrazh_zirbana.Clear();
             txt_k_masahat_zamin.Clear();
             txt_k_metrazh_mazad_tarakom.Clear();
-            lst_file = null;
+            lst_file = new List<tbl_file>();
             txt_k_sh_file.Text = get_max().ToString();
             txt_k_name_malek.Focus();
             txt_k_name_malek.SelectAll();

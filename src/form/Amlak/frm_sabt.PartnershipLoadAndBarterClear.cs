@@ -322,8 +322,8 @@ namespace Classic.form.Amlak
 	        this.	chk_t_gheireh.Checked= false;
 	        this.	txt_t_tozihat.Clear();
             this.cmb_t_mogheiyat.Text = "مهم نیست";
-            // Drops the file list held for the previous record.
-            lst_file = null;
+            // Starts an empty file list in place of the previous record's.
+            lst_file = new System.Collections.Generic.List<tbl_file>();
             // Offers the next number from get_max, so the cleared form starts as a new record.
             this.txt_t_sh_file.Text = get_max().ToString ();
             is_edit = false;

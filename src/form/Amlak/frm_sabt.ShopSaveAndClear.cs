@@ -308,9 +308,9 @@ namespace Classic.form.Amlak
 
             txt_m_adress_maghazeh.Clear();
             dg_m_ax.Rows.Clear();
-            // Dropping the list means attachments from the last listing cannot be saved again with
+            // A new empty list means attachments from the last listing cannot be saved again with
             // the next one.
-            lst_file = null;
+            lst_file = new System.Collections.Generic.List<tbl_file>();
             txt_m_pic.Clear();
             txt_m_film.Clear();
             pic_m_ax.Image = null;
