@@ -149,12 +149,20 @@ namespace Classic.Tests
         [Fact]
         public void A_saved_shop_file_opens_with_its_attached_file_listed()
         {
-            Files();
+            // The year's first file, so no other file has set up the attachment list.
+            TestDb.Fresh();
+            Session.Login();
+            frm_sabt.is_edit = false;
+            frm_sabt.shomareh_file = 0;
             using (new Dialogs())
             using (var form = new frm_sabt())
             {
                 form.Show();
                 form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
+                // The number box is left for the owner's box before the file is chosen.
+                Ui.Get<Control>(form, "txt_m_sh_file").Focus();
+                Set(form, "txt_m_sh_file", "1");
+                Ui.Get<Control>(form, "txt_m_name_malek").Focus();
                 Set(form, "txt_m_name_malek", "حسن");
                 // As the file button adds a chosen file.
                 Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file
@@ -171,7 +179,7 @@ namespace Classic.Tests
 
             OpenFile(new frm_gozaresh_joz_maghazeh(), file =>
             {
-                Assert.Equal(new[] { "3", "حسن" }, new[] { "txt_m_sh_file", "txt_m_name_malek" }.Select(n => Ui.Get<Control>(file, n).Text));
+                Assert.Equal(new[] { "1", "حسن" }, new[] { "txt_m_sh_file", "txt_m_name_malek" }.Select(n => Ui.Get<Control>(file, n).Text));
                 var row = Assert.Single(Ui.Get<DataGridView>(file, "dg_m_ax").Rows.Cast<DataGridViewRow>());
                 Assert.Equal(new object[] { "نقشه", "فایل" }, new[] { row.Cells[1].Value, row.Cells[2].Value });
             });
