@@ -48,6 +48,12 @@ namespace Classic.form.Amlak
         #region find report
         private List<class_report.rpt_amlak> lst;
 
+        private static decimal to_decimal(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, out d) ? d : 0;
+        }
+
         /// <summary>
         /// Reads every search box, loads the year's shop files, narrows them filter by filter, then
         /// refreshes the grid.
@@ -72,15 +78,15 @@ namespace Classic.form.Amlak
 
             #region
 
-            noe_moameleh = (cmb_m_noe_moameleh as ComboBoxEx).Text;
-            pakhor = (cmb_m_pakhor as ComboBoxEx).Text;
-            vaziat_sanad = (cmb_m_vaziat_sanad as ComboBoxEx).Text;
-            jahate_joghrafiaei = (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text;
-            mogheiate_makani = (cmb_m_mogheiate_makani as ComboBoxEx).Text;
-            dekor_vitrin = (cmb_m_dekor as ComboBoxEx).Text;
+            noe_moameleh = (cmb_m_noe_moameleh as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_noe_moameleh as ComboBoxEx).Text : "";
+            pakhor = (cmb_m_pakhor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_pakhor as ComboBoxEx).Text : "";
+            vaziat_sanad = (cmb_m_vaziat_sanad as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_vaziat_sanad as ComboBoxEx).Text : "";
+            jahate_joghrafiaei = (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text : "";
+            mogheiate_makani = (cmb_m_mogheiate_makani as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_mogheiate_makani as ComboBoxEx).Text : "";
+            dekor_vitrin = (cmb_m_dekor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_dekor as ComboBoxEx).Text : "";
 
-            divarpush = (cmb_m_divarpush as ComboBoxEx).Text;
-            kafpush = (cmb_m_kafpush as ComboBoxEx).Text;
+            divarpush = (cmb_m_divarpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_divarpush as ComboBoxEx).Text : "";
+            kafpush = (cmb_m_kafpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_kafpush as ComboBoxEx).Text : "";
 
             sharh = (txt_m_des as TextBoxtest.TxtProNet).Text;
 
@@ -109,16 +115,15 @@ namespace Classic.form.Amlak
             decimal ta_mab_kol = 0;
 
             // Blank or whitespace-only text becomes 0, and 0 turns the matching filter off. Text
-            // that is not a decimal in the current culture makes Convert.ToDecimal throw
-            // FormatException.
-            zirbana = !string.IsNullOrEmpty((txt_m_zirbana as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_zirbana as TxtProNet).Text) ? Convert.ToDecimal((txt_m_zirbana as TxtProNet).Text) : 0;
+            // that is not a decimal in the current culture becomes 0 too.
+            zirbana = !string.IsNullOrEmpty((txt_m_zirbana as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_zirbana as TxtProNet).Text) ? to_decimal((txt_m_zirbana as TxtProNet).Text) : 0;
 
-            az_mab_ejareh = !string.IsNullOrEmpty((txt_m_az_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_ejareh as TxtProNet).Text) ? Convert.ToDecimal((txt_m_az_mab_ejareh as TxtProNet).Text) : 0;
-            ta_mab_ejareh = !string.IsNullOrEmpty((txt_m_ta_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_ejareh as TxtProNet).Text) ? Convert.ToDecimal((txt_m_ta_mab_ejareh as TxtProNet).Text) : 0;
-            az_mab_rahn = !string.IsNullOrEmpty((txt_m_az_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_rahn as TxtProNet).Text) ? Convert.ToDecimal((txt_m_az_mab_rahn as TxtProNet).Text) : 0;
-            ta_mab_rahn = !string.IsNullOrEmpty((txt_m_ta_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_rahn as TxtProNet).Text) ? Convert.ToDecimal((txt_m_ta_mab_rahn as TxtProNet).Text) : 0;
-            az_mab_kol = !string.IsNullOrEmpty((txt_m_az_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_forosh as TxtProNet).Text) ? Convert.ToDecimal((txt_m_az_mab_forosh as TxtProNet).Text) : 0;
-            ta_mab_kol = !string.IsNullOrEmpty((txt_m_ta_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_forosh as TxtProNet).Text) ? Convert.ToDecimal((txt_m_ta_mab_forosh as TxtProNet).Text) : 0;
+            az_mab_ejareh = !string.IsNullOrEmpty((txt_m_az_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_ejareh as TxtProNet).Text) ? to_decimal((txt_m_az_mab_ejareh as TxtProNet).Text) : 0;
+            ta_mab_ejareh = !string.IsNullOrEmpty((txt_m_ta_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_ejareh as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_ejareh as TxtProNet).Text) : 0;
+            az_mab_rahn = !string.IsNullOrEmpty((txt_m_az_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_rahn as TxtProNet).Text) ? to_decimal((txt_m_az_mab_rahn as TxtProNet).Text) : 0;
+            ta_mab_rahn = !string.IsNullOrEmpty((txt_m_ta_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_rahn as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_rahn as TxtProNet).Text) : 0;
+            az_mab_kol = !string.IsNullOrEmpty((txt_m_az_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_forosh as TxtProNet).Text) ? to_decimal((txt_m_az_mab_forosh as TxtProNet).Text) : 0;
+            ta_mab_kol = !string.IsNullOrEmpty((txt_m_ta_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_forosh as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_forosh as TxtProNet).Text) : 0;
 
             name_karbar = (txt_cod_karbar as TxtProNet).Text;
 
@@ -139,6 +144,10 @@ namespace Classic.form.Amlak
                          cod_karbar = name_karbar.ToString(),
                          name_karbar = frm_login.alert_selected_name_karbar,
 
+                         sh_file = a.sh_file,
+                         name_malek = a.name_malek,
+                         tel_malek = a.tel_malek,
+                         mob_malek = a.mob_malek,
                          _close = a._close,
 
                          noe_moameleh = a.noe_moameleh,
@@ -354,6 +363,7 @@ namespace Classic.form.Amlak
             }
             else
             {
+                lst = null;
                 frm_example.message_empty_data();
             }
 

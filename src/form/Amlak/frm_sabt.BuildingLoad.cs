@@ -19,9 +19,8 @@ namespace Classic.form.Amlak
         {
             if (frm_login._pelvevio.FirstOrDefault().net == true)
             {
-                // Blank or whitespace text counts as zero. Non-numeric text makes
-                // Convert.ToDecimal throw.
-                decimal sh_file_z = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : Convert.ToDecimal(txt_s_sh_file.Text);
+                // Blank, whitespace or non-numeric text counts as zero.
+                decimal sh_file_z = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : to_decimal(txt_s_sh_file.Text);
 
                 // Zero means there is no listing number, so nothing is locked or loaded.
                 if (sh_file_z == decimal.Zero)
@@ -73,11 +72,22 @@ namespace Classic.form.Amlak
 
                         // Moves to the first number with no tbl_net row in this fiscal year. For
                         // example, if 5 and 6 are held, 5 becomes 7. Each step is a separate
-                        // database query, and no lock row is added for the new number here.
+                        // database query, and a lock row is then added for the new number.
                         while (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z))
                         { sh_file_z++; }
 
                         txt_s_sh_file.Text = sh_file_z.ToString();
+
+                        var ins_net_new = new tbl_net()
+                        {
+                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                            mashin = Environment.MachineName,
+                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
+                            sh_sanad = sh_file_z
+                        };
+
+                        db.tbl_net.Add(ins_net_new);
+                        db.SaveChanges();
                     }
 
                     else
@@ -101,7 +111,7 @@ namespace Classic.form.Amlak
             txt_s_film.Clear();
             pic_s_ax.Image = null;
             // The number is read again because the branch above may have replaced it.
-            z_sh_file = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : decimal.Parse(txt_s_sh_file.Text);
+            z_sh_file = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : to_decimal(txt_s_sh_file.Text);
 
             // Only a record with noe_faktor_FK 1000 is loaded into this tab.
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file && n.noe_faktor_FK == 1000);

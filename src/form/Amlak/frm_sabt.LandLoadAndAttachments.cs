@@ -19,7 +19,7 @@ namespace Classic.form.Amlak
             {
                 var max_net = new class_tag()
                 {
-                    sh_file_z = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? Convert.ToDecimal(txt_z_sh_file.Text) : 0
+                    sh_file_z = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? to_decimal(txt_z_sh_file.Text) : 0
                 };
 
                 if (max_net.sh_file_z == 0)
@@ -74,6 +74,14 @@ namespace Classic.form.Amlak
                                 break;
                             }
                         }
+                        db.tbl_net.Add(new tbl_net()
+                        {
+                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                            mashin = Environment.MachineName,
+                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
+                            sh_sanad = max_net.sh_file_z
+                        });
+                        db.SaveChanges();
                     }
 
                     else
@@ -92,7 +100,7 @@ namespace Classic.form.Amlak
 
             }
             dg_ax.Rows.Clear();
-            z_sh_file = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? decimal.Parse(txt_z_sh_file.Text) : 0;
+            z_sh_file = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? to_decimal(txt_z_sh_file.Text) : 0;
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
              && n.sh_file == this.z_sh_file
             && n.noe_faktor_FK == 1001);
@@ -200,7 +208,7 @@ namespace Classic.form.Amlak
                 txt_z_pic.Text = ofd.SafeFileName;
 
                 pic_z_ax.ImageLocation = ofd.FileName;
-                var extentaion = Path.GetExtension(ofd.FileName);
+                var extentaion = Path.GetExtension(ofd.FileName).ToLowerInvariant();
                 if (extentaion.Contains("jpg") || extentaion.Contains("jpeg") || extentaion.Contains("bmp")
                     || extentaion.Contains("png"))
                 {
@@ -255,6 +263,7 @@ namespace Classic.form.Amlak
                     var file_name = fileinfo.Name.Substring(0, fileinfo.Name.Length - 4);
                     var file_name_extension = fileinfo.Extension;
                     System.IO.FileStream fs1 = new System.IO.FileStream(ofd.FileName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    fs1.Close();
 
                     dc = ofd.FileName;
                     byte[] buffer = System.IO.File.ReadAllBytes(ofd.FileName);
@@ -282,6 +291,8 @@ namespace Classic.form.Amlak
 
         private void buttonX5_Click_2(object sender, EventArgs e)
         {
+            if (dg_ax.CurrentRow == null)
+                return;
             if (dg_ax.Rows[dg_ax.CurrentRow.Index].Cells["noe_file_name"].Value.ToString() != "فایل")
             {
                 pic_z_ax.Image = null;
@@ -345,8 +356,8 @@ namespace Classic.form.Amlak
                 {
                    var bb = binary_value.binery_data.ToArray();
 
-                    System.IO.File.WriteAllBytes(@"c:\a\1" + binary_value.pasvand_file, bb);
-                    System.Diagnostics.Process.Start(@"c:\a\1" + binary_value.pasvand_file);
+                    System.IO.File.WriteAllBytes(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file), bb);
+                    System.Diagnostics.Process.Start(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file));
                 }
                 catch (Exception)
                 {
@@ -370,8 +381,8 @@ namespace Classic.form.Amlak
                 {
                     var bb = binary_value.binery_data.ToArray();
 
-                    System.IO.File.WriteAllBytes(@"c:\a\1" + binary_value.pasvand_file, bb);
-                    System.Diagnostics.Process.Start(@"c:\a\1" + binary_value.pasvand_file);
+                    System.IO.File.WriteAllBytes(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file), bb);
+                    System.Diagnostics.Process.Start(Path.Combine(Path.GetTempPath(), "1" + binary_value.pasvand_file));
                 }
                 catch (Exception)
                 {

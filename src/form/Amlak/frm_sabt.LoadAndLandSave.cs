@@ -23,6 +23,13 @@ namespace Classic.form.Amlak
 
         public decimal max_sh_file = 0;
         decimal z_sh_file = 0;
+
+        /// <summary>A file number box's text as a number; text that is not a number counts as 0.</summary>
+        private static decimal to_decimal(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, out d) ? d : 0;
+        }
         string dc = "";
         private IContainer components = null;
 
@@ -389,8 +396,15 @@ namespace Classic.form.Amlak
             {
                 if (txt_z_sh_file.Text != string.Empty)
                 {
-                    // Non-numeric text throws here, before the blank check below.
-                    if (Convert.ToDecimal(txt_z_sh_file.Text) != 0)
+                    // Blank or non-numeric text is reported here, before the zero check.
+                    decimal parsed_sh_file;
+                    if (txt_z_sh_file.Text.Trim() == "" || !decimal.TryParse(txt_z_sh_file.Text, out parsed_sh_file))
+                    {
+                        Class_pelvevio.msg_mirilor_info("لطفا شماره فایل را مشخص نمائید");
+                        txt_z_sh_file.Focus();
+                        txt_z_sh_file.SelectAll();
+                    }
+                    else if (parsed_sh_file != 0)
                     {
                         if (txt_z_sh_file.Text.Trim() != "")
                         {

@@ -38,9 +38,8 @@ namespace Classic.form.Amlak
             // never read or written.
             if(frm_login._pelvevio.FirstOrDefault().net)
             {
-                 // Empty or blank text counts as 0. Non-numeric text is not caught here, and
-                 // Convert.ToDecimal throws on it.
-                 decimal sh_file_z =  !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? Convert.ToDecimal(txt_k_sh_file.Text) : 0;
+                 // Empty, blank or non-numeric text counts as 0.
+                 decimal sh_file_z =  !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? to_decimal(txt_k_sh_file.Text) : 0;
                  // A zero number cannot be locked, so focus goes back to the field and nothing
                  // else runs.
                  if (sh_file_z == 0)
@@ -113,7 +112,7 @@ namespace Classic.form.Amlak
 
            
          
-            z_sh_file = !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? decimal.Parse(txt_k_sh_file.Text) : 0;
+            z_sh_file = !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? to_decimal(txt_k_sh_file.Text) : 0;
 
 
             try
@@ -323,8 +322,8 @@ namespace Classic.form.Amlak
 	        this.	chk_t_gheireh.Checked= false;
 	        this.	txt_t_tozihat.Clear();
             this.cmb_t_mogheiyat.Text = "مهم نیست";
-            // Drops the file list held for the previous record.
-            lst_file = null;
+            // Starts an empty file list in place of the previous record's.
+            lst_file = new System.Collections.Generic.List<tbl_file>();
             // Offers the next number from get_max, so the cleared form starts as a new record.
             this.txt_t_sh_file.Text = get_max().ToString ();
             is_edit = false;

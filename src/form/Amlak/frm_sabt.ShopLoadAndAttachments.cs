@@ -22,9 +22,8 @@ namespace Classic.form.Amlak
         {
             if (frm_login._pelvevio.FirstOrDefault().net)
             {
-                // Blank or whitespace-only text counts as 0. Non-numeric text makes
-                // Convert.ToDecimal throw.
-                var sh_file_z = string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text) ? 0 : Convert.ToDecimal(txt_m_sh_file.Text);
+                // Blank, whitespace-only or non-numeric text counts as 0.
+                var sh_file_z = string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text) ? 0 : to_decimal(txt_m_sh_file.Text);
                 // Zero means no usable number, so the method returns before touching tbl_net or
                 // the form fields.
                 if (sh_file_z == 0)
@@ -68,11 +67,19 @@ namespace Classic.form.Amlak
                         Class_pelvevio.msg_mirilor_info("سیستم   " + sh_net.FirstOrDefault().mashin + " و کاربر با نام " + sh_net.FirstOrDefault().karbar + " در حال کار با سند  " + sh_file_z + "میباشــــد");
                         // For a new entry, the number is bumped past every claimed number in this
                         // fiscal year, this machine's claims included. For example, if 15 and 16
-                        // are claimed, 15 becomes 17. No tbl_net row is added for the new number.
+                        // are claimed, 15 becomes 17. A tbl_net row is added for the new number.
                         while (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z))
                         {
                             sh_file_z++;
                         }
+                        db.tbl_net.Add(new tbl_net()
+                        {
+                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
+                            mashin = Environment.MachineName,
+                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
+                            sh_sanad = sh_file_z
+                        });
+                        db.SaveChanges();
                         txt_m_sh_file.Text = sh_file_z.ToString();
                     }
                     else
@@ -93,7 +100,7 @@ namespace Classic.form.Amlak
             dg_m_ax.Rows.Clear();
             // The text is parsed again because it may have just been replaced by the bumped
             // number.
-            z_sh_file = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? decimal.Parse(txt_m_sh_file.Text) : 0;
+            z_sh_file = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? to_decimal(txt_m_sh_file.Text) : 0;
             // Only rows of type 1002 are treated as listings on this form. Other types with the
             // same number fall through to the else branch.
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file && n.noe_faktor_FK == 1002);
@@ -145,10 +152,10 @@ namespace Classic.form.Amlak
                     foreach (var q_s in lst_file_maghazeh)
                     {
                         lst_file.Add(q_s);
-                        dg_ax.Rows.Add(1);
-                        dg_ax.Rows[row].Cells["id"].Value = row + 1;
-                        dg_ax.Rows[row].Cells["name_file"].Value = q_s.name_file;
-                        dg_ax.Rows[row].Cells["noe_file_name"].Value = q_s.noe_file_name;
+                        dg_m_ax.Rows.Add(1);
+                        dg_m_ax.Rows[row].Cells[0].Value = row + 1;
+                        dg_m_ax.Rows[row].Cells[1].Value = q_s.name_file;
+                        dg_m_ax.Rows[row].Cells[2].Value = q_s.noe_file_name;
                         row++;
                     }
                 }
@@ -187,9 +194,9 @@ namespace Classic.form.Amlak
                 txt_m_pic.Text = open.SafeFileName;
                 pic_m_ax.ImageLocation = open.FileName;
                 string img;
-                img = Path.GetExtension(open.FileName);
-                // The test is a case-sensitive substring match on the extension including its dot.
-                // Because of this, ".JPG" goes to the else branch.
+                img = Path.GetExtension(open.FileName).ToLowerInvariant();
+                // The test is a substring match on the lower-cased extension including its dot,
+                // so ".JPG" is accepted as ".jpg".
                 if ((img.Contains("jpg")) || (img.Contains("jpeg")) || (img.Contains("bmp")) || (img.Contains("png")))
                 {
                     pic_m_ax.Image = new Bitmap(open.FileName);
@@ -240,6 +247,7 @@ namespace Classic.form.Amlak
                     img = Path.GetExtension(open.FileName);
 
                     var fs = new FileStream(open.FileName, FileMode.Open, FileAccess.Read);
+                    fs.Close();
                     dc = open.FileName;
                     byte[] t_1001_k_photo = File.ReadAllBytes(open.FileName);
                     var t_f = new tbl_file()
@@ -265,7 +273,9 @@ namespace Classic.form.Amlak
         /// </summary>
         private void buttonX14_Click(object sender, EventArgs e)
         {
-            if (dg_m_ax.Rows[dg_m_ax.CurrentRow.Index].Cells["noe_file_name_s"].Value.ToString() != "فایل")
+            if (dg_m_ax.CurrentRow == null)
+                return;
+            if (dg_m_ax.Rows[dg_m_ax.CurrentRow.Index].Cells["noe_file_name_m"].Value.ToString() != "فایل")
             {
                 pic_m_ax.Image = null;
             }
@@ -285,7 +295,7 @@ namespace Classic.form.Amlak
                     byte[] _image = file.binery_data.ToArray();
                     // Every file goes to the same fixed path with its own extension, replacing the
                     // previous one. It is then opened with the shell's default program.
-                    string path = @"c:\a\1" + file.pasvand_file;
+                    string path = Path.Combine(Path.GetTempPath(), "1" + file.pasvand_file);
                     System.IO.File.WriteAllBytes(path, _image);
                     System.Diagnostics.Process.Start(path);
                 }

@@ -202,7 +202,7 @@ namespace Classic.form.Amlak
                     shomareh_file = !(string.IsNullOrEmpty(txt_k_sh_file.Text) || string.IsNullOrWhiteSpace(txt_k_sh_file.Text)) ? Convert.ToDecimal(txt_k_sh_file.Text) : 0;
                     // Follow-up notes are tied to a file by file number and fiscal year, not by a
                     // row id.
-                    var get_all_items = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_amlak_FK == shomareh_file).ToList();
+                    var get_all_items = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_amlak_FK == z_sh_file).ToList();
                     if (get_all_items.Count>0)
                     {
                         // Old notes are deleted and committed before the grid rows are added. The
@@ -238,13 +238,14 @@ namespace Classic.form.Amlak
                 // Edit mode always ends here and never falls through to the insert path.
                 return;
             }
-            // An insert needs a non-empty, non-zero file number. Text that is not a number throws
-            // at the conversion below.
+            // An insert needs a non-empty, non-zero file number. Text that is not a number gets
+            // the message below.
+            decimal sh_file_num;
             if (txt_k_sh_file.Text != string.Empty)
             {
-                if (Convert.ToDecimal(txt_k_sh_file.Text) != 0)
+                if (!decimal.TryParse(txt_k_sh_file.Text, out sh_file_num) || sh_file_num != 0)
                 {
-                    if (!string.IsNullOrWhiteSpace(txt_k_sh_file.Text))
+                    if (decimal.TryParse(txt_k_sh_file.Text, out sh_file_num))
                     {
                         // A blank combo box is stored as "مهم نیست" on insert. The noe_faktor_FK
                         // value is fixed for partnership files.
