@@ -170,6 +170,23 @@ namespace Classic.form
         /// grid. Returning true consumes the key. Any exception makes it return false without
         /// calling the base handler.
         /// </summary>
+        /// <summary>
+        /// Fills the current row for item id: its name, its book balance up to the count date (in
+        /// the chosen warehouse when there is one) and its average purchase rate up to that date,
+        /// with 1 used when it is 0.
+        /// </summary>
+        private void fill_row_kala(decimal id)
+        {
+            dg_[1, dg_.CurrentRow.Index].Value =
+                Class_pelvevio.name_by_id_in_tbl_tafsili(id);
+            dg_["mandeh_system", dg_.CurrentRow.Index].Value = !anbar
+                ? Class_pelvevio.mandeh_tedadi_kala_ta_date(txt_date.Text, id)
+                : Class_pelvevio.mandeh_tedadi_kala_ta_date_by_anbar(txt_date.Text, id,
+                    id_anbar);
+            decimal nerkh_mot = class_report.mab_motevaset_har_sarfasl_ta_tarikh(txt_date.Text, id);
+            dg_["nerkh_mot", dg_.CurrentRow.Index].Value = nerkh_mot != 0 ? nerkh_mot : 1;
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             try
@@ -233,24 +250,10 @@ namespace Classic.form
                                         dg_.EndEdit();
                                         dg_[0, dg_.CurrentRow.Index].Value = _tafsil.id_tbl_tafsil_FK;
                                         id = _tafsil.id_tbl_tafsil_FK;
-                                        dg_[1, dg_.CurrentRow.Index].Value =
-                                            Class_pelvevio.name_by_id_in_tbl_tafsili(id);
-                                        dg_["mandeh_system", dg_.CurrentRow.Index].Value = !anbar
-                                            ? Class_pelvevio.mandeh_tedadi_kala_ta_date(txt_date.Text, id)
-                                            : Class_pelvevio.mandeh_tedadi_kala_ta_date_by_anbar(txt_date.Text, id,
-                                                id_anbar);
+                                        fill_row_kala(id);
                                         // Each scan counts one unit.
                                         dg_[3, dg_.CurrentRow.Index].Value =
                                             1;
-                                        // This is the average purchase rate up to the count date,
-                                        // with 1 used when it is 0. The lookup runs twice when the
-                                        // rate is nonzero.
-                                        dg_["nerkh_mot", dg_.CurrentRow.Index].Value =
-                                            class_report.mab_motevaset_har_sarfasl_ta_tarikh(txt_date.Text, id) !=
-                                            0
-                                                ? class_report.mab_motevaset_har_sarfasl_ta_tarikh(
-                                                    txt_date.Text, id)
-                                                : 1;
                                         dg_.CurrentRow.Selected = true;
                                         dg_.CurrentCell = dg_.CurrentRow.Cells[3];
                                         dg_.BeginEdit(true);
@@ -270,18 +273,7 @@ namespace Classic.form
                                     // and focus then moves to the counted column.
                                     if (Class_pelvevio.vojood_darad(id))
                                     {
-                                        dg_[1, dg_.CurrentRow.Index].Value =
-                                            Class_pelvevio.name_by_id_in_tbl_tafsili(id);
-                                        dg_["mandeh_system", dg_.CurrentRow.Index].Value = !anbar
-                                            ? Class_pelvevio.mandeh_tedadi_kala_ta_date(txt_date.Text, id)
-                                            : Class_pelvevio.mandeh_tedadi_kala_ta_date_by_anbar(txt_date.Text, id,
-                                                id_anbar);
-                                        dg_["nerkh_mot", dg_.CurrentRow.Index].Value =
-                                            class_report.mab_motevaset_har_sarfasl_ta_tarikh(txt_date.Text, id) !=
-                                            0
-                                                ? class_report.mab_motevaset_har_sarfasl_ta_tarikh(
-                                                    txt_date.Text, id)
-                                                : 1;
+                                        fill_row_kala(id);
                                         dg_.CurrentRow.Selected = true;
                                         dg_.CurrentCell = dg_.CurrentRow.Cells[3];
                                         dg_.BeginEdit(true);
