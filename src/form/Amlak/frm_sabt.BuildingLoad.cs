@@ -77,20 +77,9 @@ namespace Classic.form.Amlak
                         { sh_file_z++; }
 
                         txt_s_sh_file.Text = sh_file_z.ToString();
-
-                        var ins_net_new = new tbl_net()
-                        {
-                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                            mashin = Environment.MachineName,
-                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
-                            sh_sanad = sh_file_z
-                        };
-
-                        db.tbl_net.Add(ins_net_new);
-                        db.SaveChanges();
                     }
 
-                    else
+                    // Either way this machine then holds the number shown.
                     {
                         var ins_net = new tbl_net()
                         {

@@ -74,17 +74,9 @@ namespace Classic.form.Amlak
                                 break;
                             }
                         }
-                        db.tbl_net.Add(new tbl_net()
-                        {
-                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                            mashin = Environment.MachineName,
-                            karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
-                            sh_sanad = max_net.sh_file_z
-                        });
-                        db.SaveChanges();
                     }
 
-                    else
+                    // Either way this machine then holds the number shown.
                     {
                         var net = new tbl_net()
                         {
