@@ -16,6 +16,13 @@ namespace Classic
         static readonly PersianCalendar pc = new PersianCalendar();
 
         #region numbers
+        /// <summary>A number box's text as a number; text that is not a number counts as 0.</summary>
+        public static decimal to_decimal(string s)
+        {
+            decimal d;
+            return decimal.TryParse(s, out d) ? d : 0;
+        }
+
         public static string seh_noghteh(decimal number)
         {
             return number.ToString("#,0.##########", CultureInfo.InvariantCulture);

@@ -48,12 +48,6 @@ namespace Classic.form.Amlak
         #region find report
         private List<class_report.rpt_amlak> lst;
 
-        private static decimal to_decimal(string s)
-        {
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
-        }
-
         /// <summary>
         /// Reads every search box, loads the year's shop files, narrows them filter by filter, then
         /// refreshes the grid.
@@ -116,14 +110,14 @@ namespace Classic.form.Amlak
 
             // Blank or whitespace-only text becomes 0, and 0 turns the matching filter off. Text
             // that is not a decimal in the current culture becomes 0 too.
-            zirbana = !string.IsNullOrEmpty((txt_m_zirbana as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_zirbana as TxtProNet).Text) ? to_decimal((txt_m_zirbana as TxtProNet).Text) : 0;
+            zirbana = !string.IsNullOrEmpty((txt_m_zirbana as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_zirbana as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_zirbana as TxtProNet).Text) : 0;
 
-            az_mab_ejareh = !string.IsNullOrEmpty((txt_m_az_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_ejareh as TxtProNet).Text) ? to_decimal((txt_m_az_mab_ejareh as TxtProNet).Text) : 0;
-            ta_mab_ejareh = !string.IsNullOrEmpty((txt_m_ta_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_ejareh as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_ejareh as TxtProNet).Text) : 0;
-            az_mab_rahn = !string.IsNullOrEmpty((txt_m_az_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_rahn as TxtProNet).Text) ? to_decimal((txt_m_az_mab_rahn as TxtProNet).Text) : 0;
-            ta_mab_rahn = !string.IsNullOrEmpty((txt_m_ta_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_rahn as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_rahn as TxtProNet).Text) : 0;
-            az_mab_kol = !string.IsNullOrEmpty((txt_m_az_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_forosh as TxtProNet).Text) ? to_decimal((txt_m_az_mab_forosh as TxtProNet).Text) : 0;
-            ta_mab_kol = !string.IsNullOrEmpty((txt_m_ta_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_forosh as TxtProNet).Text) ? to_decimal((txt_m_ta_mab_forosh as TxtProNet).Text) : 0;
+            az_mab_ejareh = !string.IsNullOrEmpty((txt_m_az_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_ejareh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_ejareh as TxtProNet).Text) : 0;
+            ta_mab_ejareh = !string.IsNullOrEmpty((txt_m_ta_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_ejareh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_ejareh as TxtProNet).Text) : 0;
+            az_mab_rahn = !string.IsNullOrEmpty((txt_m_az_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_rahn as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_rahn as TxtProNet).Text) : 0;
+            ta_mab_rahn = !string.IsNullOrEmpty((txt_m_ta_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_rahn as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_rahn as TxtProNet).Text) : 0;
+            az_mab_kol = !string.IsNullOrEmpty((txt_m_az_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_forosh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_forosh as TxtProNet).Text) : 0;
+            ta_mab_kol = !string.IsNullOrEmpty((txt_m_ta_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_forosh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_forosh as TxtProNet).Text) : 0;
 
             name_karbar = (txt_cod_karbar as TxtProNet).Text;
 

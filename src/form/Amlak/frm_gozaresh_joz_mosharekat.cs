@@ -28,12 +28,6 @@ namespace Classic.form.Amlak
         {
             fill();
         }
-        private static decimal to_decimal(string s)
-        {
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
-        }
-
         /// <summary>
         /// Runs the search. Each filter below narrows lst further, and a blank box or a zero value
         /// leaves that criterion out.
@@ -60,12 +54,12 @@ namespace Classic.form.Amlak
             noe_melk = cmb_k_noe_melk.Text != "مهم نیست" ? cmb_k_noe_melk.Text : "";
             // Blank or whitespace text becomes 0, and 0 turns the matching filter off. These boxes
             // are set to numeric-only input; other text, as when pasted, becomes 0 too.
-            darsad_mosharekat_sazandeh = !(string.IsNullOrEmpty(txt_k_darsad_mosharekat_sazandeh.Text) || string.IsNullOrWhiteSpace(txt_k_darsad_mosharekat_sazandeh.Text)) ? to_decimal(txt_k_darsad_mosharekat_sazandeh.Text) : 0;
-            darsad_mosharekat_malek_zamin = !(string.IsNullOrEmpty(txt_k_darsad_mosharekat_malek_zamin.Text) || string.IsNullOrWhiteSpace(txt_k_darsad_mosharekat_malek_zamin.Text)) ? to_decimal(txt_k_darsad_mosharekat_malek_zamin.Text) : 0;
-            az_sath_eshghal_be_darsad = !(string.IsNullOrEmpty(txt_k_az_sath_eshghal.Text) || string.IsNullOrWhiteSpace(txt_k_az_sath_eshghal.Text)) ? to_decimal(txt_k_az_sath_eshghal.Text) : 0;
-            ta_sath_eshghal_be_darsad = !(string.IsNullOrEmpty(txt_k_ta_sath_eshghal.Text) || string.IsNullOrWhiteSpace(txt_k_ta_sath_eshghal.Text)) ? to_decimal(txt_k_ta_sath_eshghal.Text) : 0;
-            az_metrazh_mazad_tarakom = !(string.IsNullOrEmpty(txt_k_az_metrazh_mazad_tarakom.Text) || string.IsNullOrWhiteSpace(txt_k_az_metrazh_mazad_tarakom.Text)) ? to_decimal(txt_k_az_metrazh_mazad_tarakom.Text) : 0;
-            ta_metrazh_mazad_tarakom = !(string.IsNullOrEmpty(txt_k_ta_metrazh_mazad_tarakom.Text) || string.IsNullOrWhiteSpace(txt_k_ta_metrazh_mazad_tarakom.Text)) ? to_decimal(txt_k_ta_metrazh_mazad_tarakom.Text) : 0;
+            darsad_mosharekat_sazandeh = !(string.IsNullOrEmpty(txt_k_darsad_mosharekat_sazandeh.Text) || string.IsNullOrWhiteSpace(txt_k_darsad_mosharekat_sazandeh.Text)) ? Class_pelvevio.to_decimal(txt_k_darsad_mosharekat_sazandeh.Text) : 0;
+            darsad_mosharekat_malek_zamin = !(string.IsNullOrEmpty(txt_k_darsad_mosharekat_malek_zamin.Text) || string.IsNullOrWhiteSpace(txt_k_darsad_mosharekat_malek_zamin.Text)) ? Class_pelvevio.to_decimal(txt_k_darsad_mosharekat_malek_zamin.Text) : 0;
+            az_sath_eshghal_be_darsad = !(string.IsNullOrEmpty(txt_k_az_sath_eshghal.Text) || string.IsNullOrWhiteSpace(txt_k_az_sath_eshghal.Text)) ? Class_pelvevio.to_decimal(txt_k_az_sath_eshghal.Text) : 0;
+            ta_sath_eshghal_be_darsad = !(string.IsNullOrEmpty(txt_k_ta_sath_eshghal.Text) || string.IsNullOrWhiteSpace(txt_k_ta_sath_eshghal.Text)) ? Class_pelvevio.to_decimal(txt_k_ta_sath_eshghal.Text) : 0;
+            az_metrazh_mazad_tarakom = !(string.IsNullOrEmpty(txt_k_az_metrazh_mazad_tarakom.Text) || string.IsNullOrWhiteSpace(txt_k_az_metrazh_mazad_tarakom.Text)) ? Class_pelvevio.to_decimal(txt_k_az_metrazh_mazad_tarakom.Text) : 0;
+            ta_metrazh_mazad_tarakom = !(string.IsNullOrEmpty(txt_k_ta_metrazh_mazad_tarakom.Text) || string.IsNullOrWhiteSpace(txt_k_ta_metrazh_mazad_tarakom.Text)) ? Class_pelvevio.to_decimal(txt_k_ta_metrazh_mazad_tarakom.Text) : 0;
             masahat_zamin = txt_k_masahat_zamin.Text;
             adrese_malek = txt_k_adress_malek.Text;
             b = chk_k_close.Checked;

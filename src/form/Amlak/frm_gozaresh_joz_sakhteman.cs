@@ -136,21 +136,21 @@ namespace Classic.form.Amlak
 
             // Blank or whitespace-only input becomes 0, which turns the filter off.
             // Any other text that cannot be parsed also becomes 0.
-            masahate_zamin = (string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? 0 : to_decimal(txt_z_masahate_zamin.Text);
-            az_mab_metrazh = (string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? 0 : to_decimal(txt_z_az_mab_metrazh.Text);
-            ta_mab_metrazh = (string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? 0 : to_decimal(txt_z_ta_mab_metrazh.Text);
-            az_mab_rahn = (string.IsNullOrEmpty(txt_s_az_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_rahn.Text)) ? 0 : to_decimal(txt_s_az_mab_rahn.Text);
-            ta_mab_rahn = (string.IsNullOrEmpty(txt_s_ta_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_rahn.Text)) ? 0 : to_decimal(txt_s_ta_mab_rahn.Text);
-            az_mab_ejareh = (string.IsNullOrEmpty(txt_s_az_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_ejareh.Text)) ? 0 : to_decimal(txt_s_az_mab_ejareh.Text);
-            ta_mab_ejareh = (string.IsNullOrEmpty(txt_s_ta_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_ejareh.Text)) ? 0 : to_decimal(txt_s_ta_mab_ejareh.Text);
-            zirbana = (string.IsNullOrEmpty(txt_s_zirbana.Text) || string.IsNullOrWhiteSpace(txt_s_zirbana.Text)) ? 0 : to_decimal(txt_s_zirbana.Text);
-            sen_bana = (string.IsNullOrEmpty(txt_s_sen_bana.Text) || string.IsNullOrWhiteSpace(txt_s_sen_bana.Text)) ? 0 : to_decimal(txt_s_sen_bana.Text);
-            metrazh_teras = (string.IsNullOrEmpty(txt_s_metrazh_taras.Text) || string.IsNullOrWhiteSpace(txt_s_metrazh_taras.Text)) ? 0 : to_decimal(txt_s_metrazh_taras.Text);
-            tedad_khab = (string.IsNullOrEmpty(txt_s_tedad_khab.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_khab.Text)) ? 0 : to_decimal(txt_s_tedad_khab.Text);
-            tedad_tabaghat = (string.IsNullOrEmpty(txt_s_tedad_tabaghat.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_tabaghat.Text)) ? 0 : to_decimal(txt_s_tedad_tabaghat.Text);
-            tabaghe = (string.IsNullOrEmpty(txt_s_tabagheh.Text) || string.IsNullOrWhiteSpace(txt_s_tabagheh.Text)) ? 0 : to_decimal(txt_s_tabagheh.Text);
-            tedad_vahed = (string.IsNullOrEmpty(txt_s_tedad_vahedha.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_vahedha.Text)) ? 0 : to_decimal(txt_s_tedad_vahedha.Text);
-            vahed = (string.IsNullOrEmpty(txt_s_vahed.Text) || string.IsNullOrWhiteSpace(txt_s_vahed.Text)) ? 0 : to_decimal(txt_s_vahed.Text);
+            masahate_zamin = (string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? 0 : Class_pelvevio.to_decimal(txt_z_masahate_zamin.Text);
+            az_mab_metrazh = (string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? 0 : Class_pelvevio.to_decimal(txt_z_az_mab_metrazh.Text);
+            ta_mab_metrazh = (string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? 0 : Class_pelvevio.to_decimal(txt_z_ta_mab_metrazh.Text);
+            az_mab_rahn = (string.IsNullOrEmpty(txt_s_az_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_rahn.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_az_mab_rahn.Text);
+            ta_mab_rahn = (string.IsNullOrEmpty(txt_s_ta_mab_rahn.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_rahn.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_ta_mab_rahn.Text);
+            az_mab_ejareh = (string.IsNullOrEmpty(txt_s_az_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_az_mab_ejareh.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_az_mab_ejareh.Text);
+            ta_mab_ejareh = (string.IsNullOrEmpty(txt_s_ta_mab_ejareh.Text) || string.IsNullOrWhiteSpace(txt_s_ta_mab_ejareh.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_ta_mab_ejareh.Text);
+            zirbana = (string.IsNullOrEmpty(txt_s_zirbana.Text) || string.IsNullOrWhiteSpace(txt_s_zirbana.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_zirbana.Text);
+            sen_bana = (string.IsNullOrEmpty(txt_s_sen_bana.Text) || string.IsNullOrWhiteSpace(txt_s_sen_bana.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_sen_bana.Text);
+            metrazh_teras = (string.IsNullOrEmpty(txt_s_metrazh_taras.Text) || string.IsNullOrWhiteSpace(txt_s_metrazh_taras.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_metrazh_taras.Text);
+            tedad_khab = (string.IsNullOrEmpty(txt_s_tedad_khab.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_khab.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_tedad_khab.Text);
+            tedad_tabaghat = (string.IsNullOrEmpty(txt_s_tedad_tabaghat.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_tabaghat.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_tedad_tabaghat.Text);
+            tabaghe = (string.IsNullOrEmpty(txt_s_tabagheh.Text) || string.IsNullOrWhiteSpace(txt_s_tabagheh.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_tabagheh.Text);
+            tedad_vahed = (string.IsNullOrEmpty(txt_s_tedad_vahedha.Text) || string.IsNullOrWhiteSpace(txt_s_tedad_vahedha.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_tedad_vahedha.Text);
+            vahed = (string.IsNullOrEmpty(txt_s_vahed.Text) || string.IsNullOrWhiteSpace(txt_s_vahed.Text)) ? 0 : Class_pelvevio.to_decimal(txt_s_vahed.Text);
             baft = chk_s_baft.Checked;
             ab = chk_s_ab.Checked;
             bargh = chk_s_bargh.Checked;
@@ -336,12 +336,6 @@ namespace Classic.form.Amlak
 
             fill_dg();
 
-        }
-
-        private static decimal to_decimal(string s)
-        {
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
         }
 
         /// <summary>

@@ -38,12 +38,6 @@ namespace Classic.form.Amlak
         {
             return text == "مهم نیست" ? "" : text;
         }
-        private static decimal to_decimal(string s)
-        {
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
-        }
-
         private void fill()
         {
             dg.Rows.Clear();
@@ -69,13 +63,13 @@ namespace Classic.form.Amlak
             vaziat_sanad = combo_filter(cmb_z_vaziat_sanad.Text);
             // A blank or whitespace box gives 0, and 0 disables that filter. Other text that is
             // not a number also gives 0.
-            masahate_zamin = !(string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? to_decimal(txt_z_masahate_zamin.Text) : 0;
+            masahate_zamin = !(string.IsNullOrEmpty(txt_z_masahate_zamin.Text) || string.IsNullOrWhiteSpace(txt_z_masahate_zamin.Text)) ? Class_pelvevio.to_decimal(txt_z_masahate_zamin.Text) : 0;
             jahate_joghrafiaei = combo_filter(cmb_z_jahat_joghrafiaei.Text);
-            az_mab_metrazh = !(string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? to_decimal(txt_z_az_mab_metrazh.Text) : 0;
-            ta_mab_metrazh = !(string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? to_decimal(txt_z_ta_mab_metrazh.Text) : 0;
+            az_mab_metrazh = !(string.IsNullOrEmpty(txt_z_az_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_metrazh.Text)) ? Class_pelvevio.to_decimal(txt_z_az_mab_metrazh.Text) : 0;
+            ta_mab_metrazh = !(string.IsNullOrEmpty(txt_z_ta_mab_metrazh.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_metrazh.Text)) ? Class_pelvevio.to_decimal(txt_z_ta_mab_metrazh.Text) : 0;
             javaz_sakht = combo_filter(cmb_z_javaz_sakht.Text);
-            az_mab_kol = !(string.IsNullOrEmpty(txt_z_az_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_kol.Text)) ? to_decimal(txt_z_az_mab_kol.Text) : 0;
-            ta_mab_kol = !(string.IsNullOrEmpty(txt_z_ta_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_kol.Text)) ? to_decimal(txt_z_ta_mab_kol.Text) : 0;
+            az_mab_kol = !(string.IsNullOrEmpty(txt_z_az_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_az_mab_kol.Text)) ? Class_pelvevio.to_decimal(txt_z_az_mab_kol.Text) : 0;
+            ta_mab_kol = !(string.IsNullOrEmpty(txt_z_ta_mab_kol.Text) || string.IsNullOrWhiteSpace(txt_z_ta_mab_kol.Text)) ? Class_pelvevio.to_decimal(txt_z_ta_mab_kol.Text) : 0;
             name_karbar = "";
             bargeh_omran = combo_filter(cmb_z_barge_omran.Text);
             divarkeshi = combo_filter(cmb_z_divarkeshi.Text);

@@ -18,7 +18,7 @@ namespace Classic.form.Amlak
         {
             if (frm_login._pelvevio.FirstOrDefault().net)
             {
-                decimal sh_file_z = String.IsNullOrEmpty(txt_t_sh_file.Text) || String.IsNullOrWhiteSpace(txt_t_sh_file.Text) ? 0 : to_decimal(txt_t_sh_file.Text);
+                decimal sh_file_z = String.IsNullOrEmpty(txt_t_sh_file.Text) || String.IsNullOrWhiteSpace(txt_t_sh_file.Text) ? 0 : Class_pelvevio.to_decimal(txt_t_sh_file.Text);
                 // A blank box counts as 0. It stops here before any tbl_net row is written or any
                 // listing is loaded, so the form keeps what it shows.
                 if (sh_file_z == 0)
@@ -86,7 +86,7 @@ namespace Classic.form.Amlak
             }
 
             // Read again from the box because the network step may have changed it.
-            z_sh_file = String.IsNullOrEmpty(txt_t_sh_file.Text) || String.IsNullOrWhiteSpace(txt_t_sh_file.Text) ? 0 : to_decimal(txt_t_sh_file.Text);
+            z_sh_file = String.IsNullOrEmpty(txt_t_sh_file.Text) || String.IsNullOrWhiteSpace(txt_t_sh_file.Text) ? 0 : Class_pelvevio.to_decimal(txt_t_sh_file.Text);
 
             // Only a listing whose noe_faktor_FK is 1004 loads into these fields.
             var kj = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&

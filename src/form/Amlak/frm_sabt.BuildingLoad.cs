@@ -20,7 +20,7 @@ namespace Classic.form.Amlak
             if (frm_login._pelvevio.FirstOrDefault().net == true)
             {
                 // Blank, whitespace or non-numeric text counts as zero.
-                decimal sh_file_z = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : to_decimal(txt_s_sh_file.Text);
+                decimal sh_file_z = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : Class_pelvevio.to_decimal(txt_s_sh_file.Text);
 
                 // Zero means there is no listing number, so nothing is locked or loaded.
                 if (sh_file_z == decimal.Zero)
@@ -100,7 +100,7 @@ namespace Classic.form.Amlak
             txt_s_film.Clear();
             pic_s_ax.Image = null;
             // The number is read again because the branch above may have replaced it.
-            z_sh_file = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : to_decimal(txt_s_sh_file.Text);
+            z_sh_file = string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text) ? decimal.Zero : Class_pelvevio.to_decimal(txt_s_sh_file.Text);
 
             // Only a record with noe_faktor_FK 1000 is loaded into this tab.
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file && n.noe_faktor_FK == 1000);

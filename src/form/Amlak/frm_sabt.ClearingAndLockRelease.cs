@@ -246,13 +246,13 @@ namespace Classic.form.Amlak
                 {
                     case 2:
                         // Empty, whitespace or non-numeric text counts as file number 0.
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text)) ? to_decimal(txt_s_sh_file.Text) : 0;
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_s_sh_file.Text) || string.IsNullOrWhiteSpace(txt_s_sh_file.Text)) ? Class_pelvevio.to_decimal(txt_s_sh_file.Text) : 0;
                         break;
                     case 0:
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_z_sh_file.Text) || string.IsNullOrWhiteSpace(txt_z_sh_file.Text)) ? to_decimal(txt_z_sh_file.Text) : 0;
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_z_sh_file.Text) || string.IsNullOrWhiteSpace(txt_z_sh_file.Text)) ? Class_pelvevio.to_decimal(txt_z_sh_file.Text) : 0;
                         break;
                     case 1:
-                        s.sh_file_k = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? to_decimal(txt_m_sh_file.Text) : 0;
+                        s.sh_file_k = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? Class_pelvevio.to_decimal(txt_m_sh_file.Text) : 0;
                         break;
                     default:
                         break;

@@ -19,7 +19,7 @@ namespace Classic.form.Amlak
             {
                 var max_net = new class_tag()
                 {
-                    sh_file_z = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? to_decimal(txt_z_sh_file.Text) : 0
+                    sh_file_z = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? Class_pelvevio.to_decimal(txt_z_sh_file.Text) : 0
                 };
 
                 if (max_net.sh_file_z == 0)
@@ -92,7 +92,7 @@ namespace Classic.form.Amlak
 
             }
             dg_ax.Rows.Clear();
-            z_sh_file = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? to_decimal(txt_z_sh_file.Text) : 0;
+            z_sh_file = !string.IsNullOrEmpty(txt_z_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_z_sh_file.Text) ? Class_pelvevio.to_decimal(txt_z_sh_file.Text) : 0;
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
              && n.sh_file == this.z_sh_file
             && n.noe_faktor_FK == 1001);

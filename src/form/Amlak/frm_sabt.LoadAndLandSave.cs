@@ -23,13 +23,6 @@ namespace Classic.form.Amlak
 
         public decimal max_sh_file = 0;
         decimal z_sh_file = 0;
-
-        /// <summary>A file number box's text as a number; text that is not a number counts as 0.</summary>
-        private static decimal to_decimal(string s)
-        {
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
-        }
         string dc = "";
         private IContainer components = null;
 

@@ -39,7 +39,7 @@ namespace Classic.form.Amlak
             if(frm_login._pelvevio.FirstOrDefault().net)
             {
                  // Empty, blank or non-numeric text counts as 0.
-                 decimal sh_file_z =  !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? to_decimal(txt_k_sh_file.Text) : 0;
+                 decimal sh_file_z =  !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? Class_pelvevio.to_decimal(txt_k_sh_file.Text) : 0;
                  // A zero number cannot be locked, so focus goes back to the field and nothing
                  // else runs.
                  if (sh_file_z == 0)
@@ -112,7 +112,7 @@ namespace Classic.form.Amlak
 
            
          
-            z_sh_file = !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? to_decimal(txt_k_sh_file.Text) : 0;
+            z_sh_file = !string.IsNullOrEmpty(txt_k_sh_file.Text) && !string.IsNullOrWhiteSpace(txt_k_sh_file.Text) ? Class_pelvevio.to_decimal(txt_k_sh_file.Text) : 0;
 
 
             try

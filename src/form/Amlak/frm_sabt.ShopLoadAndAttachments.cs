@@ -23,7 +23,7 @@ namespace Classic.form.Amlak
             if (frm_login._pelvevio.FirstOrDefault().net)
             {
                 // Blank, whitespace-only or non-numeric text counts as 0.
-                var sh_file_z = string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text) ? 0 : to_decimal(txt_m_sh_file.Text);
+                var sh_file_z = string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text) ? 0 : Class_pelvevio.to_decimal(txt_m_sh_file.Text);
                 // Zero means no usable number, so the method returns before touching tbl_net or
                 // the form fields.
                 if (sh_file_z == 0)
@@ -100,7 +100,7 @@ namespace Classic.form.Amlak
             dg_m_ax.Rows.Clear();
             // The text is parsed again because it may have just been replaced by the bumped
             // number.
-            z_sh_file = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? to_decimal(txt_m_sh_file.Text) : 0;
+            z_sh_file = !(string.IsNullOrEmpty(txt_m_sh_file.Text) || string.IsNullOrWhiteSpace(txt_m_sh_file.Text)) ? Class_pelvevio.to_decimal(txt_m_sh_file.Text) : 0;
             // Only rows of type 1002 are treated as listings on this form. Other types with the
             // same number fall through to the else branch.
             var q = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file && n.noe_faktor_FK == 1002);
