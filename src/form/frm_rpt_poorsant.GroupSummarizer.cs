@@ -73,8 +73,9 @@ namespace Classic.form
                 a = sh;
                 // This multiplies the rate total by net units and then divides by net units again.
                 // With a rate total of 5 and net 8 that is 40 / 8, which gives 5. Net units must
-                // be nonzero here, since decimal division by zero throws.
-                sp = b / a;
+                // be nonzero for the division, since decimal division by zero throws, so zero net
+                // units take the rate total directly.
+                sp = a != 0 ? b / a : res.Where(n => n.noe_factor == 21 && n.tedad_forosh != 0).Sum(n => n.nerkh_forosh);
                 return new PoorsantSummary
                 {
                     id_kala = h,
