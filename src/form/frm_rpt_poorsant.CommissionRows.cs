@@ -72,7 +72,7 @@ namespace Classic.form
                 mablagh_omdeh,
                 mablagh_khales = mablagh_php - mablagh_omdeh,
                 noe_faktor_FK,
-                rial_add = rialAdd(addPoorsant)
+                rial_add = addPoorsant != null ? rialAdd(addPoorsant) : null
             };
         }
     }
