@@ -37,7 +37,7 @@ namespace Classic.form
 
             // Adds the prices only from rows with noe_factor 21 and a nonzero sold count.
             decimal? priceTotal = rows.Where(n => n.noe_factor == 21 && n.tedad_forosh != 0).Sum(n => n.nerkh_forosh);
-            decimal? unitPrice = priceTotal * netCount / netCount;
+            decimal? unitPrice = netCount == 0 ? priceTotal : priceTotal * netCount / netCount;
 
             return new
             {
