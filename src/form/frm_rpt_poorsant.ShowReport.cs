@@ -19,13 +19,13 @@ namespace Classic.form
         void Show_Report(DataTable dataTable, string rpt)
         {
 
-            // Columns are read by position: code 0, sold 1, name 2, then 3 to 9. ToList fills lst
+            // Columns are read by position: code 0, name 1, sold 2, then 3 to 9. ToList fills lst
             // now, so clearing dataTable later does not lose these rows.
             var lst = dataTable.AsEnumerable().Select(dr => new
             {
                 cod_kala = dat.Sdb2DecimalN(dr, 0),
-                name_kala = (string)dr.ItemArray[2],
-                tedad_forosh = dat.Sdb2DecimalN(dr, 1),
+                name_kala = (string)dr.ItemArray[1],
+                tedad_forosh = dat.Sdb2DecimalN(dr, 2),
                 tedad_barghashti = dat.Sdb2DecimalN(dr, 3),
                 tedad_khales = dat.Sdb2DecimalN(dr, 4),
                 nerkh_forosh = dat.Sdb2DecimalN(dr, 5),
@@ -42,8 +42,8 @@ namespace Classic.form
                 .OrderBy(res => res.Key)
                 .Select(res =>
                 {
-                    // Example: net amount 2000 and commission 5 give 2000 * 5 / 100 = 100. Both
-                    // sums are over the whole group.
+                    // Example: net amount 2000 and commission 5 give 2000 * 5 / 100 = 100. The
+                    // net amount is summed over the group; the rate is taken from its first row.
                     int ip = 100; // درصد تقسیم
 
                     // Rows with zero sold were already dropped, so returned-only products never
@@ -59,13 +59,15 @@ namespace Classic.form
                         mab_forosh = res.Sum(n => n.mab_forosh),
                         mab_bargashti = res.Sum(n => n.mab_bargashti),
                         mab_khales = res.Sum(n => n.mab_khales),
-                        poorsant = res.Sum(n => n.poorsant),
-                        darsad_poorsant = ((res.Sum(n => n.mab_khales) * res.Sum(n => n.poorsant)) / ip)
+                        poorsant = res.Select(n => n.poorsant).FirstOrDefault(),
+                        darsad_poorsant = ((res.Sum(n => n.mab_khales) * res.Select(n => n.poorsant).FirstOrDefault()) / ip)
                     };
                 });
 
             // The grouped query runs only in the loop below and reads lst, not the table.
             dataTable.Clear();
+            if (dataTable.Columns.Count < 11)
+                dataTable.Columns.Add("darsad_poorsant", typeof(decimal));
             foreach (var x2 in grouped)
             {
                 // Values are placed by position, so the table needs these eleven columns in this
