@@ -109,7 +109,7 @@ namespace Classic.form
                          (m.typemoavnat != "4" && n.mablagh_nahaii >= 0)
                      )
                      ||
-                     n.code_hamkar != lk_faktor_hamkar_fk_faktor_hamkar.EditValue.ToString())
+                     n.code_hamkar != Convert.ToString(lk_faktor_hamkar_fk_faktor_hamkar.EditValue))
                  )
                 ))
                            where (m.fk_tbl_poorsant_noe_poorsant == null || (m.fk_tbl_poorsant_noe_poorsant != null && m.tbl_poorsant_noe_poorsant.typemoavnat != 1))
@@ -163,12 +163,12 @@ namespace Classic.form
                                              ,
                                nerkh_forosh = (n.noe_factor == 21) ? n.nerkh_forosh : null,
 
-                               mab_khales = (n.tedad1 * (n.noe_factor == 21 && n.tedad1 > 0 ? n.nerkh_forosh : null
+                               mab_khales = ((n.tedad1 * (n.noe_factor == 21 && n.tedad1 > 0 ? n.nerkh_forosh : null) ?? 0
 
-                                                   ) - n.nerkh_aelam * (n.noe_factor == 32 && n.tedad1 > 0 ? n.nerkh_forosh : null
-                                                                     )) / ((n.noe_factor == 21 ? n.tedad1 : (decimal?)null)
+                                                   ) - (n.nerkh_aelam * (n.noe_factor == 32 && n.tedad1 > 0 ? n.nerkh_forosh : null) ?? 0
+                                                                     )) / ((n.noe_factor == 21 && n.tedad1 > 0 ? n.tedad1 : (decimal?)null)
 
-                                             - ((n.noe_factor == 32) ? n.tedad1 : (decimal?)null)),
+                                             ?? -((n.noe_factor == 32 && n.tedad1 > 0) ? n.tedad1 : (decimal?)null)),
                                total_mablagh_khales = ((n.noe_factor == 21 && n.tedad1 > 0 ? n.nerkh_forosh : null)
 
                                    ) - (n.noe_factor == 32 && n.tedad1 > 0 ? n.nerkh_forosh : null),
@@ -186,24 +186,23 @@ namespace Classic.form
 
             // Grouping happens in memory after AsEnumerable, so everything before this point is
             // translated to SQL and everything after runs as LINQ to Objects. Each group holds all
-            // rows of one noe_factor value, so sale lines (2 and 21) and return lines (32) land in
-            // different groups.
-            var res = res1.AsEnumerable().GroupBy(_ => _.noe_factor).Select(res =>
+            // rows of one product, so its sale lines (2 and 21) and return lines (32) net against
+            // each other.
+            var res = res1.AsEnumerable().GroupBy(_ => _.code).Select(res =>
             {
                 // The test "is not 0" keeps null values, and Sum on decimal? skips them. A group
                 // with only nulls therefore sums to 0, not null.
                 var sumtedad_forosh = res.Where(n => n.tedad_forosh is not 0).Sum(n => n.tedad_forosh);
                 var sumtedad_barghashti = res.Where(n => n.tedad_barghashti is not 0).Sum(n => n.tedad_barghashti);
-                // Within a single noe_factor group, at most one of these two sums can be non-zero.
-                // The net value is therefore the sold count, or the returned count negated.
+                // The net value is the sold count minus the returned count.
                 var sum_tedad_forosh_khales = (sumtedad_forosh - sumtedad_barghashti);
                 var sum_nerkh_forosh_21 = res.Where(n => n.noe_factor == 21 && n.tedad_forosh is not 0).Sum(n => n.nerkh_forosh);
                 var sumtedad_forosh_ch = res.Where(n => n.tedad_forosh is not 0).Sum(n => n.tedad_forosh);
                 var sumtedad_barghashti_ch = res.Where(n => n.tedad_barghashti is not 0).Sum(n => n.tedad_barghashti);
                 var sum_tedad_forosh_khales_ch = (sumtedad_forosh_ch - sumtedad_barghashti_ch);
 
-                // Only lines with noe_factor 21 add to the price sum. In the type 2 and type 32
-                // groups this sum is 0, so their rate comes out as 0 or null.
+                // Only lines with noe_factor 21 add to the price sum. For products with no type 21
+                // lines this sum is 0, so their rate comes out as 0 or null.
                 var mab = sum_nerkh_forosh_21 * sum_tedad_forosh_khales_ch;
                 var sum_tedad_forosh_khales_2 = (res.Where(n => n.tedad_forosh is not 0).Sum(n => n.tedad_forosh) - res.Where(n => n.tedad_barghashti is not 0).Sum(n => n.tedad_barghashti));
                 // The per-unit rate is the sum of type 21 prices times the net quantity, divided
