@@ -26,7 +26,7 @@ namespace Classic.form
         private void Report()
         {
             string morefilter = "";
-            if ((radComboBox1.SelectedIndex > -1 && radComboBox1.Text.Trim() != "") || (radDropDownList1.SelectedIndex > -1 && radDropDownList1.Text.Trim() != ""))
+            if ((radComboBox1.SelectedIndex > -1 && radComboBox1.Text.Trim() != "") || (radDropDownList1.SelectedIndex > -1 && radDropDownList1.Text.Trim() != "") || txt_code_sortgrouh.Text.Trim() != "" || txt_code_group.Text.Trim() != "")
             {
              morefilter = @" JOIN dbo.amar_peygiri ON dbo.amar_peygiri.id_amar = t_factor_khadamat_pezeshk.id_amar
 	   JOIN dbo.T_gallery_object_family ON dbo.T_gallery_object_family.code_family = dbo.amar_peygiri.code_family OR dbo.T_gallery_object_family.code_family = CONVERT(nvarchar(MAX),dbo.amar_peygiri.code_sub_family) 
@@ -82,7 +82,7 @@ FROM dbo.t_factor_khadamat_pezeshk JOIN dbo.t_list_factor_khadamat_pezeshk ON db
                         where T_khadamat_taminkonandeh_pezeshk.code_khadamat_grouheh in(" + string.Join(",", getitemsChecked((radDropDownList2.SelectedIndex != 0 ? "-1" : "0"), radDropDownList2.SelectedIndex > -1 ? radDropDownList2.Text : txt_code_khadamat.Text)) + "))";
             }
 
-            sql += "GROUP BY t_list_factor_khadamat_pezeshk.cod_kala,dbo.T_taminkonandegan.nam,dbo.T_list_khadamat.name_khadamat,T_kala.name_fani,T_kala.name_fani_tajari order by 1,2,3 desc";
+            sql += "GROUP BY dbo.T_kala.cod_kala,dbo.T_taminkonandegan.nam,dbo.T_list_khadamat.name_khadamat,T_kala.name_fani,T_kala.name_fani_tajari order by 1,2,3 desc";
 
             var rpt = new DataTable();
             var parameters = new Dictionary<string, object> { { "@date_from", _dateFrom.Date.Value.Date.ToString("yyyyMMdd") }, { "@date_to", _dateTo.Date.Value.Date.ToString("yyyyMMdd") } };
@@ -109,10 +109,7 @@ FROM dbo.t_factor_khadamat_pezeshk JOIN dbo.t_list_factor_khadamat_pezeshk ON db
             StiReport report;
             if (chkGroupKhadamat.Checked == false && chkgroupkhales.Checked == false)
             {
-                if (RadioGroup1.SelectedIndex == 0)
-                    report = Stimulsoft.Report.StiReport.CreateNewReport();
-                else
-                    report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsant.mrt");
+                report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsant.mrt");
                 report.RegData("T_Main", rpt);
                 report.Compile();
                 if (RadioGroup1.SelectedIndex == 0)
@@ -159,10 +156,7 @@ FROM dbo.t_factor_khadamat_pezeshk JOIN dbo.t_list_factor_khadamat_pezeshk ON db
                     AddTable(datatable, row);
                 }
 
-                if (RadioGroup1.SelectedIndex == 0)
-                    report = Stimulsoft.Report.StiReport.CreateNewReport();
-                else
-                    report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsantkhales.mrt");
+                report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsantkhales.mrt");
                 report.RegData("T_Main", datatable);
                 report.Compile();
                 if (RadioGroup1.SelectedIndex == 0)
@@ -176,12 +170,12 @@ FROM dbo.t_factor_khadamat_pezeshk JOIN dbo.t_list_factor_khadamat_pezeshk ON db
             }
             else
             {
-                var res = rows.Where(a=>a.tedad_forosh!=0).GroupBy(n => n.cod_kala).Select(a =>
+                var res = rows.Where(a=>a.tedad_forosh!=0).GroupBy(n => new { n.cod_kala, n.name_khadamat }).Select(a =>
                     new
                     {
-                        cod_kala = a.Key,
+                        cod_kala = a.Key.cod_kala,
                         name_kala = a.Select(n => n.name_kala).FirstOrDefault(),
-                        name_khadamat = a.Select(n => n.name_khadamat).FirstOrDefault(),
+                        name_khadamat = a.Key.name_khadamat,
                         tedad_forosh = a.Sum(n => n.tedad_forosh),
                         tedad_barghashti = a.Sum(n => n.tedad_barghashti),
                         tedad_khales = a.Sum(n => n.tedad_khales),
@@ -213,10 +207,7 @@ FROM dbo.t_factor_khadamat_pezeshk JOIN dbo.t_list_factor_khadamat_pezeshk ON db
                 }
 
 
-                if (RadioGroup1.SelectedIndex == 0)
-                    report = Stimulsoft.Report.StiReport.CreateNewReport();
-                else
-                    report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsantkhadamat.mrt");
+                report = global::Report.fillStiReport.FillReport(FolderPath.Path_Report_General + @"rpt_rptpoorsantkhadamat.mrt");
                 report.RegData("T_Main", datatable);
                 report.Compile();
                 if (RadioGroup1.SelectedIndex == 0)
