@@ -287,14 +287,18 @@ namespace Classic.form
                 {
                     using (DatabaseContext db = new DatabaseContext())
                     {
-                        decimal noe = Convert.ToDecimal(txt_noe_factor.Text.Trim());
+                        decimal noe;
+                        if (!decimal.TryParse(txt_noe_factor.Text.Trim(), out noe))
+                        {
+                            return;
+                        }
 
                         // A type is accepted if any settings row carries it.
                         if (db.tbl_setting.Any(n => n.noe_faktor == noe))
                         {
                             string _string = txt_noe_factor.Text;
 
-                            int index2 = lst_Noe_factor.FindString(_string);
+                            int index2 = lst_Noe_factor.FindStringExact(_string);
                             if (index2 == -1)
                             {
                                 lst_Noe_factor.Items.Add(txt_noe_factor.Text);
