@@ -291,7 +291,7 @@ namespace Classic.form
                 }).ToList();
 
                 // Each group's merged net is split by sign into the two start-date columns.
-                var l = azdate.OrderBy(a => a.cod_col).Select(a => new { a.cod_col, a.name, mab_bed = a.mandeh > 0 ? a.mandeh : 0, mab_bes = a.mandeh < 0 ? a.mandeh : 0 }).ToList();
+                var l = azdate.OrderBy(a => a.cod_col).Select(a => new { a.cod_col, a.name, mab_bed = a.mandeh > 0 ? a.mandeh : 0, mab_bes = a.mandeh < 0 ? -a.mandeh : 0 }).ToList();
 
 
                 #endregion
@@ -494,7 +494,7 @@ namespace Classic.form
 
 
                 // The end-date nets are split by sign, the same way as the start-date list.
-                var u = tadate.OrderBy(a => a.cod_col).Select(a => new { a.cod_col, a.name, mab_bed = a.mandeh > 0 ? a.mandeh : 0, mab_bes = a.mandeh < 0 ? a.mandeh : 0 }).ToList();
+                var u = tadate.OrderBy(a => a.cod_col).Select(a => new { a.cod_col, a.name, mab_bed = a.mandeh > 0 ? a.mandeh : 0, mab_bes = a.mandeh < 0 ? -a.mandeh : 0 }).ToList();
                 var v = u.OrderBy(a => a.cod_col).ToList();
 
                 #endregion
