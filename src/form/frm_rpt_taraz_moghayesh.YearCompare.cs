@@ -170,7 +170,7 @@ namespace Classic.form
                     onvan_hesab = (bool?)false
                 }).ToList();
 
-            // Previous-year detail rows keyed by subsidiary id, ledger id and the six detail
+            // Previous-year detail rows keyed by subsidiary id, subsidiary and ledger codes and the six detail
             // codes. m1 and m2 sum mojody over all rows that share that full key. m3 and m4 use
             // the same non-negative split as in item_p.
             var item_p2 = db.tbl_taraz_moghayeseh.Where(m =>
@@ -182,7 +182,7 @@ namespace Classic.form
                    .Select(g => new
                    {
                        mo = g.soghf.id_tbl_moien,
-                       col = g.Col.id_tbl_col,
+                       col = g.soghf.code + g.Col.code,
                        tafsili = g.tafsili.code,
                        tafsili2 = g.tafsili2.code,
                        tafsili3 = g.tafsili3.code,
@@ -199,7 +199,7 @@ namespace Classic.form
                                 .Select(m => m.mojody).Sum(),
                        m2 = (decimal?)db.tbl_taraz_moghayeseh.Where(m => m.movaghat == 0 && m.dalneren == 1 &&
                                 m.year == Menu1.peyh_year &&
-                                m.month == Menu1.fprt_start &&
+                                m.month == Menu1.menu_end &&
                                 m.soghf.id_tbl_moien == g.soghf.id_tbl_moien &&
                                 m.Col.id_tbl_col == g.Col.id_tbl_col &&
                                 ((m.tafsili.code == g.tafsili.code && m.tafsili4.code == g.tafsili4.code && m.tafsili2.code == g.tafsili2.code)
@@ -224,7 +224,7 @@ namespace Classic.form
                    .ToList();
 
             // A current-year detail row survives only if a previous-year row has the same
-            // subsidiary and its concatenated ledger id plus detail codes equal a.code exactly.
+            // subsidiary and its concatenated subsidiary, ledger and detail codes equal a.code exactly.
             // Rows without such a match are dropped. Several matching previous-year rows produce
             // duplicates that are all summed later.
             var item2_bar_join = (from a in item2_bar
