@@ -282,11 +282,12 @@ namespace Classic.form
                 // a tbl_net row.
                 if (frm_login._pelvevio.FirstOrDefault().net)
                 {
+                    string mashin = Environment.MachineName;
                     if (is_edit)
                     {
-                        // In edit mode a number reserved by any session blocks editing. The number
+                        // In edit mode a number reserved by another machine blocks editing. The number
                         // stays in the box and nothing is reserved.
-                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh))
+                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh && n.mashin != mashin))
                         {
                             var ax = db.tbl_net.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.sh_sanad == sh).Select(a => new { mashin = a.mashin, karbar = a.karbar }).FirstOrDefault();
                             txt_sh_sanad.Focus();
@@ -295,7 +296,7 @@ namespace Classic.form
                             txt_sh_sanad.Focus();
                             return;
                         }
-                        else
+                        else if (!db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh))
                         {
                             // The user name falls back to the fiscal-year user code when
                             // name_karbar returns an empty string.
@@ -309,9 +310,9 @@ namespace Classic.form
                     else
                     {
 
-                        // In new mode an already reserved number is not shared. The holder is
-                        // shown and this form takes the next number instead.
-                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh))
+                        // In new mode a number reserved by another machine is not shared. The
+                        // holder is shown and this form takes the next number instead.
+                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh && n.mashin != mashin))
                         {
                             var del = (from a in db.tbl_net
                                        where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -332,7 +333,7 @@ namespace Classic.form
                             db.SaveChanges();
                             txt_sh_sanad.Text = sh.ToString();
                         }
-                        else
+                        else if (!db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh))
                         {
                             tbl_net net = new tbl_net { id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali, mashin = Environment.MachineName, karbar = Class_pelvevio.name_karbar() != String.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali, sh_sanad = sh };
                             db.tbl_net.Add(net);
@@ -390,7 +391,7 @@ namespace Classic.form
                                 // income side. txt_cod_daramad gets id_tbl_tafsili_FK, txt_number
                                 // gets mab_bes, and the date and description follow.
                                 this.bs_daramad.DataSource = hesab_list.Where(a => a.mab_bes > 0).Distinct();
-                                txt_cod_taraf_daramad.Text = find_id_taraf_daramad.ToString();
+                                txt_cod_taraf_daramad.Text = db.tbl_hesab.Where(a => a.id_yekta_tbl_hesab == find_id_taraf_daramad).Select(a => a.id_tbl_tafsili_FK).FirstOrDefault().ToString();
                             }
                             else
                             {
@@ -510,12 +511,12 @@ namespace Classic.form
 
                     if (txt_cod_taraf_daramad.Text != string.Empty)
                     {
-                        // Adding 1 keeps the debit line's id one above the credit line's id, the
-                        // layout that txt_sh_sanad_Leave reads back to find the counter account.
-                        // Both calls run before SaveChanges.
+                        // Each call takes the next id, so the debit line's id is one above the
+                        // credit line's id, the layout that txt_sh_sanad_Leave reads back to find
+                        // the counter account.
                         var bb = new tbl_hesab()
                         {
-                            id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab() + 1,
+                            id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                             sh_sanad = decimal.Parse(txt_sh_sanad.Text),
                             date_sanad = txt_date_sanad.Text,
                             id_tbl_tafsili_FK = decimal.Parse(txt_cod_taraf_daramad.Text),
@@ -535,6 +536,7 @@ namespace Classic.form
                         return;
                     }
                     db.SaveChanges();
+                    frm_sanad.delete_contorol_in_net_by_sanad(sh_sanad);
                     frm_example.message_update();
                     txt_sh_sanad.Clear();
                     txt_sh_sanad.Text = Class_pelvevio.find_max_sh_sanad_in_tbl_hesab().ToString();
