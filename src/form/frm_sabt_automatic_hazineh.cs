@@ -676,10 +676,11 @@ namespace Classic.form
                 }
             }
 
-            if (txt_cod_taraf_daramad.Text != string.Empty)
+            decimal cod_taraf;
+            if (decimal.TryParse(txt_cod_taraf_daramad.Text, out cod_taraf))
             {
 
-                lbl_name_taraf_daramad.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(decimal.Parse(txt_cod_taraf_daramad.Text));
+                lbl_name_taraf_daramad.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf);
             }
         }
 
