@@ -34,11 +34,11 @@ namespace Classic.form
                             decimal codSarfasl = Frm_Search.CodSarfaslDgvFrmSearch;
 
                             // FirstOrDefault returns null when the chosen goods has no tafsil_end
-                            // row in this fiscal year, and reading price_khordeh then throws; the
-                            // price itself may still be null, which leaves txt_nerkh empty.
+                            // row in this fiscal year, and price_khordeh is then null as well; a
+                            // null price either way leaves txt_nerkh empty.
                             decimal? price_khordeh = db.tbl_tafsil_end
                                 .FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
-                                                     n.id_tbl_tafsil_FK == codSarfasl).price_khordeh;
+                                                     n.id_tbl_tafsil_FK == codSarfasl)?.price_khordeh;
                             txt_nerkh.Text = price_khordeh.ToString();
 
                             // حرکت به فیلد بعدی
@@ -72,7 +72,7 @@ namespace Classic.form
                             .Where(a =>
                               a.id_tbl_tafsil_FK == cod)
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                            .Select(a => a.price_khordeh.Value)
+                            .Select(a => a.price_khordeh ?? 0m)
                             .FirstOrDefault();
                             // A zero price and a missing row both end as zero here, because
                             // FirstOrDefault on a decimal projection yields 0 when no row matches.
@@ -168,8 +168,8 @@ namespace Classic.form
             else
             {
                 txt__name_ranandeh.Text = sh1.name_ranandeh;
-                // Value throws if the driver row has no empty weight stored.
-                wazn_khali.Text = sh1.wazn_khali.Value.ToString();
+                // The field is left blank if the driver row has no empty weight stored.
+                wazn_khali.Text = sh1.wazn_khali.ToString();
 
                 if (txt_cod.Text != string.Empty)
                 {
@@ -180,7 +180,7 @@ namespace Classic.form
                     .Where(a =>
                       a.id_tbl_tafsil_FK == cod)
                     .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                    .Select(a => a.price_khordeh.Value)
+                    .Select(a => a.price_khordeh ?? 0m)
                     .FirstOrDefault();
                     if (nerkh_sarfasl1 != decimal.Zero)
                     {
