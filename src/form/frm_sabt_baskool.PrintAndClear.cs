@@ -55,6 +55,7 @@ namespace Classic.form
             var print = print_.Where(a => a.noe_factor == noe_baskool).Select(a => a.shomare_chap_factor).ToList();
             string cod_karbar_tbl_sale_mali = form.frm_login.cod_karbar_tbl_sale_mali;
             Stimulsoft.Report.StiReport report = new Stimulsoft.Report.StiReport();
+            int printed_passes = 0;
 
             if (print.Count() > 0)
                 foreach (var item in print)
@@ -171,9 +172,10 @@ namespace Classic.form
                         report["name_ranandeh"] = printed_by_sh_factor.name_ranandeh;
                         report.Render();
                         report.ShowWithRibbonGUI();
-                        // The ticket number is reset after the report is shown, so a later pass of
-                        // the loop finds no ticket and shows the empty-data message.
-                        form.frm_sabt_baskool.sh_factor = 0;
+                        // The ticket number is reset after the last template's report is shown, so
+                        // every pass of the loop finds the ticket.
+                        if (++printed_passes == print.Count)
+                            form.frm_sabt_baskool.sh_factor = 0;
                     }
                     else
                     {
