@@ -68,15 +68,14 @@ public partial class frm_sabt_baskool : Form
             if (tbl_khodro != null)
             {
                 lbl_noe_khodro.Text = tbl_khodro.noe_khodro;
-                // cod_taraf is read with .Value, so a vehicle row whose cod_taraf is null throws
-                // here.
-                txt_cod_taraf.Text = tbl_khodro.cod_taraf.Value.ToString();
+                // A vehicle row whose cod_taraf is null gives empty text here.
+                txt_cod_taraf.Text = tbl_khodro.cod_taraf.ToString();
                 txt_cod_meli.Text = !string.IsNullOrEmpty(tbl_khodro.cod_meli.ToString())
                     ? tbl_khodro.cod_meli.ToString()
                     : "0";
                 // The stored party code is shown only if vojood_darad accepts it. Otherwise both
                 // party boxes are cleared rather than left showing a code with no name.
-                if (Class_pelvevio.vojood_darad(tbl_khodro.cod_taraf.Value))
+                if (tbl_khodro.cod_taraf.HasValue && Class_pelvevio.vojood_darad(tbl_khodro.cod_taraf.Value))
                 {
                     txt_name_taraf.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(tbl_khodro.cod_taraf.Value);
                 }
@@ -103,8 +102,6 @@ public partial class frm_sabt_baskool : Form
 
                     if (temp != null)
                     {
-                        // mohasebeh runs a second time once the pending row is known to exist.
-                        mohasebeh();
 
 
                         // A true noe_tasfieh selects index 1 and false selects index 0, so
@@ -137,6 +134,9 @@ public partial class frm_sabt_baskool : Form
                         txt_name.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(temp.cod_kala.Value);
                         txt__name_ranandeh.Text = string.Empty;
                         txt__name_ranandeh.Text = temp.name_ranandeh.ToString();
+
+                        // mohasebeh runs a second time once the pending row is known to exist.
+                        mohasebeh();
                     }
                     else
                     {
@@ -154,7 +154,6 @@ public partial class frm_sabt_baskool : Form
 
                     if (temp != null)
                     {
-                        mohasebeh();
                         cmb_tasvieh.SelectedIndex = temp.noe_tasfieh ? 1 : 0;
 
                         exist_data_in_temp = true;
@@ -177,6 +176,7 @@ public partial class frm_sabt_baskool : Form
                         txt_name.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(temp.cod_kala.Value);
                         txt__name_ranandeh.Text = string.Empty;
                         txt__name_ranandeh.Text = temp.name_ranandeh.ToString();
+                        mohasebeh();
                     }
                     else
                     {
