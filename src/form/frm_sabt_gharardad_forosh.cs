@@ -199,7 +199,7 @@ namespace Classic.form
             if (db.tbl_istgah_beton.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali))
             {
                 decimal? metrazh_istgah_variable = db.tbl_istgah_beton.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).metrazh_istgah;
-                if (metrazh_istgah_variable != 0)
+                if (metrazh_istgah_variable != null && metrazh_istgah_variable != 0)
                 {
                     metrazh_istgah_db = (decimal)metrazh_istgah_variable;
                 }
@@ -499,7 +499,7 @@ namespace Classic.form
                 {                    
                     txt_tarikh.Text = _date;
                     // A blank first grid row is added only when not editing.
-                    if (IsEdit_frm_sanad == false)
+                    if (IsEdit_frm_sanad == false && dt_f3.Rows.Count == 0)
                     {
                         dt_f3.Rows.Add(dt_f3.NewRow());
                         dgv_sanad1.DataSource = dt_f3;
@@ -516,14 +516,15 @@ namespace Classic.form
         string _date = "";
 
         /// <summary>
-        /// Leaving the box runs the same check as Enter and also adds a blank row when not editing.
+        /// Leaving the box runs the same check as Enter and also adds a blank first row when not
+        /// editing and the grid is still empty.
         /// </summary>
         private void Txt_tarikh_Leave(object sender, EventArgs e)
         {
             if (Class.Class_pelvevio.contorol_format_tarikh_new(txt_tarikh.Text, out _date) == true)
             {
                 txt_tarikh.Text = _date;
-                if (IsEdit_frm_sanad == false)
+                if (IsEdit_frm_sanad == false && dt_f3.Rows.Count == 0)
                 {
                     dt_f3.Rows.Add(dt_f3.NewRow());
                     dgv_sanad1.DataSource = dt_f3;
