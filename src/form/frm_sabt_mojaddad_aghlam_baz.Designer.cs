@@ -215,7 +215,7 @@ namespace Classic.form
             this.btn_vosol_bed.Location = new System.Drawing.Point(53, 177);
             this.btn_vosol_bed.Name = "btn_vosol_bed";
             this.btn_vosol_bed.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
-            this.btn_vosol_bed.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlA);
+            this.btn_vosol_bed.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlB);
             this.btn_vosol_bed.Size = new System.Drawing.Size(246, 27);
             this.btn_vosol_bed.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.btn_vosol_bed.TabIndex = 1;
@@ -234,7 +234,7 @@ namespace Classic.form
             this.btn_add_bes.Location = new System.Drawing.Point(53, 207);
             this.btn_add_bes.Name = "btn_add_bes";
             this.btn_add_bes.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
-            this.btn_add_bes.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlA);
+            this.btn_add_bes.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlE);
             this.btn_add_bes.Size = new System.Drawing.Size(246, 27);
             this.btn_add_bes.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.btn_add_bes.TabIndex = 1;
@@ -253,7 +253,7 @@ namespace Classic.form
             this.btn_vosol_bes.Location = new System.Drawing.Point(53, 237);
             this.btn_vosol_bes.Name = "btn_vosol_bes";
             this.btn_vosol_bes.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
-            this.btn_vosol_bes.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlA);
+            this.btn_vosol_bes.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlG);
             this.btn_vosol_bes.Size = new System.Drawing.Size(246, 27);
             this.btn_vosol_bes.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.btn_vosol_bes.TabIndex = 1;

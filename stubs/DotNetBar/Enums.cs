@@ -35,7 +35,7 @@ namespace DevComponents.DotNetBar
     {
         None = 0,
         F1 = Keys.F1, F2 = Keys.F2, F4 = Keys.F4, F8 = Keys.F8, F10 = Keys.F10, Del = Keys.Delete, Ins = Keys.Insert,
-        CtrlA = Keys.Control | Keys.A, CtrlB = Keys.Control | Keys.B, CtrlD = Keys.Control | Keys.D, CtrlF = Keys.Control | Keys.F,
+        CtrlA = Keys.Control | Keys.A, CtrlB = Keys.Control | Keys.B, CtrlD = Keys.Control | Keys.D, CtrlE = Keys.Control | Keys.E, CtrlF = Keys.Control | Keys.F,
         CtrlG = Keys.Control | Keys.G, CtrlK = Keys.Control | Keys.K, CtrlN = Keys.Control | Keys.N, CtrlO = Keys.Control | Keys.O,
         CtrlP = Keys.Control | Keys.P, CtrlS = Keys.Control | Keys.S, CtrlF4 = Keys.Control | Keys.F4, CtrlF11 = Keys.Control | Keys.F11,
         CtrlDel = Keys.Control | Keys.Delete, CtrlEnter = Keys.Control | Keys.Enter, Alt4 = Keys.Alt | Keys.D4, AltF8 = Keys.Alt | Keys.F8
