@@ -61,6 +61,8 @@ namespace Classic.form
 
         #region rooye daragh
 
+        private bool hazf_satr_laghv;
+
         /// <summary>
         /// This records the current grid row in the matching cleanup table before the row is
         /// removed. It must run while the row still exists, because every value is read from the
@@ -68,6 +70,7 @@ namespace Classic.form
         /// </summary>
         private void control_hazfe_har_satr()
         {
+            hazf_satr_laghv = false;
             #region moteghayerat
             decimal? id_tbl_tafsili_fk_haye_chek_vaset = 0, sanad_shomare_kho = 0, id_yekta_kho = 0, id_yekta_sanad_kho = 0;
             decimal id_yekta_tbl_hesab;
@@ -101,7 +104,7 @@ namespace Classic.form
             #endregion
             dgv_sanad1.EndEdit();
 
-            id_tafsili_dgv_sanad = dgv_sanad1.Rows[dgv_sanad1.CurrentCell.RowIndex].Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != null ? Convert.ToDecimal(dgv_sanad1.Rows[dgv_sanad1.CurrentCell.RowIndex].Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value) : 0;
+            id_tafsili_dgv_sanad = dgv_sanad1.Rows[dgv_sanad1.CurrentCell.RowIndex].Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != DBNull.Value && dgv_sanad1.Rows[dgv_sanad1.CurrentCell.RowIndex].Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != null ? Convert.ToDecimal(dgv_sanad1.Rows[dgv_sanad1.CurrentCell.RowIndex].Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value) : 0;
 
 
             decimal sanad_kho = 0, tafsili_chek_vaset = 0, id_yekta_vosul_shodeh_bargashteh_ = 0, id_yekta_tbl_khazaneh = 0;
@@ -116,6 +119,7 @@ namespace Classic.form
             if (!Class_pelvevio.vojood_darad(id_tafsili_dgv_sanad))
             {
                 Class_pelvevio.msg_mirilor_info("سرفصل " + id_tafsili_dgv_sanad + " وجود ندارد. ابتدا در ایجاد سرفصل آن را تعریف کنید.");
+                hazf_satr_laghv = true;
                 return;
             }
 
@@ -127,7 +131,10 @@ namespace Classic.form
                 // A true result stops the delete here. Otherwise the out values describe the
                 // cheque's collection state.
                 if (Class_pelvevio.contorl_check_ba_tavajoh_mahiyat(id_tafsili_dgv_sanad, date_check, shomare_check, mab_bed, mab_bes, out id_tbl_tafsili_fk_haye_chek_vaset, out sanad_shomare_kho, out id_yekta_kho, out id_yekta_sanad_kho, out vosol_shodeh))
+                {
+                    hazf_satr_laghv = true;
                     return;
+                }
 
 
                 tafsili_chek_vaset = id_tbl_tafsili_fk_haye_chek_vaset.Value;
@@ -146,16 +153,20 @@ namespace Classic.form
                         if (sanad_kho != ShSanadFrmSanad)
                         {
                             Class_pelvevio.msg_mirilor_info("چک به شماره " + shomare_check.ToString() + "قبلا در سند  " + sanad_kho.ToString() + "وصول شد. برای حذف این چک ابتدا باید سند وصول آنرا حذف کنید.");
+                            hazf_satr_laghv = true;
                             return;
                         }
                         else
                         {
-                            // Clone copies only the schema, so this table is rebuilt on every call
-                            // and holds just the last collected row deleted from this same
+                            // Clone copies only the schema, so this table is built once and
+                            // holds every collected row deleted from this same
                             // voucher.
-                            dt_vosul_shodeh = dt_f3.Clone();
-                            dt_vosul_shodeh.Columns.Add("id_yekta_tbl_khazaneh", typeof(decimal));
-                            dt_vosul_shodeh.Columns.Add("sanad_kho", typeof(decimal));
+                            if (dt_vosul_shodeh == null || !dt_vosul_shodeh.Columns.Contains("sanad_kho"))
+                            {
+                                dt_vosul_shodeh = dt_f3.Clone();
+                                dt_vosul_shodeh.Columns.Add("id_yekta_tbl_khazaneh", typeof(decimal));
+                                dt_vosul_shodeh.Columns.Add("sanad_kho", typeof(decimal));
+                            }
                             dt_vosul_shodeh.Rows.Add(dt_vosul_shodeh.NewRow());
                             dt_vosul_shodeh.Rows[dt_vosul_shodeh.Rows.Count - 1]["id_tbl_tafsili_FK"] = id_tafsili_dgv_sanad;
                             dt_vosul_shodeh.Rows[dt_vosul_shodeh.Rows.Count - 1]["date_check"] = date_check;
@@ -226,6 +237,7 @@ namespace Classic.form
                         // current.
                         dgv_sanad1.EndEdit();
                         control_hazfe_har_satr();
+                        if (hazf_satr_laghv) return;
                      }
                     // The row is removed only after the cleanup record has been taken from it.
                     dt_f3.Rows.RemoveAt(dgv_sanad1.CurrentRow.Index); 
