@@ -19,9 +19,10 @@ namespace Classic.form
         bool delete_kol()
         {
             {
-                // decimal.Parse throws on empty or non-numeric text, so an empty voucher number
-                // fails here before the empty-text branch below is ever reached.
-                if (decimal.Parse(txt_sh_sanad.Text) <= 0)
+                // Non-numeric or non-positive text is rejected here; an empty voucher number
+                // falls through to the empty-text branch below.
+                decimal n_sanad;
+                if (txt_sh_sanad.Text != string.Empty && (!decimal.TryParse(txt_sh_sanad.Text, out n_sanad) || n_sanad <= 0))
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا در وارد نمودن شماره دقت لازم را فرمائید");
                     txt_sh_sanad.Focus();
@@ -289,14 +290,20 @@ namespace Classic.form
                 // A cancelled dialog leaves filePath empty and ends the import.
                 if (string.IsNullOrEmpty(filePath)) return;
 
+                // A blank or non-numeric voucher number box gives 0.
+                decimal sh_sanad_import;
+                if (!decimal.TryParse(txt_sh_sanad.Text, out sh_sanad_import)) sh_sanad_import = 0;
+                decimal id_import;
+
                 // Each line is split on tabs into tafsili id, check date, check number,
                 // description, debit and credit, in that order. A missing or empty date takes the
-                // voucher date; missing amounts become 0. A blank or non-numeric first field, or a
-                // non-numeric amount, throws and stops the whole import. Example:
+                // voucher date; missing amounts become 0. A line whose first field is blank or
+                // non-numeric is skipped; a non-numeric amount throws and stops the whole import. Example:
                 // "1203\t\t\tRent\t500\t" gives tafsili 1203, the voucher date, debit 500, credit
                 // 0.
                 var list = (from line in File.ReadAllLines(filePath)
                             let a = line.Split('\t')
+                            where decimal.TryParse(a[0], out id_import)
                             select new tbl_hesab
                             {
                                 id_tbl_tafsili_FK = decimal.Parse(a.Length != 0 ? a[0] : "0"),
@@ -307,7 +314,7 @@ namespace Classic.form
                                 mab_bes = a.Length > 5 && !string.IsNullOrEmpty(a[5]) ? decimal.Parse(a[5]) : 0,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = txt_tarikh.Text,
-                                sh_sanad = decimal.Parse(txt_sh_sanad.Text)
+                                sh_sanad = sh_sanad_import
 
                             }).ToList();
                 dgv_sanad1.EndEdit();
