@@ -40,8 +40,8 @@ namespace Classic.form
             }
 
             decimal sh_sanad = default(decimal);
-            // A blank box maps to voucher number 0; non-numeric text makes decimal.Parse throw.
-            sh_sanad = txt_sh_sanad.Text != string.Empty ? decimal.Parse(txt_sh_sanad.Text.Trim()) : 0;
+            // A blank or non-numeric box maps to voucher number 0.
+            sh_sanad = decimal.TryParse(txt_sh_sanad.Text.Trim(), out sh_sanad) ? sh_sanad : 0;
 
             var c =
                    from a in db.tbl_hesab
