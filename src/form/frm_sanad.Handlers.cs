@@ -2,6 +2,7 @@ using BehComponents;
 using Classic.Models;
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Data.Entity;
 using System.Drawing;
 using System.Linq;
@@ -149,23 +150,23 @@ namespace Classic.form
                 item.date_check = ((DataGridView) dgv_sanad1).CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
                 item.shomare_check = ((DataGridView) dgv_sanad1).CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
                 item.des = ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value.ToString() : "";
-                // Amounts are read from dt_f3 at the grid row index, not from the grid cells,
-                // which assumes grid rows and table rows share the same order.
-                item.mab_bed = (dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["mab_bed"] != DBNull.Value) ? decimal.Parse(dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["mab_bed"].ToString()) : 0m;
-                item.mab_bes = (dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["mab_bes"] != DBNull.Value) ? decimal.Parse(dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["mab_bes"].ToString()) : 0m;
+                // Amounts are read from the dt_f3 row bound to the current grid row, not from the
+                // grid cells.
+                item.mab_bed = (((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bed"] != DBNull.Value) ? decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bed"].ToString()) : 0m;
+                item.mab_bes = (((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bes"] != DBNull.Value) ? decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bes"].ToString()) : 0m;
                 if (cod_taraf_in_sanad)
                 {
                     // The optional fields are filled only when their feature flags are on.
                     // Otherwise they keep the defaults of copy_sanad.
-                    item.cod_taraf = ((dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["cod_taraf"] != DBNull.Value) ? new decimal?(decimal.Parse(dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["cod_taraf"].ToString())) : new decimal?(0m));
+                    item.cod_taraf = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_taraf"] != DBNull.Value) ? new decimal?(decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_taraf"].ToString())) : new decimal?(0m));
                 }
 
                 if (shobeh)
                 {
-                    item.cod_shobeh = ((dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["cod_shobeh"] != DBNull.Value) ? new decimal?(decimal.Parse(dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["cod_shobeh"].ToString())) : new decimal?(0m));
-                    item.name_shobeh = ((dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["name_shobeh"] != DBNull.Value) ? dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["name_shobeh"].ToString() : string.Empty);
-                    item.des_shobeh = ((dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["des_shobeh"] != DBNull.Value) ? dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["des_shobeh"].ToString() : string.Empty);
-                    item.dar_vajhe_shobeh = ((dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["dar_vajhe_shobeh"] != DBNull.Value) ? dt_f3.Rows[((DataGridView) dgv_sanad1).CurrentRow.Index]["dar_vajhe_shobeh"].ToString() : string.Empty);
+                    item.cod_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_shobeh"] != DBNull.Value) ? new decimal?(decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_shobeh"].ToString())) : new decimal?(0m));
+                    item.name_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["name_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["name_shobeh"].ToString() : string.Empty);
+                    item.des_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["des_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["des_shobeh"].ToString() : string.Empty);
+                    item.dar_vajhe_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["dar_vajhe_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["dar_vajhe_shobeh"].ToString() : string.Empty);
                 }
 
                 lcopy_sanad.Add(item);
