@@ -456,6 +456,7 @@ namespace Classic.form
                 }
                 else
                 {
+                    dgv_sanad1.DataSource = dt_f3;
                     Class_pelvevio.msg_mirilor_info("مقداری یافت نشد ");
                 }
             }
