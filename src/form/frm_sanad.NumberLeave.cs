@@ -34,8 +34,14 @@ namespace Classic.form
             }
 
             // An empty box gives 0, and that 0 is still reserved in tbl_net in multi-user mode.
-            // Non-numeric text throws here.
-            decimal sh = txt_sh_sanad.Text != "" ? decimal.Parse(txt_sh_sanad.Text) : 0;
+            // Non-numeric text is refused before anything is reserved.
+            decimal sh = 0;
+            if (txt_sh_sanad.Text != "" && !decimal.TryParse(txt_sh_sanad.Text, out sh))
+            {
+                Class_pelvevio.msg_mirilor_info("لطفا در وارد نمودن شماره دقت لازم را فرمائید");
+                txt_sh_sanad.Focus();
+                return;
+            }
 
 
             // The reservation runs only when the first settings row has net set. Without that row,
@@ -98,10 +104,10 @@ namespace Classic.form
                     }
                     else
                     {
-                        // Any machine holding the number counts here, including this one.
-                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh))
+                        // Any other machine holding the number counts here; this one's own row does not.
+                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh && n.mashin != Environment.MachineName))
                         {
-                            var vout = db.tbl_net.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.sh_sanad == sh).Select(a => new
+                            var vout = db.tbl_net.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.sh_sanad == sh && a.mashin != Environment.MachineName).Select(a => new
                             {
                                 mashin = a.mashin,
                                 karbar = a.karbar
@@ -146,9 +152,12 @@ namespace Classic.form
                                 sh_sanad = sh
 
                             };
-                            db.tbl_net.Add(net);
+                            if (!db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh && n.mashin == Environment.MachineName))
+                            {
+                                db.tbl_net.Add(net);
 
-                            db.SaveChanges();
+                                db.SaveChanges();
+                            }
 
                             txt_sh_sanad.Text = sh.ToString();
 
