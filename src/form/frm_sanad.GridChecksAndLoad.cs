@@ -24,7 +24,7 @@ namespace Classic.form
             // Cells[0] when it is read.
             dgv_sanad1.EndEdit();
             decimal id_sarfas = 0;
-            id_sarfas = (dgv_sanad1.CurrentRow.Cells[0].Value != null) ? decimal.Parse(dgv_sanad1.CurrentRow.Cells[0].Value.ToString()) : 0;
+            id_sarfas = (dgv_sanad1.CurrentRow.Cells[0].Value != null && dgv_sanad1.CurrentRow.Cells[0].Value != DBNull.Value) ? decimal.Parse(dgv_sanad1.CurrentRow.Cells[0].Value.ToString()) : 0;
             if (id_sarfas == 0)
             {
                 Class_pelvevio.rad_alert("لطفا دقت کنید کد سرفصل را انتخاب نمائید");
@@ -204,7 +204,7 @@ namespace Classic.form
                         dgv_sanad1.CurrentCell = dgv_sanad1.CurrentRow.Cells[1];
                         return false;
                     }
-                    bed = (dgv_sanad1[4, dgv_sanad1.CurrentRow.Index].Value != null) ? (decimal)dgv_sanad1[4, dgv_sanad1.CurrentRow.Index].Value : 0;
+                    bed = (dgv_sanad1[4, dgv_sanad1.CurrentRow.Index].Value != null && dgv_sanad1[4, dgv_sanad1.CurrentRow.Index].Value != DBNull.Value) ? (decimal)dgv_sanad1[4, dgv_sanad1.CurrentRow.Index].Value : 0;
                     if (bed == 0)
                     {
                         MessageBoxFarsi.Show("نباید مبلغ بدهکار چک برای سرفصل انتخاب شده خالی باشد");
@@ -228,7 +228,7 @@ namespace Classic.form
                         dgv_sanad1.CurrentCell = dgv_sanad1.CurrentRow.Cells[1];
                         return false;
                     }
-                    bes = (dgv_sanad1[5, dgv_sanad1.CurrentRow.Index].Value != null) ? (decimal)dgv_sanad1[5, dgv_sanad1.CurrentRow.Index].Value : 0;
+                    bes = (dgv_sanad1[5, dgv_sanad1.CurrentRow.Index].Value != null && dgv_sanad1[5, dgv_sanad1.CurrentRow.Index].Value != DBNull.Value) ? (decimal)dgv_sanad1[5, dgv_sanad1.CurrentRow.Index].Value : 0;
                     if (bes == 0)
                     {
                         MessageBoxFarsi.Show("نباید مبلغ بستانکار چک برای سرفصل انتخاب شده خالی باشد");
