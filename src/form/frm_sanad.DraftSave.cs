@@ -78,20 +78,6 @@ namespace Classic.form
                     jens_sanad = 0;
 
 
-                    // Only rows of this fiscal year with noe_sanad 0 are removed. Rows saved with
-                    // any other noe_sanad value stay, so they can exist next to the rows inserted
-                    // below.
-                    var hesabF = db.tbl_hesab.Where(a => a.sh_sanad == sh_sanad).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.noe_sanad == 0).ToList();
-                    if (hesabF.Count != 0)
-                    {
-                        foreach (var item in hesabF)
-                        {
-                            db.tbl_hesab.Remove(item);
-                        }
-                        db.SaveChanges();
-                    }
-
-
 
 
 
@@ -110,9 +96,9 @@ namespace Classic.form
 
 
                                 // First pass: every row needs an account that exists, and debit
-                                // and credit are added up. The first unknown account puts the
-                                // cursor on that cell and stops the save, after the old rows have
-                                // already been deleted.
+                                // and credit are added up. The first unknown account or invalid
+                                // cheque date puts the cursor on that cell and stops the save,
+                                // before the old rows are deleted.
                                 for (int f = 0; f < dgv_sanad1.Rows.Count - 1; f++)
                                 {
                                     id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
@@ -133,15 +119,30 @@ namespace Classic.form
 
 
 
-                                    // RemoveAt is given the account id, not the row index f. Which
-                                    // row goes therefore depends on the id value, and an id equal
-                                    // to or above the row count throws. The exception is swallowed
-                                    // by the inner catch, and the save stops silently.
+                                    // A row with an account but no amounts is removed from the
+                                    // table behind the grid, and the index steps back so the next
+                                    // row is not skipped.
                                     if (id_tafsili_F != 0 && mab_bed_F == 0 && mab_bes_F == 0)
                                     {
                                         dgv_sanad1.EndEdit();
-                                        dgv_sanad1.Rows.RemoveAt((int)id_tafsili_F);
+                                        dt_f3.Rows.Remove(((DataRowView) dgv_sanad1.Rows[f].DataBoundItem).Row);
                                         dgv_sanad1.EndEdit();
+                                        f--;
+                                        id_tafsili_F = 0;
+                                    }
+                                    else
+                                    {
+                                        // An empty cheque date is the working date, as in the
+                                        // second pass.
+                                        string check_date;
+                                        if (!Class_pelvevio.contorol_format_tarikh_new(dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date, out check_date))
+                                        {
+                                            Class_pelvevio.rad_alert("لطفا تاریخ را درست ثبت نمائید");
+                                            dgv_sanad1.CurrentRow.Selected = true;
+                                            dgv_sanad1.CurrentCell = dgv_sanad1.Rows[f].Cells[1];
+                                            dgv_sanad1.BeginEdit(true);
+                                            return;
+                                        }
                                     }
 
 
@@ -152,6 +153,19 @@ namespace Classic.form
                                 // debit, and written on every row. For example, debit 500 and
                                 // credit 300 give mandeh -200 on each row.
                                 mandeh_F = sum_bes - sum_bed;
+
+                                // Only rows of this fiscal year with noe_sanad 0 are removed. Rows saved with
+                                // any other noe_sanad value stay, so they can exist next to the rows inserted
+                                // below.
+                                var hesabF = db.tbl_hesab.Where(a => a.sh_sanad == sh_sanad).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.noe_sanad == 0).ToList();
+                                if (hesabF.Count != 0)
+                                {
+                                    foreach (var item in hesabF)
+                                    {
+                                        db.tbl_hesab.Remove(item);
+                                    }
+                                    db.SaveChanges();
+                                }
                                 dgv_sanad1.EndEdit();
 
 
@@ -164,11 +178,9 @@ namespace Classic.form
 
 
 
-                                // Second pass: this loop runs to Rows.Count with no -1. If the
-                                // placeholder row is still there, reading its empty cell with a
-                                // decimal cast throws, and the inner catch ends the loop without a
-                                // message. Rows inserted before that point stay saved.
-                                for (int f = 0; f < dgv_sanad1.Rows.Count; f++)
+                                // Second pass: the loop stops at the new-row placeholder, so its
+                                // empty cells are never read.
+                                for (int f = 0; f < dgv_sanad1.Rows.Count && !dgv_sanad1.Rows[f].IsNewRow; f++)
                                 {
                                     id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
 
@@ -179,8 +191,7 @@ namespace Classic.form
                                     // An empty cheque date is the working date, as in the final
                                     // save. The cheque date is written back in normalized form. If the
                                     // date is invalid, the cursor goes to that cell and the save
-                                    // stops, but rows already inserted in this pass are not rolled
-                                    // back.
+                                    // stops; the first pass has already checked the same dates.
                                     if (Class_pelvevio.contorol_format_tarikh_new(tarikh_ch_F, out out_date))
                                     {
                                         dgv_sanad1["datecheckDataGridViewTextBoxColumn1", dgv_sanad1.Rows[f].Index].Value = out_date;
@@ -304,9 +315,9 @@ namespace Classic.form
 
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        Class_pelvevio.rad_alert(ex.Message);
                     }
 
                 }
