@@ -22,11 +22,10 @@ namespace Classic.form
                         idYekta = (decimal)0
                     };
 
-                    // Only null is checked here, not DBNull; a DBNull cell makes Convert.ToDecimal
-                    // throw.
+                    // Both null and DBNull are checked here; either one yields 0.
                     idYekta = new
                     {
-                        idYekta = dt_delete_record_az_hesab.Rows[i]["id_yekta_tbl_hesab"] != null ? Convert.ToDecimal(dt_delete_record_az_hesab.Rows[i]["id_yekta_tbl_hesab"]) : 0
+                        idYekta = dt_delete_record_az_hesab.Rows[i]["id_yekta_tbl_hesab"] != null && dt_delete_record_az_hesab.Rows[i]["id_yekta_tbl_hesab"] != DBNull.Value ? Convert.ToDecimal(dt_delete_record_az_hesab.Rows[i]["id_yekta_tbl_hesab"]) : 0
                     };
 
                     List<tbl_hesab> tbl_hesab_PRCDL = db.tbl_hesab.Where(c => c.id_yekta_tbl_hesab == idYekta.idYekta).ToList();
