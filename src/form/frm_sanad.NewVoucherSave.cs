@@ -71,9 +71,10 @@ namespace Classic.form
 
                         if (mab_bed == 0 && mab_bes == 0)
                         {
-                            // This removes the grid's current row, which may not be row i.
-                            dgv_sanad1.Rows.RemoveAt(dgv_sanad1.CurrentRow.Index);
+                            // This removes row i and steps back so the following row is not skipped.
+                            dgv_sanad1.Rows.RemoveAt(i);
                             dgv_sanad1.EndEdit();
+                            i--;
                             continue;
                         }
                     }
@@ -126,6 +127,7 @@ namespace Classic.form
                         // The treasury entry points back to the ledger row through its unique id.
                         // sanad_khoroji of 0 and vosol_shodeh false record the cheque as not yet
                         // settled.
+                        mahiyat_id_tafsili = db.tbl_cod_asnad.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id_tafsili_dgv_sanad).Select(n => n.mahiyat_cod).FirstOrDefault();
                         tbl_khazaneh cod = new tbl_khazaneh()
                         {
                             id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
@@ -201,8 +203,9 @@ namespace Classic.form
 
                         if (mab_bed == 0 && mab_bes == 0)
                         {
-                            dgv_sanad1.Rows.RemoveAt(dgv_sanad1.CurrentRow.Index);
+                            dgv_sanad1.Rows.RemoveAt(i);
                             dgv_sanad1.EndEdit();
+                            i--;
                             continue;
                         }
                     }
@@ -324,7 +327,7 @@ namespace Classic.form
                             }
                         }
                     }
-                    else
+                    else if (!sarfalse_chek(id_tafsili_dgv_sanad))
                     {
                         // Rows with no stored ledger id are checked with contorl_check_new before
                         // they are inserted. A failure stops the save at this row.
@@ -336,8 +339,8 @@ namespace Classic.form
                             return;
                         }
 
-                        // A new ledger row plus a treasury row is written, using the same field
-                        // mapping as the new-voucher path.
+                        // A new ledger row is written, plus a treasury row only for a bank account,
+                        // using the same field mapping as the new-voucher path.
                         var not = new tbl_hesab()
                         {
                             id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
@@ -360,6 +363,8 @@ namespace Classic.form
                         db.tbl_hesab.Add(not);
                         db.SaveChanges();
 
+                        if (sarfalse_chek(id_tafsili_dgv_sanad))
+                        {
                         var kh = db.tbl_khazaneh.Add(new tbl_khazaneh()
                         {
                             id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
@@ -374,6 +379,7 @@ namespace Classic.form
                         });
 
                         db.SaveChanges();
+                        }
                     }
 
 
