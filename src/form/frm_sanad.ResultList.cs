@@ -217,7 +217,7 @@ namespace Classic.form
                         if (B.Count() > 1)
                         {
                             Class_pelvevio.rad_alert("شماره چک " + shomare_check + " درسند فوق از قبل ثبت شده");
-                            return false;
+                            return true;
                         }
                     }
                 }
