@@ -47,6 +47,15 @@ namespace Classic.form
             {
                 int p = 0;
                 p = dgv_sanad1.CurrentRow.Index;
+                if (dt_f3.Rows[p]["id_tbl_tafsili_FK"] != System.DBNull.Value)
+                {
+                    p = dt_f3.Rows.Count - 1;
+                    if (dt_f3.Rows[p]["id_tbl_tafsili_FK"] != System.DBNull.Value)
+                    {
+                        dt_f3.Rows.Add();
+                        p++;
+                    }
+                }
 
                 foreach (var id in unmatched)
                 {
