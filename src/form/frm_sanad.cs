@@ -236,6 +236,7 @@ namespace Classic.form
                                 // writes -b as a positive debit. For example, debit 300 and credit
                                 // 800 give b = -500, and the debit is written as 500.
                                 b = a;
+                                d = 0;
                             }
 
                             dgv_sanad1.EndEdit();
@@ -435,12 +436,10 @@ namespace Classic.form
                                             = q.id_tbl_tafsil.Value.ToString();
                                              
                                         lbl_tafsili.Text = q.name;
-                                        // The table row receives Frm_Search.CodSarfaslDgvFrmSearch
-                                        // from the last dialog search, not q.id_tbl_tafsil. The
-                                        // cell and the table row can therefore end up holding
-                                        // different ids.
+                                        // The table row receives q.id_tbl_tafsil, the same id
+                                        // that was written to the cell.
                                         dt_f3.Rows[dgv_sanad1.CurrentRow.Index]["id_tbl_tafsili_FK"]
-                                            = Frm_Search.CodSarfaslDgvFrmSearch;
+                                            = q.id_tbl_tafsil.Value;
                                     }
 
                                     dgv_sanad1.EndEdit();
@@ -790,12 +789,12 @@ namespace Classic.form
                                         dgv_sanad1.DataSource = dt_f3;
                                     }
 
-                                    // Both blocks can run for the same row, because an amount cell
-                                    // holding 0 is not DBNull. When they do, the second overwrites
-                                    // the mirror row written by the first, leaving only the
-                                    // credit-side mirror.
+                                    // The second block runs only for a non-zero credit. When both
+                                    // run, the second overwrites the mirror row written by the
+                                    // first, leaving only the credit-side mirror.
                                     if (dgv_sanad1.CurrentRow.Cells["mabbesDataGridViewTextBoxColumn1"].Value !=
-                                        DBNull.Value)
+                                        DBNull.Value &&
+                                        Convert.ToDecimal(dgv_sanad1.CurrentRow.Cells["mabbesDataGridViewTextBoxColumn1"].Value) != 0)
                                     {
                                         int q = dgv_sanad1.CurrentCell.RowIndex;
                                         dgv_sanad1.CurrentCell =
