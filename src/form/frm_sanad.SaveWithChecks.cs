@@ -163,10 +163,10 @@ namespace Classic.form
                                         var tbl_h = db.tbl_hesab.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsili_FK == OldDataRecord.id_tbl_tafsili_FK.Value && n.shomare_check == OldDataRecord.shomare_check && n.mab_bed.Value == OldDataRecord.mab_bes.Value && n.date_check == OldDataRecord.date_check);
                                         if (tbl_h != null)
                                         {
-                                            // Here the edit is refused only when the cheque
-                                            // number, the account and the amount all differ from
-                                            // the counterpart at once.
-                                            if (tbl_h.shomare_check != shomare_check && (tbl_h.id_tbl_tafsili_FK != id_tbl_tafsili && tbl_h.mab_bed != mablgh_bes1))
+                                            // Here the edit is refused when the cheque number,
+                                            // the account or the amount differs from the
+                                            // counterpart.
+                                            if (tbl_h.shomare_check != shomare_check || (tbl_h.id_tbl_tafsili_FK != id_tbl_tafsili || tbl_h.mab_bed != mablgh_bes1))
                                             {
                                                 Class_pelvevio.msg_mirilor_info(string.Format("چک بشماره {0} از قبل در سند{1} وصول شدو شما مجوز اصلاح را ندارید", OldDataRecord.shomare_check, tbl_h.sh_sanad));
                                                 return false;
@@ -175,9 +175,9 @@ namespace Classic.form
                                             {
                                                 if (IsDelete_frm_sanad)
                                                 {
-                                                    // On deletion, the refusal needs all three fields to
-                                                    // match the counterpart.
-                                                    if (tbl_h.shomare_check == shomare_check && (tbl_h.id_tbl_tafsili_FK == id_tbl_tafsili && tbl_h.mab_bes == mablgh_bes1))
+                                                    // On deletion of the receipt side, the refusal needs
+                                                    // all three fields to match the counterpart.
+                                                    if (ghabaliat && tbl_h.shomare_check == shomare_check && (tbl_h.id_tbl_tafsili_FK == id_tbl_tafsili && tbl_h.mab_bed == mablgh_bes1))
                                                     {
                                                         Class_pelvevio.msg_mirilor_info(string.Format("چک بشماره {0} از قبل در سند{1} وصول شدو شما مجوز اصلاح را ندارید", OldDataRecord.shomare_check, tbl_h.sh_sanad));
                                                         return false;
@@ -593,7 +593,7 @@ namespace Classic.form
                                                 var find_id_yekta_sabt_verodi = db.tbl_hesab.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsili_FK.Value == item.id_tbl_tafsili_FK && n.shomare_check == item.shomareh_check && n.mab_bes.Value == item.mab_bed && n.date_check == item.date_check);
                                                 if (find_id_yekta_sabt_verodi == null)
                                                 {
-                                                    var taf = lst_res.FirstOrDefault(n => n.id_tbl_tafsili_FK == item.id_tbl_tafsili_FK && n.shomareh_check == item.shomareh_check && n.mab_bed == item.mab_bed && n.date_check == item.date_check);
+                                                    var taf = lst_res.FirstOrDefault(n => n.id_tbl_tafsili_FK == item.id_tbl_tafsili_FK && n.shomareh_check == item.shomareh_check && n.mab_bes == item.mab_bed && n.date_check == item.date_check);
                                                     if (taf == null)
                                                     {
                                                         Class_pelvevio.msg_mirilor_info("چک " + item.shomareh_check + " از قبل ثبت نشده لطفا آنرا ابتدا ثبت ورودی بزنید سپس آنرا وصول کنید");
