@@ -209,6 +209,11 @@ namespace Classic.form
         private void btn_add_moien_Click(object sender, EventArgs e)
         {
             is_edit_tbl_moien = false;
+            if (dg_col.CurrentRow == null || dg_col.CurrentRow.Cells[0].Value == null)
+            {
+                frm_example.message_entekhab_id();
+                return;
+            }
             decimal id_col_FK = decimal.Parse(dg_col.CurrentRow.Cells[0].Value.ToString());
             try
             {
