@@ -347,12 +347,14 @@ namespace Classic.form
         }
 
         /// <summary>
-        /// Only syncs the closed checkbox with the clicked row. There is no try block here, so a
-        /// missing row or a non-decimal cell throws out of the handler.
+        /// Only syncs the closed checkbox with the clicked row. A missing row or a non-decimal
+        /// cell is ignored.
         /// </summary>
         private void dg_tafsili_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             dg_tafsili.EndEdit();
+            if (dg_tafsili.CurrentRow == null || !(dg_tafsili.CurrentRow.Cells[0].Value is decimal))
+                return;
             id_tbl_tafsili = (decimal)dg_tafsili.CurrentRow.Cells[0].Value;
             var tbl = db.tbl_tafsil.Where(c => c.id_tbl_tafsil == id_tbl_tafsili && c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).FirstOrDefault();
 
