@@ -84,11 +84,11 @@ namespace Classic.form
                     // in the same SaveChanges call as the account itself.
                     if (db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili).Select(a => a.id_tbl_tafsil_FK).Any())
                     {
-                        foreach (var item in db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili).Select(a => a.id_tbl_tafsil_FK))
+                        foreach (var item in db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList())
                         {
 
                             tbl_tafsil_end qa;
-                            qa = db.tbl_tafsil_end.Where(b => b.id_tbl_tafsil_FK == item).FirstOrDefault();
+                            qa = item;
                             db.tbl_tafsil_end.Remove(qa);
                         }
 
