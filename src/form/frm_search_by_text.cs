@@ -26,6 +26,7 @@ namespace Classic.form
         public static string name_selected = string.Empty;
         List<SearchByNameDto> lst;
         List<SearchByNameDto> lst_filter;
+        private bool chosen;
 
         public TxtProNet txt_search;
         public DataGridViewX dgv_search;
@@ -43,6 +44,8 @@ namespace Classic.form
         private void frm_search_by_text_Load(object sender, EventArgs e)
         {
             lst = new List<SearchByNameDto>();
+            chosen = false;
+            name_selected = string.Empty;
             txt_search.Focus();
             txt_search.SelectAll();
 
@@ -144,7 +147,7 @@ namespace Classic.form
                 // Each typed word narrows the previous result, so every word must occur in the
                 // name, in any order. Empty text yields no words and shows the full list.
                 var results = searchWords
-                    .Aggregate(lst.AsEnumerable(), (currentResults, word) => currentResults.Where(r => r.name.StartsWith(word) || r.name.Contains(word) || r.name.EndsWith(word)))
+                    .Aggregate(lst.AsEnumerable(), (currentResults, word) => currentResults.Where(r => r.name.ToLower().StartsWith(word) || r.name.ToLower().Contains(word) || r.name.ToLower().EndsWith(word)))
                     .Distinct();
 
                 // When nothing matches, the grid keeps showing the previous results.
@@ -178,7 +181,17 @@ namespace Classic.form
             {
                 name_selected = string.Empty;
             }
+            chosen = true;
             this.Close();
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!chosen)
+            {
+                name_selected = string.Empty;
+            }
+            base.OnFormClosing(e);
         }
 
         protected override void Dispose(bool disposing)
