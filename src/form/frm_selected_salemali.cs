@@ -141,6 +141,7 @@ namespace Classic.form
             }
             else
             {
+                lst_FilterBysale_mali.Clear();
                 for (int i = 0; i < SelectedItems.Count; i++)
                 {
                     SelectedItems2[i] = listBox_sale_mali.CheckedItems[i].ToString();
@@ -290,6 +291,7 @@ namespace Classic.form
             decimal.TryParse(txt_az_code_moshtari.Text, out az_cod_moshtari); decimal.TryParse(txt_ta_code_moshtari.Text, out ta_cod_moshtari); decimal.TryParse(txt_noe_factor.Text, out noe_factor);
             using (var db = new DatabaseContext())
             {
+                lst_rpt_entekhabi.Clear();
                 foreach (var salemali in lst_FilterBysale_mali)
                 {
                     var salemali1 = salemali;
