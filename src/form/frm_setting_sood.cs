@@ -392,10 +392,9 @@ namespace Classic.form
             List<tbl_setting_sood> model = db.tbl_setting_soods.Where(a => a.cod_sood_or_taraz == (decimal)1 && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
             if (model.Count != 0)
             {
-                // The removal is committed here on its own, before any of the new rows below are
-                // built.
+                // The removal is committed together with the new rows below, in the single
+                // commit at the end.
                 db.tbl_setting_soods.RemoveRange(model);
-                db.SaveChanges();
             }
 
             // Every row, the temporary ones included, stores the main profit-and-loss code in
@@ -404,7 +403,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_forosh.Text != null && txt_forosh.Text != string.Empty ? decimal.Parse(txt_forosh.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_forosh.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_forosh.Text != null && txt_forosh.Text != string.Empty ? decimal.Parse(txt_forosh.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)forosh
@@ -416,7 +415,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_bargasht_az_forosh.Text != null && txt_bargasht_az_forosh.Text != "" ? decimal.Parse(txt_bargasht_az_forosh.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_bargasht_az_forosh.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_bargasht_az_forosh.Text != null && txt_bargasht_az_forosh.Text != "" ? decimal.Parse(txt_bargasht_az_forosh.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)Bargasht_az_forosh
@@ -427,7 +426,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_takhfif_forosh.Text != null && txt_takhfif_forosh.Text != string.Empty ? decimal.Parse(txt_takhfif_forosh.Text.Trim()) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_takhfif_forosh.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_takhfif_forosh.Text != null && txt_takhfif_forosh.Text != string.Empty ? decimal.Parse(txt_takhfif_forosh.Text.Trim()) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)takhfif_forosh
@@ -439,7 +438,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_kharid.Text != null && txt_kharid.Text != "" ? decimal.Parse(txt_kharid.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_kharid.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_kharid.Text != null && txt_kharid.Text != "" ? decimal.Parse(txt_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)Kharid
@@ -451,7 +450,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_bargasht_az_kharid.Text != null && txt_bargasht_az_kharid.Text != string.Empty ? decimal.Parse(txt_bargasht_az_kharid.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_bargasht_az_kharid.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_bargasht_az_kharid.Text != null && txt_bargasht_az_kharid.Text != string.Empty ? decimal.Parse(txt_bargasht_az_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)Bargasht_az_Kharid
@@ -462,7 +461,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_takhfifat_kharid.Text != null && txt_takhfifat_kharid.Text != string.Empty ? decimal.Parse(txt_takhfifat_kharid.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_takhfifat_kharid.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_takhfifat_kharid.Text != null && txt_takhfifat_kharid.Text != string.Empty ? decimal.Parse(txt_takhfifat_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)takhfifat_kharid
@@ -473,7 +472,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_haml.Text != null && txt_haml.Text != string.Empty ? decimal.Parse(txt_haml.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_haml.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_haml.Text != null && txt_haml.Text != string.Empty ? decimal.Parse(txt_haml.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)Haml
@@ -484,7 +483,7 @@ namespace Classic.form
             {
                 cod_sood_or_taraz = (decimal)1,
                 cod_col = txt_mojodi_kala.Text != null && txt_mojodi_kala.Text != string.Empty ? decimal.Parse(txt_mojodi_kala.Text) : decimal.Zero,
-                name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_mojodi_kala.Text)),
+                name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_mojodi_kala.Text != null && txt_mojodi_kala.Text != string.Empty ? decimal.Parse(txt_mojodi_kala.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                 tanzimat = (decimal)Mojodi_kala
