@@ -8,6 +8,11 @@ namespace Classic.form
 {
     public partial class frm_show_MultiCodTaraf : Form
     {
+        private static decimal parse_or_zero(string text)
+        {
+            decimal value;
+            return !string.IsNullOrWhiteSpace(text) && decimal.TryParse(text, out value) ? value : 0;
+        }
         /// <summary>
         /// Handles the save button. It writes one pair of opposite ledger lines (one debit, one
         /// credit) for each party slot that is configured, has a code entered and has a positive
@@ -18,7 +23,7 @@ namespace Classic.form
         private void _btn_save_Click(object sender, EventArgs e)
         {
             // The flag is set before any parsing or lookup. It stays true even when the method
-            // returns early because no settings row exists, or when a parse throws.
+            // returns early because no settings row exists.
             taed_btn_save_ni_frm_show_multi = true;
 
             // Every code and amount starts at zero. An empty text box leaves its slot at zero, and
@@ -34,31 +39,30 @@ namespace Classic.form
             mab_cod_tarafTwo = 0;
 
 
-            // Only null or empty text becomes 0. Any other text, including text made only of
-            // spaces, goes to decimal.Parse, which throws FormatException on non-numeric input.
+            // Null, empty, blank or non-numeric text becomes 0.
             // Codes are parsed as decimals because the same values are later stored as tafsili ids
             // and compared through vojood_darad.
-            cod_1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
-            cod_2 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
-            cod_3 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
-            cod_4 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
-            cod_7 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
-            cod_8 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
-            cod_9 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+            cod_1 = parse_or_zero(txt_cod_1.Text);
+            cod_2 = parse_or_zero(txt_cod_2.Text);
+            cod_3 = parse_or_zero(txt_cod_3.Text);
+            cod_4 = parse_or_zero(txt_cod_4.Text);
+            cod_7 = parse_or_zero(txt_cod_7.Text);
+            cod_8 = parse_or_zero(txt_cod_8.Text);
+            cod_9 = parse_or_zero(txt_cod_9.Text);
 
             // An amount must be greater than zero for its slot to write lines. Zero and negative
             // amounts are parsed here but never posted.
-            mab_1 = !string.IsNullOrEmpty(txt_mab_1.Text) ? decimal.Parse(txt_mab_1.Text) : 0;
-            mab_2 = !string.IsNullOrEmpty(txt_mab_2.Text) ? decimal.Parse(txt_mab_2.Text) : 0;
-            mab_3 = !string.IsNullOrEmpty(txt_mab_3.Text) ? decimal.Parse(txt_mab_3.Text) : 0;
-            mab_4 = !string.IsNullOrEmpty(txt_mab_4.Text) ? decimal.Parse(txt_mab_4.Text) : 0;
-            mab_7 = !string.IsNullOrEmpty(txt_mab_7.Text) ? decimal.Parse(txt_mab_7.Text) : 0;
-            mab_8 = !string.IsNullOrEmpty(txt_mab_8.Text) ? decimal.Parse(txt_mab_8.Text) : 0;
-            mab_9 = !string.IsNullOrEmpty(txt_mab_9.Text) ? decimal.Parse(txt_mab_9.Text) : 0;
+            mab_1 = parse_or_zero(txt_mab_1.Text);
+            mab_2 = parse_or_zero(txt_mab_2.Text);
+            mab_3 = parse_or_zero(txt_mab_3.Text);
+            mab_4 = parse_or_zero(txt_mab_4.Text);
+            mab_7 = parse_or_zero(txt_mab_7.Text);
+            mab_8 = parse_or_zero(txt_mab_8.Text);
+            mab_9 = parse_or_zero(txt_mab_9.Text);
             // These two amounts belong to the One and Two slots. Those slots read their party
             // codes later, directly from txt_cod_tarafOne and txt_cod_tarafTwo.
-            mab_cod_tarafOne = !string.IsNullOrEmpty(txt_mab_cod_tarafOne.Text) ? decimal.Parse(txt_mab_cod_tarafOne.Text) : 0;
-            mab_cod_tarafTwo = !string.IsNullOrEmpty(txt_mab_cod_tarafTwo.Text) ? decimal.Parse(txt_mab_cod_tarafTwo.Text) : 0;
+            mab_cod_tarafOne = parse_or_zero(txt_mab_cod_tarafOne.Text);
+            mab_cod_tarafTwo = parse_or_zero(txt_mab_cod_tarafTwo.Text);
 
             // The context is used only to read the settings row. Ledger lines are written through
             // data_factor_show_multi_cod_taraf.AddHesab, not through db.
@@ -547,7 +551,7 @@ namespace Classic.form
                     // The party code for slot One is read here, separately from the cod_N values
                     // parsed above. Empty text gives 0, and vojood_darad then decides whether the
                     // slot continues.
-                    decimal taraf7 = !string.IsNullOrEmpty(txt_cod_tarafOne.Text) ? decimal.Parse(txt_cod_tarafOne.Text) : 0;
+                    decimal taraf7 = parse_or_zero(txt_cod_tarafOne.Text);
                     if (Class_pelvevio.vojood_darad(taraf7))
                     {
 
@@ -615,7 +619,7 @@ namespace Classic.form
 
                 if (q.used_Codtaraf_factorTwo)
                 {
-                    decimal taraf8 = !string.IsNullOrEmpty(txt_cod_tarafTwo.Text) ? decimal.Parse(txt_cod_tarafTwo.Text) : 0;
+                    decimal taraf8 = parse_or_zero(txt_cod_tarafTwo.Text);
                     if (Class_pelvevio.vojood_darad(taraf8))
                     {
 
