@@ -1222,7 +1222,7 @@ namespace Classic.form
             this.buttonX4.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
             this.buttonX4.TabIndex = 35;
             this.buttonX4.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Center;
-            this.buttonX4.Click += new System.EventHandler(this.buttonX3_Click);
+            this.buttonX4.Click += new System.EventHandler(this.buttonX4_Click);
             // 
             // buttonX5
             // 

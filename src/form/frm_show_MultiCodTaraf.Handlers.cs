@@ -159,7 +159,7 @@ namespace Classic.form
 
         /// <summary>
         /// Fills row 2. The buttonX names do not follow the rows: buttonX1 fills row 2, buttonX2
-        /// row 3, buttonX3 row 7, buttonX5 row 8 and buttonX6 row 9.
+        /// row 3, buttonX3 row 4, buttonX4 row 7, buttonX5 row 8 and buttonX6 row 9.
         /// </summary>
         private void buttonX1_Click(object sender, EventArgs e)
         {
@@ -184,6 +184,17 @@ namespace Classic.form
         }
 
         private void buttonX3_Click(object sender, EventArgs e)
+        {
+            Frm_Search.id_tbl_mirilor = 100;
+            var frm = new Frm_Search();
+            frm.ShowDialog();
+            Frm_Search.id_tbl_mirilor = default(decimal);
+            txt_cod_4.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
+            lbl_name_tar_4.Text = Frm_Search.NameSarfaslDgvFrmSearch;
+            Class_pelvevio.search_defulte();
+        }
+
+        private void buttonX4_Click(object sender, EventArgs e)
         {
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
