@@ -544,6 +544,7 @@ namespace Classic.form
             report1.ShowWithRibbonGUI();
 
             thread2.Abort();
+            thread1.Abort();
 
 
 
