@@ -98,8 +98,8 @@ namespace Classic.form
                             .Select(m => m.name).FirstOrDefault(),
                     bed_fr = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bed.Value),
                     bes_fr = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bes.Value),
-                    mojodi = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bed.Value).FirstOrDefault()
-                        - r.Where(n => n.cod_col == r.Key).Select(n => n.m_bes.Value).FirstOrDefault(),
+                    mojodi = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bed.Value).Sum()
+                        - r.Where(n => n.cod_col == r.Key).Select(n => n.m_bes.Value).Sum(),
                 })
                 .ToList();
             return d;
