@@ -726,7 +726,7 @@ namespace Classic.form
             this.txt_moshakhasat.FocusTextSelect = true;
             this.txt_moshakhasat.Font = new System.Drawing.Font("B Yekan", 8.25F);
             this.txt_moshakhasat.Location = new System.Drawing.Point(23, 431);
-            this.txt_moshakhasat.MaxLength = 7;
+            this.txt_moshakhasat.MaxLength = 5000;
             this.txt_moshakhasat.MessageEmptyShowDialog = false;
             this.txt_moshakhasat.MessegeEmpty = "";
             this.txt_moshakhasat.MessegeEmptyInFormRight = true;
