@@ -180,6 +180,8 @@ namespace Classic.form
                     tel = txt_tel.Text,
                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                     shenaseh = txt_shenaseh.Text != string.Empty ? txt_shenaseh.Text : "0",
+                    id_group_asli = Class_pelvevio.return_decimal(txt_group_asli.Text),
+                    id_tbl_tafkiki_group_FK = Class_pelvevio.return_decimal(txt_group_faree.Text),
                     sh_meli_or_eghtesadi = txt_sh_eghtesadi.Text,
                     tob = tobsharah,
                     CodePosti = txt_cod_posti.Text != string.Empty ? txt_cod_posti.Text : string.Empty,
@@ -218,8 +220,6 @@ namespace Classic.form
                     frm_search_groups.cod_asli = id;
                 }
             }
-            lbl_asli.Text = name;
-            txt_group_asli.Text = id.ToString();
         }
 
         private void btn_search_faree_Click(object sender, EventArgs e)
