@@ -123,7 +123,7 @@ namespace Classic.form
             {
                 Class_pelvevio.msg_mirilor_info("لطفا مشخص نمائید که نرخ انتخابی قرار است افزایش یا کاهش داشته باشد ");cmb_afzayesh_or_kahesh.Focus();
             }
-            else if (string.IsNullOrEmpty(txt_darsad.Text) && string.IsNullOrWhiteSpace(txt_darsad.Text))
+            else if (string.IsNullOrEmpty(txt_darsad.Text) || string.IsNullOrWhiteSpace(txt_darsad.Text))
             {
                 Class_pelvevio.msg_mirilor_info("لطفا میزان درصد را مشخص نمائید ");txt_darsad.Focus();
             }
@@ -171,6 +171,7 @@ namespace Classic.form
                 {
                     Class_pelvevio.msg_mirilor_info("تعداد سرفصل انتخاب شده صفر میباشد");
                      _btn_save.Enabled = true;Btn_Exit_.Enabled = true;
+                    aaa.Abort();
                 }
                 else
                 {
@@ -179,6 +180,8 @@ namespace Classic.form
 
                     Thread a_th=new Thread(Class_pelvevio.startig_thered);
                     a_th.Start();
+                    try
+                    {
                     // Index 0, 1 and 2 follow the designer's order of cmb_entekhab: retail,
                     // wholesale, distribution. For cmb_afzayesh_or_kahesh, 0 is increase and 1 is
                     // decrease.
@@ -382,13 +385,17 @@ namespace Classic.form
                         }
                     }
 
-                    // Stops the threads started before and during the update once every branch has
-                    // finished saving.
-                    a_th.Abort();
                     frm_example.message_save();
+                    }
+                    finally
+                    {
+                    // Stops the threads started before and during the update once every branch has
+                    // finished saving or one has failed.
+                    a_th.Abort();
                      _btn_save.Enabled = true;
                      Btn_Exit_.Enabled = true;
                     aaa.Abort();jj.Abort();
+                    }
                 }
             }
             }
