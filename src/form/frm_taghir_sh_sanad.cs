@@ -125,11 +125,16 @@ namespace Classic.form
                     }
 
                     // The delete is saved before the re-insert, so the rows are written back as
-                    // new inserts. If the second save fails, the deleted rows are not restored.
-                    db.tbl_hesab.RemoveRange(lst_hesab);
-                    db.SaveChanges();
-                    db.tbl_hesab.AddRange(lst_hesab_update);
-                    db.SaveChanges();
+                    // new inserts. Both saves share one transaction, so a failed second save also
+                    // undoes the delete.
+                    using (var trans = db.Database.BeginTransaction())
+                    {
+                        db.tbl_hesab.RemoveRange(lst_hesab);
+                        db.SaveChanges();
+                        db.tbl_hesab.AddRange(lst_hesab_update);
+                        db.SaveChanges();
+                        trans.Commit();
+                    }
                 }
 
                 Class_pelvevio.msg_mirilor_info("پایان عملیات");
