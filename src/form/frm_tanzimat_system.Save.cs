@@ -514,8 +514,8 @@ namespace Classic.form
 
                     _tbl_pelvevio.tolidi = true;
                     // Both new settings take their range from the setting of type 21.
-                    decimal? tf = Class_pelvevio.select_tbl_setting(21).FirstOrDefault().id_tbl_tafsili_Fk;
-                    decimal? tta = Class_pelvevio.select_tbl_setting(21).FirstOrDefault().ta_id_tbl_tafsili_FK;
+                    decimal? tf = Class_pelvevio.select_tbl_setting(21).FirstOrDefault()?.id_tbl_tafsili_Fk;
+                    decimal? tta = Class_pelvevio.select_tbl_setting(21).FirstOrDefault()?.ta_id_tbl_tafsili_FK;
 
                     // Each type is added only when the year has none of it, and it is saved at
                     // once so the next lookup can see it.
@@ -904,7 +904,7 @@ namespace Classic.form
                 // The row is read again after saving so the cache holds what the database now
                 // contains.
                 var pelvevio = db.tbl_pelvevio.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali);
-                if (pelvevio != null)
+                if (pelvevio != null && frm_login._pelvevio != null)
                 {
                     frm_login._pelvevio.Add(pelvevio);
                 }
