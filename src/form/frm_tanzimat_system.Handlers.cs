@@ -554,7 +554,13 @@ namespace Classic.form
             {
                 if (BehComponents.MessageBoxFarsi.Show("با تایید این آیتم سند مربوطه بدون هیچ کنترلی حذف خواهد شد \nآیا اطمینان به انجام این کار را دارید ؟", "هشدار", BehComponents.MessageBoxFarsiButtons.YesNo, BehComponents.MessageBoxFarsiIcon.Question, BehComponents.MessageBoxFarsiDefaultButton.Button1) == DialogResult.Yes)
                 {
-                  var sanad = decimal.Parse(txt_sh_sanad.Text);
+                    decimal sanad;
+                    if (!decimal.TryParse(txt_sh_sanad.Text, out sanad))
+                    {
+                        Class_pelvevio.msg_mirilor_info("لطفا شماره سند مورد نظر را وارد کنید ");
+                        this.txt_sh_sanad.Focus();
+                        return;
+                    }
                    var lst= db.tbl_hesab.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.sh_sanad == sanad).ToList();
                     _btn_delete.Enabled = false;
                     if (lst.Count() > 0)
