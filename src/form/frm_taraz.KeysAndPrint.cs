@@ -429,9 +429,9 @@ namespace Classic.form
 
         private void عملکردحسابToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The row code is read before RowCount is checked, so CurrentRow must not be null when
-            // this menu item is used.
-            decimal id = dg_taraz_az.CurrentRow.Cells[0].Value.ToString().Trim() != null ?
+            // The row code is read before RowCount is checked, and is zero when there is no
+            // current row.
+            decimal id = dg_taraz_az.CurrentRow != null && dg_taraz_az.CurrentRow.Cells[0].Value.ToString().Trim() != null ?
                 decimal.Parse(dg_taraz_az.CurrentRow.Cells[0].Value.ToString()) : 0;
 
 
