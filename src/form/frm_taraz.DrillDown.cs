@@ -34,7 +34,7 @@ namespace Classic.form
                 {
                     // An empty or whitespace cell gives 0. Any other text must parse as a decimal,
                     // or decimal.Parse throws.
-                    id = !string.IsNullOrWhiteSpace(Convert.ToString(dg_taraz_az.CurrentRow.Cells[0].Value)) ? decimal.Parse(dg_taraz_az.CurrentRow.Cells[0].Value.ToString()) : 0;
+                    id = dg_taraz_az.CurrentRow != null && !string.IsNullOrWhiteSpace(Convert.ToString(dg_taraz_az.CurrentRow.Cells[0].Value)) ? decimal.Parse(dg_taraz_az.CurrentRow.Cells[0].Value.ToString()) : 0;
                 }
 
                 // An id of 0 drills into nothing, and the grid only gets focus back.
