@@ -91,9 +91,9 @@ namespace Classic.form
               
                 else
                 {
-                    decimal temp = 1;
-                    string name_old_cod = lbl_old_cod.Text;
-                    string name_new_cod = lbl_new_cod.Text;
+                    decimal temp = -1;
+                    string name_old_cod = db.tbl_tafsil.Where(a => a.id_tbl_tafsil == old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.name).FirstOrDefault();
+                    string name_new_cod = db.tbl_tafsil.Where(a => a.id_tbl_tafsil == new_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.name).FirstOrDefault();
 
                     // Buttons stay disabled until all moves finish, so the swap cannot be started
                     // twice or the form closed midway.
@@ -102,14 +102,13 @@ namespace Classic.form
                     _btn_edit.Enabled = false;
 
                     // Only the names are exchanged on the heading rows, whose ids stay put. The
-                    // names come from the labels filled by the search dialog, not from the
-                    // database.
+                    // names are read from the heading rows of the current fiscal year.
                     chaneg_name(old_cod, name_new_cod);
                     chaneg_name(new_cod, name_old_cod);
                     // The order of these three moves matters. Rows under new_cod are parked at
                     // temp first; moving old_cod straight to new_cod would merge both sets so they
-                    // could no longer be told apart. For example, swapping 5 and 9 goes 9→1, 5→9,
-                    // 1→5.
+                    // could no longer be told apart. For example, swapping 5 and 9 goes 9→-1, 5→9,
+                    // -1→5.
                     change_code(new_cod, temp);
                     change_code(old_cod, new_cod);
                     change_code(temp, old_cod);
@@ -117,9 +116,9 @@ namespace Classic.form
                     frm_example.message_save();
                     // The fields now show the swapped state, so pressing the button again swaps
                     // the two headings back.
-                    lbl_new_cod.Text = name_old_cod;
+                    lbl_new_cod.Text = name_new_cod;
                     txt_new_cod.Text = old_cod.ToString();
-                    lbl_old_cod.Text = name_new_cod;
+                    lbl_old_cod.Text = name_old_cod;
                     txt_old_cod.Text = new_cod.ToString();
 
                     Btn_Exit_.Enabled = true;
