@@ -67,12 +67,12 @@ namespace Classic.form
                 {
                     int sh_factor = 0;
 
-                    if (Convert.ToBoolean(dg.Rows[i].Cells["selected_factor"].Value))
+                    if (Convert.ToBoolean(dg.ChildRows[i].Cells["selected_factor"].Value))
                     {
 
                         // A null number becomes 0, and non-positive numbers are skipped, so only
                         // real invoice numbers are sent.
-                        sh_factor = dg.Rows[i].Cells["sh_factor"].Value != null ? Convert.ToInt32(dg.Rows[i].Cells["sh_factor"].Value) : 0;
+                        sh_factor = dg.ChildRows[i].Cells["sh_factor"].Value != null ? Convert.ToInt32(dg.ChildRows[i].Cells["sh_factor"].Value) : 0;
                         if (sh_factor > 0)
                         {
                             lst_selected_sh_factor.Add(sh_factor);
