@@ -173,6 +173,22 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void An_invoice_type_entered_after_a_longer_one_it_begins_is_listed_too()
+        {
+            Year();
+            var f = new frm_rpt_sanad();
+            f.Show();
+            var box = Ui.Get<Control>(f, "txt_noe_factor");
+            foreach (var noe in new[] { "21", "2" })
+            {
+                box.Text = noe;
+                Ui.Call(f, "txt_noe_factor_KeyDown", box, new KeyEventArgs(Keys.Enter));
+            }
+            Assert.Equal(new[] { "21", "2" }, Ui.Get<ListBox>(f, "lst_Noe_factor").Items.Cast<string>());
+            f.Dispose();
+        }
+
+        [Fact]
         public void A_voucher_printed_without_preview_on_a_machine_without_a_printer_is_left_in_a_pdf_file_the_user_is_told_of()
         {
             var f = VoucherPrint(false);
