@@ -389,6 +389,24 @@ namespace Classic.Tests
                 Assert.Equal(new[] { 0m, 0m }, D(debt, "m_bed_az_date", "m_bed_ta_date"));
                 var total = Row(rows, "id_tbl_tafsili_FK", 9999999999);
                 Assert.Equal(new[] { 500000m, 300000m }, D(total, "m_bed_az_date", "m_bed_ta_date"));
+                Assert.Equal(new[] { 500000m, 300000m }, D(total, "m_bes_az_date", "m_bes_ta_date"));
+            }
+        }
+
+        [Fact]
+        public void Saving_the_profit_and_loss_settings_with_a_heading_box_cleared_keeps_the_others()
+        {
+            Year();
+            using (var f = Open<frm_setting_sood>())
+            using (new Dialogs())
+            {
+                Set(f, "txt_haml", "");
+                Ui.Click(f, "_btn_save_Click");
+            }
+            using (var db = new DatabaseContext())
+            {
+                var rows = db.tbl_setting_soods.Where(n => n.id_tbl_sale_mali_FK == Session.Year && n.cod_sood_or_taraz == 1).ToList();
+                Assert.Equal(new[] { (1m, 60100000m), (7m, 0m), (9m, 50200000m) }, rows.Where(n => n.tanzimat == 1 || n.tanzimat == 7 || n.tanzimat == 9).OrderBy(n => n.tanzimat).Select(n => (n.tanzimat.Value, n.cod_col.Value)));
             }
         }
 
