@@ -46,7 +46,9 @@ namespace Classic.form
         /// <summary>Prints the voucher in the official layout: rows grouped by heading (col) with heading and ledger (moien) totals.</summary>
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            decimal sh_sanad = txt_sh_sanad.Text != string.Empty ? decimal.Parse(txt_sh_sanad.Text.Trim()) : 0;
+            // A blank or non-numeric box maps to voucher number 0.
+            decimal sh_sanad;
+            if (!decimal.TryParse(txt_sh_sanad.Text.Trim(), out sh_sanad)) sh_sanad = 0;
             decimal sal = frm_login.id_tbl_sale_mali;
             var rows = (from h in db.tbl_hesab
                         join t in db.tbl_tafsil on new { a = h.id_tbl_tafsili_FK.Value, b = sal } equals new { a = t.id_tbl_tafsil, b = t.id_tbl_sale_mali_FK }
