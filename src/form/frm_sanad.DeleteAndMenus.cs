@@ -329,7 +329,7 @@ namespace Classic.form
 
                 dgv_sanad1.AutoGenerateColumns = false;
                 // The grid is detached from dt_f3 while rows are written and reattached
-                // afterwards. With an empty list it stays unbound, showing nothing.
+                // afterwards, also when the list is empty.
                 dgv_sanad1.DataSource = null;
                 if (list.Count > 0)
                 {
@@ -355,6 +355,7 @@ namespace Classic.form
                 }
                 else
                 {
+                    dgv_sanad1.DataSource = dt_f3;
                     Class_pelvevio.msg_mirilor_info("مقداری یافت نشد ");
                 }
                     
