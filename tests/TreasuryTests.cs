@@ -204,6 +204,61 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_draft_save_drops_a_line_without_amounts_and_a_refused_resave_keeps_the_stored_draft()
+        {
+            FreshYear();
+            using (new Dialogs { Answer = DialogResult.No })
+            {
+                var f = Voucher((Rent, 250000m, 0m), (Capital, 0m, 0m), (Cash, 0m, 250000m));
+                Ui.Click(f, "btn_sabt_movaghat_Click");
+                f.Dispose();
+                // The same number saved again with a heading that does not exist is refused.
+                f = Voucher((Rent, 1m, 0m), (99999999m, 0m, 1m));
+                Ui.Get<Control>(f, "txt_sh_sanad").Text = "1";
+                Ui.Click(f, "btn_sabt_movaghat_Click");
+                f.Dispose();
+            }
+            Assert.Equal(new[] { (Rent, 250000m, 0m), (Cash, 0m, 250000m) }, Lines(1).OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.mab_bes.Value)));
+        }
+
+        [Fact]
+        public void In_network_mode_leaving_the_number_box_again_keeps_the_number_this_machine_reserved()
+        {
+            FreshYear();
+            frm_login._pelvevio[0].net = true;
+            var f = Voucher();
+            using (new Dialogs())
+                for (int i = 0; i < 2; i++)
+                    Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+            Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_sanad").Text);
+            using (var db = new DatabaseContext())
+                Assert.Equal(new decimal?[] { 1m }, db.tbl_net.Where(n => n.id_tbl_sale_mali_FK == Session.Year).Select(n => n.sh_sanad).ToArray());
+            f.Dispose();
+        }
+
+        [Fact]
+        public void In_the_edit_a_blank_line_is_deleted_and_a_line_whose_heading_is_gone_is_kept()
+        {
+            FreshYear();
+            frm_main.IsEdit_frm_sanad = true;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var f = new frm_sanad();
+            f.Show();
+            var dt = Ui.Get<DataTable>(f, "dt_f3");
+            var grid = Ui.Get<DataGridView>(f, "dgv_sanad1");
+            dt.Rows.Add(99999999m, null, null, "شرح", 100m, 0m, 5m);
+            dt.Rows.Add();
+            using (new Dialogs())
+                foreach (int row in new[] { 1, 0 })
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[0];
+                    Ui.Click(f, "حذفیکرکوردToolStripMenuItem_Click");
+                }
+            Assert.Equal(new object[] { 99999999m }, dt.Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+            f.Dispose();
+        }
+
+        [Fact]
         public void The_cash_receipt_offers_the_banks_to_deposit_into()
         {
             FreshYear();
