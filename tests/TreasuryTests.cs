@@ -259,6 +259,22 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_line_marked_for_copy_in_a_sorted_grid_keeps_its_own_amounts()
+        {
+            FreshYear();
+            var f = Voucher((Rent, 300000m, 0m), (Cash, 0m, 300000m));
+            var grid = Ui.Get<DataGridView>(f, "dgv_sanad1");
+            grid.Sort(grid.Columns[4], System.ComponentModel.ListSortDirection.Ascending); // the debit column's header
+            var rent = grid.Rows.Cast<DataGridViewRow>().Single(r => Rent.Equals(r.Cells[0].Value));
+            grid.CurrentCell = rent.Cells[0];
+            frm_sanad.lcopy_sanad.Clear();
+            Ui.Click(f, "کپیرکوردهایانتخابشدهToolStripMenuItem_Click");
+            Assert.Equal(new[] { (Rent, 300000m, 0m) }, frm_sanad.lcopy_sanad.Select(n => (n.id_tbl_tafsili_FK, n.mab_bed, n.mab_bes)));
+            frm_sanad.lcopy_sanad.Clear();
+            f.Dispose();
+        }
+
+        [Fact]
         public void The_cash_receipt_offers_the_banks_to_deposit_into()
         {
             FreshYear();
