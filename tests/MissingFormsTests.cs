@@ -397,5 +397,60 @@ namespace Classic.Tests
             Toasts();
             main.Dispose();
         }
+
+        /// <summary>The paid cheques account (nature 2) of the year's base configuration.</summary>
+        const decimal Pardakhti = 30101001;
+
+        /// <summary>frm_sanad opened to edit voucher sh, as «اصلاح سند» opens it and the number's leave loads it.</summary>
+        static frm_sanad Edit(decimal sh)
+        {
+            frm_main.IsEdit_frm_sanad = true;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var form = new frm_sanad();
+            form.Show();
+            Set(form, "txt_sh_sanad", sh);
+            Ui.Call(form, "txt_sh_sanad_Leave", form, EventArgs.Empty);
+            Set(form, "txt_tarikh", "1403/02/01");
+            return form;
+        }
+
+        /// <summary>The main save (or, after «حذف کلی سند», the delete) of an edited voucher and the messages it shows.</summary>
+        static string SaveEdited(frm_sanad form, bool delete = false)
+        {
+            using (var d = new Dialogs())
+            {
+                if (delete)
+                    Ui.Click(form, "حذفکلیسندToolStripMenuItem_Click");
+                Ui.Click(form, "btn_sabt_asli_Click");
+                Ui.Pump(100);
+                form.Dispose();
+                return string.Join(" | ", d.Texts);
+            }
+        }
+
+        [Fact]
+        public void A_paid_cheque_cleared_in_another_voucher_keeps_its_issue_until_the_clearing_voucher_is_deleted()
+        {
+            FreshYear();
+            frm_login._pelvevio.First().NewSettings = true; // the save with the cheque rules
+            Line(1, Hazineh, 400000, 0);
+            Line(1, Pardakhti, 0, 400000, "5555");
+            Line(2, Pardakhti, 400000, 0, "5555");
+            Line(2, Bank, 0, 400000);
+            const string refused = "چک بشماره 5555 از قبل در سند2 وصول شد";
+
+            var form = Edit(1);
+            var dt = Ui.Get<System.Data.DataTable>(form, "dt_f3");
+            dt.Rows[0]["mab_bed"] = 450000m;
+            dt.Rows[1]["mab_bes"] = 450000m;
+            Assert.Contains(refused, SaveEdited(form));
+            Assert.Contains(refused, SaveEdited(Edit(1), delete: true));
+            Assert.Equal(new[] { 400000m, 400000m }, Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(1).Select(n => n.mab_bed.Value + n.mab_bes.Value));
+
+            // The clearing voucher may go, and with it the issue's hold.
+            Assert.DoesNotContain("وصول شد", SaveEdited(Edit(2), delete: true));
+            Assert.DoesNotContain("وصول شد", SaveEdited(Edit(1), delete: true));
+            Assert.Empty(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(1).Concat(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(2)));
+        }
     }
 }
