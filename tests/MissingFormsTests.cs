@@ -95,6 +95,9 @@ namespace Classic.Tests
             return y;
         }
 
+        /// <summary>A grid table cell as a number, an empty cell as -1.</summary>
+        static decimal D(object v) => v is DBNull ? -1 : Convert.ToDecimal(v);
+
         static T Add<T>(T row) where T : class
         {
             using (var db = new DatabaseContext()) { db.Set<T>().Add(row); db.SaveChanges(); }
@@ -451,6 +454,30 @@ namespace Classic.Tests
             Assert.DoesNotContain("وصول شد", SaveEdited(Edit(2), delete: true));
             Assert.DoesNotContain("وصول شد", SaveEdited(Edit(1), delete: true));
             Assert.Empty(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(1).Concat(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(2)));
+        }
+
+        [Fact]
+        public void A_voucher_line_typed_by_a_short_code_with_a_party_gets_its_mirror_line_and_F3_on_an_already_balanced_voucher_adds_nothing()
+        {
+            FreshYear();
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            Frm_Search.CodSarfaslDgvFrmSearch = Bank; // left by an earlier search
+            var form = new frm_sanad();
+            var rows = new List<(decimal, decimal, decimal)>();
+            var steps = new List<object> { (Action)(() => Ui.Get<Control>(form, "txt_tarikh").Focus()), "{ENTER}" };
+            // The cash line by the last digits of its code, a debit of 700,000 and a credit of 0, with the customer as its party.
+            steps.AddRange(new[] { "10001{ENTER}", "{ENTER}", "{ENTER}", "sharh{ENTER}", "700000{ENTER}" });
+            steps.Add((Action)(() => frm_cod_taraf_record.cod = Moshtari));
+            // Then an expense line of 500 and F3 on it, the lines above balancing each other.
+            steps.AddRange(new[] { "0{ENTER}", Hazineh + "{ENTER}", "{ENTER}", "{ENTER}", "sharh{ENTER}", "500{ENTER}" });
+            steps.Add((Action)(() => Ui.Call(form, "ProcessCmdKey", new Message(), Keys.F3))); // Mono's SendKeys gives F3 as a letter
+            steps.Add((Action)(() => rows = Ui.Get<System.Data.DataTable>(form, "dt_f3").Rows.Cast<System.Data.DataRow>().Take(3)
+                .Select(r => (D(r["id_tbl_tafsili_FK"]), D(r["mab_bed"]), D(r["mab_bes"]))).ToList()));
+            using (new Dialogs())
+                WorkingFormsTests.Type(form, steps);
+            form.Dispose();
+            Assert.Equal(new[] { (Sandogh, 700000m, 0m), (Moshtari, 0m, 700000m), (Hazineh, 0m, 0m) }, rows);
         }
     }
 }
