@@ -479,5 +479,35 @@ namespace Classic.Tests
             form.Dispose();
             Assert.Equal(new[] { (Sandogh, 700000m, 0m), (Moshtari, 0m, 700000m), (Hazineh, 0m, 0m) }, rows);
         }
+
+        [Fact]
+        public void The_reversing_entry_with_the_cursor_on_a_filled_line_is_added_after_the_voucher_s_lines()
+        {
+            FreshYear();
+            Line(1, Sandogh, 700000, 0);
+            Line(1, Moshtari, 0, 700000);
+
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var form = new frm_sanad();
+            form.Show();
+            Ui.Call(form, "txt_tarikh_KeyDown", form, new KeyEventArgs(Keys.Enter));
+            var dt = Ui.Get<System.Data.DataTable>(form, "dt_f3");
+            dt.Rows[0]["id_tbl_tafsili_FK"] = Hazineh;
+            dt.Rows[0]["mab_bed"] = 5000m;
+            dt.Rows.Add();
+            var grid = Ui.Get<DataGridView>(form, "dgv_sanad1");
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            using (new Modal<frm_sabt_makus>(m =>
+            {
+                Set(m, "txt_az_cod", Sandogh);
+                Set(m, "txt_ta_cod", 20019999);
+                Ui.Click(m, "_btn_save_Click");
+            }))
+                Ui.Click(form, "ثبتمعکوسماندهحسابToolStripMenuItem_Click");
+            var rows = dt.Rows.Cast<System.Data.DataRow>().Select(r => (D(r["id_tbl_tafsili_FK"]), D(r["mab_bed"]), D(r["mab_bes"]))).ToList();
+            form.Dispose();
+            Assert.Equal(new[] { (Hazineh, 5000m, -1m), (Sandogh, -1m, 700000m), (Moshtari, 700000m, -1m), (-1m, -1m, -1m) }, rows);
+        }
     }
 }
