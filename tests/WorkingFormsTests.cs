@@ -503,5 +503,55 @@ namespace Classic.Tests
             Assert.Empty(Lines(n => n.sh_sanad == 3));
             Assert.Equal(-500000m, Class_pelvevio.mandeh_hesab(Sales));
         }
+
+        [Fact]
+        public void frm_selected_salemali_forecasts_from_the_years_sales_once_when_ok_and_the_report_are_pressed_again()
+        {
+            FreshYear();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Session.Year).AdressId = "A-test";
+                foreach (var s in new[] { (1m, "1403/01/10", 2m), (2m, "1403/02/10", 4m), (3m, "1403/03/10", 6m) })
+                {
+                    var f = new tbl_factor { id_tbl_factor = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor(), sh_factor = s.Item1, noe_faktor_FK = 21, date_factor = s.Item2, id_tbl_tafsili_Fk = Customer, id_tbl_sale_mali_FK = Session.Year };
+                    db.tbl_factor.Add(f);
+                    db.tbl_factor_item.Add(new tbl_factor_item { id_tbl_faktor_item = Class_pelvevio.find_max_id_tbl_factor_item(), id_tbl_factor_FK = f.id_tbl_factor, id_tbl_tafsili_Fk = Kala1, tedad = s.Item3, nerkh = 1000, mab_takh = 0, maliyat = 0, id_tbl_anbar_FK = 1, id_tbl_sale_mali_FK = Session.Year });
+                    db.SaveChanges();
+                }
+            }
+            frm_login._pelvevio[0].ActiveWeb = true;
+            frm_login.CurrentUserId = "U" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            try
+            {
+                using (var d = new Dialogs())
+                using (var form = new frm_selected_salemali())
+                {
+                    form.Show();
+                    var years = Ui.Get<CheckedListBox>(form, "listBox_sale_mali");
+                    years.SetItemChecked(years.Items.IndexOf("1403"), true);
+                    Ui.Click(form, "btn_ok_Click");
+                    Ui.Click(form, "btn_ok_Click");
+                    decimal total = 0;
+                    for (int run = 0; run < 2; run++)
+                    {
+                        Ui.Click(form, "_btn_select_Click");
+                        frm_pishbini_forosh_visualizer shown = null;
+                        for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until && !((shown = Application.OpenForms.OfType<frm_pishbini_forosh_visualizer>().FirstOrDefault()) != null
+                            && Ui.Get<DataGridView>(shown, "dg").DataSource is DataTable);) Ui.Pump(100);
+                        Assert.True(shown != null && Ui.Get<DataGridView>(shown, "dg").DataSource is DataTable, string.Join("|", d.Texts));
+                        total = (decimal)((DataTable)Ui.Get<DataGridView>(shown, "dg").DataSource).Rows[0]["jam_tedad"];
+                        shown.Dispose();
+                    }
+                    Assert.Equal(12m, total);
+                }
+            }
+            finally
+            {
+                (((IServiceProvider)typeof(frm_main).Assembly.GetType("Classic.Program").GetField("ServiceProvider").GetValue(null))
+                    .GetService(typeof(Shared.Messaging.Standard.RabbitMq.IMessageBusDynamic)) as IDisposable)?.Dispose();
+                frm_login.CurrentUserId = string.Empty;
+                frm_login._pelvevio[0].ActiveWeb = false;
+            }
+        }
     }
 }
