@@ -553,5 +553,28 @@ namespace Classic.Tests
                 frm_login._pelvevio[0].ActiveWeb = false;
             }
         }
+
+        [Fact]
+        public void frm_taghir_nerkh_gives_its_buttons_back_when_a_code_in_the_range_has_no_price()
+        {
+            FreshYear();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Kala1, price_khordeh = null, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            using (new Dialogs())
+            using (var f = new frm_taghir_nerkh())
+            {
+                f.Show();
+                Ui.Get<ComboBox>(f, "cmb_entekhab").SelectedIndex = 0; // retail
+                Ui.Get<ComboBox>(f, "cmb_afzayesh_or_kahesh").SelectedIndex = 0; // increase
+                Ui.Get<Control>(f, "txt_darsad").Text = "10";
+                // The code without a price stops the change with the program's error.
+                try { Ui.Click(f, "_btn_save_Click"); }
+                catch (System.Reflection.TargetInvocationException) { }
+                Assert.True(Ui.Get<Control>(f, "_btn_save").Enabled && Ui.Get<Control>(f, "Btn_Exit_").Enabled);
+            }
+        }
     }
 }
