@@ -529,5 +529,40 @@ namespace Classic.Tests
             using (var db = new DatabaseContext())
                 Assert.Equal(30m, db.tbl_baskool_sabt.Single().noe_factor);
         }
+
+        // ---- income entry ----
+
+        [Fact]
+        public void An_income_entry_keeps_its_counter_line_at_the_income_lines_id_plus_one_when_saved_and_edited()
+        {
+            FreshYear();
+            const decimal Income = 60101009, Cash = 10101001;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Income, name = "درآمد خدمات", id_tbl_moien_fk = 60101000, id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            // The edit form reads the counter account back from the line whose id is the income line's plus one.
+            for (int edit = 0; edit < 2; edit++)
+            {
+                frm_sabt_automatic_daramad.is_edit = edit == 1;
+                var f = new frm_sabt_automatic_daramad();
+                f.Show();
+                Set(f, "txt_sh_sanad", "1");
+                Set(f, "txt_date_sanad", frm_main.start_date = "1403/02/10");
+                Set(f, "txt_cod_daramad", Income.ToString());
+                Set(f, "txt_cod_taraf_daramad", Cash.ToString());
+                Set(f, "txt_number", "1000000");
+                using (new Dialogs())
+                    Ui.Click(f, edit == 0 ? "_btn_save_Click" : "_btn_edit_Click");
+                f.Dispose();
+                using (var db = new DatabaseContext())
+                {
+                    var lines = db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == Y && n.sh_sanad == 1).ToList();
+                    var income = lines.Single(n => n.mab_bes > 0);
+                    Assert.Equal((Income, Cash), (income.id_tbl_tafsili_FK.Value, lines.Single(n => n.id_yekta_tbl_hesab == income.id_yekta_tbl_hesab + 1).id_tbl_tafsili_FK.Value));
+                }
+            }
+        }
     }
 }
