@@ -47,14 +47,17 @@ namespace Classic.form
                         decimal cod = 0;
                         if (!string.IsNullOrEmpty(this.txt_cod_taraf.Text) && this.txt_cod_taraf.Text != "0")
                         {
-                            // Convert.ToInt32 throws on non-numeric text or values beyond Int32
-                            // range; the result is widened to decimal.
-                            cod = Convert.ToInt32(this.txt_cod_taraf.Text);                            
+                            // Text that is not a whole number resets the code to "0"; the
+                            // result is widened to decimal.
+                            if (long.TryParse(this.txt_cod_taraf.Text, out long cod_adad))
+                                cod = cod_adad;
+                            else
+                                this.txt_cod_taraf.Text = "0";
                       
                             // A code shorter than 8 digits is treated as a filter number and
                             // replaced by the first matching ledger code; with no match the code
                             // stays unresolved.
-                            if (cod.ToString().Length < 8)
+                            if (cod != decimal.Zero && cod.ToString().Length < 8)
                             {
                                 
                                 var c = Class_pelvevio.search_filtering_by_adad(cod, true).FirstOrDefault();
@@ -162,10 +165,10 @@ namespace Classic.form
                         aha _aha = new aha();                        
                         // The default price is keyed by txt_cod, not the counterparty code, and
                         // reads price_khordeh from the current fiscal year.
-                        _aha.id1 =decimal.Parse(txt_cod.Text);
+                        decimal.TryParse(txt_cod.Text, out _aha.id1);
                         var  price_khordeh= (from n in db.tbl_tafsil_end
                                                    where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK ==_aha.id1
-                                                   select n).FirstOrDefault().price_khordeh;
+                                                   select n).FirstOrDefault()?.price_khordeh;
                         this.txt_nerkh.Text = price_khordeh.ToString();
                     }
 
