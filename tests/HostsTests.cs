@@ -282,6 +282,31 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_shop_scale_line_with_no_weight_or_price_is_read_with_quantity_zero_and_price_one()
+        {
+            WebYear();
+            Post("http://127.0.0.1:5000/api/data/receipts", new[]
+            {
+                new { RowID = 1, Receipt_time = "2024-05-01T10:00:00", Details = new[] { new { Item_no = 1, Product_id = 501, Name = "سیب", Unit = "W" } } },
+            });
+            File.WriteAllText(Path.Combine(Application.StartupPath, "radin.txt"), "http://127.0.0.1:5000/api/data/GetAllReceiptHeader,\nhttp://127.0.0.1:5000/api/data/GetAllReceiptDetail,\n");
+            try
+            {
+                using (var d = new Dialogs())
+                {
+                    var form = new frm_tarazoo_radin();
+                    form.Show();
+                    Ui.Get<DevComponents.DotNetBar.Controls.CheckBoxX>(form, "chk_").Checked = true;
+                    Ui.Click(form, "btn_ok_Click");
+                    var row = ((System.Collections.Generic.List<class_report.rpt_radin_tarazoo>)Ui.Get<DataGridView>(form, "dg_").DataSource).Single();
+                    Assert.Equal((0m, "1"), (row.meghdar, row.gheymat));
+                    form.Dispose();
+                }
+            }
+            finally { File.Delete(Path.Combine(Application.StartupPath, "radin.txt")); }
+        }
+
+        [Fact]
         public void The_ai_analysis_of_an_account_shows_the_central_servers_answer_for_its_rows()
         {
             // The AI module's trial as the program's own activation leaves it: an encrypted expiry 4 days on.
