@@ -418,7 +418,7 @@ namespace Classic.form
 						var n = db.tbl_add_rannandeh.FirstOrDefault(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && a.shomareh_mashin == sh_mashin);
 						if (n != null)
 						{
-							khali = n.wazn_khali.Value;
+							khali = n.wazn_khali ?? 0;
 
 							if (frm_add_wazn.wazn_dasti != 0)
 								por = frm_add_wazn.wazn_dasti;
