@@ -318,6 +318,29 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_truck_registered_without_party_or_empty_weight_is_weighed_with_no_party_and_an_empty_weight_of_zero()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                var truck = db.tbl_add_rannandeh.Single();
+                truck.cod_taraf = null;
+                truck.wazn_khali = null;
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Goods, id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            using (new Dialogs())
+            {
+                var form = Ticket(12);
+                Set(form, "txt_cod", Goods.ToString());
+                Ui.Call(form, "Txt_cod_Leave", form, EventArgs.Empty);
+                Assert.Equal(("", "0"), (Ui.Get<Control>(form, "txt_cod_taraf").Text, Ui.Get<Control>(form, "wazn_khali").Text));
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void A_weight_typed_by_hand_is_used_when_the_scales_port_cannot_be_opened()
         {
             ScaleYear("PU800", false, port: "/tmp/ttyNoScale");
