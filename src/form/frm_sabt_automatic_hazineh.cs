@@ -285,13 +285,13 @@ namespace Classic.form
                 // Otherwise the number is taken as typed.
                 if (frm_login._pelvevio.FirstOrDefault().net)
                 {
-
+                    string nam_mashin = Environment.MachineName;
                     if (is_edit)
                     {
                         // In edit mode a number another machine has reserved is refused outright.
                         // The user is told which machine and user hold it, and focus stays on the
                         // number.
-                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == cl.sh))
+                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == cl.sh && n.mashin != nam_mashin))
                         {
                             var mashin = db.tbl_net
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
@@ -323,9 +323,9 @@ namespace Classic.form
                     }
                     else
                     {
-                        // In new mode a number that is already reserved is not refused. The form
-                        // moves on to the next free one instead.
-                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == cl.sh))
+                        // In new mode a number that another machine has reserved is not refused.
+                        // The form moves on to the next free one instead.
+                        if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == cl.sh && n.mashin != nam_mashin))
                         {
                             var queryResult = db.tbl_net
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
@@ -359,7 +359,7 @@ namespace Classic.form
 
                             txt_sh_sanad.Text = cl.sh.ToString();
                         }
-                        else
+                        else if (!db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == cl.sh))
                         {
                             tbl_net _net = null;
                             _net = new tbl_net
@@ -597,6 +597,7 @@ namespace Classic.form
 
 
                         db.SaveChanges();
+                        frm_sanad.delete_contorol_in_net_by_sanad(fz.sh_sanad);
                      
                         frm_example.message_update();
 
