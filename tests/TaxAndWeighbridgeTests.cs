@@ -587,5 +587,30 @@ namespace Classic.Tests
                 }
             }
         }
+
+        [Fact]
+        public void In_network_mode_an_income_entrys_number_stays_reserved_once_by_this_machine_when_its_box_is_left_again()
+        {
+            FreshYear();
+            frm_login._pelvevio[0].net = true;
+            try
+            {
+                frm_sabt_automatic_daramad.is_edit = false;
+                var f = new frm_sabt_automatic_daramad();
+                f.Show();
+                using (var d = new Dialogs())
+                {
+                    Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                    Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                    Ui.Pump();
+                    Assert.Empty(d.Texts);
+                }
+                Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_sanad").Text);
+                using (var db = new DatabaseContext())
+                    Assert.Equal(new decimal?[] { 1 }, db.tbl_net.Select(n => n.sh_sanad).ToArray());
+                f.Dispose();
+            }
+            finally { frm_login._pelvevio[0].net = false; }
+        }
     }
 }
