@@ -120,6 +120,11 @@ namespace Classic.form
             azs az = new azs();
             // Marks add mode so the save path inserts rather than updates.
             is_edit_tbl_tafsili = false;
+            if (dg_moien.CurrentRow == null || dg_moien.CurrentRow.Cells[0].Value == null)
+            {
+                frm_example.message_entekhab_id();
+                return;
+            }
             az.id_moien_FK = (decimal)dg_moien.CurrentRow.Cells[0].Value;
             id_tbl_moien = az.id_moien_FK;
 
