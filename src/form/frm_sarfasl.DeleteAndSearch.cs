@@ -140,6 +140,8 @@ namespace Classic.form
 
         private void dg_moien_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dg_moien.CurrentRow == null || !(dg_moien.CurrentRow.Cells[0].Value is decimal))
+                return;
             id_tbl_moien =(decimal) dg_moien.CurrentRow.Cells[0].Value;
             bs_tafsili.EndEdit();
             dg_tafsili.DataSource = Class_pelvevio.select_tbl_tafsili_by_id(id_tbl_moien);
