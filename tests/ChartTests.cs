@@ -123,6 +123,104 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_click_on_an_empty_list_is_ignored_and_an_add_under_no_row_asks_for_one()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            using (var d = new Dialogs())
+            using (var f = new frm_sarfasl())
+            {
+                f.Show();
+                // The bank ledger of the shipped chart has no accounts: a click on the header of its empty list.
+                Pick(f, "dg_group", 0);
+                Pick(f, "dg_col", 0);
+                Pick(f, "dg_moien", 1);
+                Assert.Empty(Codes(f, "dg_tafsili"));
+                Ui.Call(f, "dg_tafsili_CellClick", Ui.Get<DataGridView>(f, "dg_tafsili"), new DataGridViewCellEventArgs(0, -1));
+
+                // A group without headings, then a heading without ledgers.
+                Pick(f, "dg_group", 1);
+                Ui.Click(f, "tab_col_Click");
+                Assert.Empty(Codes(f, "dg_col"));
+                Ui.Click(f, "btn_add_moien_Click");
+                Assert.Equal("", Text(f, "txt_cod_moien"));
+                Ui.Click(f, "_btn_add_col_Click");
+                Set(f, "txt_name_col", "دارایی ثابت");
+                Ui.Click(f, "_btn_save_col_Click");
+                Pick(f, "dg_col", 0);
+                Ui.Click(f, "tab_moien_Click");
+                Assert.Empty(Codes(f, "dg_moien"));
+                Ui.Call(f, "dg_moien_CellClick", Ui.Get<DataGridView>(f, "dg_moien"), new DataGridViewCellEventArgs(0, -1));
+                Ui.Click(f, "btn_add_tafsil_Click");
+                Assert.Equal("", Text(f, "txt_cod_tafsil"));
+                Assert.Equal(2, d.Texts.Count(t => t.Contains("یک سطر را انتخاب")));
+                Assert.DoesNotContain(d.Texts, t => t.Contains("خطایی"));
+            }
+        }
+
+        [Fact]
+        public void A_deleted_account_loses_its_details_of_this_year_and_keeps_those_of_the_year_before()
+        {
+            TestDb.Fresh();
+            decimal before = Session.Login("1402", "1402/01/01", "1402/12/29");
+            decimal year = Session.Login();
+            const decimal cod = 10301090; // the shipped account under the debtors ledger, with details in each year
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { before, year }, db.tbl_tafsil_end.Where(n => n.id_tbl_tafsil_FK == cod).Select(n => n.id_tbl_sale_mali_FK).OrderBy(n => n).ToArray());
+            using (var d = new Dialogs { Answer = DialogResult.Yes })
+            using (var f = new frm_sarfasl())
+            {
+                f.Show();
+                Pick(f, "dg_group", 0);
+                Pick(f, "dg_col", 2);
+                Pick(f, "dg_moien", 0);
+                Assert.Equal(new[] { cod }, Codes(f, "dg_tafsili"));
+                Pick(f, "dg_tafsili", 0);
+                Ui.Click(f, "btn_delete_tafsil_Click");
+                Assert.DoesNotContain(d.Texts, t => t.Contains("خطایی"));
+            }
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new[] { before }, db.tbl_tafsil.Where(n => n.id_tbl_tafsil == cod).Select(n => n.id_tbl_sale_mali_FK).ToArray());
+                Assert.Equal(new[] { before }, db.tbl_tafsil_end.Where(n => n.id_tbl_tafsil_FK == cod).Select(n => n.id_tbl_sale_mali_FK).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Two_accounts_typed_by_code_swap_their_names_and_entries_and_swap_back()
+        {
+            TestDb.Fresh();
+            decimal year = Session.Login();
+            using (var db = new DatabaseContext())
+            {
+                foreach (var (cod, name, bed) in new[] { (10301001m, "علی رضایی", 100m), (10301002m, "حسن کریمی", 200m) })
+                {
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = cod, name = name, C_closed = false, id_tbl_moien_fk = 10301000, id_tbl_sale_mali_FK = year });
+                    db.tbl_hesab.Add(new tbl_hesab { id_yekta_tbl_hesab = bed, sh_sanad = 1, date_sanad = "1403/02/01", id_tbl_tafsili_FK = cod, mab_bed = bed, mab_bes = 0, noe_sanad = 1, id_tbl_sale_mali_FK = year });
+                }
+                db.SaveChanges();
+            }
+            (string, decimal?)[] State()
+            {
+                using (var db = new DatabaseContext())
+                    return new[] { 10301001m, 10301002m }.Select(c => (db.tbl_tafsil.Single(n => n.id_tbl_tafsil == c).name, db.tbl_hesab.Single(n => n.id_tbl_tafsili_FK == c).mab_bed)).ToArray();
+            }
+            using (new Dialogs())
+            using (var f = new frm_update_cod())
+            {
+                f.Show();
+                Set(f, "txt_old_cod", "10301001");
+                Set(f, "txt_new_cod", "10301002");
+                Ui.Click(f, "_btn_edit_Click");
+                Assert.Equal(new[] { ("حسن کریمی", (decimal?)200m), ("علی رضایی", (decimal?)100m) }, State());
+                // The boxes now hold the codes the other way round, each beside the name it has now.
+                Assert.Equal(("10301002", "علی رضایی", "10301001", "حسن کریمی"), (Text(f, "txt_old_cod"), Text(f, "lbl_old_cod"), Text(f, "txt_new_cod"), Text(f, "lbl_new_cod")));
+                Ui.Click(f, "_btn_edit_Click");
+                Assert.Equal(new[] { ("علی رضایی", (decimal?)100m), ("حسن کریمی", (decimal?)200m) }, State());
+            }
+        }
+
+        [Fact]
         public void The_search_narrows_by_name_by_address_by_barcode_and_by_phone()
         {
             TestDb.Fresh();
