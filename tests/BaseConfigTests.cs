@@ -106,6 +106,28 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void Each_search_button_of_the_several_parties_dialog_fills_its_own_row()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            frm_main.lst_tbl_range = new List<tbl_range>();
+            frm_factor.is_edit = false;
+            using (var f = new frm_show_MultiCodTaraf())
+            {
+                f.Show();
+                // The buttons of rows 4 and 7, each picking an account of the shipped chart in the search.
+                foreach (var (button, cod) in new[] { ("buttonX3", 10101001m), ("buttonX4", 10301090m) })
+                    Ui.WithDialog<Frm_Search>(() => Ui.Get<Button>(f, button).PerformClick(), search =>
+                    {
+                        var g = Ui.Get<DataGridView>(search, "dgv_search");
+                        g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value) == cod).Cells["name"];
+                        Ui.Click(search, "btn_select_Click");
+                    });
+                Assert.Equal(("10101001", "10301090"), (Ui.Get<Control>(f, "txt_cod_4").Text, Ui.Get<Control>(f, "txt_cod_7").Text));
+            }
+        }
+
+        [Fact]
         public void A_sale_and_a_purchase_post_balanced_lines_to_the_configured_accounts_with_their_discounts()
         {
             NewYear();
