@@ -128,6 +128,34 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_new_accounts_details_keep_the_groups_picked_and_a_group_search_left_unpicked_keeps_the_main_group()
+        {
+            NewYear();
+            using (var db = new DatabaseContext())
+            {
+                db.group_asli.Add(new tbl_group_asli { cod = 101, name = "خوراکی", id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_tafkik_group.Add(new tbl_tafkik_group { id_tbl_tafkiki_group = 1, cod = 101, name = "برنج ها", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            frm_tafsili_detail.id_tafsili = Customer;
+            frm_tafsili_detail.kala_name = "علی رضایی";
+            var f = new frm_tafsili_detail();
+            f.Show();
+            void Search(string button, string answer) => Ui.WithDialog<frm_search_groups>(() => Ui.Click(f, button), s => Ui.Click(s, answer));
+            Search("btn_search_asli_Click", "_btn_select_Click");
+            Search("btn_search_asli_Click", "Btn_Exit__Click");
+            Search("btn_search_faree_Click", "_btn_select_Click");
+            using (new Dialogs())
+                Ui.Click(f, "_btn_save_Click");
+            f.Dispose();
+            using (var db = new DatabaseContext())
+            {
+                var end = db.tbl_tafsil_end.Single(n => n.id_tbl_tafsil_FK == Customer && n.id_tbl_sale_mali_FK == Session.Year);
+                Assert.Equal((101m, 1m), (end.id_group_asli, end.id_tbl_tafkiki_group_FK));
+            }
+        }
+
+        [Fact]
         public void A_sale_and_a_purchase_post_balanced_lines_to_the_configured_accounts_with_their_discounts()
         {
             NewYear();
