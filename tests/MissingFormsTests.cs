@@ -95,6 +95,9 @@ namespace Classic.Tests
             return y;
         }
 
+        /// <summary>A grid table cell as a number, an empty cell as -1.</summary>
+        static decimal D(object v) => v is DBNull ? -1 : Convert.ToDecimal(v);
+
         static T Add<T>(T row) where T : class
         {
             using (var db = new DatabaseContext()) { db.Set<T>().Add(row); db.SaveChanges(); }
@@ -396,6 +399,115 @@ namespace Classic.Tests
             Assert.Contains(alarms, f => f.Controls.Cast<Control>().Any(c => c.Text == "تماس با بانک درباره وام"));
             Toasts();
             main.Dispose();
+        }
+
+        /// <summary>The paid cheques account (nature 2) of the year's base configuration.</summary>
+        const decimal Pardakhti = 30101001;
+
+        /// <summary>frm_sanad opened to edit voucher sh, as «اصلاح سند» opens it and the number's leave loads it.</summary>
+        static frm_sanad Edit(decimal sh)
+        {
+            frm_main.IsEdit_frm_sanad = true;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var form = new frm_sanad();
+            form.Show();
+            Set(form, "txt_sh_sanad", sh);
+            Ui.Call(form, "txt_sh_sanad_Leave", form, EventArgs.Empty);
+            Set(form, "txt_tarikh", "1403/02/01");
+            return form;
+        }
+
+        /// <summary>The main save (or, after «حذف کلی سند», the delete) of an edited voucher and the messages it shows.</summary>
+        static string SaveEdited(frm_sanad form, bool delete = false)
+        {
+            using (var d = new Dialogs())
+            {
+                if (delete)
+                    Ui.Click(form, "حذفکلیسندToolStripMenuItem_Click");
+                Ui.Click(form, "btn_sabt_asli_Click");
+                Ui.Pump(100);
+                form.Dispose();
+                return string.Join(" | ", d.Texts);
+            }
+        }
+
+        [Fact]
+        public void A_paid_cheque_cleared_in_another_voucher_keeps_its_issue_until_the_clearing_voucher_is_deleted()
+        {
+            FreshYear();
+            frm_login._pelvevio.First().NewSettings = true; // the save with the cheque rules
+            Line(1, Hazineh, 400000, 0);
+            Line(1, Pardakhti, 0, 400000, "5555");
+            Line(2, Pardakhti, 400000, 0, "5555");
+            Line(2, Bank, 0, 400000);
+            const string refused = "چک بشماره 5555 از قبل در سند2 وصول شد";
+
+            var form = Edit(1);
+            var dt = Ui.Get<System.Data.DataTable>(form, "dt_f3");
+            dt.Rows[0]["mab_bed"] = 450000m;
+            dt.Rows[1]["mab_bes"] = 450000m;
+            Assert.Contains(refused, SaveEdited(form));
+            Assert.Contains(refused, SaveEdited(Edit(1), delete: true));
+            Assert.Equal(new[] { 400000m, 400000m }, Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(1).Select(n => n.mab_bed.Value + n.mab_bes.Value));
+
+            // The clearing voucher may go, and with it the issue's hold.
+            Assert.DoesNotContain("وصول شد", SaveEdited(Edit(2), delete: true));
+            Assert.DoesNotContain("وصول شد", SaveEdited(Edit(1), delete: true));
+            Assert.Empty(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(1).Concat(Class_pelvevio.select_tbl_hesab_by_sh_sanad_and_id_sale_mali(2)));
+        }
+
+        [Fact]
+        public void A_voucher_line_typed_by_a_short_code_with_a_party_gets_its_mirror_line_and_F3_on_an_already_balanced_voucher_adds_nothing()
+        {
+            FreshYear();
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            Frm_Search.CodSarfaslDgvFrmSearch = Bank; // left by an earlier search
+            var form = new frm_sanad();
+            var rows = new List<(decimal, decimal, decimal)>();
+            var steps = new List<object> { (Action)(() => Ui.Get<Control>(form, "txt_tarikh").Focus()), "{ENTER}" };
+            // The cash line by the last digits of its code, a debit of 700,000 and a credit of 0, with the customer as its party.
+            steps.AddRange(new[] { "10001{ENTER}", "{ENTER}", "{ENTER}", "sharh{ENTER}", "700000{ENTER}" });
+            steps.Add((Action)(() => frm_cod_taraf_record.cod = Moshtari));
+            // Then an expense line of 500 and F3 on it, the lines above balancing each other.
+            steps.AddRange(new[] { "0{ENTER}", Hazineh + "{ENTER}", "{ENTER}", "{ENTER}", "sharh{ENTER}", "500{ENTER}" });
+            steps.Add((Action)(() => Ui.Call(form, "ProcessCmdKey", new Message(), Keys.F3))); // Mono's SendKeys gives F3 as a letter
+            steps.Add((Action)(() => rows = Ui.Get<System.Data.DataTable>(form, "dt_f3").Rows.Cast<System.Data.DataRow>().Take(3)
+                .Select(r => (D(r["id_tbl_tafsili_FK"]), D(r["mab_bed"]), D(r["mab_bes"]))).ToList()));
+            using (new Dialogs())
+                WorkingFormsTests.Type(form, steps);
+            form.Dispose();
+            Assert.Equal(new[] { (Sandogh, 700000m, 0m), (Moshtari, 0m, 700000m), (Hazineh, 0m, 0m) }, rows);
+        }
+
+        [Fact]
+        public void The_reversing_entry_with_the_cursor_on_a_filled_line_is_added_after_the_voucher_s_lines()
+        {
+            FreshYear();
+            Line(1, Sandogh, 700000, 0);
+            Line(1, Moshtari, 0, 700000);
+
+            frm_main.IsEdit_frm_sanad = false;
+            frm_sanad.ShSanadFrmSanad = 0;
+            var form = new frm_sanad();
+            form.Show();
+            Ui.Call(form, "txt_tarikh_KeyDown", form, new KeyEventArgs(Keys.Enter));
+            var dt = Ui.Get<System.Data.DataTable>(form, "dt_f3");
+            dt.Rows[0]["id_tbl_tafsili_FK"] = Hazineh;
+            dt.Rows[0]["mab_bed"] = 5000m;
+            dt.Rows.Add();
+            var grid = Ui.Get<DataGridView>(form, "dgv_sanad1");
+            grid.CurrentCell = grid.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            using (new Modal<frm_sabt_makus>(m =>
+            {
+                Set(m, "txt_az_cod", Sandogh);
+                Set(m, "txt_ta_cod", 20019999);
+                Ui.Click(m, "_btn_save_Click");
+            }))
+                Ui.Click(form, "ثبتمعکوسماندهحسابToolStripMenuItem_Click");
+            var rows = dt.Rows.Cast<System.Data.DataRow>().Select(r => (D(r["id_tbl_tafsili_FK"]), D(r["mab_bed"]), D(r["mab_bes"]))).ToList();
+            form.Dispose();
+            Assert.Equal(new[] { (Hazineh, 5000m, -1m), (Sandogh, -1m, 700000m), (Moshtari, 700000m, -1m), (-1m, -1m, -1m) }, rows);
         }
     }
 }

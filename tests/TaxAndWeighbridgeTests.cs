@@ -318,6 +318,29 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_truck_registered_without_party_or_empty_weight_is_weighed_with_no_party_and_an_empty_weight_of_zero()
+        {
+            ScaleYear("PU800", false);
+            using (var db = new DatabaseContext())
+            {
+                var truck = db.tbl_add_rannandeh.Single();
+                truck.cod_taraf = null;
+                truck.wazn_khali = null;
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Goods, id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            using (new Dialogs())
+            {
+                var form = Ticket(12);
+                Set(form, "txt_cod", Goods.ToString());
+                Ui.Call(form, "Txt_cod_Leave", form, EventArgs.Empty);
+                Assert.Equal(("", "0"), (Ui.Get<Control>(form, "txt_cod_taraf").Text, Ui.Get<Control>(form, "wazn_khali").Text));
+                form.Close();
+                form.Dispose();
+            }
+        }
+
+        [Fact]
         public void A_weight_typed_by_hand_is_used_when_the_scales_port_cannot_be_opened()
         {
             ScaleYear("PU800", false, port: "/tmp/ttyNoScale");
@@ -528,6 +551,66 @@ namespace Classic.Tests
             }
             using (var db = new DatabaseContext())
                 Assert.Equal(30m, db.tbl_baskool_sabt.Single().noe_factor);
+        }
+
+        // ---- income entry ----
+
+        [Fact]
+        public void An_income_entry_keeps_its_counter_line_at_the_income_lines_id_plus_one_when_saved_and_edited()
+        {
+            FreshYear();
+            const decimal Income = 60101009, Cash = 10101001;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Income, name = "درآمد خدمات", id_tbl_moien_fk = 60101000, id_tbl_sale_mali_FK = Y });
+                db.SaveChanges();
+            }
+            // The edit form reads the counter account back from the line whose id is the income line's plus one.
+            for (int edit = 0; edit < 2; edit++)
+            {
+                frm_sabt_automatic_daramad.is_edit = edit == 1;
+                var f = new frm_sabt_automatic_daramad();
+                f.Show();
+                Set(f, "txt_sh_sanad", "1");
+                Set(f, "txt_date_sanad", frm_main.start_date = "1403/02/10");
+                Set(f, "txt_cod_daramad", Income.ToString());
+                Set(f, "txt_cod_taraf_daramad", Cash.ToString());
+                Set(f, "txt_number", "1000000");
+                using (new Dialogs())
+                    Ui.Click(f, edit == 0 ? "_btn_save_Click" : "_btn_edit_Click");
+                f.Dispose();
+                using (var db = new DatabaseContext())
+                {
+                    var lines = db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == Y && n.sh_sanad == 1).ToList();
+                    var income = lines.Single(n => n.mab_bes > 0);
+                    Assert.Equal((Income, Cash), (income.id_tbl_tafsili_FK.Value, lines.Single(n => n.id_yekta_tbl_hesab == income.id_yekta_tbl_hesab + 1).id_tbl_tafsili_FK.Value));
+                }
+            }
+        }
+
+        [Fact]
+        public void In_network_mode_an_income_entrys_number_stays_reserved_once_by_this_machine_when_its_box_is_left_again()
+        {
+            FreshYear();
+            frm_login._pelvevio[0].net = true;
+            try
+            {
+                frm_sabt_automatic_daramad.is_edit = false;
+                var f = new frm_sabt_automatic_daramad();
+                f.Show();
+                using (var d = new Dialogs())
+                {
+                    Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                    Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                    Ui.Pump();
+                    Assert.Empty(d.Texts);
+                }
+                Assert.Equal("1", Ui.Get<Control>(f, "txt_sh_sanad").Text);
+                using (var db = new DatabaseContext())
+                    Assert.Equal(new decimal?[] { 1 }, db.tbl_net.Select(n => n.sh_sanad).ToArray());
+                f.Dispose();
+            }
+            finally { frm_login._pelvevio[0].net = false; }
         }
     }
 }

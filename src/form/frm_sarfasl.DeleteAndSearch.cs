@@ -84,11 +84,11 @@ namespace Classic.form
                     // in the same SaveChanges call as the account itself.
                     if (db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili).Select(a => a.id_tbl_tafsil_FK).Any())
                     {
-                        foreach (var item in db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili).Select(a => a.id_tbl_tafsil_FK))
+                        foreach (var item in db.tbl_tafsil_end.Where(a => a.id_tbl_tafsil_FK == id_tbl_tafsili && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList())
                         {
 
                             tbl_tafsil_end qa;
-                            qa = db.tbl_tafsil_end.Where(b => b.id_tbl_tafsil_FK == item).FirstOrDefault();
+                            qa = item;
                             db.tbl_tafsil_end.Remove(qa);
                         }
 
@@ -140,6 +140,8 @@ namespace Classic.form
 
         private void dg_moien_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dg_moien.CurrentRow == null || !(dg_moien.CurrentRow.Cells[0].Value is decimal))
+                return;
             id_tbl_moien =(decimal) dg_moien.CurrentRow.Cells[0].Value;
             bs_tafsili.EndEdit();
             dg_tafsili.DataSource = Class_pelvevio.select_tbl_tafsili_by_id(id_tbl_moien);
