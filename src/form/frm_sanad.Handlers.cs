@@ -152,21 +152,22 @@ namespace Classic.form
                 item.des = ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value.ToString() : "";
                 // Amounts are read from the dt_f3 row bound to the current grid row, not from the
                 // grid cells.
-                item.mab_bed = (((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bed"] != DBNull.Value) ? decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bed"].ToString()) : 0m;
-                item.mab_bes = (((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bes"] != DBNull.Value) ? decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["mab_bes"].ToString()) : 0m;
+                DataRow bound = ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row;
+                item.mab_bed = (bound["mab_bed"] != DBNull.Value) ? decimal.Parse(bound["mab_bed"].ToString()) : 0m;
+                item.mab_bes = (bound["mab_bes"] != DBNull.Value) ? decimal.Parse(bound["mab_bes"].ToString()) : 0m;
                 if (cod_taraf_in_sanad)
                 {
                     // The optional fields are filled only when their feature flags are on.
                     // Otherwise they keep the defaults of copy_sanad.
-                    item.cod_taraf = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_taraf"] != DBNull.Value) ? new decimal?(decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_taraf"].ToString())) : new decimal?(0m));
+                    item.cod_taraf = ((bound["cod_taraf"] != DBNull.Value) ? new decimal?(decimal.Parse(bound["cod_taraf"].ToString())) : new decimal?(0m));
                 }
 
                 if (shobeh)
                 {
-                    item.cod_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_shobeh"] != DBNull.Value) ? new decimal?(decimal.Parse(((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["cod_shobeh"].ToString())) : new decimal?(0m));
-                    item.name_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["name_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["name_shobeh"].ToString() : string.Empty);
-                    item.des_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["des_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["des_shobeh"].ToString() : string.Empty);
-                    item.dar_vajhe_shobeh = ((((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["dar_vajhe_shobeh"] != DBNull.Value) ? ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row["dar_vajhe_shobeh"].ToString() : string.Empty);
+                    item.cod_shobeh = ((bound["cod_shobeh"] != DBNull.Value) ? new decimal?(decimal.Parse(bound["cod_shobeh"].ToString())) : new decimal?(0m));
+                    item.name_shobeh = ((bound["name_shobeh"] != DBNull.Value) ? bound["name_shobeh"].ToString() : string.Empty);
+                    item.des_shobeh = ((bound["des_shobeh"] != DBNull.Value) ? bound["des_shobeh"].ToString() : string.Empty);
+                    item.dar_vajhe_shobeh = ((bound["dar_vajhe_shobeh"] != DBNull.Value) ? bound["dar_vajhe_shobeh"].ToString() : string.Empty);
                 }
 
                 lcopy_sanad.Add(item);
