@@ -8,11 +8,6 @@ namespace Classic.form
 {
     public partial class frm_show_MultiCodTaraf : Form
     {
-        private static decimal parse_or_zero(string text)
-        {
-            decimal value;
-            return !string.IsNullOrWhiteSpace(text) && decimal.TryParse(text, out value) ? value : 0;
-        }
         /// <summary>
         /// Handles the save button. It writes one pair of opposite ledger lines (one debit, one
         /// credit) for each party slot that is configured, has a code entered and has a positive
@@ -42,27 +37,27 @@ namespace Classic.form
             // Null, empty, blank or non-numeric text becomes 0.
             // Codes are parsed as decimals because the same values are later stored as tafsili ids
             // and compared through vojood_darad.
-            cod_1 = parse_or_zero(txt_cod_1.Text);
-            cod_2 = parse_or_zero(txt_cod_2.Text);
-            cod_3 = parse_or_zero(txt_cod_3.Text);
-            cod_4 = parse_or_zero(txt_cod_4.Text);
-            cod_7 = parse_or_zero(txt_cod_7.Text);
-            cod_8 = parse_or_zero(txt_cod_8.Text);
-            cod_9 = parse_or_zero(txt_cod_9.Text);
+            cod_1 = Class_pelvevio.to_decimal(txt_cod_1.Text);
+            cod_2 = Class_pelvevio.to_decimal(txt_cod_2.Text);
+            cod_3 = Class_pelvevio.to_decimal(txt_cod_3.Text);
+            cod_4 = Class_pelvevio.to_decimal(txt_cod_4.Text);
+            cod_7 = Class_pelvevio.to_decimal(txt_cod_7.Text);
+            cod_8 = Class_pelvevio.to_decimal(txt_cod_8.Text);
+            cod_9 = Class_pelvevio.to_decimal(txt_cod_9.Text);
 
             // An amount must be greater than zero for its slot to write lines. Zero and negative
             // amounts are parsed here but never posted.
-            mab_1 = parse_or_zero(txt_mab_1.Text);
-            mab_2 = parse_or_zero(txt_mab_2.Text);
-            mab_3 = parse_or_zero(txt_mab_3.Text);
-            mab_4 = parse_or_zero(txt_mab_4.Text);
-            mab_7 = parse_or_zero(txt_mab_7.Text);
-            mab_8 = parse_or_zero(txt_mab_8.Text);
-            mab_9 = parse_or_zero(txt_mab_9.Text);
+            mab_1 = Class_pelvevio.to_decimal(txt_mab_1.Text);
+            mab_2 = Class_pelvevio.to_decimal(txt_mab_2.Text);
+            mab_3 = Class_pelvevio.to_decimal(txt_mab_3.Text);
+            mab_4 = Class_pelvevio.to_decimal(txt_mab_4.Text);
+            mab_7 = Class_pelvevio.to_decimal(txt_mab_7.Text);
+            mab_8 = Class_pelvevio.to_decimal(txt_mab_8.Text);
+            mab_9 = Class_pelvevio.to_decimal(txt_mab_9.Text);
             // These two amounts belong to the One and Two slots. Those slots read their party
             // codes later, directly from txt_cod_tarafOne and txt_cod_tarafTwo.
-            mab_cod_tarafOne = parse_or_zero(txt_mab_cod_tarafOne.Text);
-            mab_cod_tarafTwo = parse_or_zero(txt_mab_cod_tarafTwo.Text);
+            mab_cod_tarafOne = Class_pelvevio.to_decimal(txt_mab_cod_tarafOne.Text);
+            mab_cod_tarafTwo = Class_pelvevio.to_decimal(txt_mab_cod_tarafTwo.Text);
 
             // The context is used only to read the settings row. Ledger lines are written through
             // data_factor_show_multi_cod_taraf.AddHesab, not through db.
@@ -551,7 +546,7 @@ namespace Classic.form
                     // The party code for slot One is read here, separately from the cod_N values
                     // parsed above. Empty text gives 0, and vojood_darad then decides whether the
                     // slot continues.
-                    decimal taraf7 = parse_or_zero(txt_cod_tarafOne.Text);
+                    decimal taraf7 = Class_pelvevio.to_decimal(txt_cod_tarafOne.Text);
                     if (Class_pelvevio.vojood_darad(taraf7))
                     {
 
@@ -619,7 +614,7 @@ namespace Classic.form
 
                 if (q.used_Codtaraf_factorTwo)
                 {
-                    decimal taraf8 = parse_or_zero(txt_cod_tarafTwo.Text);
+                    decimal taraf8 = Class_pelvevio.to_decimal(txt_cod_tarafTwo.Text);
                     if (Class_pelvevio.vojood_darad(taraf8))
                     {
 
