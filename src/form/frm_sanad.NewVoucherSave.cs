@@ -339,8 +339,8 @@ namespace Classic.form
                             return;
                         }
 
-                        // A new ledger row is written, plus a treasury row only for a bank account,
-                        // using the same field mapping as the new-voucher path.
+                        // A new ledger row of an account that is not a bank account is written, using
+                        // the same field mapping as the new-voucher path; it gets no treasury row.
                         var not = new tbl_hesab()
                         {
                             id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
@@ -362,24 +362,6 @@ namespace Classic.form
 
                         db.tbl_hesab.Add(not);
                         db.SaveChanges();
-
-                        if (sarfalse_chek(id_tafsili_dgv_sanad))
-                        {
-                        var kh = db.tbl_khazaneh.Add(new tbl_khazaneh()
-                        {
-                            id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
-                            id_yekta_tbl_hesab_FK = not.id_yekta_tbl_hesab,
-                            mahiyat_hesab_FK = mahiyat_id_tafsili,
-                            id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                            sanad_vorodi = ShSanadFrmSanad,
-                            sanad_khoroji = 0,
-                            shomare_check = not.shomare_check,
-                            cod_tar = not.cod_taraf,
-                            vosol_shodeh = false,
-                        });
-
-                        db.SaveChanges();
-                        }
                     }
 
 
