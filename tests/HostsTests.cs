@@ -253,23 +253,13 @@ namespace Classic.Tests
                 new { RowID = 1, Receipt_time = "2024-05-01T10:00:00", Details = new[] { new { Item_no = 1, Product_id = 501, Name = "سیب", Price = 50000, Weight_quantity = 1500, Unit = "W" } } },
                 new { RowID = 2, Receipt_time = "2024-05-02T11:00:00", Details = new[] { new { Item_no = 1, Product_id = 502, Name = "نان", Price = 8000, Weight_quantity = 3, Unit = "N" } } },
             });
-            File.WriteAllText(Path.Combine(Application.StartupPath, "radin.txt"), "http://127.0.0.1:5000/api/data/GetAllReceiptHeader,\nhttp://127.0.0.1:5000/api/data/GetAllReceiptDetail,\n");
-            try
+            Radin((form, d) =>
             {
-                using (var d = new Dialogs())
-                {
-                    var form = new frm_tarazoo_radin();
-                    form.Show();
-                    Ui.Get<DevComponents.DotNetBar.Controls.CheckBoxX>(form, "chk_").Checked = true;
-                    Ui.Click(form, "btn_ok_Click");
-                    Assert.Equal(2, Ui.Get<DataGridView>(form, "dg_").Rows.Count);
-                    Ui.Click(form, "btn_ReadData_Click");
-                    Ui.Pump();
-                    Assert.Contains(d.Texts, t => t.Contains("تعداد کل ریز فاکتور ها : 2"));
-                    form.Dispose();
-                }
-            }
-            finally { File.Delete(Path.Combine(Application.StartupPath, "radin.txt")); }
+                Assert.Equal(2, Ui.Get<DataGridView>(form, "dg_").Rows.Count);
+                Ui.Click(form, "btn_ReadData_Click");
+                Ui.Pump();
+                Assert.Contains(d.Texts, t => t.Contains("تعداد کل ریز فاکتور ها : 2"));
+            });
             using (var db = new DatabaseContext())
             {
                 var f = db.tbl_factor.Single(n => n.id_tbl_sale_mali_FK == Session.Year && n.noe_faktor_FK == 21);
@@ -289,6 +279,16 @@ namespace Classic.Tests
             {
                 new { RowID = 1, Receipt_time = "2024-05-01T10:00:00", Details = new[] { new { Item_no = 1, Product_id = 501, Name = "سیب", Unit = "W" } } },
             });
+            Radin((form, d) =>
+            {
+                var row = ((System.Collections.Generic.List<class_report.rpt_radin_tarazoo>)Ui.Get<DataGridView>(form, "dg_").DataSource).Single();
+                Assert.Equal((0m, "1"), (row.meghdar, row.gheymat));
+            });
+        }
+
+        /// <summary>frm_tarazoo_radin pointed by radin.txt at the shop-scale API, with its receipts read (btn_ok); the file is removed after.</summary>
+        static void Radin(Action<frm_tarazoo_radin, Dialogs> act)
+        {
             File.WriteAllText(Path.Combine(Application.StartupPath, "radin.txt"), "http://127.0.0.1:5000/api/data/GetAllReceiptHeader,\nhttp://127.0.0.1:5000/api/data/GetAllReceiptDetail,\n");
             try
             {
@@ -298,8 +298,7 @@ namespace Classic.Tests
                     form.Show();
                     Ui.Get<DevComponents.DotNetBar.Controls.CheckBoxX>(form, "chk_").Checked = true;
                     Ui.Click(form, "btn_ok_Click");
-                    var row = ((System.Collections.Generic.List<class_report.rpt_radin_tarazoo>)Ui.Get<DataGridView>(form, "dg_").DataSource).Single();
-                    Assert.Equal((0m, "1"), (row.meghdar, row.gheymat));
+                    act(form, d);
                     form.Dispose();
                 }
             }
