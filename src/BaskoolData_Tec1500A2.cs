@@ -42,7 +42,7 @@ namespace Classic
                         switch (str)
                         {
                             case "-":
-                                Weight = (decimal)-1 * Weight;
+                                Weight = -1 * Weight;
                                 break;
                         }
                     }
