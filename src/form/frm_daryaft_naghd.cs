@@ -118,7 +118,7 @@ namespace Classic.form
         {
             // The moien range comes from tbl_mirilor row 6. m_banks keeps its previous value when
             // the lookup returns 0.
-            decimal m_bank = Class_pelvevio.find_reng_moien_in_tbl_mirilor((decimal)6, frm_login.id_tbl_sale_mali);
+            decimal m_bank = Class_pelvevio.find_reng_moien_in_tbl_mirilor(6, frm_login.id_tbl_sale_mali);
             if (m_bank != 0)
             {
                 m_banks = m_bank;
@@ -131,7 +131,7 @@ namespace Classic.form
                 Frm_Search carg = new Frm_Search();
                 carg.dgv_search.AutoGenerateColumns = false;
                 carg.dgv_search.DataSource = list_moien.ToList();
-                Frm_Search.id_tbl_mirilor = (decimal)33;
+                Frm_Search.id_tbl_mirilor = 33;
                 carg.ShowDialog();
         
             }
@@ -156,7 +156,7 @@ namespace Classic.form
 
         private void btn_search_taraf_daramad_Click(object sender, EventArgs e)
         {
-            Frm_Search.id_tbl_mirilor = (decimal)100;
+            Frm_Search.id_tbl_mirilor = 100;
             Frm_Search carg = new Frm_Search();
             carg.ShowDialog();
             if (Frm_Search.CodSarfaslDgvFrmSearch != 0)
