@@ -205,7 +205,7 @@ namespace Classic.form
                 
                 if (find_moin_cod_sandough.HasValue)
                 {
-                    var cod = db.tbl_tafsil.Where(a => (decimal?)a.id_tbl_moien_fk == find_moin_cod_sandough).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => new { a.id_tbl_tafsil, a.name }).FirstOrDefault();
+                    var cod = db.tbl_tafsil.Where(a => a.id_tbl_moien_fk == find_moin_cod_sandough).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => new { a.id_tbl_tafsil, a.name }).FirstOrDefault();
                     if (cod != null)
                     {                       
                         txt_cod_taraf.Text = cod.id_tbl_tafsil.ToString();
