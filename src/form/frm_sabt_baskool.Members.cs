@@ -144,11 +144,11 @@ namespace Classic.form
                     return;
                 }
                 if (Class_pelvevio.ghofl_sanad(c.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == sal)
-                        .Join(c.tbl_factor.Where(f => f.id_baskool_FK == baskool.id), h => h.id_tbl_factor_Fk, f => (decimal?)f.id_tbl_factor, (h, f) => h.sh_sanad)
+                        .Join(c.tbl_factor.Where(f => f.id_baskool_FK == baskool.id), h => h.id_tbl_factor_Fk, f => f.id_tbl_factor, (h, f) => h.sh_sanad)
                         .FirstOrDefault()))
                     return;
                 if (!taeed("سریال شماره " + sh + " از باسکول، انبار و حسابداری حذف میشود")) return;
-                var factors = c.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == sal && n.noe_faktor_FK == (decimal)noe_baskool && n.id_baskool_FK == baskool.id).ToList();
+                var factors = c.tbl_factor.Where(n => n.id_tbl_sale_mali_FK == sal && n.noe_faktor_FK == noe_baskool && n.id_baskool_FK == baskool.id).ToList();
                 foreach (var f in factors)
                 {
                     c.tbl_factor_item.RemoveRange(c.tbl_factor_item.Where(n => n.id_tbl_factor_FK == f.id_tbl_factor));
@@ -161,7 +161,7 @@ namespace Classic.form
             Fill_Lst_Baskool_Sabt();
             frm_example.message_delete();
             clear_data();
-            txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+            txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
         }
 
         private void تعریفنوعخودروToolStripMenuItem_Click(object sender, EventArgs e)
