@@ -167,7 +167,7 @@ namespace Classic.form
             // Each fiscal year must have a settings row for this weighbridge slip type. Without
             // one, loading stops here and every later step is skipped: description and concrete
             // visibility, two-weight mode, slip number, clock, serial read mode and rounding.
-            var noe = db.tbl_setting.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor == (decimal)noe_baskool);
+            var noe = db.tbl_setting.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor == noe_baskool);
             if (noe != null)
             {
                 // Accounting data is picked up only when the slip type issues a voucher. A zero
