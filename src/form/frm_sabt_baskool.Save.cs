@@ -142,7 +142,7 @@ namespace Classic.form
                 }
                 else
                 {
-                    txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                    txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                     sh_factor = decimal.Parse(txt_sh_factor.Text);
                 }
             }
@@ -173,7 +173,7 @@ namespace Classic.form
             // is filled here too.
             if (string.IsNullOrEmpty(txt_sh_factor.Text) || string.IsNullOrWhiteSpace(txt_sh_factor.Text) || txt_sh_factor.Text == "0")
             {
-                txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
             }
             // The plate number is numeric and part of the pending-row key, so zero is refused.
             sh_mashin = Class_pelvevio.contorl_null_text(txt_shomareh_mashin.Text) ? decimal.Parse(txt_shomareh_mashin.Text) : decimal.Zero;
@@ -207,7 +207,7 @@ namespace Classic.form
                         // type and the exact date text. A truck whose first weighing was stored
                         // under another date is not found here, and nothing is saved in this
                         // branch.
-                        tbl_temp_baskool temp = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                        tbl_temp_baskool temp = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                         if (temp != null)
                         {
                             // A negative amount means the full weight is below the empty weight.
@@ -239,7 +239,7 @@ namespace Classic.form
                                 db = new DatabaseContext();
                                 tbl_baskool_sabt baskool = db.tbl_baskool_sabt
                                     .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                                    .Where(a => a.noe_factor == (decimal)noe_baskool)
+                                    .Where(a => a.noe_factor == noe_baskool)
                                     .Where(a => a.sh_factor == frm_edit_baskool_sabt.sh_factor)
                                     .FirstOrDefault();
                                 if (baskool != null)
@@ -282,12 +282,12 @@ namespace Classic.form
                                     if (frm_edit_baskool_sabt.sh_factor_anbar == decimal.Zero)
                                     {
                                         frm_edit_baskool_sabt.sh_factor_anbar = db.tbl_factor
-                                            .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.id_baskool_FK == baskool.id)
+                                            .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.id_baskool_FK == baskool.id)
                                             .Select(n => n.sh_factor.Value)
                                             .FirstOrDefault();
                                     }
                                     List<tbl_factor> factors = db.tbl_factor
-                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar && n.id_baskool_FK == baskool.id)
+                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar && n.id_baskool_FK == baskool.id)
                                         .ToList();
                                     if (factors.Count > 0)
                                     {
@@ -401,7 +401,7 @@ namespace Classic.form
                                     // The pending row is deleted in a new context once the final
                                     // ticket and its postings exist.
                                     db = new DatabaseContext();
-                                    tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                                    tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                                     if (temp_hazf != null)
                                     {
                                         db.tbl_temp_baskool.Remove(temp_hazf);
@@ -426,7 +426,7 @@ namespace Classic.form
                                     cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                     name_ranandeh = txt__name_ranandeh.Text,
-                                    noe_factor = (decimal)noe_baskool,
+                                    noe_factor = noe_baskool,
                                     shomareh_mashin = decimal.Parse(txt_shomareh_mashin.Text),
                                     sh_factor = decimal.Parse(txt_sh_factor.Text),
                                     time_v = temp.time_v,
@@ -461,7 +461,7 @@ namespace Classic.form
                                     id_tbl_tafsili_Fk = baskool.cod_taraf.Value,
                                     system_cod = system_cod,
                                     date_factor = baskool.date,
-                                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK((decimal)noe_baskool),
+                                    sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(noe_baskool),
                                     noe_faktor_FK = baskool.noe_factor,
                                     takhfifat = decimal.Zero,
                                     haml_kala = decimal.Zero,
@@ -519,7 +519,7 @@ namespace Classic.form
                                 // The pending row is removed only after the final ticket, invoice
                                 // and postings are stored.
                                 db = new DatabaseContext();
-                                tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                                tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                                 if (temp_hazf != null)
                                 {
                                     db.tbl_temp_baskool.Remove(temp_hazf);
@@ -531,7 +531,7 @@ namespace Classic.form
                                 // The form is cleared and the next serial is shown, ready for the
                                 // next truck.
                                 clear_data();
-                                txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                                txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                             }
                             txt_shomareh_mashin.Focus();
                             txt_shomareh_mashin.SelectAll();
@@ -546,7 +546,7 @@ namespace Classic.form
                             db = new DatabaseContext();
                             tbl_baskool_sabt baskool = db.tbl_baskool_sabt
                                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                                .Where(a => a.noe_factor == (decimal)noe_baskool)
+                                .Where(a => a.noe_factor == noe_baskool)
                                 .Where(a => a.sh_factor == frm_edit_baskool_sabt.sh_factor)
                                 .FirstOrDefault();
                             if (baskool != null)
@@ -582,12 +582,12 @@ namespace Classic.form
                                 if (frm_edit_baskool_sabt.sh_factor_anbar == decimal.Zero)
                                 {
                                     frm_edit_baskool_sabt.sh_factor_anbar = db.tbl_factor
-                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.id_baskool_FK == baskool.id)
+                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.id_baskool_FK == baskool.id)
                                         .Select(n => n.sh_factor.Value)
                                         .FirstOrDefault();
                                 }
                                 List<tbl_factor> factors = db.tbl_factor
-                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar && n.id_baskool_FK == baskool.id)
+                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar && n.id_baskool_FK == baskool.id)
                                     .ToList();
                                 if (factors.Count > 0)
                                 {
@@ -698,7 +698,7 @@ namespace Classic.form
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 name_ranandeh = txt__name_ranandeh.Text,
-                                noe_factor = (decimal)noe_baskool,
+                                noe_factor = noe_baskool,
                                 shomareh_mashin = decimal.Parse(txt_shomareh_mashin.Text),
                                 sh_factor = decimal.Parse(txt_sh_factor.Text),
                                 time_kh = "0",
@@ -720,7 +720,7 @@ namespace Classic.form
                         // The form is reset both after an edit and after storing a pending
                         // weighing.
                         clear_data();
-                        txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                        txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                         txt_shomareh_mashin.Focus();
                         txt_shomareh_mashin.SelectAll();
                     }
@@ -729,7 +729,7 @@ namespace Classic.form
                 {
                     if (exist_data_in_temp)
                     {
-                        tbl_temp_baskool temp = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                        tbl_temp_baskool temp = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                         if (temp != null)
                         {
                             // Same guard: a negative amount means the full reading is lighter than
@@ -762,7 +762,7 @@ namespace Classic.form
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 name_ranandeh = txt__name_ranandeh.Text,
-                                noe_factor = (decimal)noe_baskool,
+                                noe_factor = noe_baskool,
                                 shomareh_mashin = decimal.Parse(txt_shomareh_mashin.Text),
                                 sh_factor = decimal.Parse(txt_sh_factor.Text),
                                 time_v = temp.time_v,
@@ -796,7 +796,7 @@ namespace Classic.form
                                 id_tbl_tafsili_Fk = baskool.cod_taraf.Value,
                                 system_cod = system_cod,
                                 date_factor = baskool.date,
-                                sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK((decimal)noe_baskool),
+                                sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(noe_baskool),
                                 noe_faktor_FK = baskool.noe_factor,
                                 takhfifat = decimal.Zero,
                                 haml_kala = decimal.Zero,
@@ -855,7 +855,7 @@ namespace Classic.form
                                 clear_sh_sanadInNet(sanad);
                             }
                             db = new DatabaseContext();
-                            tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                            tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                             if (temp_hazf != null)
                             {
                                 db.tbl_temp_baskool.Remove(temp_hazf);
@@ -865,7 +865,7 @@ namespace Classic.form
                             Class_pelvevio.rad_alert("شماره ماشین " + baskool.shomareh_mashin + "\n   وزن خالی " + baskool.wazn_khali + "\nوزن پر " + baskool.wazn_por + "وزن خالـص" + baskool.wazn_khales);
                             AlarmMandehHesab();
                             clear_data();
-                            txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                            txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                             txt_shomareh_mashin.Focus();
                             txt_shomareh_mashin.SelectAll();
                         }
@@ -877,7 +877,7 @@ namespace Classic.form
                             db = new DatabaseContext();
                             tbl_baskool_sabt baskool = db.tbl_baskool_sabt
                                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                                .Where(a => a.noe_factor == (decimal)noe_baskool)
+                                .Where(a => a.noe_factor == noe_baskool)
                                 .Where(a => a.sh_factor == frm_edit_baskool_sabt.sh_factor)
                                 .FirstOrDefault();
                             if (baskool != null)
@@ -919,12 +919,12 @@ namespace Classic.form
                                 if (frm_edit_baskool_sabt.sh_factor_anbar == decimal.Zero)
                                 {
                                     frm_edit_baskool_sabt.sh_factor_anbar = db.tbl_factor
-                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.id_baskool_FK == baskool.id)
+                                        .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.id_baskool_FK == baskool.id)
                                         .Select(n => n.sh_factor.Value)
                                         .FirstOrDefault();
                                 }
                                 List<tbl_factor> factors = db.tbl_factor
-                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar)
+                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar)
                                     .ToList();
                                 if (factors.Count > 0)
                                 {
@@ -1020,7 +1020,7 @@ namespace Classic.form
                                     clear_sh_sanadInNet(sanad);
                                 }
                                 db = new DatabaseContext();
-                                tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                                tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                                 if (temp_hazf != null)
                                 {
                                     db.tbl_temp_baskool.Remove(temp_hazf);
@@ -1042,7 +1042,7 @@ namespace Classic.form
                                 cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 name_ranandeh = txt__name_ranandeh.Text,
-                                noe_factor = (decimal)noe_baskool,
+                                noe_factor = noe_baskool,
                                 shomareh_mashin = decimal.Parse(txt_shomareh_mashin.Text),
                                 sh_factor = decimal.Parse(txt_sh_factor.Text),
                                 time_kh = "0",
@@ -1061,7 +1061,7 @@ namespace Classic.form
                             frm_example.message_save();
                             AlarmMandehHesab();
                             clear_data();
-                            txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                            txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                             txt_shomareh_mashin.Focus();
                             txt_shomareh_mashin.SelectAll();
                         }
@@ -1084,7 +1084,7 @@ namespace Classic.form
                         db = new DatabaseContext();
                         tbl_baskool_sabt baskool = db.tbl_baskool_sabt
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                            .Where(a => a.noe_factor == (decimal)noe_baskool)
+                            .Where(a => a.noe_factor == noe_baskool)
                             .Where(a => a.sh_factor == frm_edit_baskool_sabt.sh_factor)
                             .FirstOrDefault();
                         if (baskool != null)
@@ -1123,12 +1123,12 @@ namespace Classic.form
                             if (frm_edit_baskool_sabt.sh_factor_anbar == decimal.Zero)
                             {
                                 frm_edit_baskool_sabt.sh_factor_anbar = db.tbl_factor
-                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.id_baskool_FK == baskool.id)
+                                    .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.id_baskool_FK == baskool.id)
                                     .Select(n => n.sh_factor.Value)
                                     .FirstOrDefault();
                             }
                             List<tbl_factor> factors = db.tbl_factor
-                                .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == (decimal)noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar)
+                                .Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_baskool && n.sh_factor == frm_edit_baskool_sabt.sh_factor_anbar)
                                 .ToList();
                             if (factors.Count > 0)
                             {
@@ -1224,7 +1224,7 @@ namespace Classic.form
                                 clear_sh_sanadInNet(sanad);
                             }
                             db = new DatabaseContext();
-                            tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == (decimal)noe_baskool && n.date == txt_date.Text);
+                            tbl_temp_baskool temp_hazf = db.tbl_temp_baskool.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.shomareh_mashin == sh_mashin && n.noe_factor == noe_baskool && n.date == txt_date.Text);
                             if (temp_hazf != null)
                             {
                                 db.tbl_temp_baskool.Remove(temp_hazf);
@@ -1250,7 +1250,7 @@ namespace Classic.form
                             cod_taraf = decimal.Parse(txt_cod_taraf.Text),
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                             name_ranandeh = txt__name_ranandeh.Text,
-                            noe_factor = (decimal)noe_baskool,
+                            noe_factor = noe_baskool,
                             shomareh_mashin = decimal.Parse(txt_shomareh_mashin.Text),
                             sh_factor = decimal.Parse(txt_sh_factor.Text),
                             time_kh = lbl_time.Text,
@@ -1276,7 +1276,7 @@ namespace Classic.form
                             id_tbl_tafsili_Fk = baskool.cod_taraf.Value,
                             system_cod = system_cod,
                             date_factor = baskool.date,
-                            sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK((decimal)noe_baskool),
+                            sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(noe_baskool),
                             noe_faktor_FK = baskool.noe_factor,
                             takhfifat = decimal.Zero,
                             haml_kala = decimal.Zero,
@@ -1342,7 +1342,7 @@ namespace Classic.form
                         Class_pelvevio.rad_alert("شماره ماشین " + baskool.shomareh_mashin + "\n   وزن خالی " + baskool.wazn_khali + "\nوزن پر " + baskool.wazn_por + "وزن خالـص" + baskool.wazn_khales);
                         AlarmMandehHesab();
                         clear_data();
-                        txt_sh_factor.Text = max_sh_factor_by_noe_factor((decimal)noe_baskool).ToString();
+                        txt_sh_factor.Text = max_sh_factor_by_noe_factor(noe_baskool).ToString();
                     }
                     txt_shomareh_mashin.Focus();
                     txt_shomareh_mashin.SelectAll();
