@@ -389,7 +389,7 @@ namespace Classic.form
 
             // Only rows with cod_sood_or_taraz 1 for the logged-in fiscal year are replaced. Other
             // fiscal years keep their rows.
-            List<tbl_setting_sood> model = db.tbl_setting_soods.Where(a => a.cod_sood_or_taraz == (decimal)1 && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
+            List<tbl_setting_sood> model = db.tbl_setting_soods.Where(a => a.cod_sood_or_taraz == 1m && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
             if (model.Count != 0)
             {
                 // The removal is committed together with the new rows below, in the single
@@ -401,103 +401,103 @@ namespace Classic.form
             // cod_taraf. So txt_sood_va_zian has to hold a number for any row to be built.
             tbl_setting_sood modelSaveSale = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_forosh.Text != null && txt_forosh.Text != string.Empty ? decimal.Parse(txt_forosh.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_forosh.Text != null && txt_forosh.Text != string.Empty ? decimal.Parse(txt_forosh.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)forosh
+                tanzimat = forosh
             };
             db.tbl_setting_soods.Add(modelSaveSale);
 
 
             tbl_setting_sood modelSaveReturnFromSale = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_bargasht_az_forosh.Text != null && txt_bargasht_az_forosh.Text != "" ? decimal.Parse(txt_bargasht_az_forosh.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_bargasht_az_forosh.Text != null && txt_bargasht_az_forosh.Text != "" ? decimal.Parse(txt_bargasht_az_forosh.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Bargasht_az_forosh
+                tanzimat = Bargasht_az_forosh
             };
             db.tbl_setting_soods.Add(modelSaveReturnFromSale);
 
             tbl_setting_sood modelSaveSalesDiscount = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_takhfif_forosh.Text != null && txt_takhfif_forosh.Text != string.Empty ? decimal.Parse(txt_takhfif_forosh.Text.Trim()) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_takhfif_forosh.Text != null && txt_takhfif_forosh.Text != string.Empty ? decimal.Parse(txt_takhfif_forosh.Text.Trim()) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)takhfif_forosh
+                tanzimat = takhfif_forosh
             };
             db.tbl_setting_soods.Add(modelSaveSalesDiscount);
 
 
             tbl_setting_sood modelSavePurchaseDiscount = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_kharid.Text != null && txt_kharid.Text != "" ? decimal.Parse(txt_kharid.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_kharid.Text != null && txt_kharid.Text != "" ? decimal.Parse(txt_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Kharid
+                tanzimat = Kharid
             };
             db.tbl_setting_soods.Add(modelSavePurchaseDiscount);
 
 
             tbl_setting_sood modelSaveReturnFromPurchase = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_bargasht_az_kharid.Text != null && txt_bargasht_az_kharid.Text != string.Empty ? decimal.Parse(txt_bargasht_az_kharid.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_bargasht_az_kharid.Text != null && txt_bargasht_az_kharid.Text != string.Empty ? decimal.Parse(txt_bargasht_az_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Bargasht_az_Kharid
+                tanzimat = Bargasht_az_Kharid
             };
             db.tbl_setting_soods.Add(modelSaveReturnFromPurchase);
 
             tbl_setting_sood modelSaveSalesDiscount2 = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_takhfifat_kharid.Text != null && txt_takhfifat_kharid.Text != string.Empty ? decimal.Parse(txt_takhfifat_kharid.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_takhfifat_kharid.Text != null && txt_takhfifat_kharid.Text != string.Empty ? decimal.Parse(txt_takhfifat_kharid.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)takhfifat_kharid
+                tanzimat = takhfifat_kharid
             };
             db.tbl_setting_soods.Add(modelSaveSalesDiscount2);
 
             tbl_setting_sood modelSaveFreken = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_haml.Text != null && txt_haml.Text != string.Empty ? decimal.Parse(txt_haml.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_haml.Text != null && txt_haml.Text != string.Empty ? decimal.Parse(txt_haml.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Haml
+                tanzimat = Haml
             };
             db.tbl_setting_soods.Add(modelSaveFreken);
 
             tbl_setting_sood modelSaveInventory = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_mojodi_kala.Text != null && txt_mojodi_kala.Text != string.Empty ? decimal.Parse(txt_mojodi_kala.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(txt_mojodi_kala.Text != null && txt_mojodi_kala.Text != string.Empty ? decimal.Parse(txt_mojodi_kala.Text) : decimal.Zero),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Mojodi_kala
+                tanzimat = Mojodi_kala
             };
             db.tbl_setting_soods.Add(modelSaveInventory);
 
             tbl_setting_sood modelSaveProfitAndLoss = new tbl_setting_sood
             {
-                cod_sood_or_taraz = (decimal)1,
+                cod_sood_or_taraz = 1m,
                 cod_col = txt_sood_va_zian.Text != null && txt_sood_va_zian.Text != string.Empty ? decimal.Parse(txt_sood_va_zian.Text) : decimal.Zero,
                 name_col = Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(txt_sood_va_zian.Text)),
                 cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                tanzimat = (decimal)Sood_va_zian
+                tanzimat = Sood_va_zian
             };
             db.tbl_setting_soods.Add(modelSaveProfitAndLoss);
 
@@ -508,13 +508,13 @@ namespace Classic.form
 
                 tbl_setting_sood modelSaveMovaghat = new tbl_setting_sood
                 {
-                    cod_sood_or_taraz = (decimal)1,
+                    cod_sood_or_taraz = 1m,
                     cod_col = item != null ? decimal.Parse(item.ToString()) : decimal.Zero,
                     name_col =
                     Class_pelvevio.name_by_id_in_tbl_col(decimal.Parse(item.ToString())),
                     cod_taraf = decimal.Parse(txt_sood_va_zian.Text),
                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                    tanzimat = (decimal)Movaghat
+                    tanzimat = Movaghat
                 };
                 db.tbl_setting_soods.Add(modelSaveMovaghat);
             }
