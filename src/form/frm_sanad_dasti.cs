@@ -374,7 +374,7 @@ namespace Classic.form
                     // The join with tbl_tafsil keeps only rows whose account exists. The mab_bed
                     // filter keeps the debit side.
                     List<tbl_hesab> daramadList = (from h in db.tbl_hesab
-                                                   join t in db.tbl_tafsil on h.id_tbl_tafsili_FK equals (decimal?)t.id_tbl_tafsil
+                                                   join t in db.tbl_tafsil on h.id_tbl_tafsili_FK equals t.id_tbl_tafsil
                                                    where h.sh_sanad == sh_sanad
                                                    where h.mab_bed.Value > 0 && h.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                                                    select h).ToList();
