@@ -60,7 +60,7 @@ namespace Classic.form
                 var digaran = new decimal[] { 1, 2, 4, 11 }.Where(i => i != mirilor && reng.ContainsKey(i)).Select(i => reng[i]).ToList();
                 var list = (from k in db.tbl_khazaneh
                             join h in db.tbl_hesab on k.id_yekta_tbl_hesab_FK equals h.id_yekta_tbl_hesab
-                            join t in db.tbl_tafsil on h.id_tbl_tafsili_FK equals (decimal?)t.id_tbl_tafsil
+                            join t in db.tbl_tafsil on h.id_tbl_tafsili_FK equals t.id_tbl_tafsil
                             where k.id_tbl_sale_mali_FK == sal && t.id_tbl_sale_mali_FK == sal && k.mahiyat_hesab_FK == noe
                                   && (k.vosol_shodeh == null || k.vosol_shodeh == false) && (k.sanad_khoroji == null || k.sanad_khoroji == 0)
                             select new { k.id_yekta_tbl_khazaneh, t.id_tbl_tafsil, t.name, t.id_tbl_moien_fk, h.shomare_check, h.date_check, h.mab_bed, h.mab_bes, h.des, k.cod_tar, h.cod_taraf })
