@@ -163,30 +163,30 @@ namespace Classic.form
 
 
             //change factor item
-            var b = db.tbl_factor_item.Where(a => a.id_tbl_tafsili_Fk == (decimal?)old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
+            var b = db.tbl_factor_item.Where(a => a.id_tbl_tafsili_Fk == old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
             if (b.Count > 0)
             {
                 foreach (var item in b)
                 {
-                    item.id_tbl_tafsili_Fk =(decimal?) new_cod;
+                    item.id_tbl_tafsili_Fk = new_cod;
 
                     db.SaveChanges();
                 }
             }
            
             ///change hesab
-            var c = db.tbl_hesab.Where(a => a.id_tbl_tafsili_FK == (decimal?)old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
+            var c = db.tbl_hesab.Where(a => a.id_tbl_tafsili_FK == old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
             if (c.Count > 0)
             {
                 foreach (var item in c)
                 {
-                    item.id_tbl_tafsili_FK =(decimal?) new_cod;
+                    item.id_tbl_tafsili_FK = new_cod;
 
                     db.SaveChanges();
                 }
             }
             //change khazaneh
-            var d = db.tbl_khazaneh.Where(a => a.cod_tar == (decimal?)old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
+            var d = db.tbl_khazaneh.Where(a => a.cod_tar == old_cod).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).ToList();
             if (d.Count > 0)
             {
                 foreach (var item in d)
