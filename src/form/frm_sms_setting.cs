@@ -69,7 +69,7 @@ namespace Classic.form
                 s.password = txt_password.Text.Trim();
                 s.number_from = txt_number_from.Text.Trim();
                 int type_sms;
-                s.type_sms = int.TryParse(txt_type_sms.Text.Trim(), out type_sms) ? type_sms : (int?)null;
+                s.type_sms = int.TryParse(txt_type_sms.Text.Trim(), out type_sms) ? type_sms : null;
                 s.template = txt_template.Text.Trim();
                 s.template_Ersal_matn_Entekhabi = txt_template_Ersal_matn_Entekhabi.Text.Trim();
                 s.template_send_facotor_deleted = txt_template_send_facotor_deleted.Text.Trim();
