@@ -41,7 +41,7 @@ namespace Classic.form
         static decimal? to_decimal(string text)
         {
             decimal value;
-            return decimal.TryParse(text.Trim(), out value) && value != 0 ? value : (decimal?)null;
+            return decimal.TryParse(text.Trim(), out value) && value != 0 ? value : null;
         }
 
         void show_names()
