@@ -15,7 +15,7 @@ namespace Classic.form
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             // An empty voucher number becomes zero. Non-numeric text makes decimal.Parse throw.
-            decimal sh_sanad = ((Control) txt_sh_sanad).Text != string.Empty ? decimal.Parse(((Control) txt_sh_sanad).Text.Trim()) : decimal.Zero;
+            decimal sh_sanad = txt_sh_sanad.Text != string.Empty ? decimal.Parse(txt_sh_sanad.Text.Trim()) : decimal.Zero;
             var list = (from a in db.tbl_hesab
                 where a.sh_sanad == sh_sanad
                 where a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -48,7 +48,7 @@ namespace Classic.form
                 }
 
                 stiReport["shomare_sanad"] = sh_sanad.ToString();
-                stiReport["name_sanad"] = ((Control) lbl_soodoor_sanad).Text;
+                stiReport["name_sanad"] = lbl_soodoor_sanad.Text;
                 // The single-value report variables all come from the first row. The full row list
                 // is passed separately to print.
                 stiReport["tarikh_sanad"] = list.FirstOrDefault().date_sanad;
@@ -63,7 +63,7 @@ namespace Classic.form
             }
             else
             {
-                Class_pelvevio.rad_alert("سند به شمـــــاره " + ((Control) txt_sh_sanad).Text + "وجود ندارد");
+                Class_pelvevio.rad_alert("سند به شمـــــاره " + txt_sh_sanad.Text + "وجود ندارد");
             }
         }
 
@@ -74,7 +74,7 @@ namespace Classic.form
             // frm_vosol_asnad left in the shared repository. If nothing was chosen, the loop adds
             // no rows and only the totals are recomputed.
             List<selected_check> list = Repository_vosul_check.selected_checks.ToList();
-            ((DataGridView) dgv_sanad1).EndEdit();
+            dgv_sanad1.EndEdit();
             for (int i = 0; i < list.Count; i++)
             {
                 // Each cheque is written into the last table row, which is the empty row at the
@@ -82,25 +82,25 @@ namespace Classic.form
                 // row at the bottom after every import. The index is read from the grid's row
                 // count, so the grid must stay bound to dt_f3 with the same row count for each
                 // write to land on the newest row.
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][0] = list[i].id_tbl_tafsili_FK;
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][1] = list[i].date_check;
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][2] = list[i].shomare_check;
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][3] = list[i].des;
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][4] = list[i].mab_bed;
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][5] = list[i].mab_bes;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][0] = list[i].id_tbl_tafsili_FK;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][1] = list[i].date_check;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][2] = list[i].shomare_check;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][3] = list[i].des;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][4] = list[i].mab_bed;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][5] = list[i].mab_bes;
                 // Column 6 is not set here, so it keeps whatever value the blank row already had.
-                dt_f3.Rows[((DataGridView) dgv_sanad1).Rows.Count - 1][7] = list[i].cod_taraf;
+                dt_f3.Rows[dgv_sanad1.Rows.Count - 1][7] = list[i].cod_taraf;
                 dt_f3.Rows.Add(dt_f3.NewRow());
             }
 
-            ((DataGridView) dgv_sanad1).AutoGenerateColumns = false;
-            ((DataGridView) dgv_sanad1).DataSource = dt_f3;
+            dgv_sanad1.AutoGenerateColumns = false;
+            dgv_sanad1.DataSource = dt_f3;
             // After rebinding, the cursor moves to the trailing blank row so entry can continue
             // there.
             if (dt_f3.Rows.Count > 0)
             {
-                ((DataGridView) dgv_sanad1).CurrentCell =
-                    ((DataGridView) dgv_sanad1).Rows[((DataGridView) dgv_sanad1).RowCount - 1].Cells[0];
+                dgv_sanad1.CurrentCell =
+                    dgv_sanad1.Rows[dgv_sanad1.RowCount - 1].Cells[0];
             }
 
             sum_bed_and_bes_in_grid();
@@ -112,7 +112,7 @@ namespace Classic.form
             // form closes at once.
             if (frm_login._pelvevio.FirstOrDefault().closing_frm)
             {
-                if (MessageBoxFarsi.Show("آیــــا فرم " + ((Control) lbl_soodoor_sanad).Text + " بسته شود ؟", "هشدار",
+                if (MessageBoxFarsi.Show("آیــــا فرم " + lbl_soodoor_sanad.Text + " بسته شود ؟", "هشدار",
                         MessageBoxFarsiButtons.YesNo, MessageBoxFarsiIcon.Question) == DialogResult.Yes)
                 {
                     Close();
@@ -128,7 +128,7 @@ namespace Classic.form
         {
             // The voucher's shared state is released and the static ids used by other forms are
             // zeroed, so the next voucher opens without leftover values.
-            decimal sh_sanad = (((Control) txt_sh_sanad).Text != "") ? decimal.Parse(((Control) txt_sh_sanad).Text) : 0m;
+            decimal sh_sanad = (txt_sh_sanad.Text != "") ? decimal.Parse(txt_sh_sanad.Text) : 0m;
             delete_contorol_in_net_by_sanad(sh_sanad);
             sh_sanad = 0m;
             ShSanadFrmSanad = 0m;
@@ -141,18 +141,18 @@ namespace Classic.form
             // The DimGray row colour doubles as the "marked for copy" flag. Marking adds a
             // snapshot of the row to lcopy_sanad, and a second click on a DimGray row unmarks it
             // and removes the entry.
-            if (((DataGridView) dgv_sanad1).Rows[((DataGridView) dgv_sanad1).CurrentRow.Index].DefaultCellStyle.BackColor != Color.DimGray)
+            if (dgv_sanad1.Rows[dgv_sanad1.CurrentRow.Index].DefaultCellStyle.BackColor != Color.DimGray)
             {
-                ((DataGridView) dgv_sanad1).Rows[((DataGridView) dgv_sanad1).CurrentRow.Index].DefaultCellStyle.BackColor = Color.DimGray;
+                dgv_sanad1.Rows[dgv_sanad1.CurrentRow.Index].DefaultCellStyle.BackColor = Color.DimGray;
                 class_report.copy_sanad item = new class_report.copy_sanad();
-                item.id = ((DataGridView) dgv_sanad1).CurrentRow.Index;
-                item.id_tbl_tafsili_FK = ((((DataGridView) dgv_sanad1).CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != null) && (((DataGridView) dgv_sanad1).CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != DBNull.Value)) ? Convert.ToDecimal(((DataGridView) dgv_sanad1).CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value) : 0m;
-                item.date_check = ((DataGridView) dgv_sanad1).CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
-                item.shomare_check = ((DataGridView) dgv_sanad1).CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
-                item.des = ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value != null ? ((DataGridView) dgv_sanad1).CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value.ToString() : "";
+                item.id = dgv_sanad1.CurrentRow.Index;
+                item.id_tbl_tafsili_FK = ((dgv_sanad1.CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != null) && (dgv_sanad1.CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value != DBNull.Value)) ? Convert.ToDecimal(dgv_sanad1.CurrentRow.Cells["idtbltafsiliFKDataGridViewTextBoxColumn1"].Value) : 0m;
+                item.date_check = dgv_sanad1.CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value != null ? dgv_sanad1.CurrentRow.Cells["datecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
+                item.shomare_check = dgv_sanad1.CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value != null ? dgv_sanad1.CurrentRow.Cells["shomarecheckDataGridViewTextBoxColumn1"].Value.ToString() : "";
+                item.des = dgv_sanad1.CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value != null ? dgv_sanad1.CurrentRow.Cells["desDataGridViewTextBoxColumn1"].Value.ToString() : "";
                 // Amounts are read from the dt_f3 row bound to the current grid row, not from the
                 // grid cells.
-                DataRow bound = ((DataRowView) ((DataGridView) dgv_sanad1).CurrentRow.DataBoundItem).Row;
+                DataRow bound = ((DataRowView) dgv_sanad1.CurrentRow.DataBoundItem).Row;
                 item.mab_bed = (bound["mab_bed"] != DBNull.Value) ? decimal.Parse(bound["mab_bed"].ToString()) : 0m;
                 item.mab_bes = (bound["mab_bes"] != DBNull.Value) ? decimal.Parse(bound["mab_bes"].ToString()) : 0m;
                 if (cod_taraf_in_sanad)
@@ -174,13 +174,13 @@ namespace Classic.form
             }
             else
             {
-                ((DataGridView) dgv_sanad1).Rows[((DataGridView) dgv_sanad1).CurrentRow.Index].DefaultCellStyle.BackColor = Control.DefaultBackColor;
+                dgv_sanad1.Rows[dgv_sanad1.CurrentRow.Index].DefaultCellStyle.BackColor = Control.DefaultBackColor;
                 int index = 0;
 
                 for (int i = 0; i < lcopy_sanad.Count; i++)
                 {
                     index = i;
-                    if (lcopy_sanad[i].id == ((DataGridView) dgv_sanad1).CurrentRow.Index)
+                    if (lcopy_sanad[i].id == dgv_sanad1.CurrentRow.Index)
                     {
                         break;
                     }
@@ -196,9 +196,9 @@ namespace Classic.form
 
         private void جستجویانتخابیToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var _shomareh_check = (decimal)0;
-            var _mab_bed = (decimal)0;
-            var _mab_bes = (decimal)0;
+            var _shomareh_check = 0m;
+            var _mab_bed = 0m;
+            var _mab_bes = 0m;
             string _name_sarfasl = "";
             string _sharh_sanad = "";
             frm_search_entekhabi frm_search_entekhabi1 = new frm_search_entekhabi();
@@ -210,9 +210,9 @@ namespace Classic.form
             _sharh_sanad = frm_search_entekhabi1.tsharh_sanad;
             for (int i = 0; i < dt_f3.Rows.Count; i++)
             {
-                var _shomare_check_grid2 = (decimal)0;
-                var _mab_bed_grid2 = (decimal)0;
-                var _mab_bes_grid2 = (decimal)0;
+                var _shomare_check_grid2 = 0m;
+                var _mab_bed_grid2 = 0m;
+                var _mab_bes_grid2 = 0m;
                 string _name_sarfasl_grid2 = "";
                 string _sharh_sanad_grid2 = "";
                 // A zero or empty criterion means "not searched", so only the filled criteria are
@@ -223,7 +223,7 @@ namespace Classic.form
                     _shomare_check_grid2 = ((dt_f3.Rows[i]["shomare_check"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[i]["shomare_check"]) : 0m);
                     if (_shomare_check_grid2 == _shomareh_check)
                     {
-                        ((DataGridView) dgv_sanad1).Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
+                        dgv_sanad1.Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                     }
                 }
 
@@ -232,7 +232,7 @@ namespace Classic.form
                     _mab_bed_grid2 = ((dt_f3.Rows[i]["mab_bed"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[i]["mab_bed"]) : 0m);
                     if (_mab_bed_grid2 == _mab_bed)
                     {
-                        ((DataGridView) dgv_sanad1).Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
+                        dgv_sanad1.Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                     }
                 }
 
@@ -241,20 +241,20 @@ namespace Classic.form
                     _mab_bes_grid2 = ((dt_f3.Rows[i]["mab_bes"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[i]["mab_bes"]) : 0m);
                     if (_mab_bes_grid2 == _mab_bes)
                     {
-                        ((DataGridView) dgv_sanad1).Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
+                        dgv_sanad1.Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                     }
                 }
 
                 if (_name_sarfasl.Length > 0)
                 {
-                    decimal id_tbl_tafsili = (decimal)0;
+                    decimal id_tbl_tafsili = 0;
                     id_tbl_tafsili = ((dt_f3.Rows[i]["id_tbl_tafsili_FK"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[i]["id_tbl_tafsili_FK"]) : 0m);
                     // The account name is looked up once per row for each search, so this runs a
                     // lookup for every row in dt_f3.
                     _name_sarfasl_grid2 = Class_pelvevio.name_by_id_in_tbl_tafsili(id_tbl_tafsili);
                     if (_name_sarfasl_grid2 == _name_sarfasl)
                     {
-                        ((DataGridView) dgv_sanad1).Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
+                        dgv_sanad1.Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                     }
                 }
 
@@ -263,7 +263,7 @@ namespace Classic.form
                     _sharh_sanad_grid2 = ((dt_f3.Rows[i]["des"] != DBNull.Value) ? dt_f3.Rows[i]["des"].ToString() : "");
                     if (_sharh_sanad_grid2 == _sharh_sanad)
                     {
-                        ((DataGridView) dgv_sanad1).Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
+                        dgv_sanad1.Rows[i].DefaultCellStyle.BackColor = Color.LightSkyBlue;
                     }
                 }
             }
@@ -277,9 +277,9 @@ namespace Classic.form
             // The text "13__/__/__" is the untouched mask. In that case the date is taken from the
             // existing voucher with this number (noe_sanad 1) in the current fiscal year, or from
             // frm_main.start_date when no such voucher exists.
-            if (((Control) txt_tarikh).Text == @"13__/__/__")
+            if (txt_tarikh.Text == @"13__/__/__")
             {
-                decimal sh_sanad = ((((Control) txt_sh_sanad).Text.Trim().Length > 0) ? decimal.Parse(((Control) txt_sh_sanad).Text.Trim()) : 0m);
+                decimal sh_sanad = ((txt_sh_sanad.Text.Trim().Length > 0) ? decimal.Parse(txt_sh_sanad.Text.Trim()) : 0m);
                 var data = (from c in db.tbl_hesab
                     where c.sh_sanad == sh_sanad && c.noe_sanad == 1m &&
                           c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -290,26 +290,26 @@ namespace Classic.form
                     }).FirstOrDefault();
                 if (data != null)
                 {
-                    ((Control) txt_tarikh).Text = data.date_sanad;
-                    ((Control) txt_tarikh).Focus();
+                    txt_tarikh.Text = data.date_sanad;
+                    txt_tarikh.Focus();
                 }
                 else
                 {
-                    ((Control) txt_tarikh).Text = frm_main.start_date;
+                    txt_tarikh.Text = frm_main.start_date;
                 }
             }
 
             string result = "";
-            Class_pelvevio.contorol_format_tarikh_new(((Control) txt_tarikh).Text, out result);
+            Class_pelvevio.contorol_format_tarikh_new(txt_tarikh.Text, out result);
             // The date is accepted only when the formatter returns the full 10 characters, as in
             // "1399/01/05". Otherwise focus goes back to the box so the user corrects it.
             if (result.Length == 10)
             {
-                ((Control) txt_tarikh).Text = result;
+                txt_tarikh.Text = result;
             }
             else
             {
-                ((Control) txt_tarikh).Focus();
+                txt_tarikh.Focus();
             }
         }
 
