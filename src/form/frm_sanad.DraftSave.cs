@@ -101,7 +101,7 @@ namespace Classic.form
                                 // before the old rows are deleted.
                                 for (int f = 0; f < dgv_sanad1.Rows.Count - 1; f++)
                                 {
-                                    id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
                                     if (!Class_pelvevio.vojood_darad(id_tafsili_F))
                                     {
                                         dgv_sanad1.CurrentRow.Selected = true;
@@ -110,10 +110,10 @@ namespace Classic.form
                                         return;
                                     }
 
-                                    mab_bed_F = dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    mab_bed_F = dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value : 0;
                                     sum_bed += mab_bed_F;
 
-                                    mab_bes_F = dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    mab_bes_F = dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value : 0;
                                     sum_bes += mab_bes_F;
 
 
@@ -135,7 +135,7 @@ namespace Classic.form
                                         // An empty cheque date is the working date, as in the
                                         // second pass.
                                         string check_date;
-                                        if (!Class_pelvevio.contorol_format_tarikh_new(dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date, out check_date))
+                                        if (!Class_pelvevio.contorol_format_tarikh_new(dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date, out check_date))
                                         {
                                             Class_pelvevio.rad_alert("لطفا تاریخ را درست ثبت نمائید");
                                             dgv_sanad1.CurrentRow.Selected = true;
@@ -182,11 +182,11 @@ namespace Classic.form
                                 // empty cells are never read.
                                 for (int f = 0; f < dgv_sanad1.Rows.Count && !dgv_sanad1.Rows[f].IsNewRow; f++)
                                 {
-                                    id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    id_tafsili_F = dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[0, dgv_sanad1.Rows[f].Index].Value : 0;
 
-                                    shmare_ch_f = dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
+                                    shmare_ch_f = dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? dgv_sanad1[2, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
 
-                                    tarikh_ch_F = dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date;
+                                    tarikh_ch_F = dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? dgv_sanad1[1, dgv_sanad1.Rows[f].Index].Value.ToString() : frm_main.start_date;
                                     string out_date;
                                     // An empty cheque date is the working date, as in the final
                                     // save. The cheque date is written back in normalized form. If the
@@ -206,12 +206,12 @@ namespace Classic.form
                                     }
 
 
-                                    des_F = dgv_sanad1[3, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? dgv_sanad1[3, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
+                                    des_F = dgv_sanad1[3, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? dgv_sanad1[3, dgv_sanad1.Rows[f].Index].Value.ToString() : "";
 
 
-                                    mab_bed_F = dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    mab_bed_F = dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[4, dgv_sanad1.Rows[f].Index].Value : 0;
 
-                                    mab_bes_F = dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? (decimal)dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value : 0;
+                                    mab_bes_F = dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? (decimal)dgv_sanad1[5, dgv_sanad1.Rows[f].Index].Value : 0;
 
 
 
@@ -223,7 +223,7 @@ namespace Classic.form
                                     // Otherwise the value left over from earlier use of the form
                                     // is stored.
                                     if (cod_taraf_in_sanad)
-                                    { cod_taraf = dgv_sanad1["cod_taraff", dgv_sanad1.Rows[f].Index].Value != (object)DBNull.Value ? decimal.Parse(dgv_sanad1["cod_taraff", dgv_sanad1.Rows[f].Index].Value.ToString()) : 0; }
+                                    { cod_taraf = dgv_sanad1["cod_taraff", dgv_sanad1.Rows[f].Index].Value != DBNull.Value ? decimal.Parse(dgv_sanad1["cod_taraff", dgv_sanad1.Rows[f].Index].Value.ToString()) : 0; }
 
 
                                     if (shobeh)
@@ -231,10 +231,10 @@ namespace Classic.form
                                         // Branch fields are read from dt_f3 using the grid index
                                         // f. This assumes the grid rows are in the same order as
                                         // the table rows and none have been removed.
-                                        cod_shobeh_F = dt_f3.Rows[f]["cod_shobeh"] != (object)DBNull.Value ? decimal.Parse(dt_f3.Rows[f]["cod_shobeh"].ToString()) : 0;
-                                        nam_shobeh_F = dt_f3.Rows[f]["name_shobeh"] != (object)DBNull.Value ? dt_f3.Rows[f]["name_shobeh"].ToString() : string.Empty;
-                                        des_shobeh_F = dt_f3.Rows[f]["des_shobeh"] != (object)DBNull.Value ? dt_f3.Rows[f]["des_shobeh"].ToString() : string.Empty;
-                                        dar_vajhe_shobeh_F = dt_f3.Rows[f]["dar_vajhe_shobeh"] != (object)DBNull.Value ? dt_f3.Rows[f]["dar_vajhe_shobeh"].ToString() : string.Empty;
+                                        cod_shobeh_F = dt_f3.Rows[f]["cod_shobeh"] != DBNull.Value ? decimal.Parse(dt_f3.Rows[f]["cod_shobeh"].ToString()) : 0;
+                                        nam_shobeh_F = dt_f3.Rows[f]["name_shobeh"] != DBNull.Value ? dt_f3.Rows[f]["name_shobeh"].ToString() : string.Empty;
+                                        des_shobeh_F = dt_f3.Rows[f]["des_shobeh"] != DBNull.Value ? dt_f3.Rows[f]["des_shobeh"].ToString() : string.Empty;
+                                        dar_vajhe_shobeh_F = dt_f3.Rows[f]["dar_vajhe_shobeh"] != DBNull.Value ? dt_f3.Rows[f]["dar_vajhe_shobeh"].ToString() : string.Empty;
 
 
                                     }
