@@ -755,11 +755,11 @@ namespace Classic.form
             this.ribbonControl1.Controls.Add(this.ribbonPanel6);
             this.ribbonControl1.Controls.Add(this.ribbon_baskool);
             this.ribbonControl1.Controls.Add(this.ribbonPanel8);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
+            this.InitializeRibbonSystemToolsAndTreasuryReportsTabs();
+            this.InitializeRibbonTreasuryFinancialReportsAndScaleTabs();
+            this.InitializeRibbonInvoiceEntryAccountingAndSalesReportsTabs();
+            this.InitializeRibbonWarehouseReportsSalesAndInvoiceEditingTabs();
+            this.InitializeMenusAndForm();
         }
     }
 }

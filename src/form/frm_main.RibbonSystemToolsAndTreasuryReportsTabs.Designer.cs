@@ -15,7 +15,7 @@ namespace Classic.form
 {
     public partial class frm_main
     {
-        private void InitializeComponentPart2()
+        private void InitializeRibbonSystemToolsAndTreasuryReportsTabs()
         {
             this.ribbonControl1.Controls.Add(this.ribbonPanel9);
             this.ribbonControl1.Controls.Add(this.ribbonPanel3);

@@ -2,7 +2,7 @@ namespace Classic.form
 {
     partial class frm_main
     {
-        private void InitializeComponentPart4()
+        private void InitializeRibbonInvoiceEntryAccountingAndSalesReportsTabs()
         {
             this.ribbonPanel8.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.ribbonPanel8.Controls.Add(this.ribbonBar63);

@@ -16,7 +16,7 @@ namespace Classic.form
         /// Controls.Add order sets the layout: among left-docked bars, the last added sits
         /// leftmost.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeRibbonTreasuryFinancialReportsAndScaleTabs()
         {
             btn_vosol_asnad_bargashti.Image = Resources.check_icon;
             btn_vosol_asnad_bargashti.ImagePaddingHorizontal = 25;

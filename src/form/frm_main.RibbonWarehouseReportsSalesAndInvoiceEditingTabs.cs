@@ -7,9 +7,10 @@ namespace Classic.form
     public partial class frm_main
     {
         /// <summary>
-        /// Only ribbonTabItem1 is checked here, so it opens as the selected tab.
+        /// After the tabs come the ribbon's tab items, the status strip and the menu bar with its
+        /// Scale menu. Only ribbonTabItem1 is checked here, so it opens as the selected tab.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRibbonWarehouseReportsSalesAndInvoiceEditingTabs()
         {
             // btn_aghlam_bedun_gardesh
             btn_aghlam_bedun_gardesh.ImagePaddingHorizontal = 35;

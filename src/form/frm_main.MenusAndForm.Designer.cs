@@ -16,7 +16,7 @@ namespace Classic.form
 {
     public partial class frm_main
     {
-        private void InitializeComponentPart6()
+        private void InitializeMenusAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Classic.form.frm_main));
             this.حسابداریToolStripMenuItem.Text = "حسابداری";
