@@ -416,11 +416,11 @@ namespace Classic.form
         private void toolStripMenuItem9_Click(object sender, EventArgs e) { btn_rpt_kardex_Click_1(sender, e); }
         #endregion
 
-        #region items added for forms no item opened
+        #region items for the forms nothing else opens
         private ToolStripMenuItem menu_mayeneh;
 
         /// <summary>
-        /// Items for the forms that no item, button or message opened, each added once to the menu
+        /// Items for the forms no other item, button or message opens, each added once to the menu
         /// of its kind; the inspection files follow the mayeneh_fani option as the weighbridge menu
         /// follows baskool.
         /// </summary>
