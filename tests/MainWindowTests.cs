@@ -225,7 +225,7 @@ namespace Classic.Tests
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frm_main);
         }
 
-        // The forms that nothing opened, each from the item added to the menu of its kind.
+        // The forms nothing else in the window opens, each from its item in the menu of its kind.
         [Theory]
         [InlineData("menu_enteghal_asnad", "frm_enteghal_asnad")]
         [InlineData("menu_enteghal_factor", "frm_enteghal_factor")]
@@ -234,7 +234,7 @@ namespace Classic.Tests
         [InlineData("menu_factor_automatic", "frm_factor_automatic_maliyati")]
         [InlineData("menu_tarazoo", "frm_tarazoo_radin")]
         [InlineData("menu_asnad", "frm_asnad")]
-        public void An_item_added_for_a_form_nothing_opened_opens_it(string item, string form)
+        public void A_menu_item_built_at_load_opens_its_form(string item, string form)
         {
             TestDb.Fresh();
             decimal year = Session.Login();
