@@ -9,10 +9,10 @@ using Xunit;
 
 namespace Classic.Tests
 {
-    // The forms the program called but no file held (invoice settlement, cheque clearing, the reversing
-    // entry, unbalanced vouchers, the pyramid report, tax settings, dated notes), each driven from its caller.
+    // Forms other forms call (invoice settlement, cheque clearing, the reversing entry, unbalanced
+    // vouchers, the pyramid report, tax settings, dated notes), each driven from its caller.
     [Collection("db")]
-    public class MissingFormsTests
+    public class CalledFormsTests
     {
         const decimal Sandogh = 10010001, Bank = 10020001, Moshtari = 20010001, Kala = 30010001, Kala2 = 30010002, Forosh = 60010001, Hazineh = 70010001;
         /// <summary>The received cheques account of the year's base configuration.</summary>
