@@ -39,8 +39,7 @@ namespace Classic.AI.Extensions.Crypto.UsingRsa
         {
             if (obj == null) throw new ArgumentNullException(nameof(obj));
             string json = JsonConvert.SerializeObject(obj);
-            string data = json.EncryptWithPublicKey();
-            return data;
+            return json.EncryptWithPublicKey();
         }
         public static string EncryptFileWithPublicKey(this string filePath)
         {
