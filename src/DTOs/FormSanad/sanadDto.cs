@@ -166,7 +166,7 @@ namespace Classic.DTOs.FormSanad
         /// </summary>
         private List<sanadDto>GetData_By_ShSanad(decimal shSanad)
         {
-            var data = (from n in db.tbl_hesab
+            return (from n in db.tbl_hesab
                              where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == shSanad
                              select new sanadDto
                              {
@@ -185,7 +185,6 @@ namespace Classic.DTOs.FormSanad
                                  noe_sanad = n.noe_sanad,
                                  shomare_check = n.shomare_check,
                              }).ToList();
-            return data;
         }
         #endregion
     }
