@@ -141,14 +141,12 @@ namespace Classic.Services.Reports.YesterdayReport
                 sb.Append("<div style='height:16px'></div>");
             }
 
-            var section1 = new ReportSectionResult
+            return new ReportSectionResult
             {
                 Key = section.Key,
                 Title = section.TitleOverride ?? "گزارشات انبار",
                 HtmlBody = sb.ToString()
             };
-
-            return section1;
         }
 
         // -------------------- Sarfasl (single table) --------------------
@@ -215,14 +213,12 @@ namespace Classic.Services.Reports.YesterdayReport
                 section.TitleOverride ?? "گزارش هزینه ها",
                 "به تاریخ " + yesterday);
 
-            var section1 = new ReportSectionResult
+            return new ReportSectionResult
             {
                 Key = section.Key,
                 Title = section.TitleOverride ?? "گزارش هزینه ها",
                 HtmlBody = htmlTable
             };
-
-            return section1;
         }
 
         private async Task<System.Collections.Generic.List<factorname>> GetFactornamesAsync(System.Collections.Generic.List<tbl_factor_item> factorItems)
