@@ -21,7 +21,7 @@ namespace Classic.Services.SarFaslServices
 		{
 			// Filters by the fiscal year held statically on frm_login, so results depend on the
 			// current login state.
-			var items = await _databaseContext.tbl_tafsil
+			return await _databaseContext.tbl_tafsil
 				.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.C_closed == false)
 				.Select(n => new tbl_tafsilDto
 				{
@@ -29,16 +29,14 @@ namespace Classic.Services.SarFaslServices
 					codsarfasl = n.id_tbl_tafsil
 				})
 				.ToListAsync();
-			return items;
 		}
 
 		public async Task<Dictionary<decimal, string>> GetAlltbl_tafsilDict()
 		{
-			var dict = await _databaseContext.tbl_tafsil
+			return await _databaseContext.tbl_tafsil
 				.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.C_closed == false)
 				.GroupBy(t => t.id_tbl_tafsil)
 				.ToDictionaryAsync(g => g.Key, g => g.First().name);
-			return dict;
 		}
 	}
 }
