@@ -335,12 +335,10 @@ namespace Classic.form
         /// </summary>
         private List<tbl_filterAmalkard> OldIdYekta(decimal cod)
         {
-            var dt = db.TblFilterAmalkards;
-            var List = dt.Where(n =>
+            return db.TblFilterAmalkards.Where(n =>
                                    n.Id_tbl_Sale_mali ==
                                    frm_login.id_tbl_sale_mali && n.CodSarfasl == cod).
                                           ToList();
-            return List;
         }
         /// <summary>
         /// Replaces the stored selection for the current fiscal year and account code. The old
