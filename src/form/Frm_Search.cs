@@ -713,19 +713,19 @@ namespace Classic.form
             else if (dgv_search.Columns["moshakhasat"].Visible)
             {
 
-                var lst01 = rpt_search_tel_adress_mob.Where(a => a.moshakhasat.Contains(txt_search.Text.Trim().ToLower())).ToList();
-                if (lst01.Any())
+                var matches = rpt_search_tel_adress_mob.Where(a => a.moshakhasat.Contains(txt_search.Text.Trim().ToLower())).ToList();
+                if (matches.Any())
                 {
                     if (frm_main.lst_tbl_range.Any())
                     {
 
-                        foreach (var item in lst01)
+                        foreach (var item in matches)
                         {
-                            foreach (var item2 in frm_main.lst_tbl_range)
+                            foreach (var range in frm_main.lst_tbl_range)
                             {
-                                if (item.id_tbl_tafsil >= item2.id_tbl_tafsili_FK && item.id_tbl_tafsil <= item2.ta_id_tbl_tafsili_FK)
+                                if (item.id_tbl_tafsil >= range.id_tbl_tafsili_FK && item.id_tbl_tafsil <= range.ta_id_tbl_tafsili_FK)
                                 {
-                                    lst01.Remove(item);
+                                    matches.Remove(item);
 
                                 }
                             }
@@ -734,7 +734,7 @@ namespace Classic.form
 
                     }
                     dgv_search.EndEdit();
-                    dgv_search.DataSource = lst01;
+                    dgv_search.DataSource = matches;
 
                 }
             }
@@ -836,11 +836,11 @@ namespace Classic.form
         /// </summary>
         private void FilterByColumn(string columnName)
         {
-            var lst01 = rpt_search_tel_adress_mob.Where(a => GetPropertyValue(a, columnName).ToString().Contains(txt_search.Text.Trim().ToLower())).ToList();
-            if (lst01.Any())
+            var matches = rpt_search_tel_adress_mob.Where(a => GetPropertyValue(a, columnName).ToString().Contains(txt_search.Text.Trim().ToLower())).ToList();
+            if (matches.Any())
             {
                 dgv_search.EndEdit();
-                dgv_search.DataSource = lst01;
+                dgv_search.DataSource = matches;
                 dgv_search.AutoGenerateColumns = false;
             }
         }
@@ -1126,7 +1126,7 @@ namespace Classic.form
 
             dgv_search.EndEdit();
 
-            var lst01 = lst_tafsil_end
+            var matches = lst_tafsil_end
                 .Join(lst_tafsil, te => te.id_tbl_tafsil_FK, t => t.id_tbl_tafsil, (te, t) => new { te, t })
                 .Where(a => a.t.id_tbl_tafsil < az_cod_anbar || a.t.id_tbl_tafsil > ta_cod_anbar) 
                 .Where(a => a.te.tel != null)
@@ -1145,10 +1145,10 @@ namespace Classic.form
 
             // The list is rebuilt only when some account qualifies. Otherwise the previous list,
             // possibly from another mode, is bound again.
-            if (lst01.Count > 0)
+            if (matches.Count > 0)
             {
                 rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
-                foreach (var tok in lst01)
+                foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
                     {
@@ -1236,7 +1236,7 @@ namespace Classic.form
             dgv_search.AutoGenerateColumns = false;
             dgv_search.EndEdit();
 
-            var lst01 = lst_tafsil_end
+            var matches = lst_tafsil_end
               .Join(lst_tafsil, te => te.id_tbl_tafsil_FK, t => t.id_tbl_tafsil, (te, t) => new { te, t })
               .Where(a => a.te.id_tbl_tafsil_FK < az_cod_anbar || a.te.id_tbl_tafsil_FK > ta_cod_anbar)
               .Where(a => a.te.adress != null)
@@ -1252,10 +1252,10 @@ namespace Classic.form
                   name = a.t.name != null ? a.t.name : null,
               })
               .ToList();
-            if (lst01.Count > 0)
+            if (matches.Count > 0)
             {
                 rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
-                foreach (var tok in lst01)
+                foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
                     {
@@ -1311,7 +1311,7 @@ namespace Classic.form
             dgv_search.AutoGenerateColumns = false;
             dgv_search.EndEdit();
 
-           var lst01 = lst_tafsil_end
+           var matches = lst_tafsil_end
              .Join(lst_tafsil, te => te.id_tbl_tafsil_FK, t => t.id_tbl_tafsil, (te, t) => new { te, t })
              .Where(a => a.te.id_tbl_tafsil_FK < az_cod_anbar || a.te.id_tbl_tafsil_FK > ta_cod_anbar)
              .Where(a => a.te.mob1 != null || a.te.mob2 != null)
@@ -1326,10 +1326,10 @@ namespace Classic.form
                                tel = a.te.tel != null ? a.te.tel : null,
                                name = a.t.name != null ? a.t.name : null,
                            }).ToList();
-            if (lst01.Count > 0)
+            if (matches.Count > 0)
             {
                 rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
-                foreach (var tok in lst01)
+                foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
                     {
@@ -1392,7 +1392,7 @@ namespace Classic.form
 
             // Barcode search covers only the warehouse range, bounds included, and only rows that
             // have a barcode, so the .Value below does not meet null.
-            var lst01 = lst_tafsil_end
+            var matches = lst_tafsil_end
              .Join(lst_tafsil, te => te.id_tbl_tafsil_FK, t => t.id_tbl_tafsil, (te, t) => new { te, t })              
               .Where(a => a.te.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
               .Where(a => a.t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
@@ -1411,10 +1411,10 @@ namespace Classic.form
                                 barcode = (a.te.barcode.HasValue ? a.te.barcode : 0).Value
 
                             }).ToList();
-            if (lst01.Count > 0)
+            if (matches.Count > 0)
             {
                 rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
-                foreach (var tok in lst01)
+                foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
                     {
@@ -1479,7 +1479,7 @@ namespace Classic.form
             dgv_search.EndEdit();
 
 
-            var lst01 = lst_tafsil_end
+            var matches = lst_tafsil_end
 .Join(lst_tafsil, te => te.id_tbl_tafsil_FK, t => t.id_tbl_tafsil, (te, t) => new { te, t })
 .Where(a => a.te.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
 .Where(a => a.t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
@@ -1498,9 +1498,9 @@ namespace Classic.form
                  barcode = (a.te.barcode == 0 ? 0 : a.te.barcode).Value,
                  moshakhasat = a.te.moshakhasat != null ? a.te.moshakhasat : null,
              }).ToList();
-            if (lst01.Count > 0)
+            if (matches.Count > 0)
             {
-                foreach (var tok in lst01)
+                foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
                     {
