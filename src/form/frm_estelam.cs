@@ -151,9 +151,9 @@ namespace Classic.form
             {
                 try
                 {
-                    JObject obj = JObject.Parse(data);
-                    error = obj["error"]?.FirstOrDefault();
-                    warning = obj["warning"]?.FirstOrDefault();
+                    JObject reply = JObject.Parse(data);
+                    error = reply["error"]?.FirstOrDefault();
+                    warning = reply["warning"]?.FirstOrDefault();
                 }
                 catch (Newtonsoft.Json.JsonException)
                 {
