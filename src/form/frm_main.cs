@@ -22,7 +22,7 @@ namespace Classic.form
 {
     public partial class frm_main : Telerik.WinControls.UI.RadForm
     {
-        #region MyRegion
+        #region message bus and shared statics
         /// <summary>
         /// Declared as an interface, so the concrete message bus is chosen wherever this field is
         /// assigned. It stays null until then, so any use before assignment throws
