@@ -11,31 +11,26 @@ namespace Classic.form
     {
         private void btn_chart_Click(object sender, EventArgs e)
         {
-            decimal num5;
             // Setting 21 supplies the default item range when a bound is left empty. .Value throws
             // if that setting field is null.
             tbl_setting tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
-            decimal? id_tbl_tafsili_Fk = tbl_setting.id_tbl_tafsili_Fk;
-            decimal az_cod_setting = id_tbl_tafsili_Fk.Value;
+            decimal az_cod_setting = tbl_setting.id_tbl_tafsili_Fk.Value;
             tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
-            decimal? ta_id_tbl_tafsili_FK = tbl_setting.ta_id_tbl_tafsili_FK;
-            decimal ta_cod_setting = ta_id_tbl_tafsili_FK.Value;
+            decimal ta_cod_setting = tbl_setting.ta_id_tbl_tafsili_FK.Value;
             // decimal.Parse throws on non-numeric input in either bound.
             decimal az_cod_kala = (this.txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_az_cod_kala.Text) : az_cod_setting);
             decimal ta_cod_kala = (this.txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_ta_cod_kala.Text) : ta_cod_setting);
-            decimal? nullable;
+            decimal? cod_anbar;
             // With no warehouse entered, the filter uses 0. It then matches only lines stored with
             // warehouse 0, not all warehouses.
             if (this.txt_code_anbar.Text.Length <= 0)
             {
-                num5 = decimal.Zero;
-                nullable = new decimal?(num5);
+                cod_anbar = decimal.Zero;
             }
             else
             {
-                nullable = new decimal?(decimal.Parse(this.txt_code_anbar.Text));
+                cod_anbar = decimal.Parse(this.txt_code_anbar.Text);
             }
-            decimal? cod_anbar = nullable;
             this.txt_sum_tedad.Clear();
             this.txt_sum_baha.Clear();
             decimal sum_tedad = 0m;
@@ -69,22 +64,22 @@ namespace Classic.form
                 // Quantities are in sub-units: whole units times zirvahed plus tedad_joz. For
                 // example, 3 units with zirvahed 12 and 5 loose gives 41. A missing tbl_tafsil_end
                 // row makes zirvahed null, and Sum skips that line.
-                decimal? val = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? vorodi = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
                 decimal? khoroji = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? tedad_mandeh = val - khoroji;
+                decimal? tedad_mandeh = vorodi - khoroji;
                 // The rate comes only from lines of type 1, 3 or 22. On any other line it is null,
                 // so the value below is null.
                 decimal? nerkh = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
-                decimal? x = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
+                decimal? vorodi_2 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK <= 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
                 decimal? khoroji_2 = res.Where(n => n.noe_faktor_FK > 0m && n.noe_faktor_FK > 19m).Select(m => m.tedad_kala * m.zirvahed + m.tedad_joz).Sum();
-                decimal? tedad_mandeh_2 = x - khoroji_2;
+                decimal? tedad_mandeh_2 = vorodi_2 - khoroji_2;
                 decimal? nerkh_2 = res.Where(n => n.noe_faktor_FK == 1m || n.noe_faktor_FK == 3m || n.noe_faktor_FK == 22m).Select(n => n.nerkh).FirstOrDefault<decimal?>();
                 decimal? mab_mot = tedad_mandeh_2 * nerkh_2;
                 decimal? mabaghtar;
                 // A null value becomes 0, so the line is dropped by the mandeh > 0 filter below.
                 if (mab_mot == null)
                 {
-                    mabaghtar = new decimal?(0m);
+                    mabaghtar = 0m;
                 }
                 else
                 {
@@ -123,10 +118,9 @@ namespace Classic.form
             foreach (var hn in list)
             {
                 decimal? tedad = hn.tedad;
-                decimal num19 = 0m;
                 // Items with zero quantity get no series. Each remaining item is its own one-point
                 // series.
-                if (tedad != num19)
+                if (tedad != 0m)
                 {
                     Series series = frm_chart.chart1.Series.Add(Convert.ToString(hn.cod_kala) + " " + hn.name_kala);
                     series.Points.Add(new double[] { Convert.ToDouble((object)hn.tedad) });
