@@ -59,171 +59,143 @@ namespace Classic.form
 				{
 					case BaskoolType.Valizadeh:
 					{
-						var obj = new BaskoolData_Type01();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Type01().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.PA3000:
 					{
-						var obj = new BaskoolData_PA3000();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_PA3000().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.DG1800:
 					{
-						var obj = new BaskoolData_DG1800();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_DG1800().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tesla8000:
 					{
-						var obj = new BaskoolData_Tesla8000();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Tesla8000().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tesla8000N1:
 					{
-						var obj = new BaskoolData_Tesla8000N1();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Tesla8000N1().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.DAP150:
 					{
-						var obj = new BaskoolData_DAP150();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_DAP150().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.cardinal:
 					{
-						var obj = new BaskoolData_cardinal();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_cardinal().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.OmegaDwi700:
 					{
-						var obj = new BaskoolData_OmegaDwi700();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_OmegaDwi700().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.OmegaDwi3002:
 					{
-						var obj = new BaskoolData_OmegaDwi3002();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_OmegaDwi3002().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.OmegaDwi3002_1:
 					{
-						var obj = new BaskoolData_OmegaDwi3002_1();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_OmegaDwi3002_1().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.HB8210:
 					{
-						var obj = new BaskoolData_HB8210();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_HB8210().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tesla8000N:
 					{
-						var obj = new BaskoolData_Tesla8000N();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Tesla8000N().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Gama07:
 					{
-						var obj = new BaskoolData_Gama07();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Gama07().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.micron:
 					{
-						var obj = new BaskoolData_micron();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_micron().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Gama07P:
 					{
-						var obj = new BaskoolData_Gama07P();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Gama07P().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Gama07Plus:
 					{
-						var obj = new BaskoolData_Gama07plus();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Gama07plus().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Gama07Plus2:
 					{
-						var obj = new BaskoolData_Gama07Plus2();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Gama07Plus2().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tec1500A:
 					{
-						var obj = new BaskoolData_Tec1500A();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Tec1500A().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tec1500A2:
 					{
-						var obj = new BaskoolData_Tec1500A2();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Tec1500A2().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Tec1500A3:
 					{
-						var obj = new BaskoolData_Tec1500A3();
-						ReadWeight = obj.GetWeight(binaryBytes);
+						ReadWeight = new BaskoolData_Tec1500A3().GetWeight(binaryBytes);
 						break;
 					}
 					case BaskoolType.acom:
 					{
-						var obj = new BaskoolData_acom();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_acom().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.acom1:
 					{
-						var obj = new BaskoolData_acom1();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_acom1().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.PU800:
 					{
-						var obj = new BaskoolData_PU800();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_PU800().GetWeight(CoolString);
 						break;
 					}
 
 					case BaskoolType.pu800plus:
 					{
-						var obj = new BaskoolData_PU800PLUS();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_PU800PLUS().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.Deghat:
 					{
-						var obj = new BaskoolData_Deghat();
-						ReadWeight = obj.GetWeight(CoolString);
+						ReadWeight = new BaskoolData_Deghat().GetWeight(CoolString);
 						break;
 					}
 					case BaskoolType.PU605:
 					{
-						var obj = new BaskoolData_PU605();
-						ReadWeight = obj.GetWeight(binaryBytes);
+						ReadWeight = new BaskoolData_PU605().GetWeight(binaryBytes);
 						break;
 					}
 					case BaskoolType.pandpx9800:
 					{
-						var obj = new BaskoolData_pandpx9800();
-						ReadWeight = obj.GetWeight(binaryBytes);
+						ReadWeight = new BaskoolData_pandpx9800().GetWeight(binaryBytes);
 						break;
 					}
 					case BaskoolType.Pand9800:
 					{
-						var obj = new BaskoolData_Pand9800();
-						ReadWeight = obj.GetWeight(binaryBytes);
+						ReadWeight = new BaskoolData_Pand9800().GetWeight(binaryBytes);
 						break;
 					}
 				}
