@@ -38,17 +38,17 @@ namespace Classic.form
         /// </summary>
         private void insert_to_tbl_Net()
         {
-            net_number_holder obj = new net_number_holder();
+            net_number_holder factor_net = new net_number_holder();
             if (!net_contrl) return;
             // An empty number box is stored as 0.
-            obj.shomare_factor = txt_sh_factor.Text != string.Empty ? Convert.ToDecimal(txt_sh_factor.Text) : 0;
+            factor_net.shomare_factor = txt_sh_factor.Text != string.Empty ? Convert.ToDecimal(txt_sh_factor.Text) : 0;
 
             // This machine's existing reservation for the same type and number is replaced, so one
             // machine keeps at most one row per number.
             tbl_net net = db.tbl_net.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
             && n.noe_factor_FK == noe_faktor
             && n.mashin == Environment.MachineName
-            && n.sh_factor == obj.shomare_factor);
+            && n.sh_factor == factor_net.shomare_factor);
 
             if (net != null)
             {
@@ -61,7 +61,7 @@ namespace Classic.form
                 mashin = Environment.MachineName,
                 karbar = Class_pelvevio.name_karbar() != string.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
 
-                sh_factor = obj.shomare_factor,
+                sh_factor = factor_net.shomare_factor,
                 noe_factor_FK = noe_faktor,
                 id_yekta_tbl_factor = fid
             };
@@ -154,7 +154,7 @@ namespace Classic.form
         /// </summary>
         public decimal return_fid()
         {
-            factor_key obj = new factor_key();
+            factor_key kelid_factor = new factor_key();
             // After an edit is started from the copy form, the header and number are reset once
             // and the shared flags are cleared so the next call does not apply them again.
             if (is_edit && movaghat == false)
@@ -173,7 +173,7 @@ namespace Classic.form
                 }
             }
             name_factor_public = gp_header.Text;
-            obj._name = gp_header.Text;
+            kelid_factor._name = gp_header.Text;
             factor_name = gp_header.Text;
             // Edit mode follows the header text, so the flag set above from the earlier state is
             // replaced here.
@@ -185,22 +185,22 @@ namespace Classic.form
             // The header text is reduced to the setting name that identifies the invoice type; the
             // order of checks matters because "اصلاح فاکتور" also matches "اصلاح پیش فاکتور فروش",
             // so that header loses its prefix in the first branch.
-            if (obj._name.Contains("اصلاح فاکتور")) obj._name = obj._name.Replace("اصلاح فاکتور", "");
-            else if (obj._name.Contains("ثبت فاکتور ")) obj._name = obj._name.Replace("ثبت فاکتور ", "");
-            else if (obj._name.Contains("ثبت گزارش تولید")) obj._name = obj._name.Replace("ثبت", "");
-            else if (obj._name.Contains("ثبت حواله انبار")) obj._name = obj._name.Replace("ثبت", "");
-            else if (obj._name.Contains("ثبت پیش فاکتور فروش")) obj._name = "پیش فاکتور";
-            else if (obj._name.Contains("اصلاح پیش فاکتور فروش")) obj._name = "پیش فاکتور";
-            else if (obj._name.Contains("فروش باسکول")) obj._name = "فروش باسکول";
-            else if (obj._name.Contains("فروش توزینی")) obj._name = "فروش توزینی";
-            else if (obj._name.Contains("اصلاح ورودی انتقالی")) obj._name = "ورودی انتقالی";
-            else if (obj._name.Contains("اصلاح خروجی انتقالی")) obj._name = "خروجی انتقالی";
+            if (kelid_factor._name.Contains("اصلاح فاکتور")) kelid_factor._name = kelid_factor._name.Replace("اصلاح فاکتور", "");
+            else if (kelid_factor._name.Contains("ثبت فاکتور ")) kelid_factor._name = kelid_factor._name.Replace("ثبت فاکتور ", "");
+            else if (kelid_factor._name.Contains("ثبت گزارش تولید")) kelid_factor._name = kelid_factor._name.Replace("ثبت", "");
+            else if (kelid_factor._name.Contains("ثبت حواله انبار")) kelid_factor._name = kelid_factor._name.Replace("ثبت", "");
+            else if (kelid_factor._name.Contains("ثبت پیش فاکتور فروش")) kelid_factor._name = "پیش فاکتور";
+            else if (kelid_factor._name.Contains("اصلاح پیش فاکتور فروش")) kelid_factor._name = "پیش فاکتور";
+            else if (kelid_factor._name.Contains("فروش باسکول")) kelid_factor._name = "فروش باسکول";
+            else if (kelid_factor._name.Contains("فروش توزینی")) kelid_factor._name = "فروش توزینی";
+            else if (kelid_factor._name.Contains("اصلاح ورودی انتقالی")) kelid_factor._name = "ورودی انتقالی";
+            else if (kelid_factor._name.Contains("اصلاح خروجی انتقالی")) kelid_factor._name = "خروجی انتقالی";
             // The space left where a prefix was cut out is trimmed, as CurrentIdEqualByDataBaseId does.
-            obj._name = obj._name.Trim();
+            kelid_factor._name = kelid_factor._name.Trim();
 
 
             var idNoe_factor = (from n in lst_tbl_setting
-                                where n.name_vorodi_or_khoroji == obj._name
+                                where n.name_vorodi_or_khoroji == kelid_factor._name
                                 select n.noe_faktor).FirstOrDefault();
 
             // If no setting matches, noe_faktor keeps its previous value and the rest of the
@@ -213,17 +213,17 @@ namespace Classic.form
             {
                 Class_pelvevio.msg_mirilor_info(" نوع فاکتور را سیستم تشخیص نداد  فاکتور را حذف کنید و دوباره آن را ثبت کنید ");
             }
-            obj.sh = default(decimal);
-            obj.sh = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : 0;
+            kelid_factor.sh = default(decimal);
+            kelid_factor.sh = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : 0;
 
             // A new invoice with no number gets only a fresh id and no reservation row.
-            if (obj.sh == 0 && is_edit == false)
+            if (kelid_factor.sh == 0 && is_edit == false)
             {
                 Class_pelvevio.msg_mirilor_info("لطفا شماره فاکتور را چک کنید");
                 fid = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor();
                 return fid;
             }
-            tbl_factor named_faktor = db.tbl_factor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_faktor && n.sh_factor == obj.sh);
+            tbl_factor named_faktor = db.tbl_factor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.noe_faktor_FK == noe_faktor && n.sh_factor == kelid_factor.sh);
             if (named_faktor != null)
             {
                 movaghat = named_faktor.factor_movaghat;
@@ -235,7 +235,7 @@ namespace Classic.form
             // one from the invoice table.
             if (is_edit || movaghat) //اگر فاکتور ادیت شود به دیتابیس اضافه نشعد 
             {
-                var find_fid_old = db.tbl_factor.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.noe_faktor_FK == noe_faktor).FirstOrDefault(a => a.sh_factor == obj.sh);
+                var find_fid_old = db.tbl_factor.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.noe_faktor_FK == noe_faktor).FirstOrDefault(a => a.sh_factor == kelid_factor.sh);
                 if (find_fid_old != null)
                 {
                     _desFactor = Recover_old_Desfactor();
@@ -259,7 +259,7 @@ namespace Classic.form
                                 karbar = frm_login.alert_selected_name_karbar,
                                 mashin = Environment.MachineName,
 
-                                sh_factor = obj.sh,
+                                sh_factor = kelid_factor.sh,
                                 noe_factor_FK = noe_faktor
                             };
                             db.tbl_net.Add(tbl_N);
@@ -273,7 +273,7 @@ namespace Classic.form
                 txt_sh_factor.SelectAll();
                 // When the number being edited is not found, the method falls through to the
                 // new-invoice path below and takes a fresh id and reservation.
-                Class_pelvevio.rad_alert($"شماره {obj.sh} وجود ندارد از نوع فاکتور {obj._name}");
+                Class_pelvevio.rad_alert($"شماره {kelid_factor.sh} وجود ندارد از نوع فاکتور {kelid_factor._name}");
                 fid = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor();
             }
             else
@@ -291,7 +291,7 @@ namespace Classic.form
                 tbl_net net_s = db.tbl_net.Where(n =>
                          n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                          && n.noe_factor_FK == noe_faktor
-                         && n.sh_factor == obj.sh
+                         && n.sh_factor == kelid_factor.sh
                          && n.mashin == Environment.MachineName
                          ).FirstOrDefault();
                 if (net_s != null)
@@ -306,11 +306,11 @@ namespace Classic.form
                 // gives 17.
                 while (db.tbl_factor.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                 && n.noe_faktor_FK == noe_faktor
-                && n.sh_factor == obj.sh) || db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
+                && n.sh_factor == kelid_factor.sh) || db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                 && n.noe_factor_FK == noe_faktor
-                && n.sh_factor == obj.sh))
+                && n.sh_factor == kelid_factor.sh))
                 {
-                    obj.sh = obj.sh + 1;
+                    kelid_factor.sh = kelid_factor.sh + 1;
                 }
 
                 tbl_net tbl_N = new tbl_net()
@@ -320,12 +320,12 @@ namespace Classic.form
                     karbar = frm_login.alert_selected_name_karbar,
                     mashin = Environment.MachineName,
 
-                    sh_factor = obj.sh,
+                    sh_factor = kelid_factor.sh,
                     noe_factor_FK = noe_faktor
                 };
                 // The number actually reserved can differ from the one typed, so the box is
                 // updated to show the reserved value.
-                txt_sh_factor.Text = obj.sh.ToString();
+                txt_sh_factor.Text = kelid_factor.sh.ToString();
                 db.tbl_net.Add(tbl_N);
                 db.SaveChanges();
             }
