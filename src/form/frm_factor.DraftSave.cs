@@ -286,17 +286,17 @@ namespace Classic.form
                         .Where(a => a.sh_factor == sh).FirstOrDefault();
                     if (SHenew != null)
                     {
-                        var fid2 = SHenew.id_tbl_factor;
+                        var fid_old = SHenew.id_tbl_factor;
                         // The voucher number is read before the rows that hold it are deleted, so
                         // the new ledger entries can reuse it.
-                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == fid2)
+                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == fid_old)
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                             .Select(a => a.sh_sanad).FirstOrDefault();
                         db.tbl_factor.Remove(SHenew);
                         db.SaveChanges();
                         var factor_item_delete = db.tbl_factor_item
                           .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                          .Where(a => a.id_tbl_factor_FK == fid2)
+                          .Where(a => a.id_tbl_factor_FK == fid_old)
                           .ToList();
 
                         foreach (var item in factor_item_delete)
@@ -306,7 +306,7 @@ namespace Classic.form
                         }
                         var hesab_delete = db.tbl_hesab
                        .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                       .Where(a => a.id_tbl_factor_Fk == fid2)
+                       .Where(a => a.id_tbl_factor_Fk == fid_old)
                        .ToList();
 
                         foreach (var item in hesab_delete)
@@ -315,7 +315,7 @@ namespace Classic.form
                             db.SaveChanges();
                         }
 
-                        fid2 = default(decimal);
+                        fid_old = default(decimal);
                     }
 
                     //so we insert our new factor
@@ -432,7 +432,7 @@ namespace Classic.form
                                             }
                                         }
                                     }
-                                    var d5 = new tbl_factor_item
+                                    var factor_item = new tbl_factor_item
                                     {
                                         id_tbl_faktor_item = kk,
                                         id_tbl_tafsili_Fk = decimal.Parse(ss.ToString()),
@@ -452,24 +452,24 @@ namespace Classic.form
                                         // With the stock check on, types of 21 and above are saved
                                         // only if the remaining stock covers the whole quantity.
                                         // For example, with 10 in stock and a line of tedad 8 plus
-                                        // tedad_joz 3, f3 is -1, so the header is removed and the
-                                        // save stops.
+                                        // tedad_joz 3, mandeh_baghi is -1, so the header is removed and
+                                        // the save stops.
                                         if (noe_faktor >= 21)
                                         {
-                                            decimal g3 = Class_pelvevio.mandeh_tedadi_kala((decimal)d5.id_tbl_tafsili_Fk);
+                                            decimal mandeh_kala = Class_pelvevio.mandeh_tedadi_kala((decimal)factor_item.id_tbl_tafsili_Fk);
                                             // tedad and tedad_joz are added as they stand, with no
                                             // unit conversion, before they are compared with the
                                             // stock balance.
-                                            var e3 = d5.tedad + d5.tedad_joz;
-                                            var f3 = g3 - e3;
-                                            if (f3 >= 0)
+                                            var tedad_satr = factor_item.tedad + factor_item.tedad_joz;
+                                            var mandeh_baghi = mandeh_kala - tedad_satr;
+                                            if (mandeh_baghi >= 0)
                                             {
-                                                db.tbl_factor_item.Add(d5);
+                                                db.tbl_factor_item.Add(factor_item);
                                                 db.SaveChanges();
                                             }
                                             else
                                             {
-                                                var lbl = Class_pelvevio.name_by_id_in_tbl_tafsili((decimal)d5.id_tbl_tafsili_Fk).ToString();
+                                                var lbl = Class_pelvevio.name_by_id_in_tbl_tafsili((decimal)factor_item.id_tbl_tafsili_Fk).ToString();
                                                 Class_pelvevio.msg_mirilor_info($"کالای  {lbl}مانده بالای صفر ندارد");
                                                 db.tbl_factor.Remove(obj);
                                                 db.SaveChanges();
@@ -479,7 +479,7 @@ namespace Classic.form
                                         }
                                         if (noe_faktor > 0 && noe_faktor <= 20)
                                         {
-                                            db.tbl_factor_item.Add(d5);
+                                            db.tbl_factor_item.Add(factor_item);
                                             db.SaveChanges();
                                         }
                                         // With the stock check on, the rest of the loop body is
@@ -492,21 +492,21 @@ namespace Classic.form
                                     // just below, which then moves on to the next row.
                                     if (noe_faktor <= 0 || noe_faktor > 20)
                                     {
-                                        db.tbl_factor_item.Add(d5);
+                                        db.tbl_factor_item.Add(factor_item);
                                         db.SaveChanges();
                                     }
                                     if (!contorl_anbar)
                                     {
                                         if (noe_faktor > 0 && noe_faktor <= 20)
                                         {
-                                            db.tbl_factor_item.Add(d5);
+                                            db.tbl_factor_item.Add(factor_item);
                                             db.SaveChanges();
                                             continue;
                                         }
                                     }
                                     if (noe_faktor > 0 && noe_faktor <= 20)
                                     {
-                                        db.tbl_factor_item.Add(d5);
+                                        db.tbl_factor_item.Add(factor_item);
                                         db.SaveChanges();
                                     }
 
