@@ -94,11 +94,11 @@ namespace Classic.form
                         == DialogResult.Yes)
                     {
 
-                        List<tbl_login> b1 = db.tbl_login.Where(n => n.username == nam).ToList();
-                        if (b1.Count > 0)
+                        List<tbl_login> lst_login = db.tbl_login.Where(n => n.username == nam).ToList();
+                        if (lst_login.Count > 0)
                         {
 
-                            foreach (tbl_login item in b1)
+                            foreach (tbl_login item in lst_login)
                             {
                                 db.tbl_login.Remove(item);
                                 db.SaveChanges();
