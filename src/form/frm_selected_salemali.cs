@@ -97,8 +97,7 @@ namespace Classic.form
                 return;
             }
 
-            string text = "سال های انتخابی قبل هم بر مبنای سال " + frm_login.name_tbl_sale_mali + " بازه وارد شده محاسبه شود";
-            chk_.Text = text;
+            chk_.Text = "سال های انتخابی قبل هم بر مبنای سال " + frm_login.name_tbl_sale_mali + " بازه وارد شده محاسبه شود";
 
             if (_bus.RebbitIsExistByOnline().Result == false)
             {
@@ -270,11 +269,11 @@ namespace Classic.form
                 // The box is numeric-only in the designer, so Parse expects digits here.
                 sarfaslId = decimal.Parse(txt_noe_factor.Text);
 
-                var d1 = Class_pelvevio.select_tbl_setting(sarfaslId);
-                if (d1.Any())
+                var lst_setting = Class_pelvevio.select_tbl_setting(sarfaslId);
+                if (lst_setting.Any())
                 {
                     // SingleOrDefault throws if more than one setting row matches this id.
-                    lbl.Text = d1.SingleOrDefault().name_vorodi_or_khoroji;
+                    lbl.Text = lst_setting.SingleOrDefault().name_vorodi_or_khoroji;
                     _btn_select.Focus();
                 }
                 else
