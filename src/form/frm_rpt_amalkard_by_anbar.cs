@@ -404,8 +404,7 @@ namespace Classic.form
             // ShowDynamicPrint is loaded by name without this check.
             if (Classic.form.PrintDynamics.DesginForm.ShowDynamicPrint.CurrentDynamicPrint == string.Empty)//اگر چاپ سفارشی برای اینفرم نداشته باشم
             {
-                string link_ = "";
-                link_ = "rpt_amalkard_anbar.mrt";
+                string link_ = "rpt_amalkard_anbar.mrt";
                 if (!Class_pelvevio.any_print(link_))
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا نام گزارش زیر را به پشتیبانی اعلام نمائید وفایل مربوطه را پس از دانلود " +
@@ -414,9 +413,7 @@ namespace Classic.form
 
                     if (BehComponents.MessageBoxFarsi.Show("در صورت وصل بودن به اینترنت فایل مربوطه دانلود شود ؟ \nآیا اطمینان به انجام این کار را دارید ؟", "هشدار", BehComponents.MessageBoxFarsiButtons.YesNo) == DialogResult.Yes)
                     {
-                        string d1 = "";
-                        d1 = "https://files.example/reports/rpt_amalkard_anbar.mrt";
-                        class_report.link_rpt_in_copy_in_report_folder(link_, d1);
+                        class_report.link_rpt_in_copy_in_report_folder(link_, "https://files.example/reports/rpt_amalkard_anbar.mrt");
                     }
                     // Returns whether or not the download was accepted, so the user has to press
                     // print again once the file is in the Report folder.
