@@ -154,10 +154,10 @@ namespace Classic.form
                 {
                     // The Shamsi date's slashes become dashes so it can go in a file name. The
                     // three parts are then written in reverse order.
-                    var str1 = DateTime.Now.ToShamsi().Replace("/", "-");
-                    var split = str1.Split('-');
-                    str1 = split[2] + "-" + split[1] + "-" + split[0];
-                    PdfFullFileName = "فاکتور " + name_vorodi + " به تاریخ " + str1 + ".pdf ";
+                    var tarikh = DateTime.Now.ToShamsi().Replace("/", "-");
+                    var split = tarikh.Split('-');
+                    tarikh = split[2] + "-" + split[1] + "-" + split[0];
+                    PdfFullFileName = "فاکتور " + name_vorodi + " به تاریخ " + tarikh + ".pdf ";
 
                     // directory now holds the full file path, and GetDirectoryName strips the file
                     // name back off to get the folder to create.
@@ -497,7 +497,7 @@ namespace Classic.form
                                 : Factor.des_movaghat;
                             // A missing discount total is sent as an empty string, not 0, so the
                             // layout receives text in that case.
-                            report["_sum_takhfifat"] = Factor.takhfifat != null ? (object)Factor.takhfifat.Value : "";
+                            report["_sum_takhfifat"] = Factor.takhfifat != null ? Factor.takhfifat.Value : "";
                             report["_hazineh"] = Factor.haml_kala ?? 0;
                             report["_karmozd"] = Factor.karmozd ?? 0;
                             report["_maliyat"] = Factor.maliyat ?? 0;
