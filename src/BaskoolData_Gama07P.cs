@@ -29,11 +29,11 @@ namespace Classic
                     if (n2 >= 0 && n2 == n + 9)
                     {
                         Str = Str.Substring(n + 1, 6);
-                        string str2 = "";
+                        string makoos = "";
                         for (int i = Str.Length - 1; i >= 0; i--)
-                            str2 += Str[i].ToString();
+                            makoos += Str[i].ToString();
 
-                        Str = str2;
+                        Str = makoos;
                         Weight = System.Convert.ToDecimal(Str);
                     }
                 }
