@@ -31,13 +31,13 @@ namespace Classic
                     {
                         Str = Str.Substring(n + 1, 6);
                         Str = Str.Replace(' ', '0');
-                        string str2 = "";
+                        string makoos = "";
                         // Reverses the text. For example, " 21.5 " becomes "05.120" after the
                         // space replacement and reversal.
                         for (int i = Str.Length - 1; i >= 0; i--)
-                            str2 += Str[i].ToString();
+                            makoos += Str[i].ToString();
 
-                        Str = str2;
+                        Str = makoos;
                         try
                         {
                             Weight = Convert.ToDecimal(Str);
