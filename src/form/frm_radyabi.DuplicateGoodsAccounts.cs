@@ -36,7 +36,7 @@ namespace Classic.form
                      select new { n.id_tbl_tafsil }).ToList();
                 // Loaded before any deletion, so it still holds rows that the loop below removes;
                 // the state check further down accounts for that.
-                var list123 =
+                var lst_tafsil_end =
                     (from n in db.tbl_tafsil_end
                      where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                      select n).ToList();
@@ -55,17 +55,17 @@ namespace Classic.form
                 {
                     if (deleted.id_tbl_tafsil_FK >= az_cod_anbar && deleted.id_tbl_tafsil_FK <= ta_cod_anbar)
                     {
-                        var query12 =
+                        var id_satrha_cod =
                             from d in db.tbl_tafsil_end
                             where d.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                             where d.id_tbl_tafsil_FK == deleted.id_tbl_tafsil_FK
                             select d.id;
-                        if (query12.ToList().Count > 1)
+                        if (id_satrha_cod.ToList().Count > 1)
                         {
                             WaitingDialog.ShowDialog("در حالت بهینه سازی و اصلاح سرفصل " + deleted.id_tbl_tafsil_FK.ToString());
                             // The first row with this code in the current year is kept and only
                             // the extras are removed.
-                            foreach (var cod_del in query12.ToList().Skip(1))
+                            foreach (var cod_del in id_satrha_cod.ToList().Skip(1))
                             {
                                 var em = db.tbl_tafsil_end.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == cod_del);
                                 if (em != null)
@@ -106,7 +106,7 @@ namespace Classic.form
                 c_cls.Abort();
                 Class_pelvevio.msg_mirilor_info("تعداد سرفصل های درست شده انبار : " + row);
                 //حالت سرفصل های اشتباه
-                foreach (var end in list123)
+                foreach (var end in lst_tafsil_end)
                 {
                     var result = list_kala.FirstOrDefault(n => n.id_tbl_tafsil == end.id_tbl_tafsil_FK);
                     // Rows already deleted and saved earlier in this method are detached by Entity
