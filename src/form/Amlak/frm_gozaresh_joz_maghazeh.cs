@@ -72,34 +72,34 @@ namespace Classic.form.Amlak
 
             #region
 
-            noe_moameleh = (cmb_m_noe_moameleh as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_noe_moameleh as ComboBoxEx).Text : "";
-            pakhor = (cmb_m_pakhor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_pakhor as ComboBoxEx).Text : "";
-            vaziat_sanad = (cmb_m_vaziat_sanad as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_vaziat_sanad as ComboBoxEx).Text : "";
-            jahate_joghrafiaei = (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_jahat_joghrafiaei as ComboBoxEx).Text : "";
-            mogheiate_makani = (cmb_m_mogheiate_makani as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_mogheiate_makani as ComboBoxEx).Text : "";
-            dekor_vitrin = (cmb_m_dekor as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_dekor as ComboBoxEx).Text : "";
+            noe_moameleh = cmb_m_noe_moameleh.Text != "مهم نیست" ? cmb_m_noe_moameleh.Text : "";
+            pakhor = cmb_m_pakhor.Text != "مهم نیست" ? cmb_m_pakhor.Text : "";
+            vaziat_sanad = cmb_m_vaziat_sanad.Text != "مهم نیست" ? cmb_m_vaziat_sanad.Text : "";
+            jahate_joghrafiaei = cmb_m_jahat_joghrafiaei.Text != "مهم نیست" ? cmb_m_jahat_joghrafiaei.Text : "";
+            mogheiate_makani = cmb_m_mogheiate_makani.Text != "مهم نیست" ? cmb_m_mogheiate_makani.Text : "";
+            dekor_vitrin = cmb_m_dekor.Text != "مهم نیست" ? cmb_m_dekor.Text : "";
 
-            divarpush = (cmb_m_divarpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_divarpush as ComboBoxEx).Text : "";
-            kafpush = (cmb_m_kafpush as ComboBoxEx).Text != "مهم نیست" ? (cmb_m_kafpush as ComboBoxEx).Text : "";
+            divarpush = cmb_m_divarpush.Text != "مهم نیست" ? cmb_m_divarpush.Text : "";
+            kafpush = cmb_m_kafpush.Text != "مهم نیست" ? cmb_m_kafpush.Text : "";
 
-            sharh = (txt_m_des as TextBoxtest.TxtProNet).Text;
+            sharh = txt_m_des.Text;
 
-            address_maghazeh = (txt_m_adrese_maghazeh as TextBoxtest.TxtProNet).Text;
-
-
-            string name_karbar = (txt_cod_karbar as TxtProNet).Text;
-
-            string sabegheh_kasbi = (txt_m_sabegheh_kasbi as TxtProNet).Text;
-            string masahateh_balkon = (txt_m_masahate_balkon as TxtProNet).Text;
-
-            string tool_etrefa = (txt_m_tul_ertefa as TxtProNet).Text;
-            string arz_dahane = (txt_m_arz_dahaneh as TxtProNet).Text;
-            string arz_gozar = (txt_m_arz_gozar as TxtProNet).Text;
-            string metrazh_maghazeh = (txt_m_metrazh as TxtProNet).Text;
+            address_maghazeh = txt_m_adrese_maghazeh.Text;
 
 
-            string masahate_zirzamin = (txt_m_masahat_zirzamin as TxtProNet).Text;
-            string tedad_khat_tel = (txt_m_tedad_khat_tel as TxtProNet).Text;
+            string name_karbar = txt_cod_karbar.Text;
+
+            string sabegheh_kasbi = txt_m_sabegheh_kasbi.Text;
+            string masahateh_balkon = txt_m_masahate_balkon.Text;
+
+            string tool_etrefa = txt_m_tul_ertefa.Text;
+            string arz_dahane = txt_m_arz_dahaneh.Text;
+            string arz_gozar = txt_m_arz_gozar.Text;
+            string metrazh_maghazeh = txt_m_metrazh.Text;
+
+
+            string masahate_zirzamin = txt_m_masahat_zirzamin.Text;
+            string tedad_khat_tel = txt_m_tedad_khat_tel.Text;
             decimal zirbana = 0;
             decimal az_mab_ejareh = 0;
             decimal ta_mab_ejareh = 0;
@@ -110,16 +110,16 @@ namespace Classic.form.Amlak
 
             // Blank or whitespace-only text becomes 0, and 0 turns the matching filter off. Text
             // that is not a decimal in the current culture becomes 0 too.
-            zirbana = !string.IsNullOrEmpty((txt_m_zirbana as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_zirbana as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_zirbana as TxtProNet).Text) : 0;
+            zirbana = !string.IsNullOrEmpty(txt_m_zirbana.Text) && !string.IsNullOrWhiteSpace(txt_m_zirbana.Text) ? Class_pelvevio.to_decimal(txt_m_zirbana.Text) : 0;
 
-            az_mab_ejareh = !string.IsNullOrEmpty((txt_m_az_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_ejareh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_ejareh as TxtProNet).Text) : 0;
-            ta_mab_ejareh = !string.IsNullOrEmpty((txt_m_ta_mab_ejareh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_ejareh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_ejareh as TxtProNet).Text) : 0;
-            az_mab_rahn = !string.IsNullOrEmpty((txt_m_az_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_rahn as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_rahn as TxtProNet).Text) : 0;
-            ta_mab_rahn = !string.IsNullOrEmpty((txt_m_ta_mab_rahn as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_rahn as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_rahn as TxtProNet).Text) : 0;
-            az_mab_kol = !string.IsNullOrEmpty((txt_m_az_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_az_mab_forosh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_az_mab_forosh as TxtProNet).Text) : 0;
-            ta_mab_kol = !string.IsNullOrEmpty((txt_m_ta_mab_forosh as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_m_ta_mab_forosh as TxtProNet).Text) ? Class_pelvevio.to_decimal((txt_m_ta_mab_forosh as TxtProNet).Text) : 0;
+            az_mab_ejareh = !string.IsNullOrEmpty(txt_m_az_mab_ejareh.Text) && !string.IsNullOrWhiteSpace(txt_m_az_mab_ejareh.Text) ? Class_pelvevio.to_decimal(txt_m_az_mab_ejareh.Text) : 0;
+            ta_mab_ejareh = !string.IsNullOrEmpty(txt_m_ta_mab_ejareh.Text) && !string.IsNullOrWhiteSpace(txt_m_ta_mab_ejareh.Text) ? Class_pelvevio.to_decimal(txt_m_ta_mab_ejareh.Text) : 0;
+            az_mab_rahn = !string.IsNullOrEmpty(txt_m_az_mab_rahn.Text) && !string.IsNullOrWhiteSpace(txt_m_az_mab_rahn.Text) ? Class_pelvevio.to_decimal(txt_m_az_mab_rahn.Text) : 0;
+            ta_mab_rahn = !string.IsNullOrEmpty(txt_m_ta_mab_rahn.Text) && !string.IsNullOrWhiteSpace(txt_m_ta_mab_rahn.Text) ? Class_pelvevio.to_decimal(txt_m_ta_mab_rahn.Text) : 0;
+            az_mab_kol = !string.IsNullOrEmpty(txt_m_az_mab_forosh.Text) && !string.IsNullOrWhiteSpace(txt_m_az_mab_forosh.Text) ? Class_pelvevio.to_decimal(txt_m_az_mab_forosh.Text) : 0;
+            ta_mab_kol = !string.IsNullOrEmpty(txt_m_ta_mab_forosh.Text) && !string.IsNullOrWhiteSpace(txt_m_ta_mab_forosh.Text) ? Class_pelvevio.to_decimal(txt_m_ta_mab_forosh.Text) : 0;
 
-            name_karbar = (txt_cod_karbar as TxtProNet).Text;
+            name_karbar = txt_cod_karbar.Text;
 
             #endregion
 
@@ -187,9 +187,9 @@ namespace Classic.form.Amlak
                     lst = lst.Where(n => n._close == chk_m_close.Checked).ToList();
                 }
 
-                if (!string.IsNullOrEmpty((txt_cod_karbar as TxtProNet).Text) && !string.IsNullOrWhiteSpace((txt_cod_karbar as TxtProNet).Text))
+                if (!string.IsNullOrEmpty(txt_cod_karbar.Text) && !string.IsNullOrWhiteSpace(txt_cod_karbar.Text))
                 {
-                    lst = lst.Where(n => n.cod_karbar == (txt_cod_karbar as TxtProNet).Text).ToList();
+                    lst = lst.Where(n => n.cod_karbar == txt_cod_karbar.Text).ToList();
                 }
 
                 // Combo and text filters are exact, whole-string, case-sensitive matches, and an
