@@ -46,7 +46,7 @@ namespace Classic.form.Amlak
                         id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                         mashin = Environment.MachineName,
                         karbar = Class_pelvevio.name_karbar() != String.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
-                        sh_sanad = (decimal?)sh_file_z,
+                        sh_sanad = sh_file_z,
                     };
                     db.tbl_net.Add(save);
                     db.SaveChanges();
@@ -63,7 +63,7 @@ namespace Classic.form.Amlak
                         while (true)
                         {
                             sh_file_z++;
-                            if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == (decimal?)sh_file_z)) { continue; }
+                            if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z)) { continue; }
                             break;
                         }
                         // Loading below continues with this advanced number. No tbl_net row is
@@ -77,7 +77,7 @@ namespace Classic.form.Amlak
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                             mashin = Environment.MachineName,
                             karbar = Class_pelvevio.name_karbar() != String.Empty ? Class_pelvevio.name_karbar() : frm_login.cod_karbar_tbl_sale_mali,
-                            sh_sanad = (decimal?)sh_file_z,
+                            sh_sanad = sh_file_z,
                         };
                         db.tbl_net.Add(save);
                         db.SaveChanges();
