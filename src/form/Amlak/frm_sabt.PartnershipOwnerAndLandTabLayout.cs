@@ -564,7 +564,7 @@ public partial class frm_sabt : Form
         this._btn_print.BackColor = Color.Transparent;
         this._btn_print.ColorTable = eButtonColor.BlueOrb;
         this._btn_print.Font = new Font("B Yekan", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this._btn_print.Image = (Image)Resources._2_Hot_Printer_icon;
+        this._btn_print.Image = Resources._2_Hot_Printer_icon;
         this._btn_print.ImagePosition = eImagePosition.Right;
         this._btn_print.ImageTextSpacing = 11;
         this._btn_print.Location = new Point(76, 588);
@@ -614,7 +614,7 @@ public partial class frm_sabt : Form
         this.buttonX5.BackColor = Color.Transparent;
         this.buttonX5.ColorTable = eButtonColor.BlueOrb;
         this.buttonX5.Font = new Font("B Yekan", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.buttonX5.Image = (Image)Resources.Apply;
+        this.buttonX5.Image = Resources.Apply;
         this.buttonX5.ImagePosition = eImagePosition.Right;
         this.buttonX5.ImageTextSpacing = 8;
         this.buttonX5.Location = new Point(420, 109);
@@ -702,7 +702,7 @@ public partial class frm_sabt : Form
         this.btn_film.BackColor = Color.Transparent;
         this.btn_film.ColorTable = eButtonColor.BlueOrb;
         this.btn_film.Font = new Font("B Yekan", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.btn_film.Image = (Image)Resources.Apply;
+        this.btn_film.Image = Resources.Apply;
         this.btn_film.ImagePosition = eImagePosition.Right;
         this.btn_film.ImageTextSpacing = 8;
         this.btn_film.Location = new Point(421, 76);
@@ -719,7 +719,7 @@ public partial class frm_sabt : Form
         this.btn_ax.BackColor = Color.Transparent;
         this.btn_ax.ColorTable = eButtonColor.BlueOrb;
         this.btn_ax.Font = new Font("B Yekan", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
-        this.btn_ax.Image = (Image)Resources.Apply;
+        this.btn_ax.Image = Resources.Apply;
         this.btn_ax.ImagePosition = eImagePosition.Right;
         this.btn_ax.ImageTextSpacing = 8;
         this.btn_ax.Location = new Point(420, 26);
