@@ -160,7 +160,7 @@ namespace Classic.form.Amlak
             this._btn_add.ImageTextSpacing = 14;
             this._btn_add.Location = new Point(175, 19);
             this._btn_add.Name = "_btn_add";
-            this._btn_add.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_add.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
             this._btn_add.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.Ins);
             this._btn_add.Size = new Size(152, 27);
             this._btn_add.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -177,7 +177,7 @@ namespace Classic.form.Amlak
             this._btn_delete.ImageTextSpacing = 10;
             this._btn_delete.Location = new Point(12, 19);
             this._btn_delete.Name = "_btn_delete";
-            this._btn_delete.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this._btn_delete.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
             this._btn_delete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.Del);
             this._btn_delete.Size = new Size(147, 27);
             this._btn_delete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -193,7 +193,7 @@ namespace Classic.form.Amlak
             this.btn_k_close.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
             this.btn_k_close.Location = new Point(17, 614);
             this.btn_k_close.Name = "btn_k_close";
-            this.btn_k_close.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.EllipticalShapeDescriptor();
+            this.btn_k_close.Shape = new DevComponents.DotNetBar.EllipticalShapeDescriptor();
             this.btn_k_close.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F8);
             this.btn_k_close.Size = new Size(29, 27);
             this.btn_k_close.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -204,12 +204,12 @@ namespace Classic.form.Amlak
             this.btn_k_print.BackColor = Color.Transparent;
             this.btn_k_print.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
             this.btn_k_print.Font = new Font("B Yekan", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)178);
-            this.btn_k_print.Image = (Image)Properties.Resources._2_Hot_Printer_icon;
+            this.btn_k_print.Image = Properties.Resources._2_Hot_Printer_icon;
             this.btn_k_print.ImagePosition = DevComponents.DotNetBar.eImagePosition.Right;
             this.btn_k_print.ImageTextSpacing = 11;
             this.btn_k_print.Location = new Point(59, 614);
             this.btn_k_print.Name = "btn_k_print";
-            this.btn_k_print.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this.btn_k_print.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
             this.btn_k_print.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlP);
             this.btn_k_print.Size = new Size(100, 27);
             this.btn_k_print.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -226,7 +226,7 @@ namespace Classic.form.Amlak
             this.btn_k_delete.ImageTextSpacing = 10;
             this.btn_k_delete.Location = new Point(171, 614);
             this.btn_k_delete.Name = "btn_k_delete";
-            this.btn_k_delete.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this.btn_k_delete.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
             this.btn_k_delete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlDel);
             this.btn_k_delete.Size = new Size(146, 27);
             this.btn_k_delete.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -243,7 +243,7 @@ namespace Classic.form.Amlak
             this.btn_k_save.ImageTextSpacing = 10;
             this.btn_k_save.Location = new Point(339, 614);
             this.btn_k_save.Name = "btn_k_save";
-            this.btn_k_save.Shape = (DevComponents.DotNetBar.ShapeDescriptor)new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
+            this.btn_k_save.Shape = new DevComponents.DotNetBar.RoundRectangleShapeDescriptor(5);
             this.btn_k_save.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F2);
             this.btn_k_save.Size = new Size(149, 27);
             this.btn_k_save.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
@@ -411,12 +411,12 @@ namespace Classic.form.Amlak
             this.cmb_k_marahel_javaz_sakht.ItemHeight = 22;
             this.cmb_k_marahel_javaz_sakht.Items.AddRange(new object[]
             {
-          (object) this.comboItem279,
-          (object) this.bedun_eghdam,
-          (object) this.tasvib_naghsheh,
-          (object) this.dastur_naghsheh,
-          (object) this.sodur_javaz,
-          (object) this.sodur_fish_avarez
+          this.comboItem279,
+          this.bedun_eghdam,
+          this.tasvib_naghsheh,
+          this.dastur_naghsheh,
+          this.sodur_javaz,
+          this.sodur_fish_avarez
             });
             this.cmb_k_marahel_javaz_sakht.Location = new Point(266, 61);
             this.cmb_k_marahel_javaz_sakht.Name = "cmb_k_marahel_javaz_sakht";
@@ -571,18 +571,18 @@ namespace Classic.form.Amlak
             this.cmb_k_noe_melk.ItemHeight = 22;
             this.cmb_k_noe_melk.Items.AddRange(new object[]
             {
-          (object) this.comboItem226,
-          (object) this.bagh,
-          (object) this.baghcheh,
-          (object) this.zamin,
-          (object) this.karkhaneh,
-          (object) this.mostaghelat,
-          (object) this.pelak_yek_darya,
-          (object) this.pelak_dovom_darya,
-          (object) this.pelak_yek_jangal,
-          (object) this.pelak_dovom_jangal,
-          (object) this.shahri,
-          (object) this.rustaei
+          this.comboItem226,
+          this.bagh,
+          this.baghcheh,
+          this.zamin,
+          this.karkhaneh,
+          this.mostaghelat,
+          this.pelak_yek_darya,
+          this.pelak_dovom_darya,
+          this.pelak_yek_jangal,
+          this.pelak_dovom_jangal,
+          this.shahri,
+          this.rustaei
             });
             this.cmb_k_noe_melk.Location = new Point(531, 23);
             this.cmb_k_noe_melk.Name = "cmb_k_noe_melk";
@@ -611,10 +611,10 @@ namespace Classic.form.Amlak
             this.cmb_k_marahel_sakht.ItemHeight = 22;
             this.cmb_k_marahel_sakht.Items.AddRange(new object[]
             {
-          (object) this.comboItem242,
-          (object) this.comboItem243,
-          (object) this.comboItem244,
-          (object) this.comboItem245
+          this.comboItem242,
+          this.comboItem243,
+          this.comboItem244,
+          this.comboItem245
             });
             this.cmb_k_marahel_sakht.Location = new Point(661, 61);
             this.cmb_k_marahel_sakht.Name = "cmb_k_marahel_sakht";
