@@ -41,7 +41,7 @@ namespace Classic.form.Amlak
                 // The lookup uses z_sh_file while it still holds the number the listing was loaded
                 // with, within the current fiscal year. z_sh_file is only overwritten further
                 // down, so a number typed over in the box still finds the original record.
-                var selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file) as tbl_Amlak;
+                var selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file);
 
 
 
