@@ -28,8 +28,8 @@ namespace Classic
                            // Quantities become base units as tedad * zirvahed + tedad_joz. For
                            // example, 3 units with zirvahed 12 plus 5 partial gives 41.
                            cod_kala = fi.id_tbl_tafsili_Fk,
-                           tedad_kala = (fi.tedad == null) ? (decimal?)0 : fi.tedad,
-                           tedad_joz = (fi.tedad_joz == null) ? (decimal?)0 : fi.tedad_joz,
+                           tedad_kala = (fi.tedad == null) ? 0 : fi.tedad,
+                           tedad_joz = (fi.tedad_joz == null) ? 0 : fi.tedad_joz,
                            nerkh = (fi.nerkh == null) ? 0 : fi.nerkh,
                            noe_faktor_FK = f.noe_faktor_FK,
                            id_tbl_faktor_item = fi.id_tbl_faktor_item,
@@ -57,7 +57,7 @@ namespace Classic
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum())
                                            * res.Where(n => n.noe_faktor_FK == 1 || n.noe_faktor_FK == 3 || n.noe_faktor_FK == 22)
                                                 .Select(n => n.nerkh).FirstOrDefault() == null)
-                                           ? (decimal?)0
+                                           ? 0
                                            : (res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK <= 19)
                                                 .Select(m => (m.tedad_kala * m.zirvahed) + m.tedad_joz).Sum()
                                            - res.Where(n => n.noe_faktor_FK > 0 && n.noe_faktor_FK > 19)
