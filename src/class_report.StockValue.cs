@@ -31,9 +31,9 @@ namespace Classic
                     )
                     .Where(fi =>
                         (
-                        fi.tbl_factor.noe_faktor_FK == (decimal)(1) ||
-                        fi.tbl_factor.noe_faktor_FK == (decimal)(22) ||
-                        fi.tbl_factor.noe_faktor_FK == (decimal)(3)
+                        fi.tbl_factor.noe_faktor_FK == 1 ||
+                        fi.tbl_factor.noe_faktor_FK == 22 ||
+                        fi.tbl_factor.noe_faktor_FK == 3
                         )
                         &&
                         string.Compare(fi.tbl_factor.date_factor, ta_date) <= 0
@@ -57,7 +57,7 @@ namespace Classic
                 // otherwise only tedad is scaled by z and tedad_joz is added as is. With z=10,
                 // tedad=2 and tedad_joz=3, that gives 50 against 23.
                 var result = items.GroupBy(f => f.Value).Select(g =>
-                               (g.Key, g.Max(f => f.noe) == (decimal)22 ?
+                               (g.Key, g.Max(f => f.noe) == 22 ?
                                       g.Sum(f => (f.z) * (f.tedad + f.tedad_joz)) :
                                       g.Sum(f => f.z * f.tedad + (f.tedad_joz))
                                    )
@@ -81,7 +81,7 @@ namespace Classic
             var  all_sarfasl = db.tbl_factor_item
 
                                         .Where(a=>a.id_tbl_sale_mali_FK== Classic.form.frm_login.id_tbl_sale_mali)
-                                        .Where(a=>(a.tbl_factor.noe_faktor_FK == (decimal)(1) || a.tbl_factor.noe_faktor_FK == (decimal)(22) || a.tbl_factor.noe_faktor_FK == (decimal)(3))
+                                        .Where(a=>(a.tbl_factor.noe_faktor_FK == 1 || a.tbl_factor.noe_faktor_FK == 22 || a.tbl_factor.noe_faktor_FK == 3)
                                         && String.Compare(a.tbl_factor.date_factor, ta_date) <= 0)
                                         .Where(a=>a.id_tbl_tafsili_Fk >= az_cod)
                                         .Where(a=>a.id_tbl_tafsili_Fk <= ta_cod)
