@@ -86,7 +86,7 @@ namespace Classic
         public static decimal? return_decimal(string text)
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
-            return decimal.TryParse(text.Replace(",", "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d) ? d : (decimal?)null;
+            return decimal.TryParse(text.Replace(",", "").Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal d) ? d : null;
         }
 
         /// <summary>Rounds to the nearest multiple of 10^digits (3 rounds to thousands).</summary>
@@ -99,7 +99,7 @@ namespace Classic
         }
 
         public static decimal TruncateDecimal(decimal number) { return Math.Truncate(number); }
-        public static decimal? TruncateDecimal(decimal? number) { return number.HasValue ? Math.Truncate(number.Value) : (decimal?)null; }
+        public static decimal? TruncateDecimal(decimal? number) { return number.HasValue ? Math.Truncate(number.Value) : null; }
 
         static readonly string[] yekan = { "صفر", "یک", "دو", "سه", "چهار", "پنج", "شش", "هفت", "هشت", "نه" };
         static readonly string[] dahgan = { "", "ده", "بیست", "سی", "چهل", "پنجاه", "شصت", "هفتاد", "هشتاد", "نود" };
