@@ -9,12 +9,12 @@ namespace Classic.Result.Get
     public static class Get
     {
         /// <summary>
-        /// Searches the cached setting list. The cast lets the nullable noe_faktor be compared, and
-        /// a null value never matches.
+        /// Searches the cached setting list. The stored noe_faktor is nullable, and a null value
+        /// never matches.
         /// </summary>
         public static tbl_setting tbl_setting(decimal noe_faktor)
         {
-            return GetAll.GetAll.tbl_setting(false).FirstOrDefault(n => (decimal?)n.noe_faktor == noe_faktor);
+            return GetAll.GetAll.tbl_setting(false).FirstOrDefault(n => n.noe_faktor == noe_faktor);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace Classic.Result.Get
             using (var db = new DatabaseContext())
             {
                 return db.tbl_factor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == form.frm_login.id_tbl_sale_mali &&
-                                                         n.noe_faktor_FK == (decimal?)noe_faktor &&
-                                                         n.sh_factor == (decimal?)sh_factor);
+                                                         n.noe_faktor_FK == noe_faktor &&
+                                                         n.sh_factor == sh_factor);
             }
         }
 
