@@ -173,8 +173,8 @@ namespace Classic._Utils
 					// The cast throws OverflowException for doubles outside decimal range,
 					// including NaN and infinity.
 					case double dbl: total += (decimal)dbl; break;
-					case int i: total += (decimal)i; break;
-					case long l: total += (decimal)l; break;
+					case int i: total += i; break;
+					case long l: total += l; break;
 					default:
 						// تلاش برای تبدیل اعداد فارسی
 						total += ParsePersianNumber(val.ToString());
