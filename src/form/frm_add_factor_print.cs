@@ -46,7 +46,7 @@ namespace Classic.form
         private void _btn_save_Click(object sender, EventArgs e)
         {
             decimal noe;
-            decimal? noe_factor = decimal.TryParse(txt_noe_factor.Text.Trim(), out noe) ? noe : (decimal?)null;
+            decimal? noe_factor = decimal.TryParse(txt_noe_factor.Text.Trim(), out noe) ? noe : null;
             if (noe_factor == null && string.IsNullOrWhiteSpace(txt_namegozaresh.Text))
             {
                 Class_pelvevio.rad_alert("لطفا نوع فاکتور یا نام گزارش را وارد نمائید");
