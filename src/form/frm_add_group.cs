@@ -28,7 +28,7 @@ namespace Classic.form
             decimal max_code;
             try
             {
-                max_code = (decimal)(db.group_asli.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Max(a => a.cod));
+                max_code = db.group_asli.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Max(a => a.cod);
             }
             catch
             {
