@@ -77,10 +77,10 @@ namespace Classic.form
                 tbl_add_rannandeh New = new tbl_add_rannandeh
                 {
                     shomareh_mashin = id,
-                    cod_taraf = txt_cod_kharidar.Text != String.Empty ? (decimal?)decimal.Parse(txt_cod_kharidar.Text) : 0,
+                    cod_taraf = txt_cod_kharidar.Text != String.Empty ? decimal.Parse(txt_cod_kharidar.Text) : 0,
                     name_ranandeh = txt_name_ranandeh.Text,
                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                    wazn_khali = txt_wazn_khali.Text != String.Empty ? (decimal?)decimal.Parse(txt_wazn_khali.Text) : 0,
+                    wazn_khali = txt_wazn_khali.Text != String.Empty ? decimal.Parse(txt_wazn_khali.Text) : 0,
                     adress = txt_adress.Text,
                     mob = txt_mob.Text,
                     noe_khodro = cmb.Text != string.Empty ? cmb.Text : string.Empty,
