@@ -81,7 +81,7 @@ namespace Classic.form
                 return;
             }
             decimal min;
-            decimal? min_forosh = decimal.TryParse(txt_min_forosh.Text.Replace(",", "").Trim(), out min) ? min : (decimal?)null;
+            decimal? min_forosh = decimal.TryParse(txt_min_forosh.Text.Replace(",", "").Trim(), out min) ? min : null;
             using (var db = new DatabaseContext())
             {
                 var row = db.tbl_add_visitor.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.cod_visitor == cod);
