@@ -51,7 +51,7 @@ namespace Classic.form
         private static decimal? to_decimal(string s)
         {
             decimal d;
-            return decimal.TryParse(s.Replace(",", "").Trim(), out d) ? d : (decimal?)null;
+            return decimal.TryParse(s.Replace(",", "").Trim(), out d) ? d : null;
         }
 
         private void _btn_save_Click(object sender, EventArgs e)
