@@ -215,7 +215,7 @@ namespace Classic.form
             {
                 id_tbl_factor = Class_pelvevio.find_max_id_tbl_factor_in_tbl_factor(),
                 noe_faktor_FK = lst,
-                id_tbl_tafsili_Fk = (decimal)MoshtariCode,
+                id_tbl_tafsili_Fk = MoshtariCode,
                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
 
 
