@@ -10,11 +10,11 @@ namespace Classic.form
         /// </summary>
         private static bool Exists(Classic.Models.tasviyeh_check t)
         {
-            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
+            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>(tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
         }
         private static bool Existsinfrm_tasveeye(Classic.Models.tasviyeh_check t)
         {
-            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>((System.Collections.Generic.IEnumerable<Classic.Models.tasviyeh_check>)frm_tasveeye.tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
+            return System.Linq.Enumerable.Any<Classic.Models.tasviyeh_check>(frm_tasveeye.tasviyeh_Checks, new System.Func<Classic.Models.tasviyeh_check, bool>((Classic.Models.tasviyeh_check n) => n.cod == t.cod && n.date == t.date && n.shomareh == t.shomareh && n.mab == t.mab && n.name == t.name));
         }
         private void نرخسریعToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
