@@ -134,7 +134,7 @@ namespace Classic.form
                     {
                         continue;
                     }
-                    data[p.Name] = table.Columns[p.Name].DataType == typeof(decimal) && number ? (object)p.Value.Value<decimal>() : p.Value.ToString();
+                    data[p.Name] = table.Columns[p.Name].DataType == typeof(decimal) && number ? p.Value.Value<decimal>() : p.Value.ToString();
                 }
                 table.Rows.Add(data);
             }
@@ -172,7 +172,7 @@ namespace Classic.form
                     object value = p.GetValue(item, null);
                     if (value != null)
                     {
-                        row[p.Name] = table.Columns[p.Name].DataType == typeof(decimal) ? (object)Convert.ToDecimal(value) : value.ToString();
+                        row[p.Name] = table.Columns[p.Name].DataType == typeof(decimal) ? Convert.ToDecimal(value) : value.ToString();
                     }
                 }
                 table.Rows.Add(row);
