@@ -221,8 +221,8 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                     name_taraf = a.p.name_taraf,
                     karbar = a.p.o.aa.f.cod_karbar,
                     mablagh = (maliyati_sadoogh == true ? 
-                    ((a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value + (a.p.o.aa.fi.avarez_behdasht ?? 0) + (a.p.o.aa.fi.maliyat ?? 0) + (a.p.o.aa.fi.avarez_tolid ?? 0))/(decimal)1000
-                        : (a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value/(decimal)1000  
+                    ((a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value + (a.p.o.aa.fi.avarez_behdasht ?? 0) + (a.p.o.aa.fi.maliyat ?? 0) + (a.p.o.aa.fi.avarez_tolid ?? 0))/1000
+                        : (a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value/1000  
                     ),
                     sh_factor = a.p.o.aa.f.sh_factor,
                     des_record = a.p.o.aa.fi.des_record,
