@@ -150,7 +150,7 @@ namespace Classic.form
                         tbl_hesabdto.AddRange(hesab
                            .Join(tbl_factordto,
                                h => h.id_tbl_factor_Fk,
-                               factor => (decimal?)factor.id_tbl_factor,
+                               factor => factor.id_tbl_factor,
                                (h, factor) => new { h, factor })
                            .Where(a => String.Compare(a.h.date_sanad, az_date) >= 0 &&
                                                String.Compare(a.h.date_sanad, ta_date) <= 0)
