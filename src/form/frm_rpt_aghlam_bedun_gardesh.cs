@@ -104,8 +104,8 @@ namespace Classic.form
                         x =>
                             x.f.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(
                         x =>
-                            x.fi.id_tbl_tafsili_Fk >= (decimal?)az_cod_kala &&
-                            x.fi.id_tbl_tafsili_Fk <= (decimal?)ta_cod_kala).Where(x =>
+                            x.fi.id_tbl_tafsili_Fk >= az_cod_kala &&
+                            x.fi.id_tbl_tafsili_Fk <= ta_cod_kala).Where(x =>
                             string.Compare(x.f.date_factor, txt_az_date.Text) >= 0 &&
                             string.Compare(x.f.date_factor, txt_ta_date.Text) <= 0).Select(
                             x => new
@@ -115,7 +115,7 @@ namespace Classic.form
                                 cod_sarfasl =
                                     x.f.id_tbl_tafsili_Fk,
                                 cod_visitor =
-                                    (decimal?)x.f.cod_visitor,
+                                    x.f.cod_visitor,
                                 cod_anbar =
                                     x.fi.id_tbl_anbar_FK,
                                 cod_grouh = db.tbl_tafsil_end.Where(
