@@ -197,7 +197,7 @@ namespace Classic.form
                             ons.tedad_ebtedaye_doreh = _select_ebteda[i].tedad_kol;
                             ons.tedad_varedeh_tey_doreh = 0;
                             ons.tedad_sadereh_tey_doreh = 0;
-                            ons.mot_ebtedaye_doreh = (decimal)_select_ebteda[i].nerkh;
+                            ons.mot_ebtedaye_doreh = _select_ebteda[i].nerkh;
                             ons.mot_sadereh_tey_doreh = 0;
                             ons.mot_varedeh_tey_doreh = 0;
                             ons.mablagh_ebtedaye_doreh = _select_ebteda[i].mablagh;
@@ -227,7 +227,7 @@ namespace Classic.form
                                 {
                                     isEqual = true;
                                     li[ii].tedad_varedeh_tey_doreh = _select_varedeh[i].tedad_kol;
-                                    li[ii].mot_varedeh_tey_doreh = (decimal)_select_varedeh[i].nerkh;
+                                    li[ii].mot_varedeh_tey_doreh = _select_varedeh[i].nerkh;
                                     li[ii].mablagh_varedeh_tey_doreh = _select_varedeh[i].mablagh;
                                     break;
                                 }
@@ -240,7 +240,7 @@ namespace Classic.form
                                 ons.cod_kala = _select_varedeh[i].cod_kala.Value;
                                 ons.name_kala = _select_varedeh[i].name_kala != null ? _select_varedeh[i].name_kala : "";
                                 ons.tedad_varedeh_tey_doreh = _select_varedeh[i].tedad_kol;
-                                ons.mot_varedeh_tey_doreh = (decimal)_select_varedeh[i].nerkh;
+                                ons.mot_varedeh_tey_doreh = _select_varedeh[i].nerkh;
                                 ons.mablagh_varedeh_tey_doreh = _select_varedeh[i].mablagh;
                                 item = ons;
                                 li.Add(item);
@@ -266,7 +266,7 @@ namespace Classic.form
                                 {
                                     isEqual = true;
                                     li[j].tedad_sadereh_tey_doreh = _select_sadereh[i].tedad_kol;
-                                    li[j].mot_sadereh_tey_doreh = (decimal)_select_sadereh[i].nerkh;
+                                    li[j].mot_sadereh_tey_doreh = _select_sadereh[i].nerkh;
                                     li[j].mablagh_sadereh_tey_doreh = _select_sadereh[i].mablagh;
                                     break;
                                 }
@@ -277,7 +277,7 @@ namespace Classic.form
                                 ons.cod_kala = _select_sadereh[i].cod_kala.Value;
                                 ons.name_kala = _select_sadereh[i].name_kala != null ? _select_sadereh[i].name_kala : "";
                                 ons.tedad_sadereh_tey_doreh = _select_sadereh[i].tedad_kol;
-                                ons.mot_sadereh_tey_doreh = (decimal)_select_sadereh[i].nerkh;
+                                ons.mot_sadereh_tey_doreh = _select_sadereh[i].nerkh;
                                 ons.mablagh_sadereh_tey_doreh = _select_sadereh[i].mablagh;
                                 item = ons;
                                 li.Add(item);
