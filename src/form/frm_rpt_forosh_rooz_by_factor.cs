@@ -207,7 +207,7 @@ namespace Classic.form
             // dictionaries and flags.
             IEnumerable<tbl_factor> source = Environment.ProcessorCount >= 4 && lst_tbl_factor.Count >= 5000
                 ? lst_tbl_factor.AsParallel().WithDegreeOfParallelism(Environment.ProcessorCount)
-                : (IEnumerable<tbl_factor>)lst_tbl_factor;
+                : lst_tbl_factor;
 
             // Keyed by the (invoice, detail account) pair, so only hesab rows posted to the
             // invoice's own customer count toward mab_factor. Rows missing either key are dropped,
