@@ -107,12 +107,12 @@ namespace Classic.form
     
         private void Lbl_date_one_TextChanged(object sender, EventArgs e)
         {
-            ((Control)labelX10).Text = ((Control)lbl_date_one).Text;
+            labelX10.Text = lbl_date_one.Text;
         }
 
         private void Lbl_date_two_TextChanged(object sender, EventArgs e)
         {
-            ((Control)labelX11).Text= ((Control)lbl_date_two).Text;
+            labelX11.Text= lbl_date_two.Text;
         }
         private void ButtonX1_Click(object sender, EventArgs e)
         {
