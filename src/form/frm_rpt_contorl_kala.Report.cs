@@ -1,4 +1,5 @@
 using Classic.Models;
+using Classic.Result.ConstData;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -41,7 +42,7 @@ namespace Classic.form
             // The customer range defaults to 0..99999999. decimal.Parse throws on any non-numeric
             // text in these boxes.
             decimal az_cod_moshtari = txt_az_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_az_code_moshtari.Text) : 0;
-            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
+            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf;
             decimal az_cod_kala = txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(txt_az_cod_kala.Text) : _code_min;
             decimal ta_cod_kala = txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(txt_ta_cod_kala.Text) : _code_max;
             // The warehouse code defaults to 0, and the query compares it with equality. An
