@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using static Classic.class_report;
 using Classic.Models;
+using Classic.Result.ConstData;
 using Stimulsoft.Report;
 
 namespace Classic.form
@@ -175,7 +176,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
             // Empty bounds open the range wide: customer codes run from 0 to 99999999, and invoice
             // numbers from 0 to 999999999999999.
             decimal az_cod_moshtari = txt_az_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_az_code_moshtari.Text) : 0;
-            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
+            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf;
 
             decimal az_sh_factor = 0;
             decimal ta_sh_factor = 0;
