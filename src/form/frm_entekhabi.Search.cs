@@ -8,6 +8,7 @@ using System.Speech.Synthesis;
 using Telerik.WinControls.UI;
 using System.Data.Entity.Validation;
 using Classic.Models;
+using Classic.Result.ConstData;
 using System.Data.SqlClient;
 using System.Net.Http;
 using Stimulsoft.Report;
@@ -29,7 +30,7 @@ namespace Classic.form
             az_cod_moshtari = ((txt_az_code_moshtari.Text.Length > 0) ? decimal.Parse(txt_az_code_moshtari.Text) : 0);
             // An empty customer "to" box becomes 99999999, which acts as an open upper bound for
             // the customer range.
-            ta_cod_moshtari = ((txt_ta_code_moshtari.Text.Length > 0) ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999);
+            ta_cod_moshtari = ((txt_ta_code_moshtari.Text.Length > 0) ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf);
             // When the box is empty, noe_factor is set to 100, but the type filter further down is
             // skipped because the box is empty. The value 100 is therefore never compared against
             // any row.
