@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Classic.DTOs.Baskul.Rpt_gozareshat_ruzaneh_in_Baskul;
 using Classic.Models;
+using Classic.Result.ConstData;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using BehComponents;
@@ -199,7 +200,7 @@ namespace Classic.form
             decimal az_cod = GetDecimalFromText(txt_az_cod_kala.Text, this.az_cod_);
             decimal ta_cod = GetDecimalFromText(txt_ta_cod_kala.Text, this.ta_cod_);
             decimal az_cod_moshtari = GetDecimalFromText(txt_az_code_moshtari.Text, 0);
-            decimal ta_cod_moshtari = GetDecimalFromText(txt_ta_code_moshtari.Text, 99999999);
+            decimal ta_cod_moshtari = GetDecimalFromText(txt_ta_code_moshtari.Text, Const_app.ta_cod_taraf);
             decimal noe_factor = GetDecimalFromText(txt_noe_factor.Text, 100);
 
             if (beton)
