@@ -1,5 +1,6 @@
 using Classic.DTOs.kartable_anbar;
 using Classic.Models;
+using Classic.Result.ConstData;
 using static Classic.class_report;
 using System;
 using System.Collections.Generic;
@@ -41,7 +42,7 @@ namespace Classic.form
             ta_cod = txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(txt_ta_cod_kala.Text) : ta_cod_;
             cod_anbar = (txt_code_anbar.Text.Length > 0 ? decimal.Parse(txt_code_anbar.Text) : 0);
             az_cod_moshtari = txt_az_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_az_code_moshtari.Text) : 0;
-            ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
+            ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf;
             // This always parses the box, because the check above already rejected empty text, so
             // the fallback of 100 is never used here.
             noe_factor = txt_noe_factor.Text != string.Empty ? decimal.Parse(txt_noe_factor.Text) : 100;
