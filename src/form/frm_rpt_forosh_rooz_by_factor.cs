@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Classic;
 using Classic.Models;
+using Classic.Result.ConstData;
 
 namespace Classic.form
 {
@@ -201,7 +202,7 @@ namespace Classic.form
             // An empty bound widens to 0 or 99999999. Text that is not a number makes
             // decimal.Parse throw.
             decimal az_cod_moshtari = string.IsNullOrWhiteSpace(txt_az_code_moshtari.Text) ? 0 : decimal.Parse(txt_az_code_moshtari.Text);
-            decimal ta_cod_moshtari = string.IsNullOrWhiteSpace(txt_ta_code_moshtari.Text) ? 99999999 : decimal.Parse(txt_ta_code_moshtari.Text);
+            decimal ta_cod_moshtari = string.IsNullOrWhiteSpace(txt_ta_code_moshtari.Text) ? Const_app.ta_cod_taraf : decimal.Parse(txt_ta_code_moshtari.Text);
             // The parallel path is used only with at least 4 cores and 5,000 invoices. The OrderBy
             // at the end fixes row order in both cases, and the lambdas only read shared
             // dictionaries and flags.
