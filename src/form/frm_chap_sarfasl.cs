@@ -1,5 +1,6 @@
 using Classic.DTOs.rpt.chap_sarfasl;
 using Classic.Models;
+using Classic.Result.ConstData;
 using DevComponents.DotNetBar;
 using Stimulsoft.Report;
 using System;
@@ -69,7 +70,7 @@ namespace Classic.form
             // A blank lower bound becomes 0 and a blank upper bound becomes 99999999, so empty
             // boxes cover every code.
             az_cod = !string.IsNullOrWhiteSpace(txt_az_cod.Text) ? decimal.Parse(txt_az_cod.Text) : 0;
-            ta_cod = !string.IsNullOrWhiteSpace(txt_ta_cod.Text) ? decimal.Parse(txt_ta_cod.Text) : 99999999;
+            ta_cod = !string.IsNullOrWhiteSpace(txt_ta_cod.Text) ? decimal.Parse(txt_ta_cod.Text) : Const_app.ta_cod_taraf;
             lst = new List<rpt_chap_sarfasl_dto>();
 
             dg_.AutoGenerateColumns = false;
@@ -338,7 +339,7 @@ namespace Classic.form
                     if (dg_.RowCount > 0)
                     {
                         az_cod = !string.IsNullOrWhiteSpace(txt_az_cod.Text) ? decimal.Parse(txt_az_cod.Text) : 0;
-                        ta_cod = !string.IsNullOrWhiteSpace(txt_ta_cod.Text) ? decimal.Parse(txt_ta_cod.Text) : 99999999;
+                        ta_cod = !string.IsNullOrWhiteSpace(txt_ta_cod.Text) ? decimal.Parse(txt_ta_cod.Text) : Const_app.ta_cod_taraf;
 
                         // Matching rows are looked up by the code range typed now, not the range
                         // used when the grid was filled. An edited row whose code falls outside
