@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Telerik.WinControls.UI;
 using Classic.Models;
+using Classic.Result.ConstData;
 using DevComponents.DotNetBar.SuperGrid;
 using static Classic.class_report;
 
@@ -123,7 +124,7 @@ namespace Classic.form
             az_cod = txt_az_cod.Text != string.Empty ? decimal.Parse(txt_az_cod.Text.Trim()) : 0;
             // The code boxes take at most 8 digits, so 99999999 is the largest enterable code. An
             // empty upper bound therefore includes every code.
-            ta_cod = txt_ta_cod.Text != string.Empty ? decimal.Parse(txt_ta_cod.Text.Trim()) : 99999999;
+            ta_cod = txt_ta_cod.Text != string.Empty ? decimal.Parse(txt_ta_cod.Text.Trim()) : Const_app.ta_cod_taraf;
 
             chk_all.Visible = true;
             chk_all_2.Visible = true;
