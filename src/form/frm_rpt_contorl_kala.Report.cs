@@ -1,4 +1,5 @@
 using Classic.Models;
+using Classic.Result.ConstData;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -41,7 +42,7 @@ namespace Classic.form
             // The customer range defaults to 0..99999999. decimal.Parse throws on any non-numeric
             // text in these boxes.
             decimal az_cod_moshtari = txt_az_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_az_code_moshtari.Text) : 0;
-            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
+            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf;
             decimal az_cod_kala = txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(txt_az_cod_kala.Text) : _code_min;
             decimal ta_cod_kala = txt_ta_cod_kala.Text.Length > 0 ? decimal.Parse(txt_ta_cod_kala.Text) : _code_max;
             // The warehouse code defaults to 0, and the query compares it with equality. An
@@ -197,7 +198,7 @@ namespace Classic.form
                             ons.tedad_ebtedaye_doreh = _select_ebteda[i].tedad_kol;
                             ons.tedad_varedeh_tey_doreh = 0;
                             ons.tedad_sadereh_tey_doreh = 0;
-                            ons.mot_ebtedaye_doreh = (decimal)_select_ebteda[i].nerkh;
+                            ons.mot_ebtedaye_doreh = _select_ebteda[i].nerkh;
                             ons.mot_sadereh_tey_doreh = 0;
                             ons.mot_varedeh_tey_doreh = 0;
                             ons.mablagh_ebtedaye_doreh = _select_ebteda[i].mablagh;
@@ -227,7 +228,7 @@ namespace Classic.form
                                 {
                                     isEqual = true;
                                     li[ii].tedad_varedeh_tey_doreh = _select_varedeh[i].tedad_kol;
-                                    li[ii].mot_varedeh_tey_doreh = (decimal)_select_varedeh[i].nerkh;
+                                    li[ii].mot_varedeh_tey_doreh = _select_varedeh[i].nerkh;
                                     li[ii].mablagh_varedeh_tey_doreh = _select_varedeh[i].mablagh;
                                     break;
                                 }
@@ -240,7 +241,7 @@ namespace Classic.form
                                 ons.cod_kala = _select_varedeh[i].cod_kala.Value;
                                 ons.name_kala = _select_varedeh[i].name_kala != null ? _select_varedeh[i].name_kala : "";
                                 ons.tedad_varedeh_tey_doreh = _select_varedeh[i].tedad_kol;
-                                ons.mot_varedeh_tey_doreh = (decimal)_select_varedeh[i].nerkh;
+                                ons.mot_varedeh_tey_doreh = _select_varedeh[i].nerkh;
                                 ons.mablagh_varedeh_tey_doreh = _select_varedeh[i].mablagh;
                                 item = ons;
                                 li.Add(item);
@@ -266,7 +267,7 @@ namespace Classic.form
                                 {
                                     isEqual = true;
                                     li[j].tedad_sadereh_tey_doreh = _select_sadereh[i].tedad_kol;
-                                    li[j].mot_sadereh_tey_doreh = (decimal)_select_sadereh[i].nerkh;
+                                    li[j].mot_sadereh_tey_doreh = _select_sadereh[i].nerkh;
                                     li[j].mablagh_sadereh_tey_doreh = _select_sadereh[i].mablagh;
                                     break;
                                 }
@@ -277,7 +278,7 @@ namespace Classic.form
                                 ons.cod_kala = _select_sadereh[i].cod_kala.Value;
                                 ons.name_kala = _select_sadereh[i].name_kala != null ? _select_sadereh[i].name_kala : "";
                                 ons.tedad_sadereh_tey_doreh = _select_sadereh[i].tedad_kol;
-                                ons.mot_sadereh_tey_doreh = (decimal)_select_sadereh[i].nerkh;
+                                ons.mot_sadereh_tey_doreh = _select_sadereh[i].nerkh;
                                 ons.mablagh_sadereh_tey_doreh = _select_sadereh[i].mablagh;
                                 item = ons;
                                 li.Add(item);
