@@ -65,73 +65,75 @@ namespace Classic.form
             {
                 // The settings row is matched on both the current financial year and the current
                 // invoice type. With no match, nothing is posted.
-                Models.tbl_multicod_taraf_in_factors q = db.tbl_multicod_taraf_in_factors.FirstOrDefault(n =>
+                Models.tbl_multicod_taraf_in_factors tanzimat = db.tbl_multicod_taraf_in_factors.FirstOrDefault(n =>
                     n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
                     n.noe_faktor_FK == frm_factor.noe_faktor);
 
                 // If no settings row exists for this year and invoice type, the user is asked to
                 // set up the table with support. The method returns without closing the dialog, so
                 // the entered values are kept.
-                if (q == null)
+                if (tanzimat == null)
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا جدول مربوطه را با کمک پشتیبان تنظیم کنید"); return;
                 }
                 // For each slot whose used flag is set, the configured CodN is replaced in memory
                 // by the invoice's own party code. This must run before the slot blocks. The
-                // blocks test q.CodN with vojood_darad and post the first line to q.CodN, so a
-                // flagged slot posts against cod_taraf_factor rather than the stored code.
-                if (q.used_Codtaraf_factorTHree)
+                // blocks test tanzimat.CodN with vojood_darad and post the first line to
+                // tanzimat.CodN, so a flagged slot posts against cod_taraf_factor rather than the
+                // stored code.
+                if (tanzimat.used_Codtaraf_factorTHree)
                 {
-                    q.Cod1 = cod_taraf_factor;
+                    tanzimat.Cod1 = cod_taraf_factor;
                 }
 
-                if (q.used_Codtaraf_factorFour)
+                if (tanzimat.used_Codtaraf_factorFour)
                 {
-                    q.Cod2 = cod_taraf_factor;
+                    tanzimat.Cod2 = cod_taraf_factor;
                 }
 
-                if (q.used_Codtaraf_factorFive)
+                if (tanzimat.used_Codtaraf_factorFive)
                 {
-                    q.Cod3 = cod_taraf_factor;
+                    tanzimat.Cod3 = cod_taraf_factor;
                 }
 
-                if (q.used_Codtaraf_factorSix)
+                if (tanzimat.used_Codtaraf_factorSix)
                 {
-                    q.Cod4 = cod_taraf_factor;
+                    tanzimat.Cod4 = cod_taraf_factor;
                 }
-                if (q.used_Codtaraf_factor7)
+                if (tanzimat.used_Codtaraf_factor7)
                 {
-                    q.Cod7 = cod_taraf_factor;
+                    tanzimat.Cod7 = cod_taraf_factor;
                 }
 
-                if (q.used_Codtaraf_factor8)
+                if (tanzimat.used_Codtaraf_factor8)
                 {
-                    q.Cod8 = cod_taraf_factor;
+                    tanzimat.Cod8 = cod_taraf_factor;
                 }
-                if (q.used_Codtaraf_factor9)
+                if (tanzimat.used_Codtaraf_factor9)
                 {
-                    q.Cod9 = cod_taraf_factor;
+                    tanzimat.Cod9 = cod_taraf_factor;
                 }
                 // This default description names the invoice and its number. Slot THree uses it as
-                // it stands, because this is the only place h gets this value before that slot.
-                // Every later slot except One and Two rebuilds it at the start of its own block.
-                string h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                // it stands, because this is the only place sharh gets this value before that
+                // slot. Every later slot except One and Two rebuilds it at the start of its own
+                // block.
+                string sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
 
 
                 // اسناد براي کد تفصيلي سه 
-                if (Class_pelvevio.vojood_darad(q.Cod1))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod1))
                 {
 
-                    // In slot THree, the custom description replaces h before cod_1 and the amount
-                    // are checked. So h can change even when this slot writes nothing. The Four
-                    // block resets h, so the change goes no further.
+                    // In slot THree, the custom description replaces sharh before cod_1 and the
+                    // amount are checked. So sharh can change even when this slot writes nothing.
+                    // The Four block resets sharh, so the change goes no further.
                     if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
                     {
-                        h = txt_des_1.Text;
+                        sharh = txt_des_1.Text;
                     }
 
-                    // Both the configured code (q.Cod1) and the entered party code must pass
-                    // vojood_darad. Otherwise no lines are written for this slot.
+                    // Both the configured code (tanzimat.Cod1) and the entered party code must
+                    // pass vojood_darad. Otherwise no lines are written for this slot.
                     if (Class_pelvevio.vojood_darad(cod_1))
                     {
                         if (mab_1 > 0)
@@ -140,66 +142,66 @@ namespace Classic.form
                             // party in cod_taraf. BedCod1 picks the side: true puts mab_1 in
                             // debit, false puts it in credit. Example: mab_1 = 500 and BedCod1
                             // true gives mab_bed 500 and mab_bes 0.
-                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod1 ? mab_1 : 0,
-                                mab_bes = q.BedCod1 ? 0 : mab_1,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod1 ? mab_1 : 0,
+                                mab_bes = tanzimat.BedCod1 ? 0 : mab_1,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod1,
+                                id_tbl_tafsili_FK = tanzimat.Cod1,
                                 cod_taraf = cod_1,
                                 cod_tarafinmulticod = "THree"
                             };
                             // When the slot uses the invoice party, the line's description becomes
                             // the two tafsili names. The custom description still wins if one was
-                            // typed. z1 is parsed from the same box as cod_1, so it holds the same
-                            // value.
-                            if (q.used_Codtaraf_factorTHree)
+                            // typed. cod_taraf_vared is parsed from the same box as cod_1, so it
+                            // holds the same value.
+                            if (tanzimat.used_Codtaraf_factorTHree)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    // h is saved in z2 and restored below. The name-based
-                                    // description then applies only to this line, and the second
-                                    // line starts from the slot's ordinary description.
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    // sharh is saved in sharh_ghabli and restored below. The
+                                    // name-based description then applies only to this line, and
+                                    // the second line starts from the slot's ordinary description.
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
                                     {
-                                        h = txt_des_1.Text;
+                                        sharh = txt_des_1.Text;
                                     }
 
-                                    r.cod_tarafinmulticod = "THree";
-                                    r.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "THree";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
                             // This line must be added before the next id is taken from
-                            // max_id_tbl_hesab, and before z reads r's sides.
-                            data_factor_show_multi_cod_taraf.AddHesab(r);
+                            // max_id_tbl_hesab, and before hesab_dovom reads hesab_aval's sides.
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
 
                             // Second line of the pair, posted to the entered party code. It takes
-                            // the side r left empty. Because mab_1 is greater than zero, exactly
-                            // one side is filled. Example: r has mab_bed 500, so z gets mab_bed 0
-                            // and mab_bes 500, and the pair balances.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // the side hesab_aval left empty. Because mab_1 is greater than zero,
+                            // exactly one side is filled. Example: hesab_aval has mab_bed 500, so
+                            // hesab_dovom gets mab_bed 0 and mab_bes 500, and the pair balances.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = r.mab_bed > 0 ? 0 : mab_1,
-                                mab_bes = r.mab_bes > 0 ? 0 : mab_1,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_1,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_1,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -209,25 +211,25 @@ namespace Classic.form
 
                             // The description is rebuilt the same way as for the first line, so
                             // both lines of the pair carry the same text.
-                            if (q.used_Codtaraf_factorTHree)
+                            if (tanzimat.used_Codtaraf_factorTHree)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_1.Text) ? decimal.Parse(txt_cod_1.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_1.Text))
                                     {
-                                        h = txt_des_1.Text;
+                                        sharh = txt_des_1.Text;
                                     }
 
-                                    z.cod_tarafinmulticod = "THree";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "THree";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
 
@@ -239,72 +241,72 @@ namespace Classic.form
 
                 // اسناد برای کد تفصیلی آخر 4
 
-                if (Class_pelvevio.vojood_darad(q.Cod2))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod2))
                 {
-                    // From slot Four on, each block resets h to the invoice default. A description
-                    // from an earlier slot therefore never carries over.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    // From slot Four on, each block resets sharh to the invoice default. A
+                    // description from an earlier slot therefore never carries over.
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
                     // Unlike the other slots, Four applies txt_des_2 only after cod_2 passes.
                     // Either way, the text reaches only this slot's lines.
                     if (Class_pelvevio.vojood_darad(cod_2))
                     {
                         if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
                         {
-                            h = txt_des_2.Text;
+                            sharh = txt_des_2.Text;
                         }
 
                         if (mab_2 > 0)
                         {
                             // First line for slot Four. BedCod2 picks the side for mab_2, and the
-                            // line posts to q.Cod2 with cod_2 as the party.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // line posts to tanzimat.Cod2 with cod_2 as the party.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod2 ? mab_2 : 0,
-                                mab_bes = q.BedCod2 ? 0 : mab_2,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod2 ? mab_2 : 0,
+                                mab_bes = tanzimat.BedCod2 ? 0 : mab_2,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod2,
+                                id_tbl_tafsili_FK = tanzimat.Cod2,
                                 cod_taraf = cod_2,
                                 cod_tarafinmulticod = "Four"
                             };
-                            if (q.used_Codtaraf_factorFour)
+                            if (tanzimat.used_Codtaraf_factorFour)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
                                     {
-                                        h = txt_des_2.Text;
+                                        sharh = txt_des_2.Text;
                                     }
-                                    z.cod_tarafinmulticod = "Four";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "Four";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
                             // Second line for slot Four, on cod_2. Its sides are the reverse of
-                            // z's, so for mab_2 = 300 with BedCod2 false, z is credit 300 and this
-                            // line is debit 300.
-                            Models.tbl_hesab rrr = new Models.tbl_hesab()
+                            // hesab_aval's, so for mab_2 = 300 with BedCod2 false, hesab_aval is
+                            // credit 300 and this line is debit 300.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = z.mab_bed > 0 ? 0 : mab_2,
-                                mab_bes = z.mab_bes > 0 ? 0 : mab_2,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_2,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_2,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -312,24 +314,24 @@ namespace Classic.form
                                 cod_tarafinmulticod = "Four"
                             };
 
-                            if (q.used_Codtaraf_factorFour)
+                            if (tanzimat.used_Codtaraf_factorFour)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_2.Text) ? decimal.Parse(txt_cod_2.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_2.Text))
                                     {
-                                        h = txt_des_2.Text;
+                                        sharh = txt_des_2.Text;
                                     }
-                                    rrr.cod_tarafinmulticod = "Four";
-                                    rrr.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "Four";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(rrr);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
 
                         }
                     }
@@ -341,15 +343,15 @@ namespace Classic.form
 
                 // اسناد برای کد تفصیلی پینج
 
-                if (Class_pelvevio.vojood_darad(q.Cod3))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod3))
                 {
                     // Slot Five starts from the invoice default and takes txt_des_3 if it has
                     // text.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
 
                     if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
                     {
-                        h = txt_des_3.Text;
+                        sharh = txt_des_3.Text;
                     }
 
                     if (Class_pelvevio.vojood_darad(cod_3))
@@ -357,39 +359,39 @@ namespace Classic.form
                         if (mab_3 > 0)
                         {
                             // First line for slot Five. BedCod3 picks whether mab_3 is debit or
-                            // credit on q.Cod3.
+                            // credit on tanzimat.Cod3.
                             Models.tbl_hesab bedd = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod3 ? mab_3 : 0,
-                                mab_bes = q.BedCod3 ? 0 : mab_3,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod3 ? mab_3 : 0,
+                                mab_bes = tanzimat.BedCod3 ? 0 : mab_3,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod3,
+                                id_tbl_tafsili_FK = tanzimat.Cod3,
                                 cod_taraf = cod_3,
                                 cod_tarafinmulticod = "Five"
                             };
-                            if (q.used_Codtaraf_factorFive)
+                            if (tanzimat.used_Codtaraf_factorFive)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
                                     {
-                                        h = txt_des_3.Text;
+                                        sharh = txt_des_3.Text;
                                     }
 
                                     bedd.cod_tarafinmulticod = "Five";
-                                    bedd.des = h;
-                                    h = z2;
+                                    bedd.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
                             data_factor_show_multi_cod_taraf.AddHesab(bedd);
@@ -402,7 +404,7 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
+                                des = sharh,
                                 mab_bed = bedd.mab_bed > 0 ? 0 : mab_3,
                                 mab_bes = bedd.mab_bes > 0 ? 0 : mab_3,
                                 sh_sanad = sh_sanad,
@@ -412,22 +414,22 @@ namespace Classic.form
                                 cod_tarafinmulticod = "Five"
                             };
 
-                            if (q.used_Codtaraf_factorFive)
+                            if (tanzimat.used_Codtaraf_factorFive)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_3.Text) ? decimal.Parse(txt_cod_3.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_3.Text))
                                     {
-                                        h = txt_des_3.Text;
+                                        sharh = txt_des_3.Text;
                                     }
 
                                     bes.cod_tarafinmulticod = "Five";
-                                    bes.des = h;
-                                    h = z2;
+                                    bes.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
                             data_factor_show_multi_cod_taraf.AddHesab(bes);
@@ -443,13 +445,13 @@ namespace Classic.form
 
                 // اسناد برای کد تفصیلی آخر 6
 
-                if (Class_pelvevio.vojood_darad(q.Cod4))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod4))
                 {
                     // Slot Six starts from the invoice default and takes txt_des_4 if it has text.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
                     if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
                     {
-                        h = txt_des_4.Text;
+                        sharh = txt_des_4.Text;
                     }
 
                     if (Class_pelvevio.vojood_darad(cod_4))
@@ -458,55 +460,57 @@ namespace Classic.form
 
                         if (mab_4 > 0)
                         {
-                            // First line for slot Six. BedCod4 picks the side for mab_4 on q.Cod4.
-                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            // First line for slot Six. BedCod4 picks the side for mab_4 on
+                            // tanzimat.Cod4.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod4 ? mab_4 : 0,
-                                mab_bes = q.BedCod4 ? 0 : mab_4,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod4 ? mab_4 : 0,
+                                mab_bes = tanzimat.BedCod4 ? 0 : mab_4,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod4,
+                                id_tbl_tafsili_FK = tanzimat.Cod4,
                                 cod_taraf = cod_4,
                                 cod_tarafinmulticod = "Six"
                             };
 
-                            if (q.used_Codtaraf_factorSix)
+                            if (tanzimat.used_Codtaraf_factorSix)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
                                     {
-                                        h = txt_des_4.Text;
+                                        sharh = txt_des_4.Text;
                                     }
 
-                                    r.cod_tarafinmulticod = "Six";
-                                    r.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "Six";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(r);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // Second line for slot Six, on cod_4, on the opposite side from r.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // Second line for slot Six, on cod_4, on the opposite side from
+                            // hesab_aval.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = r.mab_bed > 0 ? 0 : mab_4,
-                                mab_bes = r.mab_bes > 0 ? 0 : mab_4,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_4,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_4,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -514,25 +518,25 @@ namespace Classic.form
                                 cod_tarafinmulticod = "Six"
                             };
 
-                            if (q.used_Codtaraf_factorSix)
+                            if (tanzimat.used_Codtaraf_factorSix)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_4.Text) ? decimal.Parse(txt_cod_4.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_4.Text))
                                     {
-                                        h = txt_des_4.Text;
+                                        sharh = txt_des_4.Text;
                                     }
 
-                                    z.cod_tarafinmulticod = "Six";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "Six";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
@@ -541,7 +545,7 @@ namespace Classic.form
                 //***************************************************
 
 
-                if (q.used_Codtaraf_factorOne)
+                if (tanzimat.used_Codtaraf_factorOne)
                 {
                     // The party code for slot One is read here, separately from the cod_N values
                     // parsed above. Empty text gives 0, and vojood_darad then decides whether the
@@ -553,14 +557,14 @@ namespace Classic.form
 
                         if (mab_cod_tarafOne > 0)
                         {
-                            // Here h is set to the two tafsili names, or to txt_des_5 if it has
-                            // text, and is not restored afterwards. Later slots that read h reset
-                            // it at the start of their own blocks.
-                            h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf7) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                            // Here sharh is set to the two tafsili names, or to txt_des_5 if it
+                            // has text, and is not restored afterwards. Later slots that read
+                            // sharh reset it at the start of their own blocks.
+                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf7) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                             if (!string.IsNullOrWhiteSpace(txt_des_5.Text))
                             {
-                                h = txt_des_5.Text;
+                                sharh = txt_des_5.Text;
                             }
 
                             // The first line posts to cod_taraf_factor with taraf7 as the party.
@@ -571,9 +575,9 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCodtaraf_factorOne ? mab_cod_tarafOne : 0,
-                                mab_bes = q.BedCodtaraf_factorOne ? 0 : mab_cod_tarafOne,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCodtaraf_factorOne ? mab_cod_tarafOne : 0,
+                                mab_bes = tanzimat.BedCodtaraf_factorOne ? 0 : mab_cod_tarafOne,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -594,7 +598,7 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
+                                des = sharh,
                                 mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafOne,
                                 mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafOne,
                                 sh_sanad = sh_sanad,
@@ -612,7 +616,7 @@ namespace Classic.form
                 //***************************************************
 
 
-                if (q.used_Codtaraf_factorTwo)
+                if (tanzimat.used_Codtaraf_factorTwo)
                 {
                     decimal taraf8 = Class_pelvevio.to_decimal(txt_cod_tarafTwo.Text);
                     if (Class_pelvevio.vojood_darad(taraf8))
@@ -621,11 +625,11 @@ namespace Classic.form
 
                         if (mab_cod_tarafTwo > 0)
                         {
-                            h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf8) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf8) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                             if (!string.IsNullOrWhiteSpace(txt_des_6.Text))
                             {
-                                h = txt_des_6.Text;
+                                sharh = txt_des_6.Text;
                             }
 
                             // The first line posts to cod_taraf_factor with taraf8 as the party.
@@ -636,9 +640,9 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCodtaraf_factorTwo ? mab_cod_tarafTwo : 0,
-                                mab_bes = q.BedCodtaraf_factorTwo ? 0 : mab_cod_tarafTwo,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCodtaraf_factorTwo ? mab_cod_tarafTwo : 0,
+                                mab_bes = tanzimat.BedCodtaraf_factorTwo ? 0 : mab_cod_tarafTwo,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -658,7 +662,7 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
+                                des = sharh,
                                 mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafTwo,
                                 mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafTwo,
                                 sh_sanad = sh_sanad,
@@ -677,68 +681,70 @@ namespace Classic.form
 
                 // اسناد برای کد تفصیلی7
 
-                if (Class_pelvevio.vojood_darad(q.Cod7))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod7))
                 {
                     // Slot 7 starts from the invoice default and takes txt_des_7 if it has text.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
                     if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
                     {
-                        h = txt_des_7.Text;
+                        sharh = txt_des_7.Text;
                     }
 
                     if (Class_pelvevio.vojood_darad(cod_7))
                     {
                         if (mab_7 > 0)
                         {
-                            // First line for slot 7. BedCod7 picks the side for mab_7 on q.Cod7.
-                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            // First line for slot 7. BedCod7 picks the side for mab_7 on
+                            // tanzimat.Cod7.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod7 ? mab_7 : 0,
-                                mab_bes = q.BedCod7 ? 0 : mab_7,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod7 ? mab_7 : 0,
+                                mab_bes = tanzimat.BedCod7 ? 0 : mab_7,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod7,
+                                id_tbl_tafsili_FK = tanzimat.Cod7,
                                 cod_taraf = cod_7,
                                 cod_tarafinmulticod = "7"
                             };
 
-                            if (q.used_Codtaraf_factor7)
+                            if (tanzimat.used_Codtaraf_factor7)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
                                     {
-                                        h = txt_des_7.Text;
+                                        sharh = txt_des_7.Text;
                                     }
 
-                                    r.cod_tarafinmulticod = "7";
-                                    r.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "7";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(r);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // Second line for slot 7, on cod_7, on the opposite side from r.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // Second line for slot 7, on cod_7, on the opposite side from
+                            // hesab_aval.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = r.mab_bed > 0 ? 0 : mab_7,
-                                mab_bes = r.mab_bes > 0 ? 0 : mab_7,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_7,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_7,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -746,24 +752,24 @@ namespace Classic.form
                                 cod_tarafinmulticod = "7"
                             };
 
-                            if (q.used_Codtaraf_factor7)
+                            if (tanzimat.used_Codtaraf_factor7)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_7.Text) ? decimal.Parse(txt_cod_7.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_7.Text))
                                     {
-                                        h = txt_des_7.Text;
+                                        sharh = txt_des_7.Text;
                                     }
-                                    z.cod_tarafinmulticod = "7";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "7";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
@@ -773,68 +779,70 @@ namespace Classic.form
 
                 // اسناد برای کد تفصیلی8
 
-                if (Class_pelvevio.vojood_darad(q.Cod8))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod8))
                 {
                     // Slot 8 starts from the invoice default and takes txt_des_8 if it has text.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
                     if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
                     {
-                        h = txt_des_8.Text;
+                        sharh = txt_des_8.Text;
                     }
 
                     if (Class_pelvevio.vojood_darad(cod_8))
                     {
                         if (mab_8 > 0)
                         {
-                            // First line for slot 8. BedCod8 picks the side for mab_8 on q.Cod8.
-                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            // First line for slot 8. BedCod8 picks the side for mab_8 on
+                            // tanzimat.Cod8.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod8 ? mab_8 : 0,
-                                mab_bes = q.BedCod8 ? 0 : mab_8,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod8 ? mab_8 : 0,
+                                mab_bes = tanzimat.BedCod8 ? 0 : mab_8,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod8,
+                                id_tbl_tafsili_FK = tanzimat.Cod8,
                                 cod_taraf = cod_8,
                                 cod_tarafinmulticod = "8"
                             };
 
-                            if (q.used_Codtaraf_factor8)
+                            if (tanzimat.used_Codtaraf_factor8)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
                                     {
-                                        h = txt_des_8.Text;
+                                        sharh = txt_des_8.Text;
                                     }
 
-                                    r.cod_tarafinmulticod = "8";
-                                    r.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "8";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(r);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // Second line for slot 8, on cod_8, on the opposite side from r.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // Second line for slot 8, on cod_8, on the opposite side from
+                            // hesab_aval.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = r.mab_bed > 0 ? 0 : mab_8,
-                                mab_bes = r.mab_bes > 0 ? 0 : mab_8,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_8,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_8,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -842,24 +850,24 @@ namespace Classic.form
                                 cod_tarafinmulticod = "8"
                             };
 
-                            if (q.used_Codtaraf_factor8)
+                            if (tanzimat.used_Codtaraf_factor8)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_8.Text) ? decimal.Parse(txt_cod_8.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_8.Text))
                                     {
-                                        h = txt_des_8.Text;
+                                        sharh = txt_des_8.Text;
                                     }
-                                    z.cod_tarafinmulticod = "8";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "8";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
@@ -868,68 +876,70 @@ namespace Classic.form
                 //***************************************************
                 // اسناد برای کد تفصیلی 9
 
-                if (Class_pelvevio.vojood_darad(q.Cod9))
+                if (Class_pelvevio.vojood_darad(tanzimat.Cod9))
                 {
                     // Slot 9 starts from the invoice default and takes txt_des_9 if it has text.
-                    h = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
+                    sharh = "طبق  فاکتور " + factor_name + "   به شماره فاکتور : " + shomareh_factor;
                     if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
                     {
-                        h = txt_des_9.Text;
+                        sharh = txt_des_9.Text;
                     }
 
                     if (Class_pelvevio.vojood_darad(cod_9))
                     {
                         if (mab_9 > 0)
                         {
-                            // First line for slot 9. BedCod9 picks the side for mab_9 on q.Cod9.
-                            Models.tbl_hesab r = new Models.tbl_hesab()
+                            // First line for slot 9. BedCod9 picks the side for mab_9 on
+                            // tanzimat.Cod9.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = q.BedCod9 ? mab_9 : 0,
-                                mab_bes = q.BedCod9 ? 0 : mab_9,
+                                des = sharh,
+                                mab_bed = tanzimat.BedCod9 ? mab_9 : 0,
+                                mab_bes = tanzimat.BedCod9 ? 0 : mab_9,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = q.Cod9,
+                                id_tbl_tafsili_FK = tanzimat.Cod9,
                                 cod_taraf = cod_9,
                                 cod_tarafinmulticod = "9"
                             };
 
-                            if (q.used_Codtaraf_factor9)
+                            if (tanzimat.used_Codtaraf_factor9)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
                                     {
-                                        h = txt_des_9.Text;
+                                        sharh = txt_des_9.Text;
                                     }
 
-                                    r.cod_tarafinmulticod = "9";
-                                    r.des = h;
-                                    h = z2;
+                                    hesab_aval.cod_tarafinmulticod = "9";
+                                    hesab_aval.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(r);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // Second line for slot 9, on cod_9, on the opposite side from r.
-                            Models.tbl_hesab z = new Models.tbl_hesab()
+                            // Second line for slot 9, on cod_9, on the opposite side from
+                            // hesab_aval.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
-                                des = h,
-                                mab_bed = r.mab_bed > 0 ? 0 : mab_9,
-                                mab_bes = r.mab_bes > 0 ? 0 : mab_9,
+                                des = sharh,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_9,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_9,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -938,25 +948,25 @@ namespace Classic.form
                             };
 
                             // As in the other slots, the name-based description is applied to this
-                            // line only, and h is restored afterwards.
-                            if (q.used_Codtaraf_factor9)
+                            // line only, and sharh is restored afterwards.
+                            if (tanzimat.used_Codtaraf_factor9)
                             {
-                                decimal z1 = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
-                                if (Class_pelvevio.vojood_darad(z1))
+                                decimal cod_taraf_vared = !string.IsNullOrEmpty(txt_cod_9.Text) ? decimal.Parse(txt_cod_9.Text) : 0;
+                                if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                                 {
-                                    string z2 = h;
-                                    h = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(z1) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                                    string sharh_ghabli = sharh;
+                                    sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                                     if (!string.IsNullOrWhiteSpace(txt_des_9.Text))
                                     {
-                                        h = txt_des_9.Text;
+                                        sharh = txt_des_9.Text;
                                     }
-                                    z.cod_tarafinmulticod = "9";
-                                    z.des = h;
-                                    h = z2;
+                                    hesab_dovom.cod_tarafinmulticod = "9";
+                                    hesab_dovom.des = sharh;
+                                    sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(z);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
