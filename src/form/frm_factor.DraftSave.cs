@@ -60,8 +60,8 @@ namespace Classic.form
                 decimal cod = dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value != DBNull.Value && dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value != null ? decimal.Parse(dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value.ToString()) : decimal.Zero;
                 if (cod != decimal.Zero)
                 {
-                    var ro = Class_pelvevio.select_zirvahed(cod);
-                    CalculateRowTotal(ro, cod);
+                    var cod_zirvahed = Class_pelvevio.select_zirvahed(cod);
+                    CalculateRowTotal(cod_zirvahed, cod);
 
                     sum_takhfif_satri();
                 }
@@ -207,10 +207,10 @@ namespace Classic.form
 
 
 
-                    var q = Class_pelvevio.select_tbl_factor_by_sh_factor_noe_factor(sh_factor, noe_faktor);
-                    if (q != decimal.Zero)
+                    var id_factor = Class_pelvevio.select_tbl_factor_by_sh_factor_noe_factor(sh_factor, noe_faktor);
+                    if (id_factor != decimal.Zero)
                     {
-                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == q).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.sh_sanad).FirstOrDefault();
+                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == id_factor).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.sh_sanad).FirstOrDefault();
 
                     }
                     else
@@ -279,11 +279,11 @@ namespace Classic.form
                 if (shomareh_maghsad_by_enteghal != decimal.Zero)
                 {
                     //first we should delete old factor that created
-                    var sh = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
+                    var sh_factor_vared = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
                     var SHenew = db.tbl_factor
                         .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                         .Where(a => a.noe_faktor_FK == frm_copy_factor.old_noe_factor && a.date_factor == txt_date_factor.Text)
-                        .Where(a => a.sh_factor == sh).FirstOrDefault();
+                        .Where(a => a.sh_factor == sh_factor_vared).FirstOrDefault();
                     if (SHenew != null)
                     {
                         var fid_old = SHenew.id_tbl_factor;
@@ -368,27 +368,27 @@ namespace Classic.form
                 //در این بخش امکان ثبت فاکتور با کالاها و سرفصل های مختلف امکان پذیر میگردد
                 for (int i = 0; i < (dg_factor.Rows.Count - 1); i++)
                 {
-                    var ss = dg_factor["dg_id_tbl_tafsili_Fk", i].Value != DBNull.Value && dg_factor["dg_id_tbl_tafsili_Fk", i].Value != null ? decimal.Parse(dg_factor["dg_id_tbl_tafsili_Fk", i].Value.ToString()) : decimal.Zero;
-                    if (string.IsNullOrWhiteSpace(ss.ToString()))
+                    var cod_kala = dg_factor["dg_id_tbl_tafsili_Fk", i].Value != DBNull.Value && dg_factor["dg_id_tbl_tafsili_Fk", i].Value != null ? decimal.Parse(dg_factor["dg_id_tbl_tafsili_Fk", i].Value.ToString()) : decimal.Zero;
+                    if (string.IsNullOrWhiteSpace(cod_kala.ToString()))
                     {
                         dg_factor.Rows[i].Cells[0].Value = dg_factor.Focus();
                         return;
                     }
                     // Rows without a code are skipped and only get the current cell moved to them.
-                    if (ss == decimal.Zero)
+                    if (cod_kala == decimal.Zero)
                     {
                         dg_factor.CurrentCell = dg_factor[0, dg_factor.Rows[i].Index];
                     }
                     else
                     {
-                        var a = dg_factor["dg_tedad", i].Value;
-                        var asfa = dg_factor["dg_tedad_joz", i].Value != DBNull.Value ? dg_factor["dg_tedad_joz", i].Value : 0;
-                        var b = dg_factor["dg_nerkh", i].Value;
-                        var c = dg_factor["dg_mablagh", i].Value;
-                        var d = dg_factor["dg_mab_takh", i].Value;
-                        var f = dg_factor["dg_mab_bad_takh", i].Value;
-                        var g = dg_factor["dg_maliyat", i].Value;
-                        var h = dg_factor["dg_mablagh_khales", i].Value;
+                        var tedad_radif = dg_factor["dg_tedad", i].Value;
+                        var tedad_joz_radif = dg_factor["dg_tedad_joz", i].Value != DBNull.Value ? dg_factor["dg_tedad_joz", i].Value : 0;
+                        var nerkh_radif = dg_factor["dg_nerkh", i].Value;
+                        var mablagh_radif = dg_factor["dg_mablagh", i].Value;
+                        var mab_takh_radif = dg_factor["dg_mab_takh", i].Value;
+                        var mab_bad_takh_radif = dg_factor["dg_mab_bad_takh", i].Value;
+                        var maliyat_radif = dg_factor["dg_maliyat", i].Value;
+                        var mablagh_khales_radif = dg_factor["dg_mablagh_khales", i].Value;
                         string des = "";
                         // The warehouse comes from the row when anbar is on. With
                         // anbar_firstFactor it is the single warehouse chosen for the invoice.
@@ -411,12 +411,12 @@ namespace Classic.form
                         // Each line's key is read from the database just before the line is saved.
                         // The lines are saved one at a time so that the next lookup sees the row
                         // saved before it.
-                        var j = Class_pelvevio.find_max_id_tbl_factor_item();
-                        var k = j.ToString();
-                        var kk = decimal.Parse(k);
+                        var id_item_jadid = Class_pelvevio.find_max_id_tbl_factor_item();
+                        var id_item_jadid_matn = id_item_jadid.ToString();
+                        var id_item_jadid_adad = decimal.Parse(id_item_jadid_matn);
                         try
                         {
-                            if (ss != null && Class_pelvevio.vojood_darad(ss))
+                            if (cod_kala != null && Class_pelvevio.vojood_darad(cod_kala))
                             {
                                 // A header key of zero means the header was not stored properly,
                                 // so it is removed and the save stops.
@@ -434,13 +434,13 @@ namespace Classic.form
                                     }
                                     var factor_item = new tbl_factor_item
                                     {
-                                        id_tbl_faktor_item = kk,
-                                        id_tbl_tafsili_Fk = decimal.Parse(ss.ToString()),
-                                        tedad = Convert.ToDecimal(a),
-                                        tedad_joz = Convert.ToDecimal(asfa),
-                                        nerkh = Convert.ToDecimal(b),
-                                        mab_takh = Convert.ToDecimal(d),
-                                        maliyat = Convert.ToDecimal(g),
+                                        id_tbl_faktor_item = id_item_jadid_adad,
+                                        id_tbl_tafsili_Fk = decimal.Parse(cod_kala.ToString()),
+                                        tedad = Convert.ToDecimal(tedad_radif),
+                                        tedad_joz = Convert.ToDecimal(tedad_joz_radif),
+                                        nerkh = Convert.ToDecimal(nerkh_radif),
+                                        mab_takh = Convert.ToDecimal(mab_takh_radif),
+                                        maliyat = Convert.ToDecimal(maliyat_radif),
                                         id_tbl_factor_FK = fid,
                                         des_record = des,
                                         id_tbl_anbar_FK = (anbar == true || anbar_firstFactor == true) ? Convert.ToDecimal(id_anbar) : 0,
@@ -522,7 +522,7 @@ namespace Classic.form
                             }
                             else
                             {
-                                Class_pelvevio.msg_mirilor_info($"لطفا دقت کنید سرفصل {ss.ToString()}در سر فصل ها وجود ندارد");
+                                Class_pelvevio.msg_mirilor_info($"لطفا دقت کنید سرفصل {cod_kala.ToString()}در سر فصل ها وجود ندارد");
                                 // An unknown account code on a new invoice undoes the settlement
                                 // data and deletes the records by voucher number. While editing,
                                 // the row is only reported and the loop goes on.
@@ -540,14 +540,14 @@ namespace Classic.form
                             {
                                 en.State = EntityState.Detached;
                             }
-                            var sh_factor4 = txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
-                            var vvv = db.tbl_factor
+                            var sh_factor_vared = txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
+                            var factorha_ba_shomareh = db.tbl_factor
                                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                                 .Where(a => a.noe_faktor_FK == noe_faktor)
-                                .Where(a => a.sh_factor == sh_factor4);
-                            if (vvv.Count() != 0)
+                                .Where(a => a.sh_factor == sh_factor_vared);
+                            if (factorha_ba_shomareh.Count() != 0)
                             {
-                                foreach (var item in vvv)
+                                foreach (var item in factorha_ba_shomareh)
                                 {
                                     db.tbl_factor.Remove(item);
                                 }
