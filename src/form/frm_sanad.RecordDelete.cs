@@ -19,7 +19,7 @@ namespace Classic.form
                 {
                     var idYekta = new
                     {
-                        idYekta = (decimal)0
+                        idYekta = 0m
                     };
 
                     // Both null and DBNull are checked here; either one yields 0.
@@ -52,7 +52,7 @@ namespace Classic.form
                 {
                     var idYekta = new
                     {
-                        idYekta = (decimal)0
+                        idYekta = 0m
                     };
                     // The DBNull check matters: a row with no ledger id would make
                     // Convert.ToDecimal throw, so it falls through to 0 and then to the current
@@ -91,7 +91,7 @@ namespace Classic.form
                 {
                     var idYekta = new
                     {
-                        idYekta = (decimal)0
+                        idYekta = 0m
                     };
 
                     idYekta = new
