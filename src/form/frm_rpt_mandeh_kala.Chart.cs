@@ -123,7 +123,7 @@ namespace Classic.form
                 if (tedad != 0m)
                 {
                     Series series = frm_chart.chart1.Series.Add(Convert.ToString(hn.cod_kala) + " " + hn.name_kala);
-                    series.Points.Add(new double[] { Convert.ToDouble((object)hn.tedad) });
+                    series.Points.Add(new double[] { Convert.ToDouble(hn.tedad) });
                 }
             }
             // ShowDialog blocks, so the totals below are filled only after the chart window
