@@ -364,7 +364,7 @@ namespace Classic.form
                 data_factor_save_tasviyeh.AddFactor(obj);
                 data_factor_save_tasviyeh.SetNoeFactor(noe_faktor);
                 // Cleared so the next invoice does not inherit this visitor.
-                cod_visitor = new decimal(0);
+                cod_visitor = 0;
                 //در این بخش امکان ثبت فاکتور با کالاها و سرفصل های مختلف امکان پذیر میگردد
                 for (int i = 0; i < (dg_factor.Rows.Count - 1); i++)
                 {

@@ -13,9 +13,9 @@ namespace Classic.form
         {
             // Setting 21 supplies the default item range when a bound is left empty. .Value throws
             // if that setting field is null.
-            tbl_setting tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
+            tbl_setting tbl_setting = Class_pelvevio.select_tbl_setting(21).FirstOrDefault<tbl_setting>();
             decimal az_cod_setting = tbl_setting.id_tbl_tafsili_Fk.Value;
-            tbl_setting = Class_pelvevio.select_tbl_setting(new decimal(21)).FirstOrDefault<tbl_setting>();
+            tbl_setting = Class_pelvevio.select_tbl_setting(21).FirstOrDefault<tbl_setting>();
             decimal ta_cod_setting = tbl_setting.ta_id_tbl_tafsili_FK.Value;
             // decimal.Parse throws on non-numeric input in either bound.
             decimal az_cod_kala = (this.txt_az_cod_kala.Text.Length > 0 ? decimal.Parse(this.txt_az_cod_kala.Text) : az_cod_setting);
