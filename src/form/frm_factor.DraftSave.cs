@@ -60,8 +60,8 @@ namespace Classic.form
                 decimal cod = dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value != DBNull.Value && dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value != null ? decimal.Parse(dg_factor.Rows[i].Cells["dg_id_tbl_tafsili_Fk"].Value.ToString()) : decimal.Zero;
                 if (cod != decimal.Zero)
                 {
-                    var ro = Class_pelvevio.select_zirvahed(cod);
-                    CalculateRowTotal(ro, cod);
+                    var cod_zirvahed = Class_pelvevio.select_zirvahed(cod);
+                    CalculateRowTotal(cod_zirvahed, cod);
 
                     sum_takhfif_satri();
                 }
@@ -207,10 +207,10 @@ namespace Classic.form
 
 
 
-                    var q = Class_pelvevio.select_tbl_factor_by_sh_factor_noe_factor(sh_factor, noe_faktor);
-                    if (q != decimal.Zero)
+                    var id_factor = Class_pelvevio.select_tbl_factor_by_sh_factor_noe_factor(sh_factor, noe_faktor);
+                    if (id_factor != decimal.Zero)
                     {
-                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == q).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.sh_sanad).FirstOrDefault();
+                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == id_factor).Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(a => a.sh_sanad).FirstOrDefault();
 
                     }
                     else
@@ -279,24 +279,24 @@ namespace Classic.form
                 if (shomareh_maghsad_by_enteghal != decimal.Zero)
                 {
                     //first we should delete old factor that created
-                    var sh = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
+                    var sh_factor_vared = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
                     var SHenew = db.tbl_factor
                         .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                         .Where(a => a.noe_faktor_FK == frm_copy_factor.old_noe_factor && a.date_factor == txt_date_factor.Text)
-                        .Where(a => a.sh_factor == sh).FirstOrDefault();
+                        .Where(a => a.sh_factor == sh_factor_vared).FirstOrDefault();
                     if (SHenew != null)
                     {
-                        var fid2 = SHenew.id_tbl_factor;
+                        var fid_old = SHenew.id_tbl_factor;
                         // The voucher number is read before the rows that hold it are deleted, so
                         // the new ledger entries can reuse it.
-                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == fid2)
+                        sh_sanad_in_tbl_hesab = db.tbl_hesab.Where(a => a.id_tbl_factor_Fk == fid_old)
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                             .Select(a => a.sh_sanad).FirstOrDefault();
                         db.tbl_factor.Remove(SHenew);
                         db.SaveChanges();
                         var factor_item_delete = db.tbl_factor_item
                           .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                          .Where(a => a.id_tbl_factor_FK == fid2)
+                          .Where(a => a.id_tbl_factor_FK == fid_old)
                           .ToList();
 
                         foreach (var item in factor_item_delete)
@@ -306,7 +306,7 @@ namespace Classic.form
                         }
                         var hesab_delete = db.tbl_hesab
                        .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
-                       .Where(a => a.id_tbl_factor_Fk == fid2)
+                       .Where(a => a.id_tbl_factor_Fk == fid_old)
                        .ToList();
 
                         foreach (var item in hesab_delete)
@@ -315,7 +315,7 @@ namespace Classic.form
                             db.SaveChanges();
                         }
 
-                        fid2 = default(decimal);
+                        fid_old = default(decimal);
                     }
 
                     //so we insert our new factor
@@ -364,31 +364,31 @@ namespace Classic.form
                 data_factor_save_tasviyeh.AddFactor(obj);
                 data_factor_save_tasviyeh.SetNoeFactor(noe_faktor);
                 // Cleared so the next invoice does not inherit this visitor.
-                cod_visitor = new decimal(0);
+                cod_visitor = 0;
                 //در این بخش امکان ثبت فاکتور با کالاها و سرفصل های مختلف امکان پذیر میگردد
                 for (int i = 0; i < (dg_factor.Rows.Count - 1); i++)
                 {
-                    var ss = dg_factor["dg_id_tbl_tafsili_Fk", i].Value != DBNull.Value && dg_factor["dg_id_tbl_tafsili_Fk", i].Value != null ? decimal.Parse(dg_factor["dg_id_tbl_tafsili_Fk", i].Value.ToString()) : decimal.Zero;
-                    if (string.IsNullOrWhiteSpace(ss.ToString()))
+                    var cod_kala = dg_factor["dg_id_tbl_tafsili_Fk", i].Value != DBNull.Value && dg_factor["dg_id_tbl_tafsili_Fk", i].Value != null ? decimal.Parse(dg_factor["dg_id_tbl_tafsili_Fk", i].Value.ToString()) : decimal.Zero;
+                    if (string.IsNullOrWhiteSpace(cod_kala.ToString()))
                     {
                         dg_factor.Rows[i].Cells[0].Value = dg_factor.Focus();
                         return;
                     }
                     // Rows without a code are skipped and only get the current cell moved to them.
-                    if (ss == decimal.Zero)
+                    if (cod_kala == decimal.Zero)
                     {
                         dg_factor.CurrentCell = dg_factor[0, dg_factor.Rows[i].Index];
                     }
                     else
                     {
-                        var a = dg_factor["dg_tedad", i].Value;
-                        var asfa = dg_factor["dg_tedad_joz", i].Value != DBNull.Value ? dg_factor["dg_tedad_joz", i].Value : 0;
-                        var b = dg_factor["dg_nerkh", i].Value;
-                        var c = dg_factor["dg_mablagh", i].Value;
-                        var d = dg_factor["dg_mab_takh", i].Value;
-                        var f = dg_factor["dg_mab_bad_takh", i].Value;
-                        var g = dg_factor["dg_maliyat", i].Value;
-                        var h = dg_factor["dg_mablagh_khales", i].Value;
+                        var tedad_radif = dg_factor["dg_tedad", i].Value;
+                        var tedad_joz_radif = dg_factor["dg_tedad_joz", i].Value != DBNull.Value ? dg_factor["dg_tedad_joz", i].Value : 0;
+                        var nerkh_radif = dg_factor["dg_nerkh", i].Value;
+                        var mablagh_radif = dg_factor["dg_mablagh", i].Value;
+                        var mab_takh_radif = dg_factor["dg_mab_takh", i].Value;
+                        var mab_bad_takh_radif = dg_factor["dg_mab_bad_takh", i].Value;
+                        var maliyat_radif = dg_factor["dg_maliyat", i].Value;
+                        var mablagh_khales_radif = dg_factor["dg_mablagh_khales", i].Value;
                         string des = "";
                         // The warehouse comes from the row when anbar is on. With
                         // anbar_firstFactor it is the single warehouse chosen for the invoice.
@@ -411,12 +411,12 @@ namespace Classic.form
                         // Each line's key is read from the database just before the line is saved.
                         // The lines are saved one at a time so that the next lookup sees the row
                         // saved before it.
-                        var j = Class_pelvevio.find_max_id_tbl_factor_item();
-                        var k = j.ToString();
-                        var kk = decimal.Parse(k);
+                        var id_item_jadid = Class_pelvevio.find_max_id_tbl_factor_item();
+                        var id_item_jadid_matn = id_item_jadid.ToString();
+                        var id_item_jadid_adad = decimal.Parse(id_item_jadid_matn);
                         try
                         {
-                            if (ss != null && Class_pelvevio.vojood_darad(ss))
+                            if (cod_kala != null && Class_pelvevio.vojood_darad(cod_kala))
                             {
                                 // A header key of zero means the header was not stored properly,
                                 // so it is removed and the save stops.
@@ -432,15 +432,15 @@ namespace Classic.form
                                             }
                                         }
                                     }
-                                    var d5 = new tbl_factor_item
+                                    var factor_item = new tbl_factor_item
                                     {
-                                        id_tbl_faktor_item = kk,
-                                        id_tbl_tafsili_Fk = decimal.Parse(ss.ToString()),
-                                        tedad = Convert.ToDecimal(a),
-                                        tedad_joz = Convert.ToDecimal(asfa),
-                                        nerkh = Convert.ToDecimal(b),
-                                        mab_takh = Convert.ToDecimal(d),
-                                        maliyat = Convert.ToDecimal(g),
+                                        id_tbl_faktor_item = id_item_jadid_adad,
+                                        id_tbl_tafsili_Fk = decimal.Parse(cod_kala.ToString()),
+                                        tedad = Convert.ToDecimal(tedad_radif),
+                                        tedad_joz = Convert.ToDecimal(tedad_joz_radif),
+                                        nerkh = Convert.ToDecimal(nerkh_radif),
+                                        mab_takh = Convert.ToDecimal(mab_takh_radif),
+                                        maliyat = Convert.ToDecimal(maliyat_radif),
                                         id_tbl_factor_FK = fid,
                                         des_record = des,
                                         id_tbl_anbar_FK = (anbar == true || anbar_firstFactor == true) ? Convert.ToDecimal(id_anbar) : 0,
@@ -452,24 +452,24 @@ namespace Classic.form
                                         // With the stock check on, types of 21 and above are saved
                                         // only if the remaining stock covers the whole quantity.
                                         // For example, with 10 in stock and a line of tedad 8 plus
-                                        // tedad_joz 3, f3 is -1, so the header is removed and the
-                                        // save stops.
+                                        // tedad_joz 3, mandeh_baghi is -1, so the header is removed and
+                                        // the save stops.
                                         if (noe_faktor >= 21)
                                         {
-                                            decimal g3 = Class_pelvevio.mandeh_tedadi_kala((decimal)d5.id_tbl_tafsili_Fk);
+                                            decimal mandeh_kala = Class_pelvevio.mandeh_tedadi_kala((decimal)factor_item.id_tbl_tafsili_Fk);
                                             // tedad and tedad_joz are added as they stand, with no
                                             // unit conversion, before they are compared with the
                                             // stock balance.
-                                            var e3 = d5.tedad + d5.tedad_joz;
-                                            var f3 = g3 - e3;
-                                            if (f3 >= 0)
+                                            var tedad_satr = factor_item.tedad + factor_item.tedad_joz;
+                                            var mandeh_baghi = mandeh_kala - tedad_satr;
+                                            if (mandeh_baghi >= 0)
                                             {
-                                                db.tbl_factor_item.Add(d5);
+                                                db.tbl_factor_item.Add(factor_item);
                                                 db.SaveChanges();
                                             }
                                             else
                                             {
-                                                var lbl = Class_pelvevio.name_by_id_in_tbl_tafsili((decimal)d5.id_tbl_tafsili_Fk).ToString();
+                                                var lbl = Class_pelvevio.name_by_id_in_tbl_tafsili((decimal)factor_item.id_tbl_tafsili_Fk).ToString();
                                                 Class_pelvevio.msg_mirilor_info($"کالای  {lbl}مانده بالای صفر ندارد");
                                                 db.tbl_factor.Remove(obj);
                                                 db.SaveChanges();
@@ -479,7 +479,7 @@ namespace Classic.form
                                         }
                                         if (noe_faktor > 0 && noe_faktor <= 20)
                                         {
-                                            db.tbl_factor_item.Add(d5);
+                                            db.tbl_factor_item.Add(factor_item);
                                             db.SaveChanges();
                                         }
                                         // With the stock check on, the rest of the loop body is
@@ -492,21 +492,21 @@ namespace Classic.form
                                     // just below, which then moves on to the next row.
                                     if (noe_faktor <= 0 || noe_faktor > 20)
                                     {
-                                        db.tbl_factor_item.Add(d5);
+                                        db.tbl_factor_item.Add(factor_item);
                                         db.SaveChanges();
                                     }
                                     if (!contorl_anbar)
                                     {
                                         if (noe_faktor > 0 && noe_faktor <= 20)
                                         {
-                                            db.tbl_factor_item.Add(d5);
+                                            db.tbl_factor_item.Add(factor_item);
                                             db.SaveChanges();
                                             continue;
                                         }
                                     }
                                     if (noe_faktor > 0 && noe_faktor <= 20)
                                     {
-                                        db.tbl_factor_item.Add(d5);
+                                        db.tbl_factor_item.Add(factor_item);
                                         db.SaveChanges();
                                     }
 
@@ -522,7 +522,7 @@ namespace Classic.form
                             }
                             else
                             {
-                                Class_pelvevio.msg_mirilor_info($"لطفا دقت کنید سرفصل {ss.ToString()}در سر فصل ها وجود ندارد");
+                                Class_pelvevio.msg_mirilor_info($"لطفا دقت کنید سرفصل {cod_kala.ToString()}در سر فصل ها وجود ندارد");
                                 // An unknown account code on a new invoice undoes the settlement
                                 // data and deletes the records by voucher number. While editing,
                                 // the row is only reported and the loop goes on.
@@ -540,14 +540,14 @@ namespace Classic.form
                             {
                                 en.State = EntityState.Detached;
                             }
-                            var sh_factor4 = txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
-                            var vvv = db.tbl_factor
+                            var sh_factor_vared = txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_factor.Text) : decimal.Zero;
+                            var factorha_ba_shomareh = db.tbl_factor
                                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                                 .Where(a => a.noe_faktor_FK == noe_faktor)
-                                .Where(a => a.sh_factor == sh_factor4);
-                            if (vvv.Count() != 0)
+                                .Where(a => a.sh_factor == sh_factor_vared);
+                            if (factorha_ba_shomareh.Count() != 0)
                             {
-                                foreach (var item in vvv)
+                                foreach (var item in factorha_ba_shomareh)
                                 {
                                     db.tbl_factor.Remove(item);
                                 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using static Classic.class_report;
 using Classic.Models;
+using Classic.Result.ConstData;
 using Stimulsoft.Report;
 
 namespace Classic.form
@@ -175,7 +176,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
             // Empty bounds open the range wide: customer codes run from 0 to 99999999, and invoice
             // numbers from 0 to 999999999999999.
             decimal az_cod_moshtari = txt_az_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_az_code_moshtari.Text) : 0;
-            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : 99999999;
+            decimal ta_cod_moshtari = txt_ta_code_moshtari.Text.Length > 0 ? decimal.Parse(txt_ta_code_moshtari.Text) : Const_app.ta_cod_taraf;
 
             decimal az_sh_factor = 0;
             decimal ta_sh_factor = 0;
@@ -221,8 +222,8 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                     name_taraf = a.p.name_taraf,
                     karbar = a.p.o.aa.f.cod_karbar,
                     mablagh = (maliyati_sadoogh == true ? 
-                    ((a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value + (a.p.o.aa.fi.avarez_behdasht ?? 0) + (a.p.o.aa.fi.maliyat ?? 0) + (a.p.o.aa.fi.avarez_tolid ?? 0))/(decimal)1000
-                        : (a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value/(decimal)1000  
+                    ((a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value + (a.p.o.aa.fi.avarez_behdasht ?? 0) + (a.p.o.aa.fi.maliyat ?? 0) + (a.p.o.aa.fi.avarez_tolid ?? 0))/1000
+                        : (a.p.o.aa.fi.tedad.Value * a.p.o._z + (a.p.o.aa.fi.tedad_joz ?? 0)) * a.p.o.aa.fi.nerkh.Value/1000  
                     ),
                     sh_factor = a.p.o.aa.f.sh_factor,
                     des_record = a.p.o.aa.fi.des_record,
