@@ -15,13 +15,13 @@ namespace Classic.form
             // nothing is posted.
             if (this.dg_mandeh_movaghat.Rows.Count - 1 != 0)
             {
-                decimal jame_bes = default(decimal);
-                decimal jame_bed = default(decimal);
+                decimal jame_bes = 0;
+                decimal jame_bed = 0;
                 decimal natije;
                 // The voucher number is fetched once, so every entry below shares it; the removal
                 // branch finds these entries again by this number and fiscal year.
                 var sh_sanad = Class_pelvevio.find_max_sh_sanad_in_tbl_hesab();
-                natije = default(decimal);
+                natije = 0;
                 // If the fiscal year is not found the name is null, and the descriptions then hold
                 // only their fixed text.
                 string name_sal = this.db.tbl_sale_mali.Where((Classic.Models.tbl_sale_mali n) => n.id_tbl_sale_mali == frm_login.id_tbl_sale_mali).Select((Classic.Models.tbl_sale_mali n) => n.name_sale_mali).FirstOrDefault<string>();
