@@ -315,7 +315,7 @@ namespace Classic.form
                             db.SaveChanges();
                         }
 
-                        fid_old = default(decimal);
+                        fid_old = 0;
                     }
 
                     //so we insert our new factor
@@ -324,7 +324,7 @@ namespace Classic.form
                     system_cod = Class_pelvevio.select_tbl_setting(noe_faktor).FirstOrDefault().system_cod ?? 0;
                     // The transfer target is reset after one use, so the next save does not
                     // transfer again.
-                    shomareh_maghsad_by_enteghal = default(decimal);
+                    shomareh_maghsad_by_enteghal = 0;
 
                 }
 
@@ -572,7 +572,7 @@ namespace Classic.form
                         txt_sh_factor.Text = sh_factor.ToString();
                         txt_date_factor.Text = frm_main.start_date;
                         txt_sh_factor.Focus();
-                        fid = default(decimal);
+                        fid = 0;
                         //فیلد موقت فاکتور را میبایست بصورت خودکار تبدیل به اطلاعات قطعی بنمائیم
                         movaghat = false;
                     }
