@@ -179,13 +179,13 @@ namespace Classic.form
 		}
 		private void txt_darsad_takhfif_TextChanged(object sender, EventArgs e)
 		{
-			decimal jam_takhfif = default(decimal);
+			decimal jam_takhfif = 0;
 			jam_takhfif = decimal.Parse(this.txt_sum_takh_satri.Text) + ((this.txt_rial_takhfif.Text.Trim().Length > 0) ? decimal.Parse(this.txt_rial_takhfif.Text) : decimal.Zero);
 			this.txt_sum_takhfifat.Text = jam_takhfif.ToString();
 		}
 		private void txt_rial_takhfif_TextChanged(object sender, EventArgs e)
 		{
-			decimal jam_takhfif = default(decimal);
+			decimal jam_takhfif = 0;
 			// Only the line-discount box is defaulted to "0" here. The invoice-discount box is
 			// treated as zero when empty.
 			if (string.IsNullOrEmpty(this.txt_sum_takh_satri.Text) || string.IsNullOrWhiteSpace(this.txt_sum_takh_satri.Text))
@@ -259,18 +259,18 @@ namespace Classic.form
 		private void frm_factor_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			frm_factor.factor_name = string.Empty;
-			frm_factor.cod_sandogh = default(decimal);
-			frm_factor.mab_sandogh = default(decimal);
-			frm_factor.cod_bank = default(decimal);
-			frm_factor.mab_bank = default(decimal);
-			frm_factor.cod_sayer = default(decimal);
-			frm_factor.cod_sayer2 = default(decimal);
-			frm_factor.cod_sayer3 = default(decimal);
-			frm_factor.mab_sayer = default(decimal);
-			frm_factor.mab_sayer2 = default(decimal);
-			frm_factor.mab_sayer3 = default(decimal);
+			frm_factor.cod_sandogh = 0;
+			frm_factor.mab_sandogh = 0;
+			frm_factor.cod_bank = 0;
+			frm_factor.mab_bank = 0;
+			frm_factor.cod_sayer = 0;
+			frm_factor.cod_sayer2 = 0;
+			frm_factor.cod_sayer3 = 0;
+			frm_factor.mab_sayer = 0;
+			frm_factor.mab_sayer2 = 0;
+			frm_factor.mab_sayer3 = 0;
 			frm_factor.tasviyeh_Checks.Clear();
-			frm_factor.id_anbar_firstFactor = default(decimal);
+			frm_factor.id_anbar_firstFactor = 0;
 			this.delete_contorol_in_net_by_factor();
 			// This runs after the static resets, but it reads is_edit, sh_factor and noe_faktor,
 			// which are not reset above.
