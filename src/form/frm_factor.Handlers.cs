@@ -113,7 +113,7 @@ namespace Classic.form
                     // skipped.
                     if (frm_rpt_kardex._id_tbl_faktor_item != decimal.Zero)
                     {
-                        frm_rpt_kardex._id_tbl_faktor_item = default(decimal);
+                        frm_rpt_kardex._id_tbl_faktor_item = 0;
                         return;
                     }
                     dg_factor.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
