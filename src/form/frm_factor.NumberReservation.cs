@@ -213,7 +213,7 @@ namespace Classic.form
             {
                 Class_pelvevio.msg_mirilor_info(" نوع فاکتور را سیستم تشخیص نداد  فاکتور را حذف کنید و دوباره آن را ثبت کنید ");
             }
-            kelid_factor.sh = default(decimal);
+            kelid_factor.sh = 0;
             kelid_factor.sh = txt_sh_factor.Text != "0" && txt_sh_factor.Text != string.Empty ? decimal.Parse(txt_sh_factor.Text) : 0;
 
             // A new invoice with no number gets only a fresh id and no reservation row.
