@@ -1064,7 +1064,7 @@ namespace Classic.form
                             // For types 30 and 31, the amount is divided by 1000 and rounded to an
                             // integer. Convert.ToInt64 rounds half to even. Examples: 2,500,000
                             // becomes 2500, 1,500 becomes 2, and 400 becomes 0.
-                            _hesab.mab_bed = ((_hesab.mab_bed ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bed ?? default(decimal)) / 1000));
+                            _hesab.mab_bed = ((_hesab.mab_bed ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bed ?? 0) / 1000));
                         }
 
                         if (_hesab.mab_bed != 0)
@@ -1122,11 +1122,11 @@ namespace Classic.form
 
                                 if (noe_faktor == 30 || noe_faktor == 31)
                                 {
-                                    _hesab.mab_bes = ((_hesab.mab_bes ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? default(decimal)) / 1000));
+                                    _hesab.mab_bes = ((_hesab.mab_bes ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? 0) / 1000));
                                 }
                                 if (noe_faktor == 2 && frm_login._pelvevio.FirstOrDefault().beton)
                                 {
-                                    _hesab_asli.mab_bed = ((_hesab_asli.mab_bed ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab_asli.mab_bed ?? default(decimal)) / 1000));
+                                    _hesab_asli.mab_bed = ((_hesab_asli.mab_bed ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab_asli.mab_bed ?? 0) / 1000));
                                 }
                                 sum_daramad1 = sum_daramad1 + (decimal)_hesab.mab_bes;
 
@@ -1357,11 +1357,11 @@ namespace Classic.form
                         {
                             // For types 11 and 12, the credit is divided by 1000 and rounded to an
                             // integer. 2,500,000 becomes 2500.
-                            _hesab.mab_bes = ((_hesab.mab_bes ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? default(decimal)) / 1000));
+                            _hesab.mab_bes = ((_hesab.mab_bes ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? 0) / 1000));
                         }
                         if (noe_faktor == 2 && frm_login._pelvevio.FirstOrDefault().beton)
                         {
-                            _hesab.mab_bes = ((_hesab.mab_bes ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? default(decimal)) / 1000));
+                            _hesab.mab_bes = ((_hesab.mab_bes ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bes ?? 0) / 1000));
                         }
                         // A zero party credit removes the stored voucher for this number and drops
                         // the invoice header from the batch.
@@ -1432,7 +1432,7 @@ namespace Classic.form
 
                                         if (noe_faktor == 11 || noe_faktor == 12)
                                         {
-                                            _hesab.mab_bed = ((_hesab.mab_bed ?? default(decimal)) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bed ?? default(decimal)) / 1000));
+                                            _hesab.mab_bed = ((_hesab.mab_bed ?? 0) / 1000 == 0 ? 0 : Convert.ToInt64((_hesab.mab_bed ?? 0) / 1000));
                                         }
 
                                         if (_hesab.mab_bed != 0)
