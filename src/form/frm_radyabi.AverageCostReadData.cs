@@ -122,7 +122,7 @@ namespace Classic.form
                         // Every ledger row in the period that already points to an invoice item is
                         // cleared first. Without this, links from an earlier run would sit beside
                         // the new ones made below.
-                        IEnumerable<hesab_ByHandleError> resultDel = hesab.Where(n => n.id_tbl_faktor_item_FK != null && n.id_tbl_faktor_item_FK != default(decimal));
+                        IEnumerable<hesab_ByHandleError> resultDel = hesab.Where(n => n.id_tbl_faktor_item_FK != null && n.id_tbl_faktor_item_FK != 0);
 
 
                         if (resultDel.Any())
