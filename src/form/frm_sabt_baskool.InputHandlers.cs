@@ -82,7 +82,7 @@ namespace Classic.form
                             }
                             else
                             {
-                                nerkh_sarfasl = default(decimal);
+                                nerkh_sarfasl = 0;
                             }
                             txt_nerkh.Text = Class_pelvevio.seh_noghteh(nerkh_sarfasl);
                         }
@@ -188,7 +188,7 @@ namespace Classic.form
                     }
                     else
                     {
-                        nerkh_sarfasl = default(decimal);
+                        nerkh_sarfasl = 0;
                     }
                 }
             }
