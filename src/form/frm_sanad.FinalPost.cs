@@ -32,9 +32,9 @@ namespace Classic.form
                 dt_vosul_shodeh.Columns.Add("id_yekta_tbl_khazaneh", typeof(decimal));
                 dt_vosul_shodeh.Columns.Add("sanad_kho", typeof(decimal));
             }
-            decimal gr = default(decimal);
-            decimal he = default(decimal);
-            decimal own = default(decimal);
+            decimal gr = 0;
+            decimal he = 0;
+            decimal own = 0;
             decimal idYektaHesabKhazaneh = 0m;
             bool vosol_shodeh2 = false;
             // Both "0" and an empty box give voucher number 0. Any other text goes through
@@ -71,7 +71,7 @@ namespace Classic.form
             }
             else
             {
-                id_tbl_factor_fk_in_tbl_hesab = default(decimal);
+                id_tbl_factor_fk_in_tbl_hesab = 0;
             }
             dgv_sanad1.EndEdit();
             // RowCount - 1 leaves out the grid's blank new-row placeholder, so the grid needs at
@@ -175,7 +175,7 @@ namespace Classic.form
                             cod_taraf = ((dgv_sanad1["cod_taraff", dgv_sanad1.Rows[i].Index].Value != DBNull.Value) ? decimal.Parse(dgv_sanad1["cod_taraff", dgv_sanad1.Rows[i].Index].Value.ToString()) : 0m);
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali;
                             id_tbl_factor_Fk = id_tbl_factor_fk_in_tbl_hesab;
-                            id_tbl_tafkiki_group_FK = default(decimal);
+                            id_tbl_tafkiki_group_FK = 0;
                             // Every line posted by this form is noe_sanad 1. Type 0 lines are the
                             // ones cleared at the top of the method.
                             noe_sanad = 1m;
@@ -491,7 +491,7 @@ namespace Classic.form
                                     }
                                     // Clears the nature value so that a non-cheque row that
                                     // follows does not inherit it.
-                                    mahiyat_id_tafsili = default(decimal);
+                                    mahiyat_id_tafsili = 0;
                                 }
                                 else
                                 {
@@ -599,7 +599,7 @@ namespace Classic.form
                                                 dt_f3.Rows[i]["id_yekta_tbl_hesab"] = hesab_jadid.id_tbl_factor_Fk;
                                             }
                                         }
-                                        id_tafsili_dgv_sanad = default(decimal);
+                                        id_tafsili_dgv_sanad = 0;
                                         dgv_sanad1.EndEdit();
                                         continue;
                                     }
