@@ -43,7 +43,7 @@ namespace Classic.form
             // Voucher numbers used in the current fiscal year, sorted and without duplicates, so
             // the largest is the highest number issued.
             decimal[] x = l.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(n => n.sh_sanad).Distinct().OrderBy(n => n).ToArray();
-            var max = default(decimal);
+            var max = 0m;
             // Max throws on an empty array, which happens when the year has no rows, and the
             // fallback of 0 then skips the gap search.
             try
@@ -162,11 +162,11 @@ namespace Classic.form
             shd.CodSarfasl = lst_print2[i].cod_col;
             shd.NameSarfasl = lst_print2[i].NameSarfaslCol;
             shd.Description = string.Empty;
-            var bed = default(decimal);
-            var bes = default(decimal);
-            var bed2k = default(decimal);
-            var bes2k = default(decimal);
-            var id_yeta = default(decimal);
+            var bed = 0m;
+            var bes = 0m;
+            var bed2k = 0m;
+            var bes2k = 0m;
+            var id_yeta = 0m;
             id_yeta = lst_print2[i].id_yekta_tbl_hesab;
             // Only a positive debit counts; a credit is taken as long as it is nonzero, whatever
             // its sign.
@@ -351,7 +351,7 @@ namespace Classic.form
             && n.id_tbl_factor == FindIdFactor
             ).Select(n => new { n.sh_factor, n.noe_faktor_FK })
             .FirstOrDefault();
-            var shf = default(decimal);
+            var shf = 0m;
             noe_faktor_fk = 0;
             shf = fa.sh_factor.Value;
             noe_faktor_fk = fa.noe_faktor_FK.Value;
