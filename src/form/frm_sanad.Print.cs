@@ -39,7 +39,7 @@ namespace Classic.form
 
             }
 
-            decimal sh_sanad = default(decimal);
+            decimal sh_sanad = 0;
             // A blank or non-numeric box maps to voucher number 0.
             sh_sanad = decimal.TryParse(txt_sh_sanad.Text.Trim(), out sh_sanad) ? sh_sanad : 0;
 
