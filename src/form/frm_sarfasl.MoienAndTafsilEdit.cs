@@ -185,7 +185,7 @@ namespace Classic.form
         /// </summary>
         private static bool ctrl_max_number_in_tafsil(decimal id_moien_FK, decimal q)
         {
-            var moien = default(decimal);
+            var moien = 0m;
             moien = id_moien_FK + 999;
 
             if (q > moien)
