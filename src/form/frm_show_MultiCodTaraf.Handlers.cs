@@ -46,7 +46,7 @@ namespace Classic.form
                     // dropped before the check. "0012" parses to 12 and counts as 2, not 4.
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -76,7 +76,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -103,7 +103,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -130,7 +130,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -151,7 +151,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_1.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_1.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -166,7 +166,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_2.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_2.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -177,7 +177,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_3.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_3.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -188,7 +188,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_4.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_4.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -199,7 +199,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_7.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_7.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -243,7 +243,7 @@ namespace Classic.form
             if (isval)
             {
                 res_nam = Class_pelvevio.name_by_id_in_tbl_tafsili(b);
-                b = default(decimal);
+                b = 0;
                 return res_nam;
             }
             else
@@ -292,9 +292,9 @@ namespace Classic.form
             date_factor_jari = string.Empty;
             shomareh_factor = string.Empty;
             factor_name = string.Empty;
-            sh_sanad = default(decimal);
-            id_tbl_factor_multicod = default(decimal);
-            noe_factor = default(decimal);
+            sh_sanad = 0;
+            id_tbl_factor_multicod = 0;
+            noe_factor = 0;
         }
 
         /// <summary>
@@ -312,8 +312,8 @@ namespace Classic.form
                 Frm_Search.Searching_by_moien = _res.Moien_Codtaraf_factorOne;
                 var frm = new Frm_Search();
                 frm.ShowDialog();
-                Frm_Search.id_tbl_mirilor = default(decimal);
-                Frm_Search.Searching_by_moien = default(decimal);
+                Frm_Search.id_tbl_mirilor = 0;
+                Frm_Search.Searching_by_moien = 0;
                 txt_cod_tarafOne.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                 lbl_name_tar_cod_taraf_One.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                 Class_pelvevio.search_defulte();
@@ -323,7 +323,7 @@ namespace Classic.form
                 Frm_Search.id_tbl_mirilor = 100;
                 var frm = new Frm_Search();
                 frm.ShowDialog();
-                Frm_Search.id_tbl_mirilor = default(decimal);
+                Frm_Search.id_tbl_mirilor = 0;
                 txt_cod_tarafOne.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                 lbl_name_tar_cod_taraf_One.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                 Class_pelvevio.search_defulte();
@@ -352,8 +352,8 @@ namespace Classic.form
                 Frm_Search.Searching_by_moien = _res.Moien_Codtaraf_factorTwo;
                 var frm = new Frm_Search();
                 frm.ShowDialog();
-                Frm_Search.id_tbl_mirilor = default(decimal);
-                Frm_Search.Searching_by_moien = default(decimal);
+                Frm_Search.id_tbl_mirilor = 0;
+                Frm_Search.Searching_by_moien = 0;
                 txt_cod_tarafTwo.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                 lbl_name_tar_cod_taraf_Two.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                 Class_pelvevio.search_defulte();
@@ -363,7 +363,7 @@ namespace Classic.form
                 Frm_Search.id_tbl_mirilor = 100;
                 var frm = new Frm_Search();
                 frm.ShowDialog();
-                Frm_Search.id_tbl_mirilor = default(decimal);
+                Frm_Search.id_tbl_mirilor = 0;
                 txt_cod_tarafTwo.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                 lbl_name_tar_cod_taraf_Two.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                 Class_pelvevio.search_defulte();
@@ -398,8 +398,8 @@ namespace Classic.form
                     frm.ShowDialog();
                     // Both statics are restored right after the modal dialog returns, as in the
                     // button handlers.
-                    Frm_Search.id_tbl_mirilor = default(decimal);
-                    Frm_Search.Searching_by_moien = default(decimal);
+                    Frm_Search.id_tbl_mirilor = 0;
+                    Frm_Search.Searching_by_moien = 0;
                     txt_cod_tarafOne.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     lbl_name_tar_cod_taraf_One.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                     Class_pelvevio.search_defulte();
@@ -408,7 +408,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -434,8 +434,8 @@ namespace Classic.form
                     Frm_Search.Searching_by_moien = _res.Moien_Codtaraf_factorTwo;
                     var frm = new Frm_Search();
                     frm.ShowDialog();
-                    Frm_Search.id_tbl_mirilor = default(decimal);
-                    Frm_Search.Searching_by_moien = default(decimal);
+                    Frm_Search.id_tbl_mirilor = 0;
+                    Frm_Search.Searching_by_moien = 0;
                     txt_cod_tarafTwo.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
                     lbl_name_tar_cod_taraf_Two.Text = Frm_Search.NameSarfaslDgvFrmSearch;
                     Class_pelvevio.search_defulte();
@@ -444,7 +444,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -491,7 +491,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_8.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_8.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -502,7 +502,7 @@ namespace Classic.form
             Frm_Search.id_tbl_mirilor = 100;
             var frm = new Frm_Search();
             frm.ShowDialog();
-            Frm_Search.id_tbl_mirilor = default(decimal);
+            Frm_Search.id_tbl_mirilor = 0;
             txt_cod_9.Text = Frm_Search.CodSarfaslDgvFrmSearch.ToString();
             lbl_name_tar_9.Text = Frm_Search.NameSarfaslDgvFrmSearch;
             Class_pelvevio.search_defulte();
@@ -524,7 +524,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -551,7 +551,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
@@ -578,7 +578,7 @@ namespace Classic.form
                 {
                     if (code1 != 0 && code1.ToString().Length < 8)
                     {
-                        var adad = default(decimal);
+                        var adad = 0m;
                         adad = code1;
                         var _tafsil_haie_adad = Class_pelvevio.search_filtering_by_adad(adad, true).FirstOrDefault();
                         if (_tafsil_haie_adad == null) return;
