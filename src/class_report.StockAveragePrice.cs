@@ -16,7 +16,7 @@ namespace Classic
             // Dates are compared as strings, so both bounds and date_factor need the same
             // fixed-width, zero-padded format for the range to work. Both the line and its invoice
             // must belong to the logged-in fiscal year.
-            var q111 = (from fi in db.tbl_factor_item
+            var lst_factor_item = (from fi in db.tbl_factor_item
                        join f in db.tbl_factor on fi.id_tbl_factor_FK equals f.id_tbl_factor
                        where fi.id_tbl_sale_mali_FK==form.frm_login.id_tbl_sale_mali
                        && f.id_tbl_sale_mali_FK==form.frm_login.id_tbl_sale_mali
@@ -38,7 +38,7 @@ namespace Classic
                        }).ToList();
             // Grouping happens in memory after ToList, one group per invoice line. The in-range
             // types up to 19 add to the balance and the types above 19 subtract from it.
-            var q2 = (from row in q111
+            var mandeh_satrha = (from row in lst_factor_item
                       group row by row.id_tbl_faktor_item into res
                       select new
                       {
@@ -67,15 +67,15 @@ namespace Classic
                       }).ToList();
             // Only lines with positive remaining quantity count. Every row has cod_sarfasl as its
             // item, so there is at most one group.
-            var q3 = (from a in q2
+            var lst_motevaset = (from a in mandeh_satrha
                       where a.mandeh > 0
                       group a by a.cod_kala into res
                       orderby res.Key
-                      select mandeh_motevaset_kala(res, q2)).ToList();
+                      select mandeh_motevaset_kala(res, mandeh_satrha)).ToList();
             // If no line has stock left, the result is 0.
-            if (q3.Count > 0)
+            if (lst_motevaset.Count > 0)
             {
-                price = (decimal)q3.FirstOrDefault().price;
+                price = (decimal)lst_motevaset.FirstOrDefault().price;
             }
             else
                 price = 0;
