@@ -199,21 +199,21 @@ namespace Classic
             // Blocks until the terminal answers or the timeout passes; the transaction is dated
             // today with no time part.
             PaymentResult oHSP_Result = oPOSHSP.DoSyncPayment(mablagh, "",sh_no, DateTime.Now.Date);
-            var melliiii = oHSP_Result.ErrorCode.ToString();
-            var melliiii2 = oHSP_Result.ErrorMsg.ToString();
-            var melliiii3 = oHSP_Result.InvoiceNumber.ToString(); // شماره سند
-            var melliiii4 = oHSP_Result.MerchantId.ToString();
+            var cod_khata = oHSP_Result.ErrorCode.ToString();
+            var payam_khata = oHSP_Result.ErrorMsg.ToString();
+            var sh_sanad = oHSP_Result.InvoiceNumber.ToString(); // شماره سند
+            var cod_pazirandeh = oHSP_Result.MerchantId.ToString();
             // The terminal code field is filled from MerchantId, the same as the merchant code
             // field.
-            var melliiii5 = oHSP_Result.MerchantId.ToString();
-            var melliiii6 = oHSP_Result.RRN.ToString();
-            var melliiii7 = oHSP_Result.CardNumber.ToString();
-            var melliiii8 = oHSP_Result.DateTime.ToString();
-            var melliiii9 = oHSP_Result.PaymentAmount.ToString();
-            var melliiii10 = oHSP_Result.MessageId.ToString();
+            var cod_terminal = oHSP_Result.MerchantId.ToString();
+            var sh_marja = oHSP_Result.RRN.ToString();
+            var sh_kart = oHSP_Result.CardNumber.ToString();
+            var tarikh_tarakonesh = oHSP_Result.DateTime.ToString();
+            var mablagh_tarakonesh = oHSP_Result.PaymentAmount.ToString();
+            var sh_darkhast = oHSP_Result.MessageId.ToString();
             // The error code and message come first, joined by "_", followed by the bracketed
             // fields; callers reading this summary depend on that order.
-            paymet_back = melliiii + "_" + melliiii2 + "_ [  شماره مرجع تراکنش " + melliiii6 + " ][  ش سند " + melliiii3 + " ][  کد پذیرنده " + melliiii4 + " ][  کد ترمینال " + melliiii5 + " ][ " + melliiii7 + " ][  تاریخ تراکنش " + melliiii8 + " ][  مبلغ تراکنش " + melliiii9 + " ][  شماره درخواست " + melliiii10 + " ] ";
+            paymet_back = cod_khata + "_" + payam_khata + "_ [  شماره مرجع تراکنش " + sh_marja + " ][  ش سند " + sh_sanad + " ][  کد پذیرنده " + cod_pazirandeh + " ][  کد ترمینال " + cod_terminal + " ][ " + sh_kart + " ][  تاریخ تراکنش " + tarikh_tarakonesh + " ][  مبلغ تراکنش " + mablagh_tarakonesh + " ][  شماره درخواست " + sh_darkhast + " ] ";
             return paymet_back;
         }
 
