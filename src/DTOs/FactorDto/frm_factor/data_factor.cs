@@ -242,7 +242,7 @@ namespace Classic.DTOs.FactorDto.frm_factor
                                     #region "بستانکار::مصرف انبار"
                                     // در این جدول چون تعداد فیلدات برای جدول فکتور نیاز است اضافه شده
                                     #endregion
-                                    tbl_hesab bs11 = new()
+                                    tbl_hesab hesab_taraf = new()
                                     {
                                         id_yekta_tbl_hesab = hesab.id_yekta_tbl_hesab,
                                         sh_sanad = hesab.sh_sanad,
