@@ -26,9 +26,9 @@ namespace Classic.form
         private List<tbl_tafsil> select_tbl_tafsili_by_id3(decimal id_tbl_moien_FK)
         {
 
-            var lst_taf_new111 = new List<tbl_tafsil>();
-            lst_taf_new111.AddRange(lst_tafsil.Where(f => f.id_tbl_moien_fk == id_tbl_moien_FK).ToList());
-            return lst_taf_new111;
+            var lst_tafsil_moien = new List<tbl_tafsil>();
+            lst_tafsil_moien.AddRange(lst_tafsil.Where(f => f.id_tbl_moien_fk == id_tbl_moien_FK).ToList());
+            return lst_tafsil_moien;
 
         }
 
@@ -87,13 +87,13 @@ namespace Classic.form
         private List<class_report.rpt_search> select_tbl_tafsili_by_id2(decimal id_tbl_moien_FK)
         {
 
-            var lst_taf_new22 = new List<class_report.rpt_search>();
+            var lst_tafsil_mahdodeh = new List<class_report.rpt_search>();
 
-            var lst_taf_new44 = lst_tafsil.Where(a => a.id_tbl_moien_fk >= id_tbl_moien_FK && a.id_tbl_moien_fk <= id_tbl_moien_FK + 999999).Select(a => new class_report.rpt_search() { id_tbl_tafsil = a.id_tbl_tafsil, name = a.name }).Distinct();
+            var tafsil_mahdodeh = lst_tafsil.Where(a => a.id_tbl_moien_fk >= id_tbl_moien_FK && a.id_tbl_moien_fk <= id_tbl_moien_FK + 999999).Select(a => new class_report.rpt_search() { id_tbl_tafsil = a.id_tbl_tafsil, name = a.name }).Distinct();
 
-            lst_taf_new22 = lst_taf_new44.OrderBy(n => n.id_tbl_tafsil).ToList();
+            lst_tafsil_mahdodeh = tafsil_mahdodeh.OrderBy(n => n.id_tbl_tafsil).ToList();
 
-            return lst_taf_new22;
+            return lst_tafsil_mahdodeh;
 
         }
 
@@ -494,21 +494,21 @@ namespace Classic.form
                 {
                     return;
                 }
-                var lst_search_99 = lst_detail_by_cod.OrderBy(n => n.cod).FirstOrDefault(c => c.cod == cod);
+                var joziyat_sarfasl = lst_detail_by_cod.OrderBy(n => n.cod).FirstOrDefault(c => c.cod == cod);
 
-                if (lst_search_99 != null)
+                if (joziyat_sarfasl != null)
                 {
                     {
                         txt_mandeh.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.selected_mandeh_hesab_by_cod_sarfasl(cod));
-                        txt_name_moien.Text = lst_search_99.moein;
-                        txt_name_col.Text = lst_search_99.col;
+                        txt_name_moien.Text = joziyat_sarfasl.moein;
+                        txt_name_col.Text = joziyat_sarfasl.col;
 
                         // A warehouse code, or a dialog limited to warehouse codes, repurposes the
                         // contact boxes. The address box shrinks and shows the last purchase, the
                         // mobile box shows the quantity balance, and the phone box shows the
                         // retail price. The other branch sets the labels, size and location back,
                         // so both branches must keep setting the same properties.
-                        if ((lst_search_99.cod >= Classic.Result.ConstData.Const_app.az_cod_anbar && lst_search_99.cod <= Classic.Result.ConstData.Const_app.ta_cod_anbar) || mahdodeh_anbar)
+                        if ((joziyat_sarfasl.cod >= Classic.Result.ConstData.Const_app.az_cod_anbar && joziyat_sarfasl.cod <= Classic.Result.ConstData.Const_app.ta_cod_anbar) || mahdodeh_anbar)
                         {
                             txt_adress.Width = 145;
                             txt_adress.Height = 30;
@@ -516,9 +516,9 @@ namespace Classic.form
                             labelX4.Text = "آخرین خرید";
                             txt_adress.Text = Class_pelvevio.seh_noghteh(class_report.mandeh_akharin_harcod(cod));
                             labelX2.Text = "مانده تعدادی ";
-                            txt_mob.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala(lst_search_99.cod));
+                            txt_mob.Text = Class_pelvevio.seh_noghteh(Class_pelvevio.mandeh_tedadi_kala(joziyat_sarfasl.cod));
                             labelX3.Text = "نرخ خرده :";
-                            var te = lst_tafsil_end.FirstOrDefault(m => m.id_tbl_tafsil_FK == lst_search_99.cod);
+                            var te = lst_tafsil_end.FirstOrDefault(m => m.id_tbl_tafsil_FK == joziyat_sarfasl.cod);
                             if (te != null)
                             {
                                 txt_tel.Text = Class_pelvevio.seh_noghteh(te.price_khordeh.Value);
@@ -533,23 +533,23 @@ namespace Classic.form
                             }
                             // The specs text pops up on every row change for goods that have
                             // specs, unless the "tala" word is active.
-                            if (!Class_pelvevio.isActiveword("tala") && !string.IsNullOrEmpty(lst_search_99.moshakhasat_kala) && !string.IsNullOrWhiteSpace(lst_search_99.moshakhasat_kala))
+                            if (!Class_pelvevio.isActiveword("tala") && !string.IsNullOrEmpty(joziyat_sarfasl.moshakhasat_kala) && !string.IsNullOrWhiteSpace(joziyat_sarfasl.moshakhasat_kala))
                             {
-                                string name = Class_pelvevio.name_by_id_in_tbl_tafsili(lst_search_99.cod);
-                                Class_pelvevio.rad_alert("توضیحات مربوط به کالا " + name + "\n " + lst_search_99.moshakhasat_kala);
+                                string name = Class_pelvevio.name_by_id_in_tbl_tafsili(joziyat_sarfasl.cod);
+                                Class_pelvevio.rad_alert("توضیحات مربوط به کالا " + name + "\n " + joziyat_sarfasl.moshakhasat_kala);
                             }
                         }
                         else
                         {
                             labelX2.Text = " موبایل : ";
-                            txt_mob.Text = lst_search_99.mob;
+                            txt_mob.Text = joziyat_sarfasl.mob;
                             txt_adress.Width = 242;
                             txt_adress.Height = 136;
                             txt_adress.Location = new Point() { X = 3, Y = 183 };
                             labelX4.Text = "آدرس :";
-                            txt_adress.Text = lst_search_99.address;
+                            txt_adress.Text = joziyat_sarfasl.address;
                             labelX3.Text = "تلفن :";
-                            txt_tel.Text = lst_search_99.tel;
+                            txt_tel.Text = joziyat_sarfasl.tel;
 
                         }
 
@@ -559,7 +559,7 @@ namespace Classic.form
                         // when this row has none. An id_tbl_pic_sarfasl_yekta_FK of 0 means there
                         // is no picture.
                         pic_sarfasl.Image = null;
-                        tbl_tafsil_end taf_end = lst_tafsil_end.FirstOrDefault(m => m.id_tbl_tafsil_FK == lst_search_99.cod);
+                        tbl_tafsil_end taf_end = lst_tafsil_end.FirstOrDefault(m => m.id_tbl_tafsil_FK == joziyat_sarfasl.cod);
 
 
                         if (taf_end != null)
@@ -581,8 +581,8 @@ namespace Classic.form
                                     // The picture file path is the folder read from
                                     // path_pic_sarfasl.txt in the startup folder, then a
                                     // backslash, then name_file and pasvand_file joined as stored.
-                                    var tff = ((path + "\\" + p.name_file + p.pasvand_file));
-                                    if (File.Exists(tff))
+                                    var masir_aks = ((path + "\\" + p.name_file + p.pasvand_file));
+                                    if (File.Exists(masir_aks))
                                     {
                                         string f = Application.StartupPath + @"\path_pic_sarfasl.txt";
                                         if (System.IO.File.Exists(f))
@@ -884,8 +884,8 @@ namespace Classic.form
 
 
                     }
-                    var tff = ((path + "\\" + p.name_file + p.pasvand_file));
-                    if (File.Exists(tff))
+                    var masir_aks = ((path + "\\" + p.name_file + p.pasvand_file));
+                    if (File.Exists(masir_aks))
                     {
                         string f = Application.StartupPath + @"\path_pic_sarfasl.txt";
                         if (System.IO.File.Exists(f))
