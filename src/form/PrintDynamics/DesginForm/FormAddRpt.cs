@@ -51,22 +51,22 @@ namespace Classic.form.PrintDynamics.DesginForm
                 {
                     // This runs only after Any found a match, and only to show the existing
                     // display name in the message.
-                    var ggggwww = Context.tbl_factor_print.FirstOrDefault(x => x.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
+                    var name_gozaresh_ghabli = Context.tbl_factor_print.FirstOrDefault(x => x.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali &&
                                                           x.shomarehgozaresh == txt_latin_chap.Text).namegozaresh;
-                    Obrerix.zenvito("چاپ " + txt_name_chap.Text + " از قبل در دیتابیس با نام " + ggggwww + " ثبت شده است \n لطفا چاپ دیگری را آماده کنید ");
+                    Obrerix.zenvito("چاپ " + txt_name_chap.Text + " از قبل در دیتابیس با نام " + name_gozaresh_ghabli + " ثبت شده است \n لطفا چاپ دیگری را آماده کنید ");
                     txt_latin_chap.Focus();
                     txt_latin_chap.SelectAll();
                     return;
                 }
 
-                var aad = new Models.tbl_factor_print()
+                var chap_jadid = new Models.tbl_factor_print()
                 {
                     TitleForm = titleform,
                     id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                     namegozaresh = txt_name_chap.Text,
                     shomarehgozaresh = txt_latin_chap.Text,
                 };
-                Context.tbl_factor_print.Add(aad);
+                Context.tbl_factor_print.Add(chap_jadid);
 
                 Context.SaveChanges();
 
