@@ -950,7 +950,7 @@ namespace Classic.form
 
             // Per item, the tag, difference and rate come from the first draft row, while counted
             // and book quantities are summed over all its rows.
-            var query10 = db.tbl_order
+            var lst_movaghat = db.tbl_order
                 .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                 .Where(a => a.noe_factor == 0 && a.sh_factor == sh_factor).GroupBy(a => a.id_tbl_tafsil)
                 .Select(a => new
@@ -969,10 +969,10 @@ namespace Classic.form
                 }).ToList();
 
             // Nothing is posted unless a draft was saved under this number first.
-            if (query10.Count > 0)
+            if (lst_movaghat.Count > 0)
             {
-                var query100 = query10.Where(a => a.noe_faktor_FK == 4).ToList();
-                if (query100.Count > 0)
+                var lst_ezafat = lst_movaghat.Where(a => a.noe_faktor_FK == 4).ToList();
+                if (lst_ezafat.Count > 0)
                 {
                     decimal sh_factor = 0;
                     sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(fid);
@@ -997,7 +997,7 @@ namespace Classic.form
                     db.tbl_factor.Add(fact);
                     db.SaveChanges();
 
-                    foreach (var item in query100)
+                    foreach (var item in lst_ezafat)
                     {
                         // The quantity is the absolute gap of the summed counts: counted 12
                         // against book 10 gives 2. A rate of 0 is replaced by 1 (@for). Every item
@@ -1023,8 +1023,8 @@ namespace Classic.form
                     }
                 }
 
-                var query11 = query10.Where(a => a.noe_faktor_FK == 23).ToList();
-                if (query11.Count > 0)
+                var lst_kasr = lst_movaghat.Where(a => a.noe_faktor_FK == 23).ToList();
+                if (lst_kasr.Count > 0)
                 {
                     decimal sh_factor = 0;
                     sh_factor = Class_pelvevio.find_max_sh_factor_by_noe_faktor_FK(frm);
@@ -1047,7 +1047,7 @@ namespace Classic.form
                     db.tbl_factor.Add(fact);
                     db.SaveChanges();
 
-                    foreach (var item in query11)
+                    foreach (var item in lst_kasr)
                     {
                         tbl_factor_item factor_item = new tbl_factor_item()
                         {
