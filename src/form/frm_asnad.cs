@@ -382,7 +382,7 @@ namespace Classic.form
                             // voucher as the incoming voucher. It starts as not collected with an
                             // outgoing voucher of 0. cod_tar is the customer account from the
                             // credit row.
-                            var tbl_khazaneh_90 = new tbl_khazaneh()
+                            var tbl_khazaneh_check = new tbl_khazaneh()
                             {
                                 id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
                                 id_yekta_tbl_hesab_FK = tbl_hesab_first_row.id_yekta_tbl_hesab,
@@ -395,7 +395,7 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
 
                             };
-                            db.tbl_khazaneh.Add(tbl_khazaneh_90);
+                            db.tbl_khazaneh.Add(tbl_khazaneh_check);
                             db.SaveChanges();
                             // Holds the voucher of the last row actually posted. Because it is a
                             // field, if every row is skipped the message shows whatever an earlier
