@@ -248,8 +248,8 @@ namespace Classic.form
                   // Lines are grouped first by invoice number and then by product within each
                   // invoice. For example, two lines of product 7 on invoice 12 become one row
                   // holding their summed quantities, amounts, tax and levies.
-                  var rptsss = rpt.GroupBy(a => a.sh_factor);
-                  foreach (var x in rptsss)
+                  var rpt_by_sh_factor = rpt.GroupBy(a => a.sh_factor);
+                  foreach (var x in rpt_by_sh_factor)
                   {
 
                       var t = x.GroupBy(a => a.cod_kala).Select(res => new class_report.rpt_entekhabi
@@ -531,8 +531,8 @@ namespace Classic.form
                           lst_by_factor.Add(newRowss);
                       }
                       rpt_res = new List<class_report.rpt_entekhabi>();
-                      var rptsss = rpt.GroupBy(a => a.sh_factor);
-                      foreach (var x in rptsss)
+                      var rpt_by_sh_factor = rpt.GroupBy(a => a.sh_factor);
+                      foreach (var x in rpt_by_sh_factor)
                       {
 
                           var t = x.GroupBy(a => a.cod_kala).Select(res => new class_report.rpt_entekhabi
