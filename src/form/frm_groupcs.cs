@@ -84,8 +84,8 @@ namespace Classic.form
 
             // The anonymous type compares by value, so Distinct collapses duplicate join rows.
             // Distinct keeps first-seen order, so the code order from OrderBy survives.
-            var aa = query.ToList().OrderBy(a => a.id_tbl_tafsil).Distinct().ToList();
-            if (aa.Count > 0)
+            var lst_ba_group = query.ToList().OrderBy(a => a.id_tbl_tafsil).Distinct().ToList();
+            if (lst_ba_group.Count > 0)
             {
                 // Removes from the last row backwards, so the indexes still to be removed stay
                 // valid.
@@ -95,7 +95,7 @@ namespace Classic.form
                         dg_ba_group.ChildRows.RemoveAt(dg_ba_group.ChildRows[g].Index);
                     }
 
-                foreach (var n in aa.AsEnumerable().ToList())
+                foreach (var n in lst_ba_group.AsEnumerable().ToList())
                 {
                     group tb = new group()
                     {
@@ -133,16 +133,16 @@ namespace Classic.form
 
 
 
-            decimal id1 = 0;
-            id1 = txt_cod_group_selected1.Text != string.Empty && txt_cod_group_selected1.Text != "0" ? decimal.Parse(txt_cod_group_selected1.Text) : id1 = 0;
+            decimal id_group_mabda = 0;
+            id_group_mabda = txt_cod_group_selected1.Text != string.Empty && txt_cod_group_selected1.Text != "0" ? decimal.Parse(txt_cod_group_selected1.Text) : id_group_mabda = 0;
             // A chosen source group lists that group's members in the range. Otherwise the right
             // side lists accounts with no group.
-            if (id1 != 0)
+            if (id_group_mabda != 0)
             {
-                var query2 = from a in db.tbl_tafsil_end
+                var query_group_mabda = from a in db.tbl_tafsil_end
                              join t in db.tbl_tafsil on a.id_tbl_tafsil_FK equals t.id_tbl_tafsil
                              where a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali &&
-                                a.id_tbl_tafsil_FK >= az_cod && a.id_tbl_tafsil_FK <= ta_cod && a.id_group_asli == id1
+                                a.id_tbl_tafsil_FK >= az_cod && a.id_tbl_tafsil_FK <= ta_cod && a.id_group_asli == id_group_mabda
                              orderby a.id_tbl_tafsil_FK ascending
                              select new
                              {
@@ -152,11 +152,11 @@ namespace Classic.form
                              };
 
 
-                var aa1 = query2.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
-                if (aa1.Count > 0)
+                var lst_group_mabda = query_group_mabda.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
+                if (lst_group_mabda.Count > 0)
 
                 {
-                    foreach (var a in aa1)
+                    foreach (var a in lst_group_mabda)
                     {
                         group gr = new group()
                         {
@@ -185,7 +185,7 @@ namespace Classic.form
 
             else
             {
-                var query1 = from a in db.tbl_tafsil_end
+                var query_bi_group = from a in db.tbl_tafsil_end
                              join t in db.tbl_tafsil on a.id_tbl_tafsil_FK equals t.id_tbl_tafsil
                              where a.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali && t.id_tbl_sale_mali_FK == Classic.form.frm_login.id_tbl_sale_mali &&
                                 a.id_tbl_tafsil_FK >= az_cod && a.id_tbl_tafsil_FK <= ta_cod && (a.id_group_asli == 0 || a.id_group_asli == null)
@@ -197,11 +197,11 @@ namespace Classic.form
                                  id_group_asli = a.id_group_asli,
                              };
 
-                var aa2 = query1.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
-                if (aa2.Count > 0)
+                var lst_bi_group = query_bi_group.Distinct().OrderBy(a => a.id_tbl_tafsil).ToList();
+                if (lst_bi_group.Count > 0)
 
                 {
-                    foreach (var a in aa2)
+                    foreach (var a in lst_bi_group)
                     {
                         group gr = new group()
                         {
@@ -407,18 +407,18 @@ namespace Classic.form
             {
                 if (_group2 != null && _group2.Count > 0)
                 {
-                    bool bbb = false;
+                    bool entekhab_shodeh = false;
                     // Stops at the first ticked row. With none ticked, the user is warned and
                     // nothing changes.
                     for (int a = 0; a < dg_ba_group.RowCount; a++)
                     {
                         if ((bool)dg_ba_group.Rows[a].Cells["entekhab"].Value == true)
                         {
-                            bbb = true;
+                            entekhab_shodeh = true;
                             break;
                         }
                     }
-                    if (bbb == false)
+                    if (entekhab_shodeh == false)
                     {
                         Class_pelvevio.rad_alert("ابتدا آیتمی را برای حذف انتخاب نمائید");
                         return;
