@@ -188,7 +188,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
             // date_factor must share one zero-padded layout for the order to hold: "1402/01/05"
             // sorts before "1402/11/05". _z falls back to 1 when the item has no tbl_tafsil_end
             // row or its zirvahed is 0.
-            var aaa = (from fi in lst_tbl_factor_item
+            var query_read_data = (from fi in lst_tbl_factor_item
                        join f in lst_tbl_factor
                        on fi.id_tbl_factor_FK equals f.id_tbl_factor
                        where f.id_tbl_tafsili_Fk >= az_cod_moshtari && f.id_tbl_tafsili_Fk <= ta_cod_moshtari && f.sh_factor >= az_sh_factor && f.sh_factor <= ta_sh_factor
@@ -246,7 +246,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
             // 1000. When maliyati_sadoogh is set, avarez_behdasht, maliyat and avarez_tolid are
             // added before dividing. Example: tedad 2, _z 12, tedad_joz 3 and nerkh 5000 give 27 ×
             // 5000 / 1000 = 135.
-            List<print_entekhabi> lst_read_data = aaa.ToList();
+            List<print_entekhabi> lst_read_data = query_read_data.ToList();
 
             if (lst_read_data.Any())
             {
@@ -301,7 +301,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                             // makes _mab_khales 119900. _mab_bad_az_takh_d reads mab_takh as a
                             // percent instead, so 10 would give 12000. tedad_joz is not counted in
                             // any of these amounts.
-                            var ss = (from fi in lst_tbl_factor_item
+                            var query_print = (from fi in lst_tbl_factor_item
                                       join f in lst_tbl_factor
                                       on fi.id_tbl_factor_FK equals f.id_tbl_factor
                                       where f.noe_faktor_FK == noe_factor && f.sh_factor == _sh_factor && f.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -352,7 +352,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
 
                             // The query must be enumerated here, inside the using block, because
                             // each item's zirvahed is read from db during enumeration.
-                            List<Print> _lst_print = ss.ToList();
+                            List<Print> _lst_print = query_print.ToList();
 
                             lst_print = _lst_print.ToList();
 
