@@ -131,17 +131,17 @@ namespace Classic.form
                                     // count rather than a total.
                                     Class_pelvevio.rad_alert("تعداد رکورد های پاک شده در انبار \n " + factitem.Count.ToString());
                                 }
-                                var hesabbb = (from ro in db.tbl_hesab
+                                var lst_hesab = (from ro in db.tbl_hesab
                                                where ro.id_tbl_factor_Fk == item.id_tbl_factor
                                                select ro).ToList();
-                                if (hesabbb.Count > 0)
+                                if (lst_hesab.Count > 0)
                                 {
-                                    foreach (var factit in hesabbb)
+                                    foreach (var factit in lst_hesab)
                                     {
                                         db.tbl_hesab.Remove(factit);
                                         db.SaveChanges();
                                     }
-                                    Class_pelvevio.rad_alert("تعداد رکورد های پاک شده در حسابداری \n " + hesabbb.Count.ToString());
+                                    Class_pelvevio.rad_alert("تعداد رکورد های پاک شده در حسابداری \n " + lst_hesab.Count.ToString());
                                 }
                     }
                     frm_sabt_baskool.Fill_Lst_Baskool_Sabt();
