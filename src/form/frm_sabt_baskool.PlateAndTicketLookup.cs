@@ -338,40 +338,40 @@ public partial class frm_sabt_baskool : Form
 
                         db = new Models.DatabaseContext();
 
-                        var temp11 = db.tbl_baskool_sabt
+                        var baskool_sabt = db.tbl_baskool_sabt
                             .Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                             .Where(a => a.noe_factor == noe_baskool)
                             .Where(a => a.sh_factor == frm_edit_baskool_sabt.sh_factor).FirstOrDefault();
 
 
-                        if (temp11 != null)
+                        if (baskool_sabt != null)
                         {
-                            cmb_tasvieh.SelectedIndex = temp11.noe_tasfieh ? 1 : 0;
+                            cmb_tasvieh.SelectedIndex = baskool_sabt.noe_tasfieh ? 1 : 0;
 
-                            txt__name_ranandeh.Text = temp11.name_ranandeh;
-                            lbl_time.Text = temp11.time_kh;
-                            wazn_khali.Text = temp11.wazn_khali.ToString();
-                            wazn_por.Text = temp11.wazn_por.ToString();
-                            txt_wazn_khales.Text = temp11.wazn_khales.ToString();
-                            txt_shomareh_mashin.Text = temp11.shomareh_mashin.ToString();
-                            txt_nerkh.Text = temp11.nerkh.ToString();
-                            txt_sharh.Text = temp11.adress;
-                            txt_date.Text = temp11.date;
-                            txt_cod.Text = temp11.cod_kala.ToString();
-                            txt_cod_taraf.Text = temp11.cod_taraf.ToString();
+                            txt__name_ranandeh.Text = baskool_sabt.name_ranandeh;
+                            lbl_time.Text = baskool_sabt.time_kh;
+                            wazn_khali.Text = baskool_sabt.wazn_khali.ToString();
+                            wazn_por.Text = baskool_sabt.wazn_por.ToString();
+                            txt_wazn_khales.Text = baskool_sabt.wazn_khales.ToString();
+                            txt_shomareh_mashin.Text = baskool_sabt.shomareh_mashin.ToString();
+                            txt_nerkh.Text = baskool_sabt.nerkh.ToString();
+                            txt_sharh.Text = baskool_sabt.adress;
+                            txt_date.Text = baskool_sabt.date;
+                            txt_cod.Text = baskool_sabt.cod_kala.ToString();
+                            txt_cod_taraf.Text = baskool_sabt.cod_taraf.ToString();
 
                             txt_name.Text = string.Empty;
-                            txt_name.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(temp11.cod_kala.Value);
+                            txt_name.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(baskool_sabt.cod_kala.Value);
                             txt_name_taraf.Text = string.Empty;
-                            txt_name_taraf.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(temp11.cod_taraf.Value);
+                            txt_name_taraf.Text = Class_pelvevio.name_by_id_in_tbl_tafsili(baskool_sabt.cod_taraf.Value);
 
                             // The plate and national code are converted to whole numbers and
                             // rewritten as text, which replaces the decimal text set above.
                             // Convert.ToInt32 throws on a plate above int.MaxValue.
-                            txt_shomareh_mashin.Text = System.Convert.ToInt32(temp11.shomareh_mashin).ToString();
-                            txt_cod_meli.Text = System.Convert.ToInt64(temp11.cod_meli).ToString();
-                            txt_Adress_takhlieh.Text = temp11.Adress_takhlieh != string.Empty
-                                ? temp11.Adress_takhlieh
+                            txt_shomareh_mashin.Text = System.Convert.ToInt32(baskool_sabt.shomareh_mashin).ToString();
+                            txt_cod_meli.Text = System.Convert.ToInt64(baskool_sabt.cod_meli).ToString();
+                            txt_Adress_takhlieh.Text = baskool_sabt.Adress_takhlieh != string.Empty
+                                ? baskool_sabt.Adress_takhlieh
                                 : string.Empty;
 
                             // The net weight is recalculated after all fields are loaded, so the
