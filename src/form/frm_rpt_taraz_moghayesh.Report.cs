@@ -98,11 +98,11 @@ namespace Classic.form
 
                                   };
 
-                var qqqqqqqqq_first = query_first.ToList();
+                var lst_tafsil_first = query_first.ToList();
 
                 // Second level: tafsili balances are rolled up to their moien. Rows whose moien
                 // has no tbl_moien record drop out through the inner join.
-                var midle_first = (from h in qqqqqqqqq_first.ToList()
+                var midle_first = (from h in lst_tafsil_first.ToList()
                                    join m in db.tbl_moien on h.mo equals m.id_tbl_moien
                                    group h by m.id_tbl_moien
                                        into r
@@ -166,13 +166,13 @@ namespace Classic.form
 
                     if (onelist.Count > 0)
                     {
-                        var aaa = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
+                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
                         {
                             zq = r.Sum(n => n.qwe),
                         });
 
 
-                        sood_or_ziyan = aaa.Sum(n => n.zq);
+                        sood_or_ziyan = lst_jam_mandeh.Sum(n => n.zq);
 
                         #region Taraz
                         // A negative net means credit exceeded debit, so the amount goes on the
@@ -240,8 +240,8 @@ namespace Classic.form
 
                         if (mojodi_moavaght != 0)
                         {
-                            decimal qqq = 0;
-                            qqq = mojodi_moavaght;
+                            decimal mablagh_mojodi = 0;
+                            mablagh_mojodi = mojodi_moavaght;
                             // The inventory amount is booked twice, as a credit under cod_taraf
                             // and as an equal debit under the start-of-period code. The pair
                             // leaves the grand debit and credit totals balanced. Both rows reuse
@@ -253,7 +253,7 @@ namespace Classic.form
                                 name = " سود و زیان ترازنامه ای",
                                 noe_hesab = 0,
                                 mab_bed = 0,
-                                mab_bes = Math.Abs(qqq),
+                                mab_bes = Math.Abs(mablagh_mojodi),
                                 id_tbl_sale_mali_Fk = frm_login.id_tbl_sale_mali
                             });
 
@@ -262,7 +262,7 @@ namespace Classic.form
                                 id_tbl_tafsili_FK = findcod_ebteda.Value,
                                 name = col,
                                 noe_hesab = 0,
-                                mab_bed = Math.Abs(qqq),
+                                mab_bed = Math.Abs(mablagh_mojodi),
                                 mab_bes = 0,
                                 id_tbl_sale_mali_Fk = frm_login.id_tbl_sale_mali
                             });
@@ -322,9 +322,9 @@ namespace Classic.form
 
                                  };
 
-                var qqqqqqqqq = query_last.ToList();
+                var lst_tafsil_last = query_last.ToList();
 
-                var midle_last = (from h in qqqqqqqqq.ToList()
+                var midle_last = (from h in lst_tafsil_last.ToList()
                                   join m in db.tbl_moien on h.mo equals m.id_tbl_moien
                                   group h by m.id_tbl_moien
                                       into r
@@ -380,12 +380,12 @@ namespace Classic.form
 
                     if (onelist.Count > 0)
                     {
-                        var aaa = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
+                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
                         {
                             zq = r.Sum(n => n.qwe),
                         });
 
-                        sood_or_ziyan = aaa.Sum(n => n.zq);
+                        sood_or_ziyan = lst_jam_mandeh.Sum(n => n.zq);
 
                         #region Taraz
                         if (sood_or_ziyan < 0)
@@ -451,15 +451,15 @@ namespace Classic.form
 
                         if (mojodi_moavaght != 0)
                         {
-                            decimal qqq = 0;
-                            qqq = mojodi_moavaght;
+                            decimal mablagh_mojodi = 0;
+                            mablagh_mojodi = mojodi_moavaght;
                             t_ta_date.Add(new class_report.taraz
                             {
                                 id_tbl_tafsili_FK = cod_taraf,
                                 name = " سود و زیان ترازنامه ای",
                                 noe_hesab = 0,
                                 mab_bed = 0,
-                                mab_bes = Math.Abs(qqq),
+                                mab_bes = Math.Abs(mablagh_mojodi),
                                 id_tbl_sale_mali_Fk = frm_login.id_tbl_sale_mali
                             });
 
@@ -468,7 +468,7 @@ namespace Classic.form
                                 id_tbl_tafsili_FK = findcod_ebteda.Value,
                                 name = col,
                                 noe_hesab = 0,
-                                mab_bed = Math.Abs(qqq),
+                                mab_bed = Math.Abs(mablagh_mojodi),
                                 mab_bes = 0,
                                 id_tbl_sale_mali_Fk = frm_login.id_tbl_sale_mali
                             });
@@ -637,7 +637,7 @@ namespace Classic.form
                 // Sorting by key puts groups in code order with the total row last. Field<decimal>
                 // requires every row to have all decimal columns filled, which both row loops and
                 // the total row ensure.
-                var ll = dt.AsEnumerable().OrderBy(a => a.Field<decimal>("id_tbl_tafsili_FK"))
+                var lst_taraz = dt.AsEnumerable().OrderBy(a => a.Field<decimal>("id_tbl_tafsili_FK"))
                     .Select(a => new
                     {
                         id_tbl_tafsili_FK = a.Field<decimal>("id_tbl_tafsili_FK"),
@@ -652,7 +652,7 @@ namespace Classic.form
                         darsad_b_m_bes_tafavot = a.Field<decimal>("darsad_b_m_bes_tafavot"),
                     }).ToList();
 
-                dg_taraz.DataSource = ll;
+                dg_taraz.DataSource = lst_taraz;
             }
 
 
