@@ -148,7 +148,7 @@ namespace Classic.form
             // and the date range. The dates compare as strings, which only orders correctly while
             // both sides keep the same fixed-width, zero-padded form. m_bed and m_bes keep only
             // the positive side of the difference: bed 700 and bes 200 give m_bed 500 and m_bes 0.
-            var qqq1 = (from h in db.tbl_hesab
+            var lst_tafsil = (from h in db.tbl_hesab
                         join t in db.tbl_tafsil on h.id_tbl_tafsili_FK equals t.id_tbl_tafsil
                         where h.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                           && t.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -169,10 +169,10 @@ namespace Classic.form
                             m_bes = r.Where(nmo => nmo.id_tbl_tafsili_FK == r.Key).Sum(n => n.mab_bes) - r.Where(nmo => nmo.id_tbl_tafsili_FK == r.Key).Sum(n => n.mab_bed) > 0 ? r.Where(nmo => nmo.id_tbl_tafsili_FK == r.Key).Sum(n => n.mab_bes) - r.Where(nmo => nmo.id_tbl_tafsili_FK == r.Key).Sum(n => n.mab_bed) : 0
                         }).ToList();
 
-            // qqq1 is already a list, so this join runs in memory: tbl_moien is enumerated from
-            // the database, and each group's col and name are fetched by separate queries. Tafsil
-            // rows whose moien is missing for this sale_mali drop out.
-            var qqq = (from h in qqq1.ToList()
+            // lst_tafsil is already a list, so this join runs in memory: tbl_moien is enumerated
+            // from the database, and each group's col and name are fetched by separate queries.
+            // Tafsil rows whose moien is missing for this sale_mali drop out.
+            var lst_moien = (from h in lst_tafsil.ToList()
                        join m in db.tbl_moien on h.mo equals m.id_tbl_moien
                        where m.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
                        group h by m.id_tbl_moien into r
@@ -191,19 +191,19 @@ namespace Classic.form
             if (tolidi == true)
             {
                 // In tolidi mode the balance of the moien from find_moien_id becomes the cost
-                // directly, and that moien is removed from qqq so it is not counted again at col
-                // level.
-                var qqqmavad = qqq.Where(n => n.cod == moin_mavad_masrafi).ToList();
+                // directly, and that moien is removed from lst_moien so it is not counted again at
+                // col level.
+                var lst_moien_mavad = lst_moien.Where(n => n.cod == moin_mavad_masrafi).ToList();
 
-                cod_hazineh_marboot_tolid = qqqmavad.Sum(n => n.bed.Value - n.bes.Value);
+                cod_hazineh_marboot_tolid = lst_moien_mavad.Sum(n => n.bed.Value - n.bes.Value);
 
-                qqq = qqq.Where(n => n.cod != moin_mavad_masrafi).ToList();
+                lst_moien = lst_moien.Where(n => n.cod != moin_mavad_masrafi).ToList();
 
             }
 
             // Rolls moien balances up to col. Only cols present for this sale_mali survive the
             // join.
-            var qqq221 = (from a in qqq
+            var lst_col = (from a in lst_moien
 
                           join c in db.tbl_col on a.col equals c.id_tbl_col
                           where c.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -223,7 +223,7 @@ namespace Classic.form
             // rows keeps the first tanzimat. A tanzimat that matches no col reads as zero below
             // through FirstOrDefault.
             var p_bargozar_col = (
-                from c in qqq221
+                from c in lst_col
 
                 join s in db.tbl_setting_soods on c.cod equals s.cod_col
                 where s.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
@@ -355,13 +355,13 @@ namespace Classic.form
 
             string sood_navije = "سود ناویژه";
             string ziyan_navije = "زیان ناویژه";
-            decimal fff = decimal.Zero;
+            decimal sood_or_ziyan_navije = decimal.Zero;
             // Balances are signed debit minus credit, so a credit total comes out negative and a
-            // negative fff is labelled profit. Example: forosh_khales -870 plus baha_forosh_rafteh
-            // 600 gives fff -270, shown as sood_navije.
-            fff = forosh_khales + baha_forosh_rafteh;
+            // negative sood_or_ziyan_navije is labelled profit. Example: forosh_khales -870 plus
+            // baha_forosh_rafteh 600 gives sood_or_ziyan_navije -270, shown as sood_navije.
+            sood_or_ziyan_navije = forosh_khales + baha_forosh_rafteh;
             string sood_for_navije;
-            if (fff < 0)
+            if (sood_or_ziyan_navije < 0)
             {
                 sood_for_navije = sood_navije;
             }
@@ -397,7 +397,7 @@ namespace Classic.form
                     if (p_bargozar_col.Where(n => n.cod == item.Value).Select(n => n.name).FirstOrDefault() != null)
                         name_ezafat_kosorat__ = p_bargozar_col.Where(n => n.cod == item.Value).Select(n => n.name).FirstOrDefault().ToString();
                     name_ezafat_kosorat[i] = name_ezafat_kosorat__;
-                    decimal zzz = p_bargozar_col.Where(n => n.cod == item.Value).Select(n => n.m).FirstOrDefault();
+                    decimal mandeh_col = p_bargozar_col.Where(n => n.cod == item.Value).Select(n => n.m).FirstOrDefault();
 
                     if (!p_bargozar_col.Any(n => n.cod == item.Value))
                     {
@@ -407,7 +407,7 @@ namespace Classic.form
                     // Negative (credit) balances fill the ezafat slots and the rest fill the
                     // kosorat slots. Each side has four slots; a fifth or later item is neither
                     // shown nor added to the sums.
-                    if (zzz < 0)
+                    if (mandeh_col < 0)
                     {
                         switch (j)
                         {
@@ -415,32 +415,32 @@ namespace Classic.form
                             case 0:
 
                                 report1["name_ezafat_1"] = name_ezafat_kosorat__.ToString();
-                                report1["m_ezafat_1"] = Convert.ToDecimal(zzz);
-                                sum_ezafat = sum_ezafat + zzz;
+                                report1["m_ezafat_1"] = Convert.ToDecimal(mandeh_col);
+                                sum_ezafat = sum_ezafat + mandeh_col;
                                 j++;
                                 break;
 
                             case 1:
 
                                 report1["name_ezafat_2"] = name_ezafat_kosorat__.ToString();
-                                report1["m_ezafat_2"] = Convert.ToDecimal(zzz);
-                                sum_ezafat = sum_ezafat + zzz;
+                                report1["m_ezafat_2"] = Convert.ToDecimal(mandeh_col);
+                                sum_ezafat = sum_ezafat + mandeh_col;
                                 j++;
                                 break;
 
                             case 2:
 
                                 report1["name_ezafat_3"] = name_ezafat_kosorat__.ToString();
-                                report1["m_ezafat_3"] = Convert.ToDecimal(zzz);
-                                sum_ezafat = sum_ezafat + zzz;
+                                report1["m_ezafat_3"] = Convert.ToDecimal(mandeh_col);
+                                sum_ezafat = sum_ezafat + mandeh_col;
                                 j++;
                                 break;
 
                             case 3:
 
                                 report1["name_ezafat_4"] = name_ezafat_kosorat__.ToString();
-                                report1["m_ezafat_4"] = Convert.ToDecimal(zzz);
-                                sum_ezafat = sum_ezafat + zzz;
+                                report1["m_ezafat_4"] = Convert.ToDecimal(mandeh_col);
+                                sum_ezafat = sum_ezafat + mandeh_col;
                                 j++;
                                 break;
 
@@ -458,16 +458,16 @@ namespace Classic.form
                             case 0:
 
                                 report1["name_kosorat_1"] = name_ezafat_kosorat__.ToString();
-                                report1["m_kosorat_1"] = Convert.ToDecimal(zzz);
-                                sum_kosorat = sum_kosorat + zzz;
+                                report1["m_kosorat_1"] = Convert.ToDecimal(mandeh_col);
+                                sum_kosorat = sum_kosorat + mandeh_col;
                                 k++;
                                 break;
 
                             case 1:
 
                                 report1["name_kosorat_2"] = name_ezafat_kosorat__.ToString();
-                                report1["m_kosorat_2"] = Convert.ToDecimal(zzz);
-                                sum_kosorat = sum_kosorat + zzz;
+                                report1["m_kosorat_2"] = Convert.ToDecimal(mandeh_col);
+                                sum_kosorat = sum_kosorat + mandeh_col;
                                 k++;
                                 break;
 
@@ -476,16 +476,16 @@ namespace Classic.form
                             case 2:
 
                                 report1["name_kosorat_3"] = name_ezafat_kosorat__.ToString();
-                                report1["m_kosorat_3"] = Convert.ToDecimal(zzz);
-                                sum_kosorat = sum_kosorat + zzz;
+                                report1["m_kosorat_3"] = Convert.ToDecimal(mandeh_col);
+                                sum_kosorat = sum_kosorat + mandeh_col;
                                 k++;
                                 break;
 
                             case 3:
 
                                 report1["name_kosorat_4"] = name_ezafat_kosorat__.ToString();
-                                report1["m_kosorat_4"] = Convert.ToDecimal(zzz);
-                                sum_kosorat = sum_kosorat + zzz;
+                                report1["m_kosorat_4"] = Convert.ToDecimal(mandeh_col);
+                                sum_kosorat = sum_kosorat + mandeh_col;
                                 k++;
                                 break;
 
@@ -507,7 +507,7 @@ namespace Classic.form
             if (tolidi == true)
             {
                 // Both values are credit balances here, so adding them makes sum_ezafat more
-                // negative, which moves hhh towards profit.
+                // negative, which moves sood_or_ziyan_vizheh towards profit.
                 sum_ezafat = sum_ezafat + cod_bargasht_az_kharid + cod_takhfifat_kharid;
             }
 
@@ -517,12 +517,13 @@ namespace Classic.form
 
             string sood_vizheh = "سود ویژه";
             string ziyan_vizheh = "زیان ویژه";
-            decimal hhh = decimal.Zero;
-            // Same sign rule as fff: negative means profit. Example: fff -270, sum_ezafat -40 and
-            // sum_kosorat 90 give hhh -220, shown as sood_vizheh.
-            hhh = fff + Convert.ToDecimal(sum_ezafat) + Convert.ToDecimal(sum_kosorat);
+            decimal sood_or_ziyan_vizheh = decimal.Zero;
+            // Same sign rule as sood_or_ziyan_navije: negative means profit. Example:
+            // sood_or_ziyan_navije -270, sum_ezafat -40 and sum_kosorat 90 give
+            // sood_or_ziyan_vizheh -220, shown as sood_vizheh.
+            sood_or_ziyan_vizheh = sood_or_ziyan_navije + Convert.ToDecimal(sum_ezafat) + Convert.ToDecimal(sum_kosorat);
             string sood_for_vizheh;
-            if (hhh < 0)
+            if (sood_or_ziyan_vizheh < 0)
             {
                 sood_for_vizheh = sood_vizheh;
             }
@@ -536,9 +537,9 @@ namespace Classic.form
 
 
 
-            report1["m_sood_or_ziyan_vizheh"] = Class_pelvevio.seh_noghteh_str(hhh.ToString());
+            report1["m_sood_or_ziyan_vizheh"] = Class_pelvevio.seh_noghteh_str(sood_or_ziyan_vizheh.ToString());
             report1["name_sood_or_ziyan_vizheh"] = sood_for_vizheh;
-            report1["resulte_sood_or_ziyan"] = Class_pelvevio.seh_noghteh_str(fff.ToString());
+            report1["resulte_sood_or_ziyan"] = Class_pelvevio.seh_noghteh_str(sood_or_ziyan_navije.ToString());
             report1["name_sood_or_ziyan"] = sood_for_navije;
 
             report1.ShowWithRibbonGUI();
