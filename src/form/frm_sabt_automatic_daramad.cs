@@ -171,7 +171,7 @@ namespace Classic.form
                         // The income account is credited (mab_bes) and the counter account debited
                         // (mab_bed) with the same amount, so the pair balances. noe_sanad 1 is the
                         // tag txt_sh_sanad_Leave filters on when it loads an entry.
-                        var aa = new tbl_hesab
+                        var hesab_daramad = new tbl_hesab
                         {
                             id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                             sh_sanad = decimal.Parse(txt_sh_sanad.Text),
@@ -183,7 +183,7 @@ namespace Classic.form
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                             noe_sanad = 1
                         };
-                        db.tbl_hesab.Add(aa);
+                        db.tbl_hesab.Add(hesab_daramad);
                     }
                     else
                     {
@@ -201,7 +201,7 @@ namespace Classic.form
 
                 if (txt_cod_taraf_daramad.Text != string.Empty)
                 {
-                    var bb = new tbl_hesab()
+                    var hesab_taraf_daramad = new tbl_hesab()
                     {
                         id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                         sh_sanad = decimal.Parse(txt_sh_sanad.Text),
@@ -214,7 +214,7 @@ namespace Classic.form
                         noe_sanad = 1
 
                     };
-                    db.tbl_hesab.Add(bb);
+                    db.tbl_hesab.Add(hesab_taraf_daramad);
                 }
                 else
                 {
@@ -378,13 +378,13 @@ namespace Classic.form
                             // the range start followed by six nines. For example, a start of 4101
                             // gives "41" + "999999" = 41999999. A start shorter than two
                             // characters makes Substring throw.
-                            string kkk = reng_moien_daramad_in_tbl_mirilor.ToString().Substring(0, 2) + "999999";
-                            decimal ta_reng2 = decimal.Parse(kkk);
-                            var bb = db.tbl_tafsil.Where(n => n.id_tbl_tafsil == id.id_tbl_tafsili_FK && n.id_tbl_moien_fk >= reng_moien_daramad_in_tbl_mirilor && n.id_tbl_moien_fk <= ta_reng2).Select(n => n.id_tbl_moien_fk).ToList();
+                            string ta_reng_matn = reng_moien_daramad_in_tbl_mirilor.ToString().Substring(0, 2) + "999999";
+                            decimal ta_reng = decimal.Parse(ta_reng_matn);
+                            var lst_moien_daramad = db.tbl_tafsil.Where(n => n.id_tbl_tafsil == id.id_tbl_tafsili_FK && n.id_tbl_moien_fk >= reng_moien_daramad_in_tbl_mirilor && n.id_tbl_moien_fk <= ta_reng).Select(n => n.id_tbl_moien_fk).ToList();
                             // The credit line's account must fall inside the income range found
                             // above. With no match, FirstOrDefault gives 0 and the number is
                             // rejected.
-                            if (bb.FirstOrDefault() > 0)
+                            if (lst_moien_daramad.FirstOrDefault() > 0)
                             {
                                 this.bs_daramad.EndEdit();
                                 // Only the credit line is bound, so the bound boxes show the
@@ -449,21 +449,21 @@ namespace Classic.form
                 }
                 decimal sh_sanad = txt_sh_sanad.Text.Trim().Length > 0 ? decimal.Parse(txt_sh_sanad.Text.Trim()) : 0;
 
-                var ll = db.tbl_hesab.Where(a =>
+                var id_satrha = db.tbl_hesab.Where(a =>
                             a.sh_sanad == sh_sanad
                             && a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                     .Select(a => a.id_yekta_tbl_hesab)
                     .ToList();
-                if (ll.Count() > 0)
+                if (id_satrha.Count() > 0)
                 {
                     // Every line under this number in the fiscal year is removed and saved one at
                     // a time before the new pair is built. The pair is then written again under
                     // the same number.
-                    foreach (var item in ll)
+                    foreach (var item in id_satrha)
                     {
-                        var tt = item;
+                        var id_satr = item;
                         db.tbl_hesab.Remove(
-                            db.tbl_hesab.Where(a => a.id_yekta_tbl_hesab == tt).FirstOrDefault());
+                            db.tbl_hesab.Where(a => a.id_yekta_tbl_hesab == id_satr).FirstOrDefault());
                         db.SaveChanges();
                     }
 
@@ -481,7 +481,7 @@ namespace Classic.form
                     {
                         if (txt_cod_taraf_daramad.Text != string.Empty)
                         {
-                            var aa = new tbl_hesab
+                            var hesab_daramad = new tbl_hesab
                             {
                                 id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                                 sh_sanad = decimal.Parse(txt_sh_sanad.Text),
@@ -493,7 +493,7 @@ namespace Classic.form
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 noe_sanad = 1
                             };
-                            db.tbl_hesab.Add(aa);
+                            db.tbl_hesab.Add(hesab_daramad);
                         }
                         else
                         {
@@ -514,7 +514,7 @@ namespace Classic.form
                         // Each call takes the next id, so the debit line's id is one above the
                         // credit line's id, the layout that txt_sh_sanad_Leave reads back to find
                         // the counter account.
-                        var bb = new tbl_hesab()
+                        var hesab_taraf_daramad = new tbl_hesab()
                         {
                             id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                             sh_sanad = decimal.Parse(txt_sh_sanad.Text),
@@ -527,7 +527,7 @@ namespace Classic.form
                             noe_sanad = 1
 
                         };
-                        db.tbl_hesab.Add(bb);
+                        db.tbl_hesab.Add(hesab_taraf_daramad);
                     }
                     else
                     {
@@ -615,10 +615,10 @@ namespace Classic.form
 
                 // Removes every line with this number in the current fiscal year, whatever its
                 // noe_sanad. A number with no lines removes nothing.
-                var qqq = db.tbl_hesab.Where(q => q.sh_sanad == sh_sanad && q.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(q => q.id_yekta_tbl_hesab);
-                if (qqq.Any())
+                var id_satrha = db.tbl_hesab.Where(q => q.sh_sanad == sh_sanad && q.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Select(q => q.id_yekta_tbl_hesab);
+                if (id_satrha.Any())
                 {
-                    foreach (var item in qqq)
+                    foreach (var item in id_satrha)
                     {
                         db.tbl_hesab.Remove(db.tbl_hesab.Where(k => k.id_yekta_tbl_hesab == item).FirstOrDefault());
                     }
