@@ -160,15 +160,15 @@ namespace Classic.form
                     var onelist = LList.Select(s => new
                     {
                         s.id_tbl_tafsili_FK,
-                        qwe = Math.Abs(s.mab_bed.Value) - Math.Abs(s.mab_bes.Value),
+                        mandeh = Math.Abs(s.mab_bed.Value) - Math.Abs(s.mab_bes.Value),
                     }).ToList();
 
 
                     if (onelist.Count > 0)
                     {
-                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
+                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.mandeh).Select(r => new
                         {
-                            zq = r.Sum(n => n.qwe),
+                            zq = r.Sum(n => n.mandeh),
                         });
 
 
@@ -374,15 +374,15 @@ namespace Classic.form
                     var onelist = LList.Select(s => new
                     {
                         s.id_tbl_tafsili_FK,
-                        qwe = Math.Abs(s.mab_bed.Value) - Math.Abs(s.mab_bes.Value),
+                        mandeh = Math.Abs(s.mab_bed.Value) - Math.Abs(s.mab_bes.Value),
                     }).ToList();
 
 
                     if (onelist.Count > 0)
                     {
-                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.qwe).Select(r => new
+                        var lst_jam_mandeh = onelist.ToList().GroupBy(a => a.mandeh).Select(r => new
                         {
-                            zq = r.Sum(n => n.qwe),
+                            zq = r.Sum(n => n.mandeh),
                         });
 
                         sood_or_ziyan = lst_jam_mandeh.Sum(n => n.zq);
