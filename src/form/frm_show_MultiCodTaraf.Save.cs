@@ -360,7 +360,7 @@ namespace Classic.form
                         {
                             // First line for slot Five. BedCod3 picks whether mab_3 is debit or
                             // credit on tanzimat.Cod3.
-                            Models.tbl_hesab bedd = new Models.tbl_hesab()
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -389,24 +389,25 @@ namespace Classic.form
                                         sharh = txt_des_3.Text;
                                     }
 
-                                    bedd.cod_tarafinmulticod = "Five";
-                                    bedd.des = sharh;
+                                    hesab_aval.cod_tarafinmulticod = "Five";
+                                    hesab_aval.des = sharh;
                                     sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(bedd);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // Second line for slot Five, on cod_3, on the side bedd left at zero.
-                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            // Second line for slot Five, on cod_3, on the side hesab_aval left at
+                            // zero.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
                                 des = sharh,
-                                mab_bed = bedd.mab_bed > 0 ? 0 : mab_3,
-                                mab_bes = bedd.mab_bes > 0 ? 0 : mab_3,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_3,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_3,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
@@ -427,12 +428,12 @@ namespace Classic.form
                                         sharh = txt_des_3.Text;
                                     }
 
-                                    bes.cod_tarafinmulticod = "Five";
-                                    bes.des = sharh;
+                                    hesab_dovom.cod_tarafinmulticod = "Five";
+                                    hesab_dovom.des = sharh;
                                     sharh = sharh_ghabli;
                                 }
                             }
-                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
 
 
@@ -550,8 +551,8 @@ namespace Classic.form
                     // The party code for slot One is read here, separately from the cod_N values
                     // parsed above. Empty text gives 0, and vojood_darad then decides whether the
                     // slot continues.
-                    decimal taraf7 = Class_pelvevio.to_decimal(txt_cod_tarafOne.Text);
-                    if (Class_pelvevio.vojood_darad(taraf7))
+                    decimal cod_taraf_vared = Class_pelvevio.to_decimal(txt_cod_tarafOne.Text);
+                    if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                     {
 
 
@@ -560,16 +561,16 @@ namespace Classic.form
                             // Here sharh is set to the two tafsili names, or to txt_des_5 if it
                             // has text, and is not restored afterwards. Later slots that read
                             // sharh reset it at the start of their own blocks.
-                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf7) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                             if (!string.IsNullOrWhiteSpace(txt_des_5.Text))
                             {
                                 sharh = txt_des_5.Text;
                             }
 
-                            // The first line posts to cod_taraf_factor with taraf7 as the party.
-                            // BedCodtaraf_factorOne picks the side for mab_cod_tarafOne.
-                            Models.tbl_hesab bed = new Models.tbl_hesab()
+                            // The first line posts to cod_taraf_factor with cod_taraf_vared as the
+                            // party. BedCodtaraf_factorOne picks the side for mab_cod_tarafOne.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -582,33 +583,33 @@ namespace Classic.form
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
                                 id_tbl_tafsili_FK = cod_taraf_factor,
-                                cod_taraf = taraf7,
+                                cod_taraf = cod_taraf_vared,
                                 cod_tarafinmulticod = "One"
                             };
 
-                            data_factor_show_multi_cod_taraf.AddHesab(bed);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // The second line posts to taraf7 on the opposite side. Example: for
-                            // an amount of 200 posted as debit on the invoice party, this line is
+                            // The second line posts to cod_taraf_vared on the opposite side. Example:
+                            // for an amount of 200 posted as debit on the invoice party, this line is
                             // credit 200.
-                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
                                 des = sharh,
-                                mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafOne,
-                                mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafOne,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_cod_tarafOne,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_cod_tarafOne,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = taraf7,
+                                id_tbl_tafsili_FK = cod_taraf_vared,
                                 cod_tarafinmulticod = "One"
                             };
 
-                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
@@ -618,23 +619,23 @@ namespace Classic.form
 
                 if (tanzimat.used_Codtaraf_factorTwo)
                 {
-                    decimal taraf8 = Class_pelvevio.to_decimal(txt_cod_tarafTwo.Text);
-                    if (Class_pelvevio.vojood_darad(taraf8))
+                    decimal cod_taraf_vared = Class_pelvevio.to_decimal(txt_cod_tarafTwo.Text);
+                    if (Class_pelvevio.vojood_darad(cod_taraf_vared))
                     {
 
 
                         if (mab_cod_tarafTwo > 0)
                         {
-                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(taraf8) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
+                            sharh = "بابت  " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_vared) + " " + Class_pelvevio.name_by_id_in_tbl_tafsili(cod_taraf_factor);
 
                             if (!string.IsNullOrWhiteSpace(txt_des_6.Text))
                             {
                                 sharh = txt_des_6.Text;
                             }
 
-                            // The first line posts to cod_taraf_factor with taraf8 as the party.
-                            // BedCodtaraf_factorTwo picks the side.
-                            Models.tbl_hesab bed = new Models.tbl_hesab()
+                            // The first line posts to cod_taraf_factor with cod_taraf_vared as the
+                            // party. BedCodtaraf_factorTwo picks the side.
+                            Models.tbl_hesab hesab_aval = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
@@ -647,32 +648,32 @@ namespace Classic.form
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
                                 id_tbl_tafsili_FK = cod_taraf_factor,
-                                cod_taraf = taraf8,
+                                cod_taraf = cod_taraf_vared,
                                 cod_tarafinmulticod = "Two"
                             };
 
-                            data_factor_show_multi_cod_taraf.AddHesab(bed);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_aval);
 
 
-                            // The second line posts to taraf8 and takes the side the first line
-                            // left empty.
-                            Models.tbl_hesab bes = new Models.tbl_hesab()
+                            // The second line posts to cod_taraf_vared and takes the side the first
+                            // line left empty.
+                            Models.tbl_hesab hesab_dovom = new Models.tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = data_factor_show_multi_cod_taraf.max_id_tbl_hesab(),
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 cod_karbar = frm_login.cod_karbar_tbl_sale_mali,
                                 date_sanad = date_factor_jari,
                                 des = sharh,
-                                mab_bed = bed.mab_bed > 0 ? 0 : mab_cod_tarafTwo,
-                                mab_bes = bed.mab_bes > 0 ? 0 : mab_cod_tarafTwo,
+                                mab_bed = hesab_aval.mab_bed > 0 ? 0 : mab_cod_tarafTwo,
+                                mab_bes = hesab_aval.mab_bes > 0 ? 0 : mab_cod_tarafTwo,
                                 sh_sanad = sh_sanad,
                                 id_tbl_factor_multicod = id_tbl_factor_multicod,
                                 noe_sanad = 1,
-                                id_tbl_tafsili_FK = taraf8,
+                                id_tbl_tafsili_FK = cod_taraf_vared,
                                 cod_tarafinmulticod = "Two"
                             };
 
-                            data_factor_show_multi_cod_taraf.AddHesab(bes);
+                            data_factor_show_multi_cod_taraf.AddHesab(hesab_dovom);
                         }
                     }
                 }
