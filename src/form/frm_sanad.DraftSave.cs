@@ -250,7 +250,7 @@ namespace Classic.form
                                     id_yekta = Class_pelvevio.find_max_id_yekta_in_tbl_hesab();
                                     if (Class_pelvevio.vojood_darad(id_tafsili_F))
                                     {
-                                        var hh = new tbl_hesab
+                                        var hesab_jadid = new tbl_hesab
                                         {
                                             id_yekta_tbl_hesab = id_yekta,
 
@@ -274,7 +274,7 @@ namespace Classic.form
                                             des_shobeh = des_shobeh_F,
                                             dar_vajhe_shobeh = dar_vajhe_shobeh_F
                                         };
-                                        db.tbl_hesab.Add(hh);
+                                        db.tbl_hesab.Add(hesab_jadid);
                                         db.SaveChanges();
                                     }
                                     // The amounts are reset so values from this row do not carry
@@ -302,8 +302,8 @@ namespace Classic.form
                                     dt_f3.Rows.Clear();
                                     dgv_sanad1.DataSource = dt_f3;
 
-                                    decimal ss = db.tbl_hesab.Select(c => c.sh_sanad).Max() + 1;
-                                    txt_sh_sanad.Text = ss.ToString();
+                                    decimal sh_sanad_jadid = db.tbl_hesab.Select(c => c.sh_sanad).Max() + 1;
+                                    txt_sh_sanad.Text = sh_sanad_jadid.ToString();
                                     txt_sh_sanad.Focus();
                                     lbl_tafsili.Text = string.Empty;
                                     lbl_sum_bes_sanad.Text = string.Empty;
@@ -411,7 +411,7 @@ namespace Classic.form
                 }
                 else
                 {
-                    var hh = new tbl_hesab
+                    var hesab_jadid = new tbl_hesab
                     {
                         id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                         sh_sanad = ShSanadFrmSanad,
@@ -434,19 +434,19 @@ namespace Classic.form
                         dar_vajhe_shobeh = dar_vajhe_shobeh
 
                     };
-                    db.tbl_hesab.Add(hh);
+                    db.tbl_hesab.Add(hesab_jadid);
                     // Only when re-saving a draft outside edit mode is the account kept for the
                     // next filter. In every other case it is cleared.
                     if (is_edit_btn_movaghat && !IsEdit_frm_sanad)
                     {
-                        id_tafsili_dgv_sanad = hh.id_tbl_tafsili_FK.Value;//for filter tafsil in editing or cleaning
+                        id_tafsili_dgv_sanad = hesab_jadid.id_tbl_tafsili_FK.Value;//for filter tafsil in editing or cleaning
                     }
                     else
                         id_tafsili_dgv_sanad = 0;
                     db.SaveChanges();
                     // The new unique id is returned so the caller can add the row at the end of
                     // the grid.
-                    tel = hh.id_yekta_tbl_hesab;//for inserting new row at the end of edit or new add
+                    tel = hesab_jadid.id_yekta_tbl_hesab;//for inserting new row at the end of edit or new add
 
                     return tel;
                 }
@@ -506,7 +506,7 @@ namespace Classic.form
 
                 string filePath = Class_pelvevio.CreatePath(folderPath, fileName, ".html");
 
-                List<class_report.hesabWithkhazanehDTO> dtosss = new List<class_report.hesabWithkhazanehDTO>();
+                List<class_report.hesabWithkhazanehDTO> lst_hesab_khazaneh = new List<class_report.hesabWithkhazanehDTO>();
                 List<tbl_hesab_Dto> tbl_hesab_Dtos = new List<tbl_hesab_Dto>();
                 List<tbl_khazaneh_Dto> tbl_khazaneh_Dtos = new List<tbl_khazaneh_Dto>();
 
@@ -546,7 +546,7 @@ namespace Classic.form
                     tbl_hesab_Dtos.Add(d);
 
                 }
-                dtosss.Add(new class_report.hesabWithkhazanehDTO
+                lst_hesab_khazaneh.Add(new class_report.hesabWithkhazanehDTO
                 {
                     tbl_hesabs = tbl_hesab_Dtos,
                     tbl_khazaneh = tbl_khazaneh_Dtos
@@ -558,7 +558,7 @@ namespace Classic.form
 
                 // The archive is written before anything is deleted, so if writing fails, the rows
                 // are still there.
-                Class_pelvevio.SaveToJsonAndHtml(filePath, filePath, dtosss, false);
+                Class_pelvevio.SaveToJsonAndHtml(filePath, filePath, lst_hesab_khazaneh, false);
 
 
                 foreach (var item in hesabF)
