@@ -44,11 +44,11 @@ namespace Classic.form
         /// </summary>
         private bool Add_dt()
         {
-            decimal id1; decimal id2; decimal id3;
-            id1 = (dt_f3.Rows[dt_f3.Rows.Count - 1]["id_tbl_tafsili_FK"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["id_tbl_tafsili_FK"]) : 0;
-            id2 = (dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bed"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bed"]) : 0;
-            id3 = (dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bes"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bes"]) : 0;
-            if (id1 == 0 || id2 == 0 && id3 == 0) return false;
+            decimal id_tafsili; decimal bed; decimal bes;
+            id_tafsili = (dt_f3.Rows[dt_f3.Rows.Count - 1]["id_tbl_tafsili_FK"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["id_tbl_tafsili_FK"]) : 0;
+            bed = (dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bed"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bed"]) : 0;
+            bes = (dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bes"] != DBNull.Value) ? Convert.ToDecimal(dt_f3.Rows[dt_f3.Rows.Count - 1]["mab_bes"]) : 0;
+            if (id_tafsili == 0 || bed == 0 && bes == 0) return false;
             else
                 return true;
         }
