@@ -98,7 +98,7 @@ namespace Classic.form
 
                     // The unique id comes from find_max_id_yekta_in_tbl_hesab. The row is saved
                     // immediately, so the next row's call sees this one.
-                    tbl_hesab cms1 = new tbl_hesab()
+                    tbl_hesab hesab_jadid = new tbl_hesab()
                     {
                         id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                         sh_sanad = ShSanadFrmSanad,
@@ -116,7 +116,7 @@ namespace Classic.form
                         id_tbl_factor_Fk = id_tbl_factor_Fk,
                         noe_sanad = 1,
                     };
-                    db.tbl_hesab.Add(cms1);
+                    db.tbl_hesab.Add(hesab_jadid);
                     // SaveChanges runs once per row and no transaction is shown, so an early
                     // return leaves a partly saved voucher.
                     db.SaveChanges();
@@ -128,20 +128,20 @@ namespace Classic.form
                         // sanad_khoroji of 0 and vosol_shodeh false record the cheque as not yet
                         // settled.
                         mahiyat_id_tafsili = db.tbl_cod_asnad.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id_tafsili_dgv_sanad).Select(n => n.mahiyat_cod).FirstOrDefault();
-                        tbl_khazaneh cod = new tbl_khazaneh()
+                        tbl_khazaneh khazaneh_jadid = new tbl_khazaneh()
                         {
                             id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
-                            id_yekta_tbl_hesab_FK = cms1.id_yekta_tbl_hesab,
+                            id_yekta_tbl_hesab_FK = hesab_jadid.id_yekta_tbl_hesab,
                             mahiyat_hesab_FK = mahiyat_id_tafsili,
                             id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
-                            sanad_vorodi = cms1.sh_sanad,
+                            sanad_vorodi = hesab_jadid.sh_sanad,
                             sanad_khoroji = 0,
-                            shomare_check = cms1.shomare_check,
-                            cod_tar = cms1.cod_taraf,
+                            shomare_check = hesab_jadid.shomare_check,
+                            cod_tar = hesab_jadid.cod_taraf,
                             vosol_shodeh = false,
                         };
 
-                        db.tbl_khazaneh.Add(cod);
+                        db.tbl_khazaneh.Add(khazaneh_jadid);
                         db.SaveChanges();
                     }
                 }
@@ -175,11 +175,11 @@ namespace Classic.form
 
                         // FirstOrDefault yields 0 when no code row exists, and the check below
                         // then leaves the nature at 0.
-                        decimal tt = db.tbl_cod_asnad.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id_tafsili_dgv_sanad).Select(n => n.mahiyat_cod).FirstOrDefault();
+                        decimal mahiyat_cod = db.tbl_cod_asnad.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == id_tafsili_dgv_sanad).Select(n => n.mahiyat_cod).FirstOrDefault();
 
-                        if (tt != 0)
+                        if (mahiyat_cod != 0)
                         {
-                            mahiyat_id_tafsili = tt;
+                            mahiyat_id_tafsili = mahiyat_cod;
                         }
                     }
                     else
@@ -242,7 +242,7 @@ namespace Classic.form
 
                             // New cheque lines get a ledger row first, then a treasury row that
                             // references that ledger row's id.
-                            var msg = new tbl_hesab()
+                            var hesab_jadid = new tbl_hesab()
                             {
                                 id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                                 sh_sanad = ShSanadFrmSanad,
@@ -261,22 +261,22 @@ namespace Classic.form
                                 noe_sanad = 1,
                             };
 
-                            db.tbl_hesab.Add(msg);
+                            db.tbl_hesab.Add(hesab_jadid);
                             db.SaveChanges();
 
                             // sanad_vorodi is taken from ShSanadFrmSanad here. In the insert
                             // branch it is copied from the saved ledger row instead; both hold the
                             // same number.
-                            var nam = db.tbl_khazaneh.Add(new tbl_khazaneh()
+                            var khazaneh_jadid = db.tbl_khazaneh.Add(new tbl_khazaneh()
                             {
                                 id_yekta_tbl_khazaneh = Class_pelvevio.find_max_id_yekta_in_tbl_khazane(),
-                                id_yekta_tbl_hesab_FK = msg.id_yekta_tbl_hesab,
+                                id_yekta_tbl_hesab_FK = hesab_jadid.id_yekta_tbl_hesab,
                                 mahiyat_hesab_FK = mahiyat_id_tafsili,
                                 id_tbl_sale_mali_FK = frm_login.id_tbl_sale_mali,
                                 sanad_vorodi = ShSanadFrmSanad,
                                 sanad_khoroji = 0,
-                                shomare_check = msg.shomare_check,
-                                cod_tar = msg.cod_taraf,
+                                shomare_check = hesab_jadid.shomare_check,
+                                cod_tar = hesab_jadid.cod_taraf,
                                 vosol_shodeh = false,
                             });
                             db.SaveChanges();
@@ -284,20 +284,20 @@ namespace Classic.form
 
                         if (idYektaTblHesab != 0)
                         {
-                            tbl_hesab hello = db.tbl_hesab.SingleOrDefault(n => n.id_yekta_tbl_hesab == idYektaTblHesab);
-                            if (hello != null)
+                            tbl_hesab hesab_sabt_shodeh = db.tbl_hesab.SingleOrDefault(n => n.id_yekta_tbl_hesab == idYektaTblHesab);
+                            if (hesab_sabt_shodeh != null)
                             {
                                 // A stored line is updated only when its detail id and cheque
                                 // number are unchanged. Otherwise the stored row is left as it is.
-                                if (id_tafsili_dgv_sanad == hello.id_tbl_tafsili_FK && shomare_check == hello.shomare_check)
+                                if (id_tafsili_dgv_sanad == hesab_sabt_shodeh.id_tbl_tafsili_FK && shomare_check == hesab_sabt_shodeh.shomare_check)
                                 {
-                                    hello.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
-                                    hello.shomare_check = shomare_check;
-                                    hello.date_check = date_check;
-                                    hello.des = des;
-                                    hello.mab_bed = mab_bed;
-                                    hello.mab_bes = mab_bes;
-                                    hello.cod_taraf = cod_taraf;
+                                    hesab_sabt_shodeh.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
+                                    hesab_sabt_shodeh.shomare_check = shomare_check;
+                                    hesab_sabt_shodeh.date_check = date_check;
+                                    hesab_sabt_shodeh.des = des;
+                                    hesab_sabt_shodeh.mab_bed = mab_bed;
+                                    hesab_sabt_shodeh.mab_bes = mab_bes;
+                                    hesab_sabt_shodeh.cod_taraf = cod_taraf;
                                     db.SaveChanges();
                                 }
                             }
@@ -308,20 +308,20 @@ namespace Classic.form
                     // This block runs for every row, whether or not sarfalse_chek matched above.
                     if (idYektaTblHesab != 0)
                     {
-                        tbl_hesab hell = db.tbl_hesab.SingleOrDefault(n => n.id_yekta_tbl_hesab == idYektaTblHesab);
-                        if (hell != null)
+                        tbl_hesab hesab_sabt_shodeh = db.tbl_hesab.SingleOrDefault(n => n.id_yekta_tbl_hesab == idYektaTblHesab);
+                        if (hesab_sabt_shodeh != null)
                         {
                             // The update is matched on the unchanged detail id and cheque number,
                             // the same as in the block above.
-                            if (id_tafsili_dgv_sanad == hell.id_tbl_tafsili_FK && shomare_check == hell.shomare_check)
+                            if (id_tafsili_dgv_sanad == hesab_sabt_shodeh.id_tbl_tafsili_FK && shomare_check == hesab_sabt_shodeh.shomare_check)
                             {
-                                hell.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
-                                hell.shomare_check = shomare_check;
-                                hell.date_check = date_check;
-                                hell.des = des;
-                                hell.mab_bed = mab_bed;
-                                hell.mab_bes = mab_bes;
-                                hell.cod_taraf = cod_taraf;
+                                hesab_sabt_shodeh.id_tbl_tafsili_FK = id_tafsili_dgv_sanad;
+                                hesab_sabt_shodeh.shomare_check = shomare_check;
+                                hesab_sabt_shodeh.date_check = date_check;
+                                hesab_sabt_shodeh.des = des;
+                                hesab_sabt_shodeh.mab_bed = mab_bed;
+                                hesab_sabt_shodeh.mab_bes = mab_bes;
+                                hesab_sabt_shodeh.cod_taraf = cod_taraf;
 
                                 db.SaveChanges();
                             }
@@ -341,7 +341,7 @@ namespace Classic.form
 
                         // A new ledger row of an account that is not a bank account is written, using
                         // the same field mapping as the new-voucher path; it gets no treasury row.
-                        var not = new tbl_hesab()
+                        var hesab_jadid = new tbl_hesab()
                         {
                             id_yekta_tbl_hesab = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(),
                             sh_sanad = ShSanadFrmSanad,
@@ -360,7 +360,7 @@ namespace Classic.form
                             noe_sanad = 1,
                         };
 
-                        db.tbl_hesab.Add(not);
+                        db.tbl_hesab.Add(hesab_jadid);
                         db.SaveChanges();
                     }
 
@@ -373,10 +373,10 @@ namespace Classic.form
                     {
                         // The treasury row is looked up by the stored ledger id. When the id is 0,
                         // a match is only found if some treasury row has 0 as its ledger id.
-                        var nnn = db.tbl_khazaneh.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_yekta_tbl_hesab_FK == idYektaTblHesab);
-                        if (nnn != null)
+                        var khazaneh_sabt_shodeh = db.tbl_khazaneh.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_yekta_tbl_hesab_FK == idYektaTblHesab);
+                        if (khazaneh_sabt_shodeh != null)
                         {
-                            nnn.id_yekta_tbl_hesab_FK = idYektaTblHesab;
+                            khazaneh_sabt_shodeh.id_yekta_tbl_hesab_FK = idYektaTblHesab;
 
                             db.SaveChanges();
                         }
