@@ -127,7 +127,7 @@ namespace Classic.form
                 string crn = null;
                 TaxCollectData.Library.Dto.Content.InvoiceHeaderDto Inv = new TaxCollectData.Library.Dto.Content.InvoiceHeaderDto();
                 TaxCollectData.Library.Dto.Content.InvoiceBodyDto ss = new TaxCollectData.Library.Dto.Content.InvoiceBodyDto();
-                List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto> lstSS = new List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto>();
+                List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto> lstBody = new List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto>();
                 List<TaxCollectData.Library.Dto.Content.PaymentDto> lstPay = new List<TaxCollectData.Library.Dto.Content.PaymentDto>();
                 TaxCollectData.Library.Dto.Content.PaymentDto pay = new TaxCollectData.Library.Dto.Content.PaymentDto();
 
@@ -144,7 +144,7 @@ namespace Classic.form
 
                 // Collects the selected invoice numbers only to refuse the click when nothing is
                 // ticked. The send loop below reads the grid again and does not use this list.
-                List<decimal> lsts = new List<decimal>();
+                List<decimal> lst_sh_factor = new List<decimal>();
                 for (int i = 0; i < dg.ChildRows.Count; i++)
                 {
                     var sh_factors = dg.ChildRows[i].Cells["sh_factor"].Value != null ? decimal.Parse(dg.ChildRows[i].Cells["sh_factor"].Value.ToString()) : 0;
@@ -152,10 +152,10 @@ namespace Classic.form
                     if ((bool)dg.ChildRows[i].Cells["selected_factor"].Value == true && sh_factors != 0)
                     {
                         //لیست فاکتورهای انتخاب شده 
-                        lsts.Add(sh_factors);
+                        lst_sh_factor.Add(sh_factors);
                     }
                 }
-                if (lsts.Any() == false)
+                if (lst_sh_factor.Any() == false)
                 {
                     Class_pelvevio.msg_mirilor_info("شما فاکتوری را انتخاب نکرده اید");
                     return;
@@ -328,27 +328,27 @@ namespace Classic.form
                                         factor_asli = databaseContext.tbl_factor.Where(n => n.noe_faktor_FK == noe_factor && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_factor.Value == sh_factor).FirstOrDefault();
                                         factor_bargashti = databaseContext.tbl_factor.Where(n => n.noe_faktor_FK.Value == 21 && n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_factor.Value == sh_bargashti).FirstOrDefault();
                                         factor_item_List = new List<tbl_factor_item>();
-                                        var factor_item_List1 = new List<tbl_factor_item>();
+                                        var factor_item_asli = new List<tbl_factor_item>();
 
                                         if (factor_asli != null)
-                                            factor_item_List1.AddRange(databaseContext.tbl_factor_item.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_factor_FK == factor_asli.id_tbl_factor).ToList());
+                                            factor_item_asli.AddRange(databaseContext.tbl_factor_item.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_factor_FK == factor_asli.id_tbl_factor).ToList());
 
                                         if (factor_bargashti != null)
                                             factor_item_List.AddRange(databaseContext.tbl_factor_item.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_factor_FK == factor_bargashti.id_tbl_factor).ToList());
 
-                                        if (factor_item_List.Any() && factor_item_List1.Any())
+                                        if (factor_item_List.Any() && factor_item_asli.Any())
                                         {
-                                            foreach (var item1 in factor_item_List1)
+                                            foreach (var item_asli in factor_item_asli)
                                             {
                                                 // ToList() gives a snapshot, so lines can be removed
                                                 // from factor_item_List while it is being looped
                                                 // over.
                                                 foreach (var item in factor_item_List.ToList())
                                                 {
-                                                    var tafsil_end_ID = item1.id_tbl_tafsili_Fk.Value;
+                                                    var tafsil_end_ID = item_asli.id_tbl_tafsili_Fk.Value;
                                                     if (tafsil_end_ID == item.id_tbl_tafsili_Fk.Value)
                                                     {
-                                                        item.tedad = item.tedad - item1.tedad;
+                                                        item.tedad = item.tedad - item_asli.tedad;
                                                         //اگر تعداد تفاضلی مساوی صفر شود آن قلم را حذف می کند
                                                         if (item.tedad == 0)
                                                         {
@@ -647,9 +647,9 @@ namespace Classic.form
                                 // is merged into the first body line. Its amounts are added, while
                                 // the first line's quantity, price and ids are kept. No payment
                                 // entry is added for these merged lines.
-                                if (txt_Inp.Text == "3" && totalCons > 0 && lstSS.Count > 0)
+                                if (txt_Inp.Text == "3" && totalCons > 0 && lstBody.Count > 0)
                                 {
-                                    var oldInvoice = lstSS[0];
+                                    var oldInvoice = lstBody[0];
                                     var newInvoice = new TaxCollectData.Library.Dto.Content.InvoiceBodyDto()
                                     {
                                         Spro = (oldInvoice.Spro ?? 0) + (invoice.Spro ?? 0),
@@ -684,18 +684,18 @@ namespace Classic.form
                                         Vra = oldInvoice.Vra,
                                         pspd = oldInvoice.pspd
                                     };
-                                    lstSS[0] = newInvoice;
+                                    lstBody[0] = newInvoice;
                                 }
                                 else
                                 {
-                                    lstSS.Add(invoice);
+                                    lstBody.Add(invoice);
                                     TaxCollectData.Library.Dto.Content.PaymentDto payment = new TaxCollectData.Library.Dto.Content.PaymentDto();
                                     lstPay.Add(payment);
                                 }
                             }
                         }
                         // ثبت فاکتور جدید
-                        TaxCollectData.Library.Dto.Content.InvoiceHeaderDto Inv1 = new TaxCollectData.Library.Dto.Content.InvoiceHeaderDto()
+                        TaxCollectData.Library.Dto.Content.InvoiceHeaderDto invoiceHeader = new TaxCollectData.Library.Dto.Content.InvoiceHeaderDto()
                         {
                             Taxid = taxId,
                             Indati2m = _indati2m,
@@ -729,8 +729,8 @@ namespace Classic.form
                     {
                         new TaxCollectData.Library.Dto.Content.InvoiceDto()
                         {
-                            Body = lstSS,
-                            Header = Inv1,
+                            Body = lstBody,
+                            Header = invoiceHeader,
                             Payments = lstPay
                         }
                     };
@@ -739,9 +739,9 @@ namespace Classic.form
                         {
                             // The body and payment lists are renewed before sending, so the next
                             // row starts empty. The invoice being sent keeps its own references.
-                            lstSS = new List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto>();
+                            lstBody = new List<TaxCollectData.Library.Dto.Content.InvoiceBodyDto>();
                             lstPay = new List<TaxCollectData.Library.Dto.Content.PaymentDto>();
-                            Inv1 = null;
+                            invoiceHeader = null;
                             if (!check_if_exist_shenaseh_kala(inVoice))
                             {
                                 return;
