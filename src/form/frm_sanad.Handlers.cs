@@ -159,12 +159,12 @@ namespace Classic.form
                 {
                     // The optional fields are filled only when their feature flags are on.
                     // Otherwise they keep the defaults of copy_sanad.
-                    item.cod_taraf = ((bound["cod_taraf"] != DBNull.Value) ? new decimal?(decimal.Parse(bound["cod_taraf"].ToString())) : new decimal?(0m));
+                    item.cod_taraf = ((bound["cod_taraf"] != DBNull.Value) ? decimal.Parse(bound["cod_taraf"].ToString()) : 0m);
                 }
 
                 if (shobeh)
                 {
-                    item.cod_shobeh = ((bound["cod_shobeh"] != DBNull.Value) ? new decimal?(decimal.Parse(bound["cod_shobeh"].ToString())) : new decimal?(0m));
+                    item.cod_shobeh = ((bound["cod_shobeh"] != DBNull.Value) ? decimal.Parse(bound["cod_shobeh"].ToString()) : 0m);
                     item.name_shobeh = ((bound["name_shobeh"] != DBNull.Value) ? bound["name_shobeh"].ToString() : string.Empty);
                     item.des_shobeh = ((bound["des_shobeh"] != DBNull.Value) ? bound["des_shobeh"].ToString() : string.Empty);
                     item.dar_vajhe_shobeh = ((bound["dar_vajhe_shobeh"] != DBNull.Value) ? bound["dar_vajhe_shobeh"].ToString() : string.Empty);
