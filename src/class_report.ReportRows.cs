@@ -320,13 +320,13 @@ namespace Classic
             /// <summary>
             /// Looks up a detail account and its parent and top-level accounts, always filtered by
             /// the fiscal year in frm_login.id_tbl_sale_mali, so the same code in another year is
-            /// not found. Returns null when Class_pelvevio.vojood_darad is true for the code, and no
+            /// not found. Returns null when Class_pelvevio.vojood_darad is false for the code, and no
             /// query is run in that case.
             /// </summary>
             public static GetDataByCodSarfasl GetData(decimal Id_Tafsil)
             {
                 decimal _Id_Tafsil = Id_Tafsil;
-                if (Class_pelvevio.vojood_darad(_Id_Tafsil))
+                if (!Class_pelvevio.vojood_darad(_Id_Tafsil))
                 { return null; }else
                 using (var _db = new Models.DatabaseContext())
                 {

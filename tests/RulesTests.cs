@@ -51,6 +51,19 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_detail_code_of_the_year_gives_its_ledger_and_general_account_and_an_unknown_code_none()
+        {
+            FreshYear();
+            var data = class_report.GetDataByCodSarfasl.GetData(10101001);
+            Assert.NotNull(data);
+            Assert.Equal("صندوق", data.Name_tafsil);
+            Assert.Equal(10101000m, data.Id_Moien);
+            Assert.Equal(10100000m, data.Id_col);
+            Assert.Equal("موجودی نقد و بانک", data.Name_col);
+            Assert.Null(class_report.GetDataByCodSarfasl.GetData(10101999));
+        }
+
+        [Fact]
         public void Stock_is_purchases_less_sales_overall_up_to_a_date_and_by_warehouse()
         {
             FreshYear();
