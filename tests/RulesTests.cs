@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Classic.DTOs.AI.reports.TrazDTOs;
 using Classic.Models;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Classic.Tests
@@ -118,6 +121,20 @@ namespace Classic.Tests
                 Voucher(db, max, 10010001, 20010001, 1000);
                 Assert.True(Class_pelvevio.ISDEMO(out _));
             }
+        }
+
+        [Fact]
+        public void A_trial_balance_request_sends_each_report_with_its_own_header_and_rows()
+        {
+            var request = new TarasReportRequestDto();
+            request.AddReport(new HeaderTarasReport("1405/01/01", "1405/06/31", default, default),
+                new List<DetailTarasReport> { new DetailTarasReport(10101001, "صندوق", 500, 200, 300, 0) });
+            request.AddReport(new HeaderTarasReport("1405/07/01", "1405/12/29", default, default),
+                new List<DetailTarasReport> { new DetailTarasReport(30101001, "اسناد پرداختنی", 0, 100, 0, 100) });
+
+            var reports = JToken.Parse(request.ToJson());
+            Assert.Equal(new[] { "1405/01/01", "1405/07/01" }, reports.Select(r => (string)r["HeaderTarasReport"]["AzDate"]));
+            Assert.Equal(new[] { "10101001", "30101001" }, reports.Select(r => string.Join(",", r["DetailTarasReports"].Select(d => (decimal)d["CodSarfasl"]))));
         }
 
         [Fact]

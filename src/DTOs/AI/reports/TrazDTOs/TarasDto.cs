@@ -94,12 +94,12 @@ namespace Classic.DTOs.AI.reports.TrazDTOs
     }
 
     /// <summary>
-    /// Collects several reports. ToJson serializes only the internal TarasDto, which holds the last
-    /// header but every detail row; the public lists keep every header as well.
+    /// Collects several reports. ToJson serializes the internal list, one TarasDto per report with
+    /// its own header and detail rows; the public lists keep every header as well.
     /// </summary>
     public class TarasReportRequestDto
     {
-        private TarasDto _reports = new TarasDto();
+        private List<TarasDto> _reports = new List<TarasDto>();
         public List<HeaderTarasReport> _headerTarasReports = new List<HeaderTarasReport>();
         public List<DetailTarasReport> DetailTarasReports = new List<DetailTarasReport>();
         /// <summary>
@@ -112,13 +112,15 @@ namespace Classic.DTOs.AI.reports.TrazDTOs
             return _headerTarasReports.Select(r => r.AzDate + " تا " + r.TaDate).Distinct().OrderBy(r => r).ToList();
         }
         /// <summary>
-        /// Writes the same header and details to both the internal report and the public lists, so
+        /// Writes the same header and details to both a new internal report and the public lists, so
         /// they stay in step only if added through here.
         /// </summary>
         public void AddReport(HeaderTarasReport headerTarasReport, List<DetailTarasReport> detailTarasReports)
         {
-            _reports.AddHeader(headerTarasReport);
-            _reports.AddDetail(detailTarasReports);
+            var report = new TarasDto();
+            report.AddHeader(headerTarasReport);
+            report.AddDetail(detailTarasReports);
+            _reports.Add(report);
             _headerTarasReports.Add(headerTarasReport);
             DetailTarasReports.AddRange(detailTarasReports);
         }
