@@ -19,18 +19,18 @@ namespace Classic.form
         private Tuple<Tuple<Tuple<Classic.Models.tbl_hesab, Classic.Models.tbl_tafsil>, decimal>, Classic.Models.tbl_moien> JoinBy_ListTblMoiens(Tuple<Tuple<Classic.Models.tbl_hesab, Classic.Models.tbl_tafsil>, decimal> a)
         {
             // The subsidiary account may be null when no row has this id; JoinBy_ListTblParent
-            // reads only the id, not this account.
+            // then finds no general account.
             return Tuple.Create(
                           a, ListTblMoiens.FirstOrDefault(b => b.id_tbl_moien == a.Item2));
         }
 
         private Tuple<Tuple<Tuple<Tuple<Classic.Models.tbl_hesab, Classic.Models.tbl_tafsil>, decimal>, Classic.Models.tbl_moien>, Classic.Models.tbl_col> JoinBy_ListTblParent(Tuple<Tuple<Tuple<Classic.Models.tbl_hesab, Classic.Models.tbl_tafsil>, decimal>, Classic.Models.tbl_moien> a)
         {
-            // Looks up the general account by the subsidiary id carried in a.Item1.Item2, not by a
-            // field of the subsidiary account; the result is null when none matches.
+            // Looks up the general account by the parent key stored on the subsidiary account; the
+            // result is null when the subsidiary account is null or none matches.
             return Tuple.Create(
             a,
-            ListTblcol.FirstOrDefault(b => b.id_tbl_col == a.Item1.Item2));
+            ListTblcol.FirstOrDefault(b => b.id_tbl_col == a.Item2?.id_tbl_col_fk));
         }
 
         private bool Where_Sanad(frm_Electronics_booksDto n)
