@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Classic.DTOs.AI.reports.TrazDTOs;
 using Classic.Models;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Classic.Tests
@@ -48,6 +51,19 @@ namespace Classic.Tests
             Assert.Equal(-300000m, Class_pelvevio.mandeh_hesab(20010001));
             Assert.Equal(500000m, Class_pelvevio.selected_mandeh_hesab_by_cod_sarfasl(10010001));
             Assert.Equal(-200000m, Class_pelvevio.selected_mandeh_hesab_movaghat_by_cod_sarfasl(10010001));
+        }
+
+        [Fact]
+        public void A_detail_code_of_the_year_gives_its_ledger_and_general_account_and_an_unknown_code_none()
+        {
+            FreshYear();
+            var data = class_report.GetDataByCodSarfasl.GetData(10101001);
+            Assert.NotNull(data);
+            Assert.Equal("صندوق", data.Name_tafsil);
+            Assert.Equal(10101000m, data.Id_Moien);
+            Assert.Equal(10100000m, data.Id_col);
+            Assert.Equal("موجودی نقد و بانک", data.Name_col);
+            Assert.Null(class_report.GetDataByCodSarfasl.GetData(10101999));
         }
 
         [Fact]
@@ -105,6 +121,20 @@ namespace Classic.Tests
                 Voucher(db, max, 10010001, 20010001, 1000);
                 Assert.True(Class_pelvevio.ISDEMO(out _));
             }
+        }
+
+        [Fact]
+        public void A_trial_balance_request_sends_each_report_with_its_own_header_and_rows()
+        {
+            var request = new TarasReportRequestDto();
+            request.AddReport(new HeaderTarasReport("1405/01/01", "1405/06/31", default, default),
+                new List<DetailTarasReport> { new DetailTarasReport(10101001, "صندوق", 500, 200, 300, 0) });
+            request.AddReport(new HeaderTarasReport("1405/07/01", "1405/12/29", default, default),
+                new List<DetailTarasReport> { new DetailTarasReport(30101001, "اسناد پرداختنی", 0, 100, 0, 100) });
+
+            var reports = JToken.Parse(request.ToJson());
+            Assert.Equal(new[] { "1405/01/01", "1405/07/01" }, reports.Select(r => (string)r["HeaderTarasReport"]["AzDate"]));
+            Assert.Equal(new[] { "10101001", "30101001" }, reports.Select(r => string.Join(",", r["DetailTarasReports"].Select(d => (decimal)d["CodSarfasl"]))));
         }
 
         [Fact]
