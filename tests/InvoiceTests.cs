@@ -164,6 +164,41 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_settlement_dialog_of_an_edited_sale_shows_the_cash_it_was_saved_with_and_keeps_it()
+        {
+            FreshYear();
+            const decimal Cash = 10101001;
+            using (new Dialogs { Answer = DialogResult.No }) // no print
+            {
+                var f = Open(21);
+                Fill(f, Customer, 2, 100000);
+                // Paid 50,000 in cash, as the settlement dialog leaves it.
+                frm_factor.cod_sandogh = Cash;
+                frm_factor.mab_sandogh = 50000;
+                Press(f, "_btn_save", "_btn_save_Click");
+                f.Dispose();
+            }
+            // The number the copy form's change of type leaves, which has the edit read the
+            // settlement back from the stored invoice.
+            frm_factor.shomareh_factor = 1;
+            try
+            {
+                var f = Open(21, edit: true);
+                Ui.Get<Control>(f, "txt_sh_factor").Text = "1";
+                Ui.Get<Control>(f, "dg_factor").Focus();
+                string shown = null;
+                Ui.WithDialog<frm_tasveeye>(() => Ui.Call(f, "tasvieh_by_Edit", true), d =>
+                {
+                    shown = Ui.Get<Control>(d, "txt_mab_sandoogh").Text;
+                    d.Close();
+                });
+                Assert.Equal(("50000", Cash, 50000m), (shown, frm_factor.cod_sandogh, frm_factor.mab_sandogh));
+                f.Dispose();
+            }
+            finally { frm_factor.shomareh_factor = 0; }
+        }
+
+        [Fact]
         public void A_commission_set_to_be_deducted_from_a_sale_is_credited_to_the_customer()
         {
             FreshYear();

@@ -150,47 +150,6 @@ namespace Classic.form
                     #endregion
                     decimal txt_sh_factor = this.txt_sh_factor.Text.Trim().Length > 0 ? decimal.Parse(this.txt_sh_factor.Text) : 0;
                     #region
-                    // Cheques are copied into the dialog only when it last held a different
-                    // invoice number, so cheques already edited there for this invoice are not
-                    // overwritten.
-                    if (frm_tasveeye.sh_factor != txt_sh_factor)
-                    {
-                        frm_tasveeye.tasviyeh_Checks.Clear();
-                        for (int i = 0; i < tasviyeh_Checks.Count; i++)
-                        {
-                            tasviyeh_check aghsat = new tasviyeh_check()
-                            {
-                                cod = tasviyeh_Checks[i].cod,
-                                name = tasviyeh_Checks[i].name,
-                                date = tasviyeh_Checks[i].date,
-                                shomareh = tasviyeh_Checks[i].shomareh.ToString(),
-                                mab = tasviyeh_Checks[i].mab
-                            };
-
-                            // This prevents the same cheque from being added twice to the dialog's
-                            // list.
-                            if (!Existsinfrm_tasveeye(aghsat))
-                            {
-                                frm_tasveeye.tasviyeh_Checks.Add(aghsat);
-                            }
-                        }
-                    }
-                    #endregion
-                    frm_tasveeye.cod_taraf = lbl_cod_taraf.Text.Trim().Length > 0 ? decimal.Parse(lbl_cod_taraf.Text) : 0;
-                    frm_tasveeye.sh_factor = txt_sh_factor;
-                    frm_tasveeye.mablagh_khales_factor = txt_sum_khales.Text.Trim().Length > 0 ? decimal.Parse(txt_sum_khales.Text) : 0;
-                    #region
-                    // These are the values held before the edit-mode reload below.
-                    frm_tasveeye.t_cod_sandoogh = cod_sandogh;
-                    frm_tasveeye.t_mab_sandoogh = mab_sandogh;
-                    frm_tasveeye.t_cod_bank = cod_bank;
-                    frm_tasveeye.t_mab_bank = mab_bank;
-                    frm_tasveeye.t_cod_sayer = cod_sayer;
-                    frm_tasveeye.t_cod_sayer2 = cod_sayer2;
-                    frm_tasveeye.t_cod_sayer3 = cod_sayer3;
-                    frm_tasveeye.t_mab_sayer = mab_sayer;
-                    frm_tasveeye.t_mab_sayer2 = mab_sayer2;
-                    frm_tasveeye.t_mab_sayer3 = mab_sayer3;
                     if (is_edit)
                     {
                         #region
@@ -356,6 +315,48 @@ namespace Classic.form
                         frm_tasveeye.chk_barnameh_frm_tasvieh = false;
                         frm_tasveeye.sh_barnameh_frm_tasvieh = string.Empty;
                     }
+
+                    #region
+                    // Cheques are copied into the dialog only when it last held a different
+                    // invoice number, so cheques already edited there for this invoice are not
+                    // overwritten.
+                    if (frm_tasveeye.sh_factor != txt_sh_factor)
+                    {
+                        frm_tasveeye.tasviyeh_Checks.Clear();
+                        for (int i = 0; i < tasviyeh_Checks.Count; i++)
+                        {
+                            tasviyeh_check aghsat = new tasviyeh_check()
+                            {
+                                cod = tasviyeh_Checks[i].cod,
+                                name = tasviyeh_Checks[i].name,
+                                date = tasviyeh_Checks[i].date,
+                                shomareh = tasviyeh_Checks[i].shomareh.ToString(),
+                                mab = tasviyeh_Checks[i].mab
+                            };
+
+                            // This prevents the same cheque from being added twice to the dialog's
+                            // list.
+                            if (!Existsinfrm_tasveeye(aghsat))
+                            {
+                                frm_tasveeye.tasviyeh_Checks.Add(aghsat);
+                            }
+                        }
+                    }
+                    #endregion
+                    frm_tasveeye.cod_taraf = lbl_cod_taraf.Text.Trim().Length > 0 ? decimal.Parse(lbl_cod_taraf.Text) : 0;
+                    frm_tasveeye.sh_factor = txt_sh_factor;
+                    frm_tasveeye.mablagh_khales_factor = txt_sum_khales.Text.Trim().Length > 0 ? decimal.Parse(txt_sum_khales.Text) : 0;
+                    // In edit mode these are the values reloaded above.
+                    frm_tasveeye.t_cod_sandoogh = cod_sandogh;
+                    frm_tasveeye.t_mab_sandoogh = mab_sandogh;
+                    frm_tasveeye.t_cod_bank = cod_bank;
+                    frm_tasveeye.t_mab_bank = mab_bank;
+                    frm_tasveeye.t_cod_sayer = cod_sayer;
+                    frm_tasveeye.t_cod_sayer2 = cod_sayer2;
+                    frm_tasveeye.t_cod_sayer3 = cod_sayer3;
+                    frm_tasveeye.t_mab_sayer = mab_sayer;
+                    frm_tasveeye.t_mab_sayer2 = mab_sayer2;
+                    frm_tasveeye.t_mab_sayer3 = mab_sayer3;
 
                     if (show_frm_tasvieh)
                     {
