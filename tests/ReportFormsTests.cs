@@ -148,6 +148,29 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_selective_report_lists_a_line_whose_goods_has_no_goods_details_without_a_group()
+        {
+            Year();
+            decimal kala3 = Session.AzKala + 2;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = kala3, name = "شکر", id_tbl_moien_fk = Math.Truncate(kala3 / 1000) * 1000, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            // Type 11 is built by the first of the report's two queries, type 21 by the other.
+            Invoice(11, 1, "1403/02/01", 1, (kala3, 2, 500));
+            Invoice(21, 1, "1403/03/01", 1, (kala3, 1, 900));
+            using (var f = Open<frm_entekhabi>())
+                foreach (var noe in new[] { 11m, 21m })
+                {
+                    Set(f, "txt_noe_factor", noe.ToString());
+                    Ui.Click(f, "_btn_select_Click");
+                    var row = Rows(f, "dg").Single();
+                    Assert.Equal((kala3, noe, "بدون گروه"), (D(row, "cod_kala"), D(row, "noe_faktor_FK"), Val(row, "grouh_name")));
+                }
+        }
+
+        [Fact]
         public void Automatic_tax_invoices_sell_the_stock_to_a_customer_of_the_set_subsidiary_account()
         {
             Year();

@@ -53,8 +53,8 @@ namespace Classic.form
                                                    orderby f.sh_factor
                                                    let zarib = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() != 0 ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Select(te => te.zirvahed.Value).FirstOrDefault() : 1
                                                    let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
-                                                   let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
-                                                   let ganon = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value
+                                                   let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault()?.shenaseh
+                                                   let ganon = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value : 0
                                                    let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
                                                    let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
                                                    let grouh = lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() != null ? lst_tbl_group_asli.Where(m => m.id_tbl_group_asli == ganon).Select(m => m.name).FirstOrDefault() : "بدون گروه"
@@ -345,7 +345,7 @@ namespace Classic.form
                             let sharh_factor= lst_tbl_hesab.Where(a=>a.id_tbl_factor_Fk== f.id_tbl_factor).Any() ? lst_tbl_hesab.Where(a=>a.id_tbl_factor_Fk== f.id_tbl_factor).FirstOrDefault().des.ToString() : ""
                             let zarib = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().zirvahed.Value : 1
                             let mazraa = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().sh_meli_or_eghtesadi : "0"
-                            let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().shenaseh
+                            let shenaseh_kala = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault()?.shenaseh
                             let ganon = lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).Any() ? lst_tbl_tafsil_end.Where(te => te.id_tbl_tafsil_FK == fi.id_tbl_tafsili_Fk).FirstOrDefault().id_group_asli.Value : 0
                             let name_taraf = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == f.id_tbl_tafsili_Fk).FirstOrDefault().name
                             let name_kala = lst_tbl_tafsil.Where(tf => tf.id_tbl_tafsil == fi.id_tbl_tafsili_Fk).FirstOrDefault().name
