@@ -203,6 +203,43 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void Automatic_tax_invoices_draw_again_among_the_goods_in_stock_when_a_drawn_one_runs_out()
+        {
+            Year();
+            // Three more goods, one of each in stock, recorded from the highest code down.
+            decimal[] kala = { Session.AzKala + 5, Session.AzKala + 4, Session.AzKala + 3 };
+            using (var db = new DatabaseContext())
+            {
+                foreach (var k in kala)
+                {
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = k, name = "کالا " + k, id_tbl_moien_fk = Math.Truncate(k / 1000) * 1000, id_tbl_sale_mali_FK = Session.Year });
+                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = k, zirvahed = 1, id_group_asli = 1, vahed2 = "عدد", price_khordeh = 1500, price_omdeh = 1400, price_pakhsh = 1300, maliyat = 9, takhfif = 0, id_tbl_sale_mali_FK = Session.Year });
+                    db.SaveChanges();
+                }
+            }
+            Invoice(1, 1, "1403/02/01", 1, kala.Select(k => (k, 1m, 1000m)).ToArray());
+            frm_main.start_date = "1403/02/01";
+            using (var f = Open<frm_factor_automatic_maliyati>())
+            {
+                Set(f, "txt_tedad_factor", "1");
+                Set(f, "txt_max_mab_kol_factor", "100000");
+                // 3 x 1500 plus 9% tax: one invoice of all three goods.
+                Set(f, "txt_az_mab_factor", "4905");
+                Set(f, "txt_ta_mab_factor", "4905");
+                using (new Dialogs())
+                {
+                    Ui.Click(f, "_btn_save_Click");
+                    Ui.Pump();
+                }
+            }
+            using (var db = new DatabaseContext())
+            {
+                var sale = db.tbl_factor.Single(n => n.noe_faktor_FK == 21);
+                Assert.Equal(kala.OrderBy(k => k), db.tbl_factor_item.Where(n => n.id_tbl_factor_FK == sale.id_tbl_factor).Select(n => n.id_tbl_tafsili_Fk.Value).OrderBy(k => k).ToArray());
+            }
+        }
+
+        [Fact]
         public void Renumbering_the_sales_by_date_renumbers_those_of_the_current_year_alone()
         {
             Year();

@@ -296,7 +296,7 @@ namespace Classic.form
                     }
 
 
-                    Gole.cod_kala = TedadRndom.Next(lstKala[0], lstKala[lstKala.Count - 1]);
+                    Gole.cod_kala = lstKala[TedadRndom.Next(0, lstKala.Count)];
 
                     mojodi = Class_pelvevio.mandeh_tedadi_kala(Gole.cod_kala);
 
