@@ -137,7 +137,7 @@ namespace Classic.Tests
             using (var f = Open<frm_entekhabi>())
             {
                 Set(f, "txt_noe_factor", "21");
-                Ui.Click(f, "_btn_select_Click");
+                Ui.Get<Button>(f, "_btn_select").PerformClick();
                 var rows = Rows(f, "dg");
                 Assert.Equal(2, rows.Count);
                 Assert.All(rows, r => Assert.Equal(21m, D(r, "noe_faktor_FK")));

@@ -746,6 +746,7 @@ namespace Classic.form
             this._btn_select.Size = new System.Drawing.Size(90, 28);
             this._btn_select.TabIndex = 35;
             this._btn_select.Text = "مشاهده";
+            this._btn_select.Click += new System.EventHandler(this._btn_select_Click);
             this._btn_select.KeyDown += new System.Windows.Forms.KeyEventHandler(this._btn_select_KeyDown);
             // 
             // _btn_print
