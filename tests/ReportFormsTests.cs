@@ -137,7 +137,7 @@ namespace Classic.Tests
             using (var f = Open<frm_entekhabi>())
             {
                 Set(f, "txt_noe_factor", "21");
-                Ui.Click(f, "_btn_select_Click");
+                Ui.Get<Button>(f, "_btn_select").PerformClick();
                 var rows = Rows(f, "dg");
                 Assert.Equal(2, rows.Count);
                 Assert.All(rows, r => Assert.Equal(21m, D(r, "noe_faktor_FK")));
@@ -145,6 +145,29 @@ namespace Classic.Tests
                 Assert.Equal("مشتریان نقدی", Val(rows[0], "name_taraf"));
                 Assert.Equal(new[] { 5m, 8900m }, Num(f, "txt_tedad", "txt_mablagh"));
             }
+        }
+
+        [Fact]
+        public void The_selective_report_lists_a_line_whose_goods_has_no_goods_details_without_a_group()
+        {
+            Year();
+            decimal kala3 = Session.AzKala + 2;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = kala3, name = "شکر", id_tbl_moien_fk = Math.Truncate(kala3 / 1000) * 1000, id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            // Type 11 is built by the first of the report's two queries, type 21 by the other.
+            Invoice(11, 1, "1403/02/01", 1, (kala3, 2, 500));
+            Invoice(21, 1, "1403/03/01", 1, (kala3, 1, 900));
+            using (var f = Open<frm_entekhabi>())
+                foreach (var noe in new[] { 11m, 21m })
+                {
+                    Set(f, "txt_noe_factor", noe.ToString());
+                    Ui.Click(f, "_btn_select_Click");
+                    var row = Rows(f, "dg").Single();
+                    Assert.Equal((kala3, noe, "بدون گروه"), (D(row, "cod_kala"), D(row, "noe_faktor_FK"), Val(row, "grouh_name")));
+                }
         }
 
         [Fact]
@@ -177,6 +200,43 @@ namespace Classic.Tests
                 Assert.All(items, n => Assert.Equal((1500m, n.tedad * 135), (n.nerkh.Value, n.maliyat)));
             }
             Assert.Equal(0m, Class_pelvevio.mandeh_tedadi_kala(Kala1));
+        }
+
+        [Fact]
+        public void Automatic_tax_invoices_draw_again_among_the_goods_in_stock_when_a_drawn_one_runs_out()
+        {
+            Year();
+            // Three more goods, one of each in stock, recorded from the highest code down.
+            decimal[] kala = { Session.AzKala + 5, Session.AzKala + 4, Session.AzKala + 3 };
+            using (var db = new DatabaseContext())
+            {
+                foreach (var k in kala)
+                {
+                    db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = k, name = "کالا " + k, id_tbl_moien_fk = Math.Truncate(k / 1000) * 1000, id_tbl_sale_mali_FK = Session.Year });
+                    db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = k, zirvahed = 1, id_group_asli = 1, vahed2 = "عدد", price_khordeh = 1500, price_omdeh = 1400, price_pakhsh = 1300, maliyat = 9, takhfif = 0, id_tbl_sale_mali_FK = Session.Year });
+                    db.SaveChanges();
+                }
+            }
+            Invoice(1, 1, "1403/02/01", 1, kala.Select(k => (k, 1m, 1000m)).ToArray());
+            frm_main.start_date = "1403/02/01";
+            using (var f = Open<frm_factor_automatic_maliyati>())
+            {
+                Set(f, "txt_tedad_factor", "1");
+                Set(f, "txt_max_mab_kol_factor", "100000");
+                // 3 x 1500 plus 9% tax: one invoice of all three goods.
+                Set(f, "txt_az_mab_factor", "4905");
+                Set(f, "txt_ta_mab_factor", "4905");
+                using (new Dialogs())
+                {
+                    Ui.Click(f, "_btn_save_Click");
+                    Ui.Pump();
+                }
+            }
+            using (var db = new DatabaseContext())
+            {
+                var sale = db.tbl_factor.Single(n => n.noe_faktor_FK == 21);
+                Assert.Equal(kala.OrderBy(k => k), db.tbl_factor_item.Where(n => n.id_tbl_factor_FK == sale.id_tbl_factor).Select(n => n.id_tbl_tafsili_Fk.Value).OrderBy(k => k).ToArray());
+            }
         }
 
         [Fact]
