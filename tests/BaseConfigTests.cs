@@ -227,6 +227,29 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_main_group_saved_after_an_edit_with_its_code_box_cleared_stores_nothing()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            var f = new frm_add_group();
+            using (new Dialogs())
+            {
+                f.Show();
+                Ui.Get<Control>(f, "txt_name").Text = "خوراکی";
+                Ui.Click(f, "_btn_save_Click"); // under the suggested code 1
+                Ui.Get<Control>(f, "txt_cod").Text = "1";
+                Ui.Get<Control>(f, "txt_name").Text = "خوراکی ها";
+                Ui.Click(f, "_btn_save_Click"); // the group renamed
+                Ui.Get<Control>(f, "txt_cod").Text = "";
+                Ui.Get<Control>(f, "txt_name").Text = "نوشیدنی";
+                Ui.Click(f, "_btn_save_Click");
+            }
+            f.Dispose();
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { (1m, "خوراکی ها") }, db.group_asli.ToList().Select(n => (n.cod, n.name)));
+        }
+
+        [Fact]
         public void The_weighbridge_and_production_options_turn_on_and_make_their_invoice_types()
         {
             TestDb.Fresh();

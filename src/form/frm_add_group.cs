@@ -75,7 +75,7 @@ namespace Classic.form
             }
             else
             {
-                if (txt_name.Text != string.Empty)
+                if (txt_name.Text != string.Empty && number_any != 0)
                 {
                     tbl_group_asli c = new tbl_group_asli
                     {
