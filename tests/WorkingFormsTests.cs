@@ -379,6 +379,27 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_stored_inspection_file_reopened_in_frm_add_mayeneh_and_saved_with_a_wrong_follow_up_date_stays_stored()
+        {
+            FreshYear();
+            var f = new frm_add_mayeneh();
+            using (new Dialogs()) // yes: the mobile is the file's own
+            {
+                f.Show();
+                Ui.Get<Control>(f, "txt_name").Text = "علی رضایی";
+                Ui.Get<Control>(f, "txt_tel").Text = "09121111111";
+                Ui.Get<Control>(f, "txt_car").Text = "پراید";
+                Ui.Click(f, "_btn_save_Click"); // file 1; the form moves on to file 2
+                Ui.Click(f, "btn_back_Click");  // file 1 shown again
+                Ui.Get<Control>(f, "txt_date_peygiri").Text = "1404/13/40";
+                Ui.Click(f, "_btn_save_Click");
+            }
+            f.Dispose();
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { (1m, "علی رضایی") }, db.tbl_mayeneh.ToList().Select(n => (n.id, n.name)));
+        }
+
+        [Fact]
         public void frm_sood_va_ziyan_shows_the_gross_profit_of_a_sale_against_its_purchase()
         {
             FreshYear();

@@ -168,8 +168,9 @@ namespace Classic.form
             if (sh_parvandeh != 0)
             {
                 // An existing file is edited by removing the stored row and adding a new one with
-                // the same id, so the file number stays the key.
-                if (db.tbl_mayeneh.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == sh_parvandeh))
+                // the same id, so the file number stays the key. The row is removed only when the
+                // new one is written below.
+                if (strToday.Length == 10 && db.tbl_mayeneh.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id == sh_parvandeh))
                 {
                     var dat = db.tbl_mayeneh.Where(a => a.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali).Where(a => a.id == sh_parvandeh).FirstOrDefault();
                     if (dat != null)
