@@ -526,6 +526,46 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void frm_ekhtettam_refused_the_current_year_closes_into_no_year_when_the_login_is_next_left_without_a_pick()
+        {
+            FreshYear();
+            var f = new frm_ekhtettam();
+            f.Show();
+            using (var m = new Modals { Drive = d => { if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = Session.Year; } })
+            {
+                Ui.Click(f, "buttonX5_Click"); // the year that is open picked
+                Assert.Contains(m.Texts, t => t.Contains("با سال مالی جاری برابر است"));
+            }
+            using (var m = new Modals())
+            {
+                Ui.Click(f, "buttonX5_Click"); // the login closed without a pick
+                Assert.Empty(m.Texts);
+            }
+            f.Dispose();
+            frm_login.ekhtettam = false;
+        }
+
+        [Fact]
+        public void frm_ekhtettam_stock_transfer_refused_the_current_year_asks_for_a_year_when_the_login_is_next_left_without_a_pick()
+        {
+            FreshYear();
+            var f = new frm_ekhtettam();
+            f.Show();
+            using (var m = new Modals { Drive = d => { if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = Session.Year; } })
+            {
+                Ui.Click(f, "btn_enteghal_anbar_Click"); // the year that is open picked
+                Assert.Contains(m.Texts, t => t.Contains("برابر سال مالی جاریست"));
+            }
+            using (var m = new Modals())
+            {
+                Ui.Click(f, "btn_enteghal_anbar_Click"); // the login closed without a pick
+                Assert.Contains(m.Texts, t => t.Contains("سال مالی مورد نظر جهت انتقال را انتخاب کنید"));
+            }
+            f.Dispose();
+            frm_login.ekhtettam = false;
+        }
+
+        [Fact]
         public void frm_selected_salemali_forecasts_from_the_years_sales_once_when_ok_and_the_report_are_pressed_again()
         {
             FreshYear();

@@ -53,6 +53,7 @@ namespace Classic.form
                 if (id_sale_mali_ekhtettam == frm_login.id_tbl_sale_mali)
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا دقت فرمائید سال مالی انتخاب شده با سال مالی جاری برابر است");
+                    id_sale_mali_ekhtettam = 0;
                     return;
                 }
 
@@ -82,6 +83,7 @@ namespace Classic.form
                 if (whatsdate == null)
                 {
                     Class_pelvevio.msg_mirilor_info("لطفا تاریخ شروع سال مالی را مشخص نمائید");
+                    id_sale_mali_ekhtettam = 0;
                     return;
                 }
 

@@ -131,6 +131,7 @@ namespace Classic.form
             if (id_sale_mali_ekhtettam == frm_login.id_tbl_sale_mali)
             {
                 Class_pelvevio.msg_mirilor_info("سال مالی انتخاب شده برابر سال مالی جاریست");
+                id_sale_mali_ekhtettam = 0;
                 return;
             }
 
@@ -138,6 +139,7 @@ namespace Classic.form
             if (start_date == null)
             {
                  Class_pelvevio.msg_mirilor_info("لطفا تاریخ شروع شال مالی را مشخص نمائید");
+                id_sale_mali_ekhtettam = 0;
                 return;
             }
             // frm_main.start_date is shared state. It is switched to the target year's start date
@@ -162,6 +164,7 @@ namespace Classic.form
 
                             Class_pelvevio.msg_mirilor_info("لطفا در جدول تنظیمات کد مربوط به سود و زیان را مشخص نمائید");
                             frm_main.start_date = original_start_date;
+                            id_sale_mali_ekhtettam = 0;
                             return;
 
                         }
