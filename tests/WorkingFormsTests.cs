@@ -379,6 +379,27 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_stored_inspection_file_reopened_in_frm_add_mayeneh_and_saved_with_a_wrong_follow_up_date_stays_stored()
+        {
+            FreshYear();
+            var f = new frm_add_mayeneh();
+            using (new Dialogs()) // yes: the mobile is the file's own
+            {
+                f.Show();
+                Ui.Get<Control>(f, "txt_name").Text = "علی رضایی";
+                Ui.Get<Control>(f, "txt_tel").Text = "09121111111";
+                Ui.Get<Control>(f, "txt_car").Text = "پراید";
+                Ui.Click(f, "_btn_save_Click"); // file 1; the form moves on to file 2
+                Ui.Click(f, "btn_back_Click");  // file 1 shown again
+                Ui.Get<Control>(f, "txt_date_peygiri").Text = "1404/13/40";
+                Ui.Click(f, "_btn_save_Click");
+            }
+            f.Dispose();
+            using (var db = new DatabaseContext())
+                Assert.Equal(new[] { (1m, "علی رضایی") }, db.tbl_mayeneh.ToList().Select(n => (n.id, n.name)));
+        }
+
+        [Fact]
         public void frm_sood_va_ziyan_shows_the_gross_profit_of_a_sale_against_its_purchase()
         {
             FreshYear();
@@ -502,6 +523,46 @@ namespace Classic.Tests
 
             Assert.Empty(Lines(n => n.sh_sanad == 3));
             Assert.Equal(-500000m, Class_pelvevio.mandeh_hesab(Sales));
+        }
+
+        [Fact]
+        public void frm_ekhtettam_refused_the_current_year_closes_into_no_year_when_the_login_is_next_left_without_a_pick()
+        {
+            FreshYear();
+            var f = new frm_ekhtettam();
+            f.Show();
+            using (var m = new Modals { Drive = d => { if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = Session.Year; } })
+            {
+                Ui.Click(f, "buttonX5_Click"); // the year that is open picked
+                Assert.Contains(m.Texts, t => t.Contains("با سال مالی جاری برابر است"));
+            }
+            using (var m = new Modals())
+            {
+                Ui.Click(f, "buttonX5_Click"); // the login closed without a pick
+                Assert.Empty(m.Texts);
+            }
+            f.Dispose();
+            frm_login.ekhtettam = false;
+        }
+
+        [Fact]
+        public void frm_ekhtettam_stock_transfer_refused_the_current_year_asks_for_a_year_when_the_login_is_next_left_without_a_pick()
+        {
+            FreshYear();
+            var f = new frm_ekhtettam();
+            f.Show();
+            using (var m = new Modals { Drive = d => { if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = Session.Year; } })
+            {
+                Ui.Click(f, "btn_enteghal_anbar_Click"); // the year that is open picked
+                Assert.Contains(m.Texts, t => t.Contains("برابر سال مالی جاریست"));
+            }
+            using (var m = new Modals())
+            {
+                Ui.Click(f, "btn_enteghal_anbar_Click"); // the login closed without a pick
+                Assert.Contains(m.Texts, t => t.Contains("سال مالی مورد نظر جهت انتقال را انتخاب کنید"));
+            }
+            f.Dispose();
+            frm_login.ekhtettam = false;
         }
 
         [Fact]
