@@ -208,11 +208,16 @@ namespace Classic.form
                     {
                         // The rows are deleted and saved first, then added back and saved again,
                         // so each one returns to the table with its cleared invoice link. The
-                        // delete must be saved before the re-add.
-                        db.tbl_hesab.RemoveRange(sandha_hazf);
-                        db.SaveChanges();
-                        db.tbl_hesab.AddRange(sandha_hazf);
-                        db.SaveChanges();
+                        // delete must be saved before the re-add. Both saves share one
+                        // transaction, so a failed re-add also undoes the delete.
+                        using (var trans = db.Database.BeginTransaction())
+                        {
+                            db.tbl_hesab.RemoveRange(sandha_hazf);
+                            db.SaveChanges();
+                            db.tbl_hesab.AddRange(sandha_hazf);
+                            db.SaveChanges();
+                            trans.Commit();
+                        }
                         frm_example.message_save();
                     }
                     else
