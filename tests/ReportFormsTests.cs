@@ -241,6 +241,32 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_account_report_with_goods_prints_the_balances_its_new_calculation_makes()
+        {
+            Year();
+            frm_login._pelvevio.First().new_cal_rpt_amalkard_anbar = true;
+            Voucher(1, "1403/02/01", Customer, Cash, 500000);
+            Voucher(2, "1403/02/05", Customer, Cash, -200000); // a correction typed as a negative amount
+            using (var f = Open<frm_rpt_amalkard_by_anbar>())
+            {
+                Set(f, "txt_cod", Customer.ToString());
+                Set(f, "txt_az_date", "1403/01/01");
+                Set(f, "txt_ta_date", "1403/12/29");
+                Ui.Click(f, "_btn_select_Click");
+                Ui.Click(f, "_btn_print_Click");
+                Ui.Pump(100);
+                var page = Ui.Get<Stimulsoft.Report.StiReport>(f, "report").RenderedPages[0];
+                var header = Ui.Get<List<KeyValuePair<string, string>>>(page, "Header");
+                var printed = Ui.Get<List<string[]>>(page, "Rows");
+                // The print shows the totals and the running balance the print recomputes into the boxes and the grid.
+                Assert.Equal(Num(f, "txt_sum_bed", "txt_mandeh"), new[] { "جمع بدهکار", "مانده" }.Select(c => decimal.Parse(header.First(h => h.Key == c).Value.Replace(",", ""))));
+                Assert.Equal(Rows(f, "dg_amalkard").Select(r => D(r, "m")), printed.Select(r => decimal.Parse(r.Last().Replace(",", ""))));
+            }
+            foreach (var viewer in Application.OpenForms.Cast<Form>().Where(v => v.GetType().Name == "StiViewerForm").ToList())
+                viewer.Dispose();
+        }
+
+        [Fact]
         public void Stock_with_sale_prices_values_the_balance_at_the_retail_price()
         {
             Year();

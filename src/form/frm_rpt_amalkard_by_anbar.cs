@@ -422,8 +422,8 @@ namespace Classic.form
             }
             #endregion
 
-            // The two branches print differently. This one sends rpt_amalkard_anbar to the report
-            // as-is, then recomputes every row's m from the list using absolute amounts. The else
+            // The two branches print differently. This one recomputes every row's m from the list
+            // using absolute amounts, then sends rpt_amalkard_anbar to the report. The else
             // branch copies the grid cell by cell into a DataTable and sums the signed amounts
             // without touching m.
             if (frm_login._pelvevio.FirstOrDefault().new_cal_rpt_amalkard_anbar)
@@ -443,38 +443,6 @@ namespace Classic.form
                     }
 
                     decimal bd = 0, be = 0, tedad = 0, mandeh = 0, sum_bed = 0, sum_tedad = 0, sum_bes = 0;
-                    if (Classic.form.PrintDynamics.DesginForm.ShowDynamicPrint.CurrentDynamicPrint == string.Empty)//اگر چاپ سفارشی برای اینفرم نداشته باشم
-                    {
-                        report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + "rpt_amalkard_anbar.mrt");
-                    }
-                    else
-                    {
-                        report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + ShowDynamicPrint.CurrentDynamicPrint);
-                    }
-                    // Compile comes before the indexer assignments, which set variables on the
-                    // compiled report. The same report object is reused, and Load replaces its
-                    // template on each print.
-                    report.Compile();
-                    report["logo"] = Class_pelvevio.show_logo();
-                    report["m"] = lbl_bed_or_bes.Text;
-                    report["az_date"] = txt_az_date.Text;
-                    report["ta_date"] = txt_ta_date.Text;
-                    // The totals boxes are read here, before the loop below refreshes them. So the
-                    // rendered report carries the totals and m values as they stood before this
-                    // click, and the grid and boxes show the new figures only afterwards.
-                    report["sum_bed"] = txt_sum_bed.Text;
-                    report["sum_bes"] = txt_sum_bes.Text;
-                    report["sum_tedad"] = txt_tedad.Text;
-                    report["sum_m"] = txt_mandeh.Text;
-                    report["cod_taraf"] = txt_cod.Text;
-                    report["name_taraf"] = lbl_name.Text;
-                    report["tel"] = tel;
-                    report["adress"] = adress;
-                    report["mob1"] = mob1;
-                    report["company"] = company;
-                    report.RegData("amalkard", rpt_amalkard_anbar);
-                    report.Render();
-                    report.ShowWithRibbonGUI();
 
                     //برای سه ستون بدهکار ، بستانکار و مانده
                     if (rpt_amalkard_anbar.Count > 0)
@@ -516,6 +484,37 @@ namespace Classic.form
                     txt_sum_bes.Text = Class_pelvevio.seh_noghteh(sum_bes);
                     txt_mandeh.Text = Class_pelvevio.seh_noghteh(mandeh);
                     txt_tedad.Text = Class_pelvevio.seh_noghteh(sum_tedad);
+                    if (Classic.form.PrintDynamics.DesginForm.ShowDynamicPrint.CurrentDynamicPrint == string.Empty)//اگر چاپ سفارشی برای اینفرم نداشته باشم
+                    {
+                        report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + "rpt_amalkard_anbar.mrt");
+                    }
+                    else
+                    {
+                        report.Load(System.Windows.Forms.Application.StartupPath + "\\Report\\" + ShowDynamicPrint.CurrentDynamicPrint);
+                    }
+                    // Compile comes before the indexer assignments, which set variables on the
+                    // compiled report. The same report object is reused, and Load replaces its
+                    // template on each print.
+                    report.Compile();
+                    report["logo"] = Class_pelvevio.show_logo();
+                    report["m"] = lbl_bed_or_bes.Text;
+                    report["az_date"] = txt_az_date.Text;
+                    report["ta_date"] = txt_ta_date.Text;
+                    // The totals boxes are read here, after the loop above has refreshed them, so
+                    // the rendered report carries the recomputed totals and m values.
+                    report["sum_bed"] = txt_sum_bed.Text;
+                    report["sum_bes"] = txt_sum_bes.Text;
+                    report["sum_tedad"] = txt_tedad.Text;
+                    report["sum_m"] = txt_mandeh.Text;
+                    report["cod_taraf"] = txt_cod.Text;
+                    report["name_taraf"] = lbl_name.Text;
+                    report["tel"] = tel;
+                    report["adress"] = adress;
+                    report["mob1"] = mob1;
+                    report["company"] = company;
+                    report.RegData("amalkard", rpt_amalkard_anbar);
+                    report.Render();
+                    report.ShowWithRibbonGUI();
                 }
                 else
                 {
