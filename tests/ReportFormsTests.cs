@@ -214,6 +214,16 @@ namespace Classic.Tests
                 Assert.Equal(1m, D(Row(rows, "cod_kala", Kala2), "mandeh"));
                 Assert.Equal(12m, D(Row(rows, "cod_kala", 99999999), "mandeh"));
 
+                // A visitor with no invoices clears the grid and says so.
+                Set(f, "txt_code_visitor", (Visitor + 1).ToString());
+                using (var d = new Dialogs())
+                {
+                    Ui.Click(f, "_btn_select_Click");
+                    Assert.Contains(d.Texts, t => t.Contains("چیزی یافت نشد"));
+                }
+                Assert.Empty(Rows(f, "dg"));
+                Set(f, "txt_code_visitor", "");
+
                 Set(f, "txt_code_anbar", "2");
                 using (var d = new Dialogs())
                 {
