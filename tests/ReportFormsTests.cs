@@ -274,6 +274,16 @@ namespace Classic.Tests
                 Assert.Equal(1m, D(Row(rows, "cod_kala", Kala2), "mandeh"));
                 Assert.Equal(12m, D(Row(rows, "cod_kala", 99999999), "mandeh"));
 
+                // A visitor with no invoices clears the grid and says so.
+                Set(f, "txt_code_visitor", (Visitor + 1).ToString());
+                using (var d = new Dialogs())
+                {
+                    Ui.Click(f, "_btn_select_Click");
+                    Assert.Contains(d.Texts, t => t.Contains("چیزی یافت نشد"));
+                }
+                Assert.Empty(Rows(f, "dg"));
+                Set(f, "txt_code_visitor", "");
+
                 Set(f, "txt_code_anbar", "2");
                 using (var d = new Dialogs())
                 {
@@ -298,6 +308,32 @@ namespace Classic.Tests
                 Assert.Equal(new[] { 9m, 1m, 8m }, D(Row(rows, "cod_kala", Kala2), "tedad_varedeh_tey_doreh", "tedad_sadereh_tey_doreh", "mandeh"));
                 Assert.Equal(19m, D(Row(rows, "cod_kala", 99999999), "mandeh"));
             }
+        }
+
+        [Fact]
+        public void The_account_report_with_goods_prints_the_balances_its_new_calculation_makes()
+        {
+            Year();
+            frm_login._pelvevio.First().new_cal_rpt_amalkard_anbar = true;
+            Voucher(1, "1403/02/01", Customer, Cash, 500000);
+            Voucher(2, "1403/02/05", Customer, Cash, -200000); // a correction typed as a negative amount
+            using (var f = Open<frm_rpt_amalkard_by_anbar>())
+            {
+                Set(f, "txt_cod", Customer.ToString());
+                Set(f, "txt_az_date", "1403/01/01");
+                Set(f, "txt_ta_date", "1403/12/29");
+                Ui.Click(f, "_btn_select_Click");
+                Ui.Click(f, "_btn_print_Click");
+                Ui.Pump(100);
+                var page = Ui.Get<Stimulsoft.Report.StiReport>(f, "report").RenderedPages[0];
+                var header = Ui.Get<List<KeyValuePair<string, string>>>(page, "Header");
+                var printed = Ui.Get<List<string[]>>(page, "Rows");
+                // The print shows the totals and the running balance the print recomputes into the boxes and the grid.
+                Assert.Equal(Num(f, "txt_sum_bed", "txt_mandeh"), new[] { "جمع بدهکار", "مانده" }.Select(c => decimal.Parse(header.First(h => h.Key == c).Value.Replace(",", ""))));
+                Assert.Equal(Rows(f, "dg_amalkard").Select(r => D(r, "m")), printed.Select(r => decimal.Parse(r.Last().Replace(",", ""))));
+            }
+            foreach (var viewer in Application.OpenForms.Cast<Form>().Where(v => v.GetType().Name == "StiViewerForm").ToList())
+                viewer.Dispose();
         }
 
         [Fact]
