@@ -16,6 +16,7 @@ namespace DbCompat
             SetProviderServices(Provider, MySqlDecimalIdentityServices.Instance);
             SetMigrationSqlGenerator(Provider, () => new MariaDbMigrationSqlGenerator());
             AddInterceptor(new TSqlCompatInterceptor());
+            AddInterceptor(new RollbackOnDispose());
         }
     }
 }
