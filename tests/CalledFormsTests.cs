@@ -322,6 +322,41 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void Unlinking_a_voucher_from_its_invoice_keeps_the_line_when_writing_it_back_fails()
+        {
+            FreshYear();
+            Invoice(21, "1403/02/01", false, (Kala, 1));
+            decimal factor;
+            using (var db = new DatabaseContext()) factor = db.tbl_factor.Single().id_tbl_factor;
+            // The invoice's voucher holds its own line and one typed into it by hand, so the check unlinks the first.
+            var linked = Line(1, Moshtari, 100000, 0);
+            Line(1, Forosh, 0, 100000);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_hesab.Find(linked.id_yekta_tbl_hesab).id_tbl_factor_Fk = factor;
+                db.SaveChanges();
+                db.Database.ExecuteSqlCommand("CREATE TRIGGER no_insert BEFORE INSERT ON tbl_hesab FOR EACH ROW SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'no insert'");
+            }
+
+            var form = new frm_radyabi();
+            form.Show();
+            try
+            {
+                using (new Modal<Form>()) // yes: unlink
+                    Assert.ThrowsAny<Exception>(() => Ui.Click(form, "buttonX4_Click"));
+            }
+            finally
+            {
+                using (var db = new DatabaseContext()) db.Database.ExecuteSqlCommand(System.Data.Entity.TransactionalBehavior.DoNotEnsureTransaction, "DROP TRIGGER no_insert");
+            }
+            form.Dispose();
+            Toasts();
+
+            using (var db = new DatabaseContext())
+                Assert.Equal(factor, db.tbl_hesab.Find(linked.id_yekta_tbl_hesab)?.id_tbl_factor_Fk);
+        }
+
+        [Fact]
         public void The_pyramid_report_loads_each_period_basket_from_final_invoices_of_the_chosen_type()
         {
             FreshYear();
