@@ -128,6 +128,20 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_sale_sent_again_as_original_is_refused_and_keeps_its_first_tax_id()
+        {
+            TaxYear();
+            Sale(1, 1, "1234567890");
+            SendSales();
+            string first = Assert.Single(Results()).tax_id;
+
+            var d = SendSales();
+
+            Assert.Equal(first, Assert.Single(Results()).tax_id);
+            Assert.Contains(d.Texts, t => t.Contains("قبلا ارسال شده"));
+        }
+
+        [Fact]
         public void A_sale_without_the_buyers_code_comes_back_failed_with_the_error_stored()
         {
             TaxYear();

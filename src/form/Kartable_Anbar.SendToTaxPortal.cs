@@ -261,7 +261,6 @@ namespace Classic.form
 
 
                     // The tax id is built from the client id, the serial and the invoice date.
-                    // Original invoices are checked against this id for duplicates further down.
                     string taxId = TaxApiService.Instance.TaxIdGenerator.GenerateTaxId(CLIENT_ID, randomSerial, ds);
 
                     string irtaxid = null;
@@ -378,9 +377,10 @@ namespace Classic.form
                         {
                             using (DatabaseContext databaseContext = new DatabaseContext())
                             {
-                                // An original invoice is refused when its generated tax id is
-                                // already stored for this fiscal year and the same sandbox flag.
-                                if (databaseContext.tbl_result_Moadiyan.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.fakedata == fackeData && n.tax_id == taxId))
+                                // An original invoice is refused when an original of the same
+                                // invoice kind and number is already stored, not failed, for this
+                                // fiscal year and the same sandbox flag.
+                                if (databaseContext.tbl_result_Moadiyan.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.fakedata == fackeData && n.noe_factor == noe_factor.ToString() && n.sh_factor == sh_factor.ToString() && n.Ins == 1 && n.Status != "FAILED"))
                                 {
                                     Class_pelvevio.msg_mirilor_info(string.Format("فاکتور شماره {0} اصلی آن قبلا ارسال شده است ، اگر قصد اصلاح یا ابطال یا برگشت آن را دارید از قسمت ارسال فاکتور گزینه مربوطه را انتخاب کنید", sh_factor));
                                     return;
