@@ -77,9 +77,10 @@ namespace Classic.Tests
             decimal year = Session.Login();
             using (var db = new DatabaseContext())
             {
-                foreach (var right in new[] { "فاکتور فروش", "عملکرد حساب" })
+                foreach (var right in new[] { "فاکتور فروش", "عملکرد حساب", "گزارش کنترل  کالا" })
                     db.tbl_login.Add(new tbl_login { username = Session.User, access_name = right, access_state = false, id_tbl_sale_mali_FK = year });
-                db.tbl_login.Add(new tbl_login { username = Session.User, access_name = "فاکتور خرید", access_state = true, id_tbl_sale_mali_FK = year });
+                foreach (var right in new[] { "فاکتور خرید", "نمودار گزارش کالا بر اساس فاکتور" })
+                    db.tbl_login.Add(new tbl_login { username = Session.User, access_name = right, access_state = true, id_tbl_sale_mali_FK = year });
                 db.SaveChanges();
             }
             var main = OpenMain();
@@ -87,6 +88,8 @@ namespace Classic.Tests
             Assert.False(Ui.Get<ButtonItem>(main, "btn_factor_forosh").Enabled);
             Assert.True(Ui.Get<ToolStripMenuItem>(main, "فاکتورخریدToolStripMenuItem").Available);
             Assert.True(Ui.Get<ButtonItem>(main, "btn_factor_kharid").Enabled);
+            Assert.False(Ui.Get<ButtonItem>(main, "btn_rpt_contorol_kala").Enabled);
+            Assert.True(Ui.Get<ToolStripMenuItem>(main, "گزارشتعدادیریالیToolStripMenuItem").Available);
             // The right-click menu asks again each time it opens.
             Ui.Call(main, "Context_main_asli_Opening", main, new CancelEventArgs());
             Assert.False(Ui.Get<ToolStripMenuItem>(main, "عملکردحسابToolStripMenuItem").Available);

@@ -332,11 +332,9 @@ namespace Classic.form
                             btn_amalkard_by_anbar.Enabled = access.access_state ?? true;
                             عملکردبههمراهانبارToolStripMenuItem.Visible = access.access_state ?? true;
                             break;
-                        // This right sets the same button as "گزارش کنترل  کالا" above, so that
-                        // button ends up with whichever of the two rows the loop reaches last.
-                        // Only the menu entry belongs to this right alone.
+                        // This right has no ribbon button of its own; it governs only its menu
+                        // entry, and the control report button stays with its own right above.
                         case "نمودار گزارش کالا بر اساس فاکتور":
-                            btn_rpt_contorol_kala.Enabled = access.access_state ?? true;
                             گزارشتعدادیریالیToolStripMenuItem.Visible = access.access_state ?? true;
                             break;
                         case "منوی گزارشات فروش":
