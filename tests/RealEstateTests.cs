@@ -113,6 +113,25 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_building_file_given_a_new_number_while_edited_is_saved_under_that_number()
+        {
+            Files();
+
+            OpenFile(new frm_gozaresh_joz_sakhteman(), file =>
+            {
+                Set(file, "txt_s_sh_file", "5");
+                Set(file, "txt_s_tel_malek", "02155555555");
+                Ui.Click(file, "buttonX4_Click");
+            });
+
+            using (var db = new DatabaseContext())
+            {
+                var building = db.tbl_amlak.Single(n => n.noe_faktor_FK == 1000);
+                Assert.Equal((5m, "02155555555"), (building.sh_file, building.tel_malek));
+            }
+        }
+
+        [Fact]
         public void A_land_file_opens_from_its_search_on_the_land_tab_with_its_data_after_a_building_file_was_opened()
         {
             Files();

@@ -25,17 +25,15 @@ namespace Classic.form.Amlak
             }
             else if (is_edit == true)
             {
-                // The match is on the logged-in fiscal year and the file number only.
-                // noe_faktor_FK is not filtered here, unlike the delete lookup. Convert.ToDecimal
-                // throws on empty or non-numeric text, and if no row matches, nothing is saved and
-                // no message is shown.
-                decimal s_sh_file = Convert.ToDecimal(txt_s_sh_file.Text);
-                tbl_Amlak selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == s_sh_file);
+                // The match is on the logged-in fiscal year and z_sh_file, the number the file
+                // was loaded with, not the text box. noe_faktor_FK is not filtered here, unlike
+                // the delete lookup. If no row matches, nothing is saved and no message is shown.
+                tbl_Amlak selected_by_z_sh_file = db.tbl_amlak.FirstOrDefault(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_file == z_sh_file);
                 if (selected_by_z_sh_file != null)
                 {
                     selected_by_z_sh_file.date_sanad = txt_date.Text;
-                    // The file number is written back from the same text that was used for the
-                    // lookup, so it stays the same unless the text is blank.
+                    // The file number is written from the text box, so an edit can renumber the
+                    // file; a blank box stores 0.
                     selected_by_z_sh_file.sh_file = (((!string.IsNullOrEmpty(txt_s_sh_file.Text)) && (!string.IsNullOrWhiteSpace(txt_s_sh_file.Text))) ? Convert.ToDecimal(txt_s_sh_file.Text) : 0);
                     selected_by_z_sh_file.cod_karbar = frm_login.cod_karbar_tbl_sale_mali;
                     selected_by_z_sh_file.name_karbar = frm_login.alert_selected_name_karbar;
