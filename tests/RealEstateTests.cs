@@ -205,6 +205,64 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_deleted_partnership_file_takes_its_notes_and_leaves_another_files_attachment()
+        {
+            // A shop file with an attached file, saved as the shop test saves it, then numbered 7.
+            TestDb.Fresh();
+            Session.Login();
+            frm_sabt.is_edit = false;
+            frm_sabt.shomareh_file = 0;
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
+                Ui.Get<Control>(form, "txt_m_sh_file").Focus();
+                Set(form, "txt_m_sh_file", "1");
+                Ui.Get<Control>(form, "txt_m_name_malek").Focus();
+                Set(form, "txt_m_name_malek", "حسن");
+                Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file { id_tbl_sale_mali_FK = Session.Year, noe_faktor_FK = 1002, binery_data = new byte[] { 1 }, name_file = "نقشه", noe_file_name = "فایل", pasvand_file = ".pdf" });
+                Ui.Click(form, "buttonX3_Click");
+            }
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = form.tab_mosharekat;
+                Set(form, "txt_k_name_malek", "رضا");
+                Ui.Click(form, "buttonX20_Click");
+            }
+            // The partnership file takes the shop's row id as its number, and has one follow-up note.
+            decimal shop;
+            using (var db = new DatabaseContext())
+            {
+                var s = db.tbl_amlak.Single(n => n.noe_faktor_FK == 1002);
+                shop = s.id_yekta_tbl_amlak;
+                s.sh_file = 7;
+                db.tbl_amlak.Single(n => n.noe_faktor_FK == 1003).sh_file = shop;
+                db.tbl_Amlak_peigiri.Add(new tbl_Amlak_peigiri { id_tbl_amlak_FK = shop, date = "1403/01/01", des = "تماس", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = form.tab_mosharekat;
+                Set(form, "txt_k_sh_file", shop.ToString());
+                Ui.Click(form, "txt_k_sh_file_Leave");
+                Ui.Click(form, "btn_k_delete_Click");
+            }
+
+            using (var db = new DatabaseContext())
+            {
+                Assert.False(db.tbl_amlak.Any(n => n.noe_faktor_FK == 1003));
+                Assert.Empty(db.tbl_Amlak_peigiri);
+                Assert.Equal("نقشه", db.tbl_file.Single(n => n.id_yekta_tbl_amlak_fk == shop).name_file);
+            }
+        }
+
+        [Fact]
         public void A_partnership_file_number_holding_letters_is_left_for_the_next_free_number_and_the_file_saves_under_it()
         {
             Files();

@@ -32,7 +32,7 @@ namespace Classic.form.Amlak
                             if (q != null)
                             {
                                    //file
-                                   var qf = db.tbl_file.Where(n => n.id_yekta_tbl_amlak_fk == q.sh_file).ToList();
+                                   var qf = db.tbl_file.Where(n => n.id_yekta_tbl_amlak_fk == q.id_yekta_tbl_amlak).ToList();
                                    if (qf.Count > 0)
                                    {
                                           db.tbl_file.RemoveRange(qf);
@@ -41,7 +41,7 @@ namespace Classic.form.Amlak
                                    db.tbl_amlak.Remove(q);
 
                                    var qp = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali
-                                                                            && n.id_tbl_amlak_FK == shomareh_file).ToList();
+                                                                            && n.id_tbl_amlak_FK == z_sh_file).ToList();
                                    if (qp !=null)
                                    {
                                           db.tbl_Amlak_peigiri.RemoveRange(qp);
