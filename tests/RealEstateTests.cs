@@ -40,6 +40,40 @@ namespace Classic.Tests
         }
 
         /// <summary>
+        /// The year's first file, so no other file has set up the attachment list: shop file 1 of
+        /// حسن with one attached file, saved through frm_sabt.
+        /// </summary>
+        static void ShopFileWithAttachment()
+        {
+            TestDb.Fresh();
+            Session.Login();
+            frm_sabt.is_edit = false;
+            frm_sabt.shomareh_file = 0;
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
+                // The number box is left for the owner's box before the file is chosen.
+                Ui.Get<Control>(form, "txt_m_sh_file").Focus();
+                Set(form, "txt_m_sh_file", "1");
+                Ui.Get<Control>(form, "txt_m_name_malek").Focus();
+                Set(form, "txt_m_name_malek", "حسن");
+                // As the file button adds a chosen file.
+                Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file
+                {
+                    id_tbl_sale_mali_FK = Session.Year,
+                    noe_faktor_FK = 1002,
+                    binery_data = new byte[] { 1, 2, 3 },
+                    name_file = "نقشه",
+                    noe_file_name = "فایل",
+                    pasvand_file = ".pdf"
+                });
+                Ui.Click(form, "buttonX3_Click");
+            }
+        }
+
+        /// <summary>
         /// Lists a search's files and opens its first row as the search's menu does (frm_sabt as a
         /// dialog); act runs on the file once it shows, then the file is closed. Message boxes are answered.
         /// </summary>
@@ -168,33 +202,7 @@ namespace Classic.Tests
         [Fact]
         public void A_saved_shop_file_opens_with_its_attached_file_listed()
         {
-            // The year's first file, so no other file has set up the attachment list.
-            TestDb.Fresh();
-            Session.Login();
-            frm_sabt.is_edit = false;
-            frm_sabt.shomareh_file = 0;
-            using (new Dialogs())
-            using (var form = new frm_sabt())
-            {
-                form.Show();
-                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
-                // The number box is left for the owner's box before the file is chosen.
-                Ui.Get<Control>(form, "txt_m_sh_file").Focus();
-                Set(form, "txt_m_sh_file", "1");
-                Ui.Get<Control>(form, "txt_m_name_malek").Focus();
-                Set(form, "txt_m_name_malek", "حسن");
-                // As the file button adds a chosen file.
-                Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file
-                {
-                    id_tbl_sale_mali_FK = Session.Year,
-                    noe_faktor_FK = 1002,
-                    binery_data = new byte[] { 1, 2, 3 },
-                    name_file = "نقشه",
-                    noe_file_name = "فایل",
-                    pasvand_file = ".pdf"
-                });
-                Ui.Click(form, "buttonX3_Click");
-            }
+            ShopFileWithAttachment();
 
             OpenFile(new frm_gozaresh_joz_maghazeh(), file =>
             {
@@ -207,23 +215,8 @@ namespace Classic.Tests
         [Fact]
         public void A_deleted_partnership_file_takes_its_notes_and_leaves_another_files_attachment()
         {
-            // A shop file with an attached file, saved as the shop test saves it, then numbered 7.
-            TestDb.Fresh();
-            Session.Login();
-            frm_sabt.is_edit = false;
-            frm_sabt.shomareh_file = 0;
-            using (new Dialogs())
-            using (var form = new frm_sabt())
-            {
-                form.Show();
-                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_maghazeh");
-                Ui.Get<Control>(form, "txt_m_sh_file").Focus();
-                Set(form, "txt_m_sh_file", "1");
-                Ui.Get<Control>(form, "txt_m_name_malek").Focus();
-                Set(form, "txt_m_name_malek", "حسن");
-                Ui.Get<List<tbl_file>>(form, "lst_file").Add(new tbl_file { id_tbl_sale_mali_FK = Session.Year, noe_faktor_FK = 1002, binery_data = new byte[] { 1 }, name_file = "نقشه", noe_file_name = "فایل", pasvand_file = ".pdf" });
-                Ui.Click(form, "buttonX3_Click");
-            }
+            // A shop file with an attached file, then numbered 7.
+            ShopFileWithAttachment();
             using (new Dialogs())
             using (var form = new frm_sabt())
             {

@@ -170,26 +170,35 @@ namespace Classic.Tests
                 }
         }
 
-        [Fact]
-        public void Automatic_tax_invoices_sell_the_stock_to_a_customer_of_the_set_subsidiary_account()
+        /// <summary>
+        /// Has frm_factor_automatic_maliyati make one sale of the given amount (the limit 100,000)
+        /// on 1403/02/01, and returns what it told the user.
+        /// </summary>
+        static List<string> OneAutomaticInvoice(string amount)
         {
-            Year();
-            Invoice(1, 1, "1403/02/01", 1, (Kala1, 6, 1000));
             frm_main.start_date = "1403/02/01";
             using (var f = Open<frm_factor_automatic_maliyati>())
             {
                 Set(f, "txt_tedad_factor", "1");
                 Set(f, "txt_max_mab_kol_factor", "100000");
-                // 6 x 1500 plus 9% tax: an invoice of exactly the stock's worth.
-                Set(f, "txt_az_mab_factor", "9810");
-                Set(f, "txt_ta_mab_factor", "9810");
+                Set(f, "txt_az_mab_factor", amount);
+                Set(f, "txt_ta_mab_factor", amount);
                 using (var d = new Dialogs())
                 {
                     Ui.Click(f, "_btn_save_Click");
                     Ui.Pump();
-                    Assert.Contains(d.Texts, t => t.Contains("برابر با 1"));
+                    return d.Texts;
                 }
             }
+        }
+
+        [Fact]
+        public void Automatic_tax_invoices_sell_the_stock_to_a_customer_of_the_set_subsidiary_account()
+        {
+            Year();
+            Invoice(1, 1, "1403/02/01", 1, (Kala1, 6, 1000));
+            // 6 x 1500 plus 9% tax: an invoice of exactly the stock's worth.
+            Assert.Contains(OneAutomaticInvoice("9810"), t => t.Contains("برابر با 1"));
             using (var db = new DatabaseContext())
             {
                 var sale = db.tbl_factor.Single(n => n.noe_faktor_FK == 21);
@@ -218,20 +227,8 @@ namespace Classic.Tests
                 }
             }
             Invoice(1, 1, "1403/02/01", 1, kala.Select(k => (k, 1m, 1000m)).ToArray());
-            frm_main.start_date = "1403/02/01";
-            using (var f = Open<frm_factor_automatic_maliyati>())
-            {
-                Set(f, "txt_tedad_factor", "1");
-                Set(f, "txt_max_mab_kol_factor", "100000");
-                // 3 x 1500 plus 9% tax: one invoice of all three goods.
-                Set(f, "txt_az_mab_factor", "4905");
-                Set(f, "txt_ta_mab_factor", "4905");
-                using (new Dialogs())
-                {
-                    Ui.Click(f, "_btn_save_Click");
-                    Ui.Pump();
-                }
-            }
+            // 3 x 1500 plus 9% tax: one invoice of all three goods.
+            OneAutomaticInvoice("4905");
             using (var db = new DatabaseContext())
             {
                 var sale = db.tbl_factor.Single(n => n.noe_faktor_FK == 21);
