@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -6,6 +7,7 @@ using System.Net;
 using System.Windows.Forms;
 using Classic.form;
 using Classic.Models;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace Classic.Tests
@@ -196,6 +198,27 @@ namespace Classic.Tests
             }
 
             Assert.Equal("SUCCESS", Assert.Single(Results()).Status);
+        }
+
+        [Fact]
+        public void The_status_inquiry_of_a_filtered_list_takes_the_invoices_ticked_among_the_rows_shown()
+        {
+            TaxYear();
+            Sale(1, 1, "1234567890");
+            Sale(2, 1, "0987654321");
+            List<int> asked = null;
+            using (var form = new Kartable_Anbar())
+            {
+                form.Show();
+                Set(form, "txt_noe_factor", "21");
+                using (new Dialogs())
+                    Ui.Click(form, "_btn_select_Click");
+                var dg = Ui.Get<Telerik.WinControls.UI.RadGridView>(form, "dg");
+                dg.FilterDescriptors.Add(new Telerik.WinControls.Data.FilterDescriptor("sh_factor", Telerik.WinControls.Data.FilterOperator.IsEqualTo, 2m));
+                dg.ChildRows.Single().Cells["selected_factor"].Value = true;
+                Ui.WithDialog<frm_estelam>(() => Ui.Click(form, "استعلاموضعیتفاکتورهایارسالشدهبهسامانهToolStripMenuItem_Click"), f => { asked = f.lst_selected_sh_factor; f.Close(); });
+            }
+            Assert.Equal(new[] { 2 }, asked);
         }
 
         [Fact]
@@ -565,6 +588,42 @@ namespace Classic.Tests
             }
             using (var db = new DatabaseContext())
                 Assert.Equal(30m, db.tbl_baskool_sabt.Single().noe_factor);
+        }
+
+        [Fact]
+        public void A_ticket_deleted_from_the_daily_weighbridge_report_with_sms_on_sends_the_deletion_sms_to_the_companys_mobile()
+        {
+            ScaleYear("PU800", false);
+            string mobile = "0912" + new Random().Next(1000000, 9999999);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_baskool_sabt.Add(new tbl_baskool_sabt { sh_factor = 1, noe_factor = 11, cod_kala = Goods, cod_taraf = Party, shomareh_mashin = Truck, date = "1403/05/01", wazn_por = 12340, wazn_khali = 4340, wazn_khales = 8000, nerkh = 500, mablagh_khales = 4000000, time_v = "10:00", time_kh = "10:30", id_tbl_sale_mali_FK = Y });
+                db.tbl_sms_setting.Add(new tbl_sms_setting { RestClient = "http://127.0.0.1:16300/v2/send/verify", apikey = "key-test", type_sms = 1, number_from = "3000", template_send_facotor_deleted = "deleted", id_tbl_sale_mali_FK = Y });
+                db.tbl_company.Single(n => n.id_tbl_sale_mali_FK == Y).co_mob = mobile;
+                db.SaveChanges();
+            }
+            frm_login._pelvevio[0].active_sms = true;
+            try
+            {
+                var form = new frm_rpt_gozareshat_roozane_in_baskool();
+                using (new Dialogs())
+                {
+                    form.Show();
+                    Set(form, "txt_noe_factor", "11");
+                    Ui.Click(form, "_btn_select_Click");
+                    Ui.Click(form, "_btn_delete_Click");
+                    form.Dispose();
+                }
+            }
+            finally { frm_login._pelvevio[0].active_sms = false; }
+            using (var web = new WebClient { Encoding = System.Text.Encoding.UTF8 })
+            {
+                JToken sent() => JArray.Parse(web.DownloadString("http://127.0.0.1:16300/v2/sent")).LastOrDefault(s => (string)s["receptor"] == mobile);
+                Assert.True(Until(() => sent() != null), "no deletion sms sent to " + mobile);
+                Assert.Equal("deleted", (string)sent()["template"]);
+            }
+            using (var db = new DatabaseContext())
+                Assert.Empty(db.tbl_baskool_sabt.ToList());
         }
 
         // ---- income entry ----

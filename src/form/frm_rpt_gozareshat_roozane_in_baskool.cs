@@ -833,13 +833,11 @@ namespace Classic.form
 
         }
         /// <summary>
-        /// Sends a deletion SMS only while frm_sabt_baskool.is_edit is true and SMS is active with
-        /// a stored template. The company mobile must be 11 characters starting with "09".
+        /// Sends a deletion SMS when SMS is active with a stored template. The company mobile must
+        /// be 11 characters starting with "09".
         /// </summary>
         public void send_sms_by_factor_deleted(string sh_factor, decimal noe_factor, string date_factor, string name_taraf, string mab)
         {
-            if (!frm_sabt_baskool.is_edit) return;
-
             if (frm_login._pelvevio.Any(n => n.active_sms))
             {
                 using (var db = new DatabaseContext())
