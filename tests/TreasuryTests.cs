@@ -212,11 +212,16 @@ namespace Classic.Tests
                 var f = Voucher((Rent, 250000m, 0m), (Capital, 0m, 0m), (Cash, 0m, 250000m));
                 Ui.Click(f, "btn_sabt_movaghat_Click");
                 f.Dispose();
-                // The same number saved again with a heading that does not exist is refused.
-                f = Voucher((Rent, 1m, 0m), (99999999m, 0m, 1m));
-                Ui.Get<Control>(f, "txt_sh_sanad").Text = "1";
-                Ui.Click(f, "btn_sabt_movaghat_Click");
-                f.Dispose();
+                // The same number saved again, as a draft or final, with a heading that does not exist is refused.
+                foreach (var save in new[] { "btn_sabt_movaghat_Click", "btn_sabt_asli_Click" })
+                {
+                    f = Voucher((Rent, 1m, 0m), (99999999m, 0m, 1m));
+                    Ui.Get<Control>(f, "txt_sh_sanad").Text = "1";
+                    var grid = Ui.Get<DataGridView>(f, "dgv_sanad1");
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Ui.Click(f, save);
+                    f.Dispose();
+                }
             }
             Assert.Equal(new[] { (Rent, 250000m, 0m), (Cash, 0m, 250000m) }, Lines(1).OrderBy(n => n.id_yekta_tbl_hesab).Select(n => (n.id_tbl_tafsili_FK.Value, n.mab_bed.Value, n.mab_bes.Value)));
         }

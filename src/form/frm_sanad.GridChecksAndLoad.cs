@@ -116,8 +116,8 @@ namespace Classic.form
 
         /// <summary>
         /// Returns true when total credit equals total debit after rounding each line to 5 places.
-        /// It also returns true right away, after an alert, on the first row whose non-zero code
-        /// vojood_darad rejects. In that case the totals are never compared.
+        /// It returns false right away, after an alert, on the first row whose non-zero code
+        /// vojood_darad rejects, so the voucher is refused without comparing the totals.
         /// </summary>
         private bool taraz_boodan_bed_and_bes_in_grid()
         {
@@ -141,7 +141,7 @@ namespace Classic.form
                     dgv_sanad1.CurrentRow.Selected = true;
                     dgv_sanad1.CurrentCell = dgv_sanad1.Rows[i].Cells[0];
                     dgv_sanad1.BeginEdit(true);
-                    return true;
+                    return false;
                 }
                 bed = (dgv_sanad1.Rows[i].Cells["mabbedDataGridViewTextBoxColumn1"].Value != DBNull.Value) ? decimal.Parse(dgv_sanad1.Rows[i].Cells["mabbedDataGridViewTextBoxColumn1"].Value.ToString()) : 0;
                 sum_bed += Math.Round(bed, 5);
