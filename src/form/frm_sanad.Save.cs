@@ -552,10 +552,10 @@ namespace Classic.form
                             string tarikh = "";
 
                             id_tafsili = Convert.ToDecimal(dt_dgv_sanad1_sabt_ghati.Rows[t]["id_tbl_tafsili_FK"]);
-                            // These comparisons test object references against "", not cell text.
-                            // A DBNull or empty cell can therefore reach Convert.ToDecimal.
+                            // The cheque number is compared as text, so an empty number reads as 0
+                            // and never reaches Convert.ToDecimal.
                             tarikh = dt_dgv_sanad1_sabt_ghati.Rows[t]["date_check"] != "" ? dt_dgv_sanad1_sabt_ghati.Rows[t]["date_check"].ToString() : string.Empty;
-                            shmare_check = dt_dgv_sanad1_sabt_ghati.Rows[t]["shomare_check"] != "" ? Convert.ToDecimal(dt_dgv_sanad1_sabt_ghati.Rows[t]["shomare_check"]) : 0;
+                            shmare_check = dt_dgv_sanad1_sabt_ghati.Rows[t]["shomare_check"].ToString() != "" ? Convert.ToDecimal(dt_dgv_sanad1_sabt_ghati.Rows[t]["shomare_check"]) : 0;
 
                             if (id_tafsili_dgv_sanad == id_tafsili)
                             {
