@@ -156,6 +156,27 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void The_search_by_specs_lists_each_good_with_specs_once_with_or_without_a_barcode()
+        {
+            NewYear();
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Rice, moshakhasat = "دانه بلند", barcode = 444555, id_tbl_sale_mali_FK = Session.Year });
+                db.tbl_tafsil_end.Add(new tbl_tafsil_end { id_tbl_tafsil_FK = Oil, moshakhasat = "مایع", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+            using (new Dialogs())
+            using (var f = new Frm_Search())
+            {
+                f.Show();
+                Ui.Click(f, "براساسمشخصاتفنیToolStripMenuItem_Click");
+                Ui.Click(f, "براساسمشخصاتفنیToolStripMenuItem_Click"); // chosen again
+                var rows = Ui.Get<DataGridView>(f, "dgv_search").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["id_tbl_tafsil"].Value));
+                Assert.Equal(new[] { Rice, Oil }, rows.OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void A_sale_and_a_purchase_post_balanced_lines_to_the_configured_accounts_with_their_discounts()
         {
             NewYear();

@@ -1495,11 +1495,12 @@ namespace Classic.form
                  adress = a.te.adress != null ? a.te.adress : null,
                  tel = a.te.tel != null ? a.te.tel : null,
                  name = a.t.name != null ? a.t.name : null,
-                 barcode = (a.te.barcode == 0 ? 0 : a.te.barcode).Value,
+                 barcode = (a.te.barcode == null ? 0 : a.te.barcode).Value,
                  moshakhasat = a.te.moshakhasat != null ? a.te.moshakhasat : null,
              }).ToList();
             if (matches.Count > 0)
             {
+                rpt_search_tel_adress_mob = new List<class_report.rpt_search_tel_adress_mob>();
                 foreach (var tok in matches)
                 {
                     class_report.rpt_search_tel_adress_mob r = new class_report.rpt_search_tel_adress_mob
