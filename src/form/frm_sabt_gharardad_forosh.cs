@@ -212,8 +212,8 @@ namespace Classic.form
             {
                 metrazh_istgah_db = 0;
             }
-            //metrazh_mazad
-            metrazh_mazad = 0;
+            //metrazh_mazad: the metrage entered in the station count field being left
+            metrazh_mazad = decimal.Parse(((Control)sender).Text != string.Empty ? ((Control)sender).Text : "0");
             //nerkh_istgah
             decimal nerkh_istgah = 0;
             //totally
