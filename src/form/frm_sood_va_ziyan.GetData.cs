@@ -94,7 +94,7 @@ namespace Classic.form
                     coll_col_key = r.Key,
                     tanzimat = db.tbl_setting_soods.Where(m => m.cod_col == r.Key && m.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                             .Select(m => m.tanzimat).FirstOrDefault(),
-                    name = db.tbl_col.Where(m => m.id_tbl_col == r.Key && m.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
+                    name = db.tblgroups.Where(m => m.id_tbl_group == r.Key && m.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali)
                             .Select(m => m.name).FirstOrDefault(),
                     bed_fr = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bed.Value),
                     bes_fr = r.Where(n => n.cod_col == r.Key).Select(n => n.m_bes.Value),
