@@ -73,6 +73,20 @@ namespace Classic.Tests
             }
         }
 
+        /// <summary>Saves through frm_sabt, on the given tab, a file holding only its owner, under the number the tab offers.</summary>
+        static void SaveFile(string tab, string ownerBox, string owner, string save)
+        {
+            frm_sabt.is_edit = false;
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, tab);
+                Set(form, ownerBox, owner);
+                Ui.Click(form, save);
+            }
+        }
+
         /// <summary>
         /// Lists a search's files and opens its first row as the search's menu does (frm_sabt as a
         /// dialog); act runs on the file once it shows, then the file is closed. Message boxes are answered.
@@ -217,14 +231,7 @@ namespace Classic.Tests
         {
             // A shop file with an attached file, then numbered 7.
             ShopFileWithAttachment();
-            using (new Dialogs())
-            using (var form = new frm_sabt())
-            {
-                form.Show();
-                form.tabControl1.SelectedTab = form.tab_mosharekat;
-                Set(form, "txt_k_name_malek", "رضا");
-                Ui.Click(form, "buttonX20_Click");
-            }
+            SaveFile("tab_mosharekat", "txt_k_name_malek", "رضا", "buttonX20_Click");
             // The partnership file takes the shop's row id as its number, and has one follow-up note.
             decimal shop;
             using (var db = new DatabaseContext())
@@ -295,17 +302,83 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void The_building_search_by_the_users_code_lists_the_users_building_file()
+        public void Each_real_estate_search_by_the_users_code_lists_the_users_file_and_by_another_code_none()
         {
             Files();
-            using (new Dialogs())
-            using (var search = new frm_gozaresh_joz_sakhteman())
+            SaveFile("tab_maghazeh", "txt_m_name_malek", "حسن", "buttonX3_Click");
+            SaveFile("tab_mosharekat", "txt_k_name_malek", "رضا", "buttonX20_Click");
+            var searches = new (Form, decimal)[]
             {
-                search.Show();
-                Set(search, "txt_cod_karbar", Classic.form.frm_login.cod_karbar_tbl_sale_mali);
-                Ui.Click(search, "_btn_select_Click");
-                var row = Assert.Single(Ui.Get<RadGridView>(search, "dg").Rows);
-                Assert.Equal(2m, Convert.ToDecimal(row.Cells["sh_file"].Value));
+                (new frm_gozaresh_joz_sakhteman(), 2m), (new frm_gozaresh_joz_zamin(), 1m),
+                (new frm_gozaresh_joz_maghazeh(), 3m), (new frm_gozaresh_joz_mosharekat(), 4m)
+            };
+            foreach (var (search, file) in searches)
+                using (new Dialogs())
+                using (search)
+                {
+                    search.Show();
+                    Set(search, "txt_cod_karbar", Classic.form.frm_login.cod_karbar_tbl_sale_mali);
+                    Ui.Click(search, "_btn_select_Click");
+                    var row = Assert.Single(Ui.Get<RadGridView>(search, "dg").Rows);
+                    Assert.Equal(file, Convert.ToDecimal(row.Cells["sh_file"].Value));
+                    Set(search, "txt_cod_karbar", "another");
+                    Ui.Click(search, "_btn_select_Click");
+                    Assert.Empty(Ui.Get<RadGridView>(search, "dg").Rows);
+                }
+        }
+
+        [Fact]
+        public void A_partnership_file_with_no_follow_ups_loaded_after_one_with_a_follow_up_shows_none()
+        {
+            Files();
+            SaveFile("tab_mosharekat", "txt_k_name_malek", "حسن", "buttonX20_Click");
+            SaveFile("tab_mosharekat", "txt_k_name_malek", "رضا", "buttonX20_Click");
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_Amlak_peigiri.Add(new tbl_Amlak_peigiri { id_tbl_amlak_FK = 3, date = "1403/01/01", des = "تماس", id_tbl_sale_mali_FK = Session.Year });
+                db.SaveChanges();
+            }
+
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = form.tab_mosharekat;
+                var notes = new List<int>();
+                foreach (var file in new[] { "3", "4" })
+                {
+                    Set(form, "txt_k_sh_file", file);
+                    Ui.Click(form, "txt_k_sh_file_Leave");
+                    notes.Add(form.dg_k_peigiri.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                }
+                Assert.Equal(new[] { 1, 0 }, notes);
+            }
+        }
+
+        [Fact]
+        public void A_new_barter_file_number_held_by_another_workstation_is_moved_on_and_this_workstation_holds_the_new_number()
+        {
+            Files();
+            SaveFile("tab_tahator", "txt_t_name_malek", "حسن", "buttonX23_Click");
+            SaveFile("tab_tahator", "txt_t_name_malek", "رضا", "buttonX23_Click");
+            Classic.form.frm_login._pelvevio[0].net = true;
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_net.Add(new tbl_net { id_tbl_sale_mali_FK = Session.Year, mashin = "OTHER-PC", karbar = "other", sh_sanad = 3 });
+                db.SaveChanges();
+            }
+
+            frm_sabt.is_edit = false;
+            using (new Dialogs())
+            using (var form = new frm_sabt())
+            {
+                form.Show();
+                form.tabControl1.SelectedTab = Ui.Get<DevComponents.DotNetBar.TabItem>(form, "tab_tahator");
+                Set(form, "txt_t_sh_file", "3");
+                Ui.Click(form, "txt_t_sh_file_Leave");
+                Assert.Equal(("4", "رضا"), (Ui.Get<Control>(form, "txt_t_sh_file").Text, Ui.Get<Control>(form, "txt_t_name_malek").Text));
+                using (var db = new DatabaseContext())
+                    Assert.Equal(4m, db.tbl_net.Single(n => n.mashin == Environment.MachineName).sh_sanad);
             }
         }
     }

@@ -133,10 +133,9 @@ namespace Classic.form.Amlak
                      select new class_report.rpt_amlak()
                      {
 
-                         // cod_karbar and name_karbar are filled from the form and the login, not
-                         // from the row, so every row carries the same two values.
-                         cod_karbar = name_karbar.ToString(),
-                         name_karbar = frm_login.alert_selected_name_karbar,
+                         // The user who registered the file, as the user code filter below reads it.
+                         cod_karbar = a.cod_karbar,
+                         name_karbar = a.name_karbar,
 
                          sh_file = a.sh_file,
                          name_malek = a.name_malek,

@@ -66,11 +66,10 @@ namespace Classic.form.Amlak
                             if (db.tbl_net.Any(n => n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.sh_sanad == sh_file_z)) { continue; }
                             break;
                         }
-                        // Loading below continues with this advanced number. No tbl_net row is
-                        // written for it here.
+                        // Loading below continues with this advanced number.
                         txt_t_sh_file.Text = sh_file_z.ToString();
                     }
-                    else
+                    // Either way this machine then holds the number now in the box.
                     {
                         tbl_net save = new tbl_net
                         {

@@ -164,11 +164,11 @@ namespace Classic.form.Amlak
                 this.txt_k_metrazh_mazad_tarakom.Text = tt.metrazh_mazad_tarakom;
                 // Follow-up rows are matched by the file number, not by a row id.
                 var iee = db.tbl_Amlak_peigiri.Where(n => n.id_tbl_sale_mali_FK==frm_login.id_tbl_sale_mali && n.id_tbl_amlak_FK == z_sh_file).ToList();
+                // Cleared first so reloading a file does not append its follow-ups twice, and a
+                // file with no follow-ups shows none of the previous file's.
+                dt_k_peigiri.Rows.Clear();
                 if (iee!=null && iee.Count >0)
                 {
-                    // Cleared first so reloading a file does not append its follow-ups twice. If
-                    // the file has no follow-ups, the grid keeps its previous rows.
-                    dt_k_peigiri.Rows.Clear();
                     dg_k_peigiri.DataSource = dt_k_peigiri;
                     int co = 0;
                     foreach (var z in iee)
