@@ -297,5 +297,34 @@ namespace Classic.Tests
             f.Dispose();
             Assert.Equal(new[] { Bank }, listed);
         }
+
+        [Fact]
+        public void A_cash_receipt_whose_lines_got_ids_apart_loads_its_own_counter_line_and_its_delete_leaves_other_vouchers()
+        {
+            FreshYear();
+            // Another station's voucher took an id from the counter between the receipt's two lines.
+            decimal debit = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(), other = Class_pelvevio.find_max_id_yekta_in_tbl_hesab(), counter = Class_pelvevio.find_max_id_yekta_in_tbl_hesab();
+            using (var db = new DatabaseContext())
+            {
+                foreach (var l in new[] { (debit, 1m, Cash, 500000m, 0m), (other, 2m, Rent, 70000m, 0m), (counter, 1m, Customer, 0m, 500000m), (Class_pelvevio.find_max_id_yekta_in_tbl_hesab(), 2m, Bank, 0m, 70000m) })
+                    db.tbl_hesab.Add(new tbl_hesab { id_yekta_tbl_hesab = l.Item1, sh_sanad = l.Item2, date_sanad = "1403/02/10", id_tbl_tafsili_FK = l.Item3, des = "", mab_bed = l.Item4, mab_bes = l.Item5, id_tbl_sale_mali_FK = Session.Year, noe_sanad = 1 });
+                db.SaveChanges();
+            }
+            frm_daryaft_naghd.is_edit = true;
+            frm_daryaft_naghd.name_frm = "اصلاح نقد و کارت";
+            var f = new frm_daryaft_naghd();
+            f.Show();
+            Ui.Get<Control>(f, "txt_sh_sanad").Text = "1";
+            using (new Dialogs())
+            {
+                Ui.Call(f, "txt_sh_sanad_Leave", f, EventArgs.Empty);
+                Assert.Equal((Cash.ToString(), Customer.ToString()), (Ui.Get<Control>(f, "txt_cod_daramad").Text, Ui.Get<Control>(f, "txt_cod_taraf_daramad").Text));
+                Ui.Click(f, "_btn_delete_Click");
+            }
+            f.Dispose();
+            frm_daryaft_naghd.is_edit = false;
+            Assert.Empty(Lines(1));
+            Assert.Equal(new[] { Rent, Bank }, Lines(2).OrderBy(n => n.id_yekta_tbl_hesab).Select(n => n.id_tbl_tafsili_FK.Value));
+        }
     }
 }

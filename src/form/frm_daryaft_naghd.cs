@@ -525,10 +525,9 @@ namespace Classic.form
                                 txt_date_sanad.Text = lst_sanad.FirstOrDefault().date_sanad;
                                 txt_sharh.Text = lst_sanad.FirstOrDefault().des;
                                 id_yekta_cod = lst_sanad.FirstOrDefault().id_yekta_tbl_hesab;
-                                // The counter line is taken to be the row whose id is one above
-                                // the debit line's. This matches only when the two lines of the
-                                // document received adjacent ids.
-                                id_yekta_cod_taraf = lst_sanad.FirstOrDefault().id_yekta_tbl_hesab + 1;
+                                // The counter line is the document's other line, whatever id
+                                // the counter gave it.
+                                id_yekta_cod_taraf = lst_sanad.LastOrDefault().id_yekta_tbl_hesab;
                                 foreach (var item in lst_sanad)
                                 {
                                     if (item.id_yekta_tbl_hesab == id_yekta_cod_taraf)
