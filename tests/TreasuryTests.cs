@@ -242,7 +242,7 @@ namespace Classic.Tests
         }
 
         [Fact]
-        public void In_the_edit_a_blank_line_is_deleted_and_a_line_whose_heading_is_gone_is_kept()
+        public void In_the_edit_a_blank_line_and_a_cheque_line_with_no_cheque_in_the_treasury_are_deleted_and_a_line_whose_heading_is_gone_is_kept()
         {
             FreshYear();
             frm_main.IsEdit_frm_sanad = true;
@@ -252,9 +252,10 @@ namespace Classic.Tests
             var dt = Ui.Get<DataTable>(f, "dt_f3");
             var grid = Ui.Get<DataGridView>(f, "dgv_sanad1");
             dt.Rows.Add(99999999m, null, null, "شرح", 100m, 0m, 5m);
+            dt.Rows.Add(Check, null, null, "شرح", 100m, 0m, 6m);
             dt.Rows.Add();
             using (new Dialogs())
-                foreach (int row in new[] { 1, 0 })
+                foreach (int row in new[] { 2, 1, 0 })
                 {
                     grid.CurrentCell = grid.Rows[row].Cells[0];
                     Ui.Click(f, "حذفیکرکوردToolStripMenuItem_Click");

@@ -128,13 +128,10 @@ namespace Classic.form
             if (Class_pelvevio.cod_sarfasl_check_ast(id_tafsili_dgv_sanad))
             {
 
-                // A true result stops the delete here. Otherwise the out values describe the
-                // cheque's collection state.
+                // A true result means the cheque is not in the treasury, so there is nothing to
+                // record. Otherwise the out values describe the cheque's collection state.
                 if (Class_pelvevio.contorl_check_ba_tavajoh_mahiyat(id_tafsili_dgv_sanad, date_check, shomare_check, mab_bed, mab_bes, out id_tbl_tafsili_fk_haye_chek_vaset, out sanad_shomare_kho, out id_yekta_kho, out id_yekta_sanad_kho, out vosol_shodeh))
-                {
-                    hazf_satr_laghv = true;
                     return;
-                }
 
 
                 tafsili_chek_vaset = id_tbl_tafsili_fk_haye_chek_vaset.Value;
