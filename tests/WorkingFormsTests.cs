@@ -566,6 +566,36 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void frm_ekhtettam_stock_transfer_opens_the_new_year_with_the_invoice_type_account_picked_in_its_dialog()
+        {
+            FreshYear();
+            decimal target = Session.Login("1404", "1404/01/01", "1404/12/29");
+            Session.Login();
+            var f = new frm_ekhtettam();
+            f.Show();
+            // 1404 picked in the login, then the opening-stock type (its ledger account 10502001) and number 1.
+            using (new Modals
+            {
+                Drive = d =>
+                {
+                    if (d is frm_login) frm_ekhtettam.id_sale_mali_ekhtettam = target;
+                    if (d is frm_noe_factor)
+                    {
+                        var g = Ui.Get<DataGridView>(d, "dg_noe_factor");
+                        g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => Convert.ToDecimal(r.Cells["noe_faktor"].Value) == 3).Cells[0];
+                        Ui.Click(d, "_btn_select_Click");
+                    }
+                }
+            })
+                Ui.Click(f, "btn_enteghal_anbar_Click");
+            f.Dispose();
+            frm_login.ekhtettam = false;
+
+            using (var db = new DatabaseContext())
+                Assert.Equal(10502001m, db.tbl_factor.Single(n => n.id_tbl_sale_mali_FK == target && n.noe_faktor_FK == 3 && n.sh_factor == 1).system_cod);
+        }
+
+        [Fact]
         public void frm_selected_salemali_forecasts_from_the_years_sales_once_when_ok_and_the_report_are_pressed_again()
         {
             FreshYear();
