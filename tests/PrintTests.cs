@@ -203,5 +203,31 @@ namespace Classic.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void The_selective_print_of_a_sale_whose_goods_have_no_unit_row_counts_each_unit_as_one()
+        {
+            Year();
+            const decimal Service = 10501003; // goods with no tbl_tafsil_end row of its own
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_tafsil.Add(new tbl_tafsil { id_tbl_tafsil = Service, name = "خدمات نصب", C_closed = false, id_tbl_moien_fk = 10501000, id_tbl_sale_mali_FK = Session.Year });
+                // The customer's address and national id as the year's own customer row keeps them, empty.
+                var buyer = db.tbl_tafsil_end.Single(n => n.id_tbl_tafsil_FK == Customer);
+                buyer.adress = buyer.sh_meli_or_eghtesadi = "";
+                db.SaveChanges();
+            }
+            Sale(1, Customer, (Service, 2, 150000));
+            // The invoice form's «پرینت انتخابی»: type 21, with the preview.
+            var f = new frm_print_Entekhabi();
+            f.Show();
+            Ui.Get<Control>(f, "txt_noe_factor").Text = "21";
+            Ui.Get<DevComponents.DotNetBar.Controls.CheckBoxX>(f, "chk_").Checked = true;
+            Ui.Click(f, "_btn_print_Click");
+            var preview = Preview();
+            Assert.Equal(new[] { "10501003", "خدمات نصب", "", "2", "0", "150,000", "300,000" }, Row(preview, 0).Take(7));
+            preview.Dispose();
+            f.Dispose();
+        }
     }
 }

@@ -309,12 +309,12 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                      .Select(a =>
                      {
                              // zirvahed is read from the database for each item, not from the
-                             // cached list, which costs two queries per line. A value of 0 falls
-                             // back to 1.
+                             // cached list, which costs two queries per line. A zirvahed of 0 or
+                             // none, as for an item with no tbl_tafsil_end row, falls back to 1.
                              int _zerv = 1;
-                             var _z = (from n in db.tbl_tafsil_end
+                             var _z = ((from n in db.tbl_tafsil_end
                                        where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == a.fi.id_tbl_tafsili_Fk.Value
-                                       select n).FirstOrDefault().zirvahed == 0 ? _zerv : (from n in db.tbl_tafsil_end
+                                       select n).FirstOrDefault()?.zirvahed ?? 0) == 0 ? _zerv : (from n in db.tbl_tafsil_end
                                                                                            where n.id_tbl_sale_mali_FK == frm_login.id_tbl_sale_mali && n.id_tbl_tafsil_FK == a.fi.id_tbl_tafsili_Fk.Value
                                                                                            select n).FirstOrDefault().zirvahed;
                                  return new { a, _z };
@@ -329,7 +329,7 @@ tf.name,f.noe_faktor_FK,f.Time,f.date_factor,f.id_tbl_tafsili_Fk,f.name_taraf,f.
                          tedad_joz = 0,
 
                          zirvahed = c._z.Value,
-                         vahed1 = lst_tbl_tafsil_end.Where(n => n.id_tbl_tafsil_FK == c.a.fi.id_tbl_tafsili_Fk.Value).FirstOrDefault().vahed1,
+                         vahed1 = lst_tbl_tafsil_end.Where(n => n.id_tbl_tafsil_FK == c.a.fi.id_tbl_tafsili_Fk.Value).FirstOrDefault()?.vahed1,
                          nerkh = c.a.fi.nerkh.Value,
                          _mab = ((c.a.fi.tedad.Value * c._z.Value + 0) * c.a.fi.nerkh.Value),
                          mab_takh = c.a.fi.mab_takh.Value,
