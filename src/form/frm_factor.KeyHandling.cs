@@ -408,7 +408,7 @@ namespace Classic.form
                                 // barcode, taken from the code before any barcode replacement.
                                 if (id.ToString().Length < 8)
                                 {
-                                    class_report.rpt_search dd = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault();
+                                    class_report.rpt_search dd = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault() ?? new class_report.rpt_search { id_tbl_tafsil = 0, name = "" };
                                     dg_factor.CurrentRow.Cells[0].Value = dd.id_tbl_tafsil;
 
                                     dg_factor.CurrentRow.Cells["dg_name_tbl_tafsili_Fk"].Value = dd.name;
@@ -1197,7 +1197,8 @@ namespace Classic.form
                                 dg_factor.EndEdit();
 
                                 // A cell whose text is shorter than 8 characters is searched by
-                                // number. The result fills the code and the name.
+                                // number. The result fills the code and the name; a number that
+                                // is not found leaves code 0, which goes back to the code cell.
                                 if (dg_factor.CurrentRow.Cells[0].Value.ToString().Length < 8)
                                 {
 
@@ -1205,7 +1206,7 @@ namespace Classic.form
                                     // branch.
                                     barcode = Convert.ToInt32(id);
 
-                                    class_report.rpt_search dd = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault();
+                                    class_report.rpt_search dd = Class_pelvevio.search_filtering_by_adad(barcode, true).FirstOrDefault() ?? new class_report.rpt_search { id_tbl_tafsil = 0, name = "" };
                                     dg_factor.CurrentRow.Cells[0].Value = dd.id_tbl_tafsil;
 
                                     dg_factor.CurrentRow.Cells["dg_name_tbl_tafsili_Fk"].Value = dd.name;
