@@ -256,8 +256,9 @@ namespace Classic.form
 
                 else
                 {
-                    // The pool ran out before any line was built, so the header is removed before
-                    // returning.
+                    // The pool ran out. With no line built yet, the header is removed before
+                    // returning; lines already built are written or dropped below, as at a normal
+                    // end.
                     if (lstItem_factor.Count == 0)
                     {
                         var VACANT = db.tbl_factor.Where(n => n.id_tbl_factor == Gole.tbl_factor.id_tbl_factor).ToList();
@@ -267,9 +268,10 @@ namespace Classic.form
                             db.SaveChanges();
                         }
 
+                        return;
                     }
 
-                    return;
+                    break;
                 }
 
 
