@@ -355,6 +355,25 @@ namespace Classic.Tests
         }
 
         [Fact]
+        public void A_sale_ticket_completed_while_another_station_holds_the_next_voucher_number_posts_under_the_number_after_it()
+        {
+            ScaleYear("PU800", false);
+            Weigh(30, 4340, true);
+            using (var db = new DatabaseContext())
+            {
+                db.tbl_net.Add(new tbl_net { id_tbl_sale_mali_FK = Y, mashin = "OTHER-PC", karbar = "other", sh_sanad = 1 });
+                db.SaveChanges();
+            }
+            Weigh(30, 12340, false);
+
+            using (var db = new DatabaseContext())
+            {
+                Assert.Equal(new decimal[] { 2, 2 }, db.tbl_hesab.Where(n => n.id_tbl_sale_mali_FK == Y).Select(n => n.sh_sanad).ToArray());
+                Assert.Equal(new[] { "OTHER-PC" }, db.tbl_net.Select(n => n.mashin).ToArray());
+            }
+        }
+
+        [Fact]
         public void A_truck_registered_without_party_or_empty_weight_is_weighed_with_no_party_and_an_empty_weight_of_zero()
         {
             ScaleYear("PU800", false);

@@ -496,6 +496,7 @@ namespace Classic.form
                                 decimal sanad = Class_pelvevio.find_max_sh_sanad_in_tbl_hesab();
                                 if (noe_baskool_sanad_darad)
                                 {
+                                    sanad = control_sh_sanad_in_net(sanad);
                                     // Same direction rule as the other branches. Above 20 the
                                     // party is debited and system_cod is credited; otherwise the
                                     // sides swap. Both rows share sanad.
